@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+
+namespace DragonIIDHA
+{
+	/// <summary>
+	/// Estimates bromine number and bromine index from mass percent, molecular weight and double
+	/// bond equivalents.
+	/// </summary>
+	public sealed class BromineNumberCalculation
+	{
+		double bromineNumber = 0;
+		double bromineIndex = 0;
+		bool bromineIndexOutOfScope = false;
+		double pubCom;
+		bool calc;
+
+		public BromineNumberCalculation(List<BasicComponentResult> components)
+		{
+			if (components == null) { return; }
+			if (components.Count == 0) { return; }
+
+			popFormBr(components);
+		}
+		public double BromineNumber
+		{
+			get
+			{
+				return this.bromineNumber;
+			}
+			set
+			{
+				this.bromineNumber = value;
+			}
+		}
+
+		public double BromineIndex
+		{
+			get
+			{
+				return this.bromineIndex;
+			}
+			set
+			{
+				this.bromineIndex = value;
+			}
+		}
+
+		public bool BromineIndexOutOfScope
+		{
+			get
+			{
+				return this.bromineIndexOutOfScope;
+			}
+			set
+			{
+				this.bromineIndexOutOfScope = value;
+			}
+		}
+
+		private void popFormBr(List<BasicComponentResult> components)
+		{
+			pubCom = 0;
+			calc = false;
+			
+            if (components == null) { return; }
+            if (components.Count == 0) { return; }
+
+            double cfactor = 159.8;
+			double proFactor = 2834;
+
+			foreach (BasicComponentResult tmpComp in components)
+			{
+				if (string.IsNullOrEmpty(tmpComp.Group)) { continue; }
+				if (DhaComponent.ExcludeFromBromine(tmpComp.Group)) { continue; }
+				if (double.IsNaN(tmpComp.MassPercent)) { continue; }
+				if (double.IsNaN(tmpComp.component.MolecularWeight)) { continue; }
+				// DBE writes back into the shared component, so a NaN or 0 stays at 1 for later
+				// users of that component.
+				if (double.IsNaN(tmpComp.component.DBE)) tmpComp.component.DBE = 0;
+				// Components with no double bond are still counted with a factor of 1.
+				if (tmpComp.component.DBE == 0) tmpComp.component.DBE = 1;
+				double val = (tmpComp.MassPercent / tmpComp.component.MolecularWeight );
+				pubCom += ( val * cfactor * tmpComp.component.DBE);
+			}
+
+			int rounder = 2;
+			BromineNumber = Math.Round(pubCom, rounder);
+			BromineIndex = Math.Round(pubCom * proFactor, rounder);
+
+			// An index above 1000 flags the result as outside the index's range while still
+			// storing the value.
+			if (BromineIndex > 1000) calc = true;
+			BromineIndexOutOfScope = calc;
+		}
+	}
+}
