@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using MELNETEC;
 using System.Text.RegularExpressions;
 using System.Diagnostics;
-using VD;
+using static VD;
 
 namespace A
 {

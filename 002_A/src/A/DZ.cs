@@ -24,15 +24,15 @@ namespace A
             // The loaded object is used with no null check, so a load that returns null throws on
             // the next line.
             MELNETEC.DHAObject dhaobj = GF.V(todoBatchFilename);
-            this._viewModel.set_DHAObj(dhaobj);
-            this._viewModel.set_Filename(dhaobj.SampleFileName);
-            this._viewModel.set_SampleName(dhaobj.SampleName);
-            this._viewModel.set_PeakCount(dhaobj.PeakCount);
-            this._viewModel.set_PointCount(dhaobj.PointCount);
+            this._viewModel.DHAObj = dhaobj;
+            this._viewModel.Filename = dhaobj.SampleFileName;
+            this._viewModel.SampleName = dhaobj.SampleName;
+            this._viewModel.PeakCount = dhaobj.PeakCount;
+            this._viewModel.PointCount = dhaobj.PointCount;
             // Times and points are given to the model as they stand, with no copy made here.
             this._viewModel.RetentionTimes = dhaobj.PlotTimes;
             this._viewModel.RawPointValues = dhaobj.PlotPoints;
-            this._viewModel.set_Peaks(dhaobj.Peaks);
+            this._viewModel.Peaks = dhaobj.Peaks;
         }
     }
 

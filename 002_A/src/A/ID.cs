@@ -12,7 +12,7 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
-using VD;
+using static VD;
 
 namespace A
 {

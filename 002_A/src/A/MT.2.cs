@@ -6,7 +6,7 @@ namespace A
     using System.Drawing;
     using System.IO;
     using System.Windows.Forms;
-    using VD;
+    using static global::VD;
 
     public sealed partial class MT : Form
     {

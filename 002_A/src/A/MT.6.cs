@@ -304,14 +304,14 @@ namespace A {
         }
 
         private void ABZ(object source, EventArgs e) {
-            XE xe = new XE((A.VD.ZI) A.GC.T(0x119ac));
+            XE xe = new XE((global::VD.ZI) A.GC.T(0x119ac));
             xe.Parent = this.Parent;
             xe.StartPosition = (FormStartPosition) A.GC.T(0x119b0);
             xe.ShowDialog();
         }
 
         private void SBZ(object source, EventArgs e) {
-            XE xe = new XE((A.VD.ZI) A.GC.T(0x119b4));
+            XE xe = new XE((global::VD.ZI) A.GC.T(0x119b4));
             xe.Parent = this.Parent;
             xe.StartPosition = (FormStartPosition) A.GC.T(0x119b8);
             DialogResult result = xe.ShowDialog();

@@ -233,11 +233,11 @@ namespace A
                 // The dialog starts in the current file's folder only when that file exists.
                 // Otherwise null is passed, so an empty or mistyped path never reaches the dialog
                 // as a start folder.
-                global::A.ID.I(global::A.VD.ZI.Custom, ref selectedPath, ref selected, directory);
+                global::A.ID.I(global::VD.ZI.Custom, ref selectedPath, ref selected, directory);
             }
             else
             {
-                global::A.ID.I(global::A.VD.ZI.Custom, ref selectedPath, ref selected, null);
+                global::A.ID.I(global::VD.ZI.Custom, ref selectedPath, ref selected, null);
             }
             if ((selected ? 1 : 0) == global::A.GC.T(73704))
             {
@@ -324,11 +324,11 @@ namespace A
             bool selected = global::A.GC.T(73748) != 0;
             if (System.IO.Directory.Exists(directory))
             {
-                global::A.ID.I(global::A.VD.ZI.Custom, ref fileName, ref selected, directory);
+                global::A.ID.I(global::VD.ZI.Custom, ref fileName, ref selected, directory);
             }
             else
             {
-                global::A.ID.I(global::A.VD.ZI.Custom, ref fileName, ref selected, null);
+                global::A.ID.I(global::VD.ZI.Custom, ref fileName, ref selected, null);
             }
             if ((selected ? 1 : 0) == global::A.GC.T(73760))
             {
@@ -359,11 +359,11 @@ namespace A
             if (System.IO.File.Exists(currentPath))
             {
                 string directory = System.IO.Path.GetDirectoryName(currentPath);
-                global::A.ID.I(global::A.VD.ZI.Custom, ref selectedPath, ref selected, directory);
+                global::A.ID.I(global::VD.ZI.Custom, ref selectedPath, ref selected, directory);
             }
             else
             {
-                global::A.ID.I(global::A.VD.ZI.Custom, ref selectedPath, ref selected, null);
+                global::A.ID.I(global::VD.ZI.Custom, ref selectedPath, ref selected, null);
             }
             if ((selected ? 1 : 0) == global::A.GC.T(73776))
             {

@@ -211,29 +211,29 @@ namespace A
 			string text = DQZ();
 			if (string.IsNullOrEmpty(text))
 			{
-				return global::A.VD.HB.H;
+				return global::VD.HB.H;
 			}
 			if (text == "WaveformTabPage")
 			{
-				return global::A.VD.HB.R;
+				return global::VD.HB.R;
 			}
 			if (text == "GraphTabPage")
 			{
-				return global::A.VD.HB.K;
+				return global::VD.HB.K;
 			}
 			if (text == "FormulasTabPage")
 			{
-				return global::A.VD.HB.N;
+				return global::VD.HB.N;
 			}
 			if (text == "RegistryTabPage")
 			{
-				return global::A.VD.HB.Q;
+				return global::VD.HB.Q;
 			}
 			if (text == "CommandInterpreterTabPage")
 			{
-				return global::A.VD.HB.X;
+				return global::VD.HB.X;
 			}
-			return global::A.VD.HB.D;
+			return global::VD.HB.D;
 		}
 
 		private void FQZ()

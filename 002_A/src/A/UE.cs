@@ -285,11 +285,11 @@ namespace A
 			}
 			VD.WB method = global::A.ID.HE();
 			// Method values other than Z and E leave the method stored in the object unchanged.
-			if (method == global::A.VD.WB.Z)
+			if (method == global::VD.WB.Z)
 			{
 				data.get_DHAObj().Method = MELNETEC.DHAObject.Methods.Method1;
 			}
-			if (method == global::A.VD.WB.E)
+			if (method == global::VD.WB.E)
 			{
 				data.get_DHAObj().Method = MELNETEC.DHAObject.Methods.Method2;
 			}
@@ -1026,7 +1026,7 @@ namespace A
 			}
 			UU.BL(data.get_F(), name);
 		}
-		public static void GZ(double value = 0.0, VD.II unit = global::A.VD.II.T)
+		public static void GZ(double value = 0.0, VD.II unit = global::VD.II.T)
 		{
 		}
 		public static void JZ()
@@ -2916,15 +2916,15 @@ namespace A
 			}
 			if (data.get_DHAObj().RejectComponentsUnit == 1)
 			{
-				return global::A.VD.II.T;
+				return global::VD.II.T;
 			}
 			if (data.get_DHAObj().RejectComponentsUnit == 2)
 			{
-				return global::A.VD.II.Y;
+				return global::VD.II.Y;
 			}
 			if (data.get_DHAObj().RejectComponentsUnit == 3)
 			{
-				return global::A.VD.II.Z;
+				return global::VD.II.Z;
 			}
 			return default(VD.II);
 		}

@@ -10,7 +10,7 @@ namespace A
     using System.Text.RegularExpressions;
     using System.Linq;
     using DHA_Analysis;
-    using VD;
+    using static global::VD;
 
     /// <summary>
     /// Data structure for user programs

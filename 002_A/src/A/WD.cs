@@ -28,7 +28,7 @@ namespace A
 				// An empty stored value yields the default appearance name; a null stored value
 				// passes through unchanged.
 				if (text == "") {
-					return ((global::A.VD.CB) global::A.GC.T(121824)).ToString();
+					return ((global::VD.CB) global::A.GC.T(121824)).ToString();
 				} else {
 					return text;
 				}
@@ -41,7 +41,7 @@ namespace A
 				if (value == "") {
 					global::System.String path;
 					path = global::A.ID.LZ();
-					global::A.OK.E(path, global::A.WD.SectionName, ((global::A.WD.Key) global::A.GC.T(121828)).ToString(), ((global::A.VD.CB) global::A.GC.T(121832)).ToString());
+					global::A.OK.E(path, global::A.WD.SectionName, ((global::A.WD.Key) global::A.GC.T(121828)).ToString(), ((global::VD.CB) global::A.GC.T(121832)).ToString());
 				} else {
 					global::System.String path;
 					path = global::A.ID.LZ();

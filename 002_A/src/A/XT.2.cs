@@ -701,7 +701,7 @@ namespace A {
         // Menu 3 - Tools - 4 - Filters - 2 - Standard3 Template
         private void XQ(object sender, EventArgs e)  // Tools | Filters | Standard3 Template
         {
-            NE TemplateForm = new NE();
+            global::DragonIIDHA.NE TemplateForm = new global::DragonIIDHA.NE();
             TemplateForm.StartPosition = FormStartPosition.CenterScreen;
             var Dialog = TemplateForm.ShowDialog();
         }
@@ -761,7 +761,7 @@ namespace A {
 
         private void PQ(object sender, EventArgs e)   // Tools | Config
         {
-            WE frmConfig = new WE();
+            global::Dragon.DHA.Dialogs.WE frmConfig = new global::Dragon.DHA.Dialogs.WE();
             frmConfig.StartPosition = FormStartPosition.CenterScreen;
             frmConfig.ShowDialog();
         }

@@ -832,11 +832,11 @@ namespace A
         {
             if (global::A.CD.JY())
             {
-                AY.Text = global::A.VD.Z((VD.OB)global::A.GC.T(34564));
+                AY.Text = global::VD.Z((VD.OB)global::A.GC.T(34564));
             }
             else
             {
-                AY.Text = global::A.VD.Z((VD.OB)global::A.GC.T(34568));
+                AY.Text = global::VD.Z((VD.OB)global::A.GC.T(34568));
             }
         }
 

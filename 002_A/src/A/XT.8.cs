@@ -31,8 +31,8 @@ namespace A
             if (components.Count == global::A.GC.T(41332))
                 return;
 
-            global::A.IN distribution = new global::A.IN(components, global::A.GC.I(41336), global::A.GC.T(41344) != 0);
-            List<global::A.RN> points = distribution.BPDistribution;
+            IN distribution = new IN(components, global::A.GC.I(41336), global::A.GC.T(41344) != 0);
+            List<RN> points = distribution.BPDistribution;
             if (points == null)
                 return;
             if (points.Count == global::A.GC.T(41348))
@@ -161,7 +161,7 @@ namespace A
 
             // The instance is discarded; the results are read from the static WN.FormulaResults
             // that this constructor is expected to fill.
-            new global::A.WN((global::A.VD.BI)global::A.GC.T(41516));
+            new global::A.WN((global::VD.BI)global::A.GC.T(41516));
             if (global::A.WN.FormulaResults == null)
                 return;
             if (global::A.WN.FormulaResults.Count == global::A.GC.T(41520))
@@ -244,7 +244,7 @@ namespace A
             if ((global::A.MD.Z ? 1 : 0) == global::A.GC.T(41628))
                 return;
 
-            global::A.KN elements = new global::A.KN(components);
+            KN elements = new KN(components);
             SR.Text = elements.MassPercentCarbon.ToString();
             JR.Text = elements.MassPercentHydrogen.ToString();
             this.WD.Text = elements.MassPercentOxygen.ToString();
@@ -260,7 +260,7 @@ namespace A
             SY.Text = blendOctane.RON.ToString(octaneFormat);
             VF.Text = blendOctane.MON.ToString(octaneFormat);
 
-            global::A.DN bromine = new global::A.DN(components);
+            DN bromine = new DN(components);
             string bromineNumberFormat = global::A.JL.B();
             string bromineIndexFormat = global::A.JL.I();
             this.OD.Text = bromine.BromineNumber.ToString(bromineNumberFormat);
@@ -269,7 +269,7 @@ namespace A
             // shown even when the flag is set.
             this.JD.Visible = bromine.BromineIndexOutOfScope;
 
-            global::A.NN dienes = new global::A.NN(components);
+            NN dienes = new NN(components);
             // Diene, element and aromatics values use plain ToString with no format from JL, so
             // their precision is not fixed the way the octane and bromine values are.
             FD.Text = dienes.TotalDieneMassPercent.ToString();
@@ -375,23 +375,23 @@ namespace A
         /// none of the entries each get their own fixed result, so this never throws for unknown
         /// input.
         /// </summary>
-        private global::A.VD.HB KRZ()
+        private global::VD.HB KRZ()
         {
             string selection = KA();
             if (string.IsNullOrEmpty(selection))
-                return (global::A.VD.HB)global::A.GC.T(41632);
+                return (global::VD.HB)global::A.GC.T(41632);
             else if (selection == global::A.WC.E(35231))
-                return (global::A.VD.HB)global::A.GC.T(41636);
+                return (global::VD.HB)global::A.GC.T(41636);
             else if (selection == global::A.WC.E(35276))
-                return (global::A.VD.HB)global::A.GC.T(41640);
+                return (global::VD.HB)global::A.GC.T(41640);
             else if (selection == global::A.WC.E(35293))
-                return (global::A.VD.HB)global::A.GC.T(41644);
+                return (global::VD.HB)global::A.GC.T(41644);
             else if (selection == global::A.WC.E(35342))
-                return (global::A.VD.HB)global::A.GC.T(41648);
+                return (global::VD.HB)global::A.GC.T(41648);
             else if (selection == global::A.WC.E(35381))
-                return (global::A.VD.HB)global::A.GC.T(41652);
+                return (global::VD.HB)global::A.GC.T(41652);
             else
-                return (global::A.VD.HB)global::A.GC.T(41656);
+                return (global::VD.HB)global::A.GC.T(41656);
         }
 
         private void YRZ(object sender, ToolStripItemClickedEventArgs e)

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using VD;
+using static VD;
 using System.Diagnostics;
 
 namespace A

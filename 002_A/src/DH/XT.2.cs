@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace DH
+namespace A
 {
     public sealed partial class XT : Form
     {
@@ -37,7 +37,7 @@ namespace DH
             RR.Rows[Row].Cells[Mass].Value = lc.ParaffinsMassPercent;
             RR.Rows[Row].Cells[Volume].Value = lc.ParaffinsVolumePercent;
             RR.Rows[Row].Cells[Mole].Value = lc.ParaffinsMolePercent;
-            RR.Rows[Row].DefaultCellStyle.ForeColor = global::DH.ID.ZE(global::DH.VD.EI.ParaffinsLight);
+            RR.Rows[Row].DefaultCellStyle.ForeColor = global::A.ID.ZE(global::VD.EI.ParaffinsLight);
 
             Row = 1;
             RR.Rows.Add();
@@ -45,7 +45,7 @@ namespace DH
             RR.Rows[Row].Cells[Mass].Value = lc.IsoParaffinsMassPercent;
             RR.Rows[Row].Cells[Volume].Value = lc.IsoParaffinsVolumePercent;
             RR.Rows[Row].Cells[Mole].Value = lc.IsoParaffinsMolePercent;
-            RR.Rows[Row].DefaultCellStyle.ForeColor = global::DH.ID.ZE(global::DH.VD.EI.IsoParaffinsLight);
+            RR.Rows[Row].DefaultCellStyle.ForeColor = global::A.ID.ZE(global::VD.EI.IsoParaffinsLight);
 
             Row = 2;
             RR.Rows.Add();
@@ -53,7 +53,7 @@ namespace DH
             RR.Rows[Row].Cells[Mass].Value = lc.OlefinsMassPercent;
             RR.Rows[Row].Cells[Volume].Value = lc.OlefinsVolumePercent;
             RR.Rows[Row].Cells[Mole].Value = lc.OlefinsMolePercent;
-            RR.Rows[Row].DefaultCellStyle.ForeColor = global::DH.ID.ZE(global::DH.VD.EI.OlefinsLight);
+            RR.Rows[Row].DefaultCellStyle.ForeColor = global::A.ID.ZE(global::VD.EI.OlefinsLight);
 
             Row = 3;
             int newRow = RR.Rows.Add();
@@ -61,7 +61,7 @@ namespace DH
             RR.Rows[Row].Cells[Mass].Value = lc.NaphthenesMassPercent;
             RR.Rows[Row].Cells[Volume].Value = lc.NaphthenesVolumePercent;
             RR.Rows[Row].Cells[Mole].Value = lc.NaphthenesMolePercent;
-            RR.Rows[Row].DefaultCellStyle.ForeColor = global::DH.ID.ZE(global::DH.VD.EI.NaphthenesLight);
+            RR.Rows[Row].DefaultCellStyle.ForeColor = global::A.ID.ZE(global::VD.EI.NaphthenesLight);
 
             Row = 4;
             int newRow1 = RR.Rows.Add();
@@ -69,7 +69,7 @@ namespace DH
             RR.Rows[Row].Cells[Mass].Value = lc.AromaticsMassPercent;
             RR.Rows[Row].Cells[Volume].Value = lc.AromaticsVolumePercent;
             RR.Rows[Row].Cells[Mole].Value = lc.AromaticsMolePercent;
-            RR.Rows[Row].DefaultCellStyle.ForeColor = global::DH.ID.ZE(global::DH.VD.EI.AromaticsLight);
+            RR.Rows[Row].DefaultCellStyle.ForeColor = global::A.ID.ZE(global::VD.EI.AromaticsLight);
 
             Row = 5;
             RR.Rows.Add();
@@ -77,7 +77,7 @@ namespace DH
             RR.Rows[Row].Cells[Mass].Value = lc.UnknownsMassPercent;
             RR.Rows[Row].Cells[Volume].Value = lc.UnknownsVolumePercent;
             RR.Rows[Row].Cells[Mole].Value = lc.UnknownsMolePercent;
-            RR.Rows[Row].DefaultCellStyle.ForeColor = global::DH.ID.ZE(global::DH.VD.EI.UnknownsLight);
+            RR.Rows[Row].DefaultCellStyle.ForeColor = global::A.ID.ZE(global::VD.EI.UnknownsLight);
 
             Row = 6;
             RR.Rows.Add();
@@ -85,38 +85,38 @@ namespace DH
             RR.Rows[Row].Cells[Mass].Value = lc.OxygenatesMassPercent;
             RR.Rows[Row].Cells[Volume].Value = lc.OxygenatesVolumePercent;
             RR.Rows[Row].Cells[Mole].Value = lc.OxygenatesMolePercent;
-            RR.Rows[Row].DefaultCellStyle.ForeColor = global::DH.ID.ZE(global::DH.VD.EI.OxygenatesLight);
+            RR.Rows[Row].DefaultCellStyle.ForeColor = global::A.ID.ZE(global::VD.EI.OxygenatesLight);
 
             // Row 7 holds either the plus row or the outliers row, depending on ML.V.
             Row = 7;
-            if (global::DH.ML.V == J.P || global::DH.ML.V == J.PS)
+            if (global::A.ML.V == J.P || global::A.ML.V == J.PS)
             {
                 RR.Rows.Add();
-                RR.Rows[Row].Cells[0].Value = global::DH.CD.FU();
+                RR.Rows[Row].Cells[0].Value = global::A.CD.FU();
                 RR.Rows[Row].Cells[Mass].Value = lc.PlusMassPercent;
                 RR.Rows[Row].Cells[Volume].Value = lc.PlusVolumePercent;
                 RR.Rows[Row].Cells[Mole].Value = lc.PlusMolePercent;
-                RR.Rows[Row].DefaultCellStyle.ForeColor = global::DH.ID.ZE(global::DH.VD.EI.PlusColorLight);
+                RR.Rows[Row].DefaultCellStyle.ForeColor = global::A.ID.ZE(global::VD.EI.PlusColorLight);
             }
 
             // With J.PS, both the plus row and the outliers row are wanted. The cells below are
             // still written to Row 7, which overwrites the plus values while the newly added row 8
             // stays blank.
-            if (global::DH.ML.V == J.PS || global::DH.ML.V == J.S)
+            if (global::A.ML.V == J.PS || global::A.ML.V == J.S)
             {
                 double Mass_ = EL.A;
                 double Volume_ = EL.A;
                 double Mole_ = EL.A;
                 // When ZK.LE is false, the outliers row shows EL.A in all three columns.
-                if (global::DH.ZK.LE)
+                if (global::A.ZK.LE)
                 {
-                    Mass_ = global::DH.S.RE();
-                    Volume_ = global::DH.S.DE();
-                    Mole_ = global::DH.S.KE();
+                    Mass_ = global::A.S.RE();
+                    Volume_ = global::A.S.DE();
+                    Mole_ = global::A.S.KE();
                 }
 
                 newRow = RR.Rows.Add();
-                RR.Rows[Row].Cells[0].Value = global::DH.S.OutliersReportingName;
+                RR.Rows[Row].Cells[0].Value = global::A.S.OutliersReportingName;
                 RR.Rows[Row].Cells[Mass].Value = Mass_;
                 RR.Rows[Row].Cells[Volume].Value = Volume_;
                 RR.Rows[Row].Cells[Mole].Value = Mole_;
@@ -131,15 +131,15 @@ namespace DH
         public void FormatCalculatedFractionsGrid () 
         {
             DataGridView dgv = RR;
-            int ndec = global::DH.ID.A();
+            int ndec = global::A.ID.A();
             dgv.ScrollBars = System.Windows.Forms.ScrollBars.Both;
-            dgv.Font = global::DH.ID.BE;
+            dgv.Font = global::A.ID.BE;
             dgv.RowHeadersVisible = false;
             dgv.MultiSelect = false;
             dgv.EnableHeadersVisualStyles = false;
-            dgv.ColumnHeadersDefaultCellStyle.BackColor = global::DH.ID.GridWriteColor;
-            dgv.RowHeadersDefaultCellStyle.BackColor = global::DH.ID.GridWriteColor;
-            dgv.DefaultCellStyle.SelectionBackColor = global::DH.RB.DefaultGridHighlightColor;     // highlight color
+            dgv.ColumnHeadersDefaultCellStyle.BackColor = global::A.ID.GridWriteColor;
+            dgv.RowHeadersDefaultCellStyle.BackColor = global::A.ID.GridWriteColor;
+            dgv.DefaultCellStyle.SelectionBackColor = global::A.RB.DefaultGridHighlightColor;     // highlight color
 
             dgv.Columns[0].HeaderText = GL.LumpCH;
             dgv.Columns[2].HeaderText = RL.MassYC;
@@ -179,7 +179,7 @@ namespace DH
             {
                 foreach (DataGridViewCell cell in row.Cells)
                 {
-                    cell.Style.BackColor = global::DH.ID.GridReadOnlyColor;
+                    cell.Style.BackColor = global::A.ID.GridReadOnlyColor;
                 }
             }
         }
@@ -191,14 +191,14 @@ namespace DH
         public void ColorCalculatedFractionsGridRows()
         {
             if (RR.RowCount < 9) return;
-            RR.Rows[0].DefaultCellStyle.ForeColor = global::DH.ID.ZE(global::DH.VD.EI.ParaffinsLight);
-            RR.Rows[1].DefaultCellStyle.ForeColor = global::DH.ID.ZE(global::DH.VD.EI.IsoParaffinsLight);
-            RR.Rows[2].DefaultCellStyle.ForeColor = global::DH.ID.ZE(global::DH.VD.EI.OlefinsLight);
-            RR.Rows[3].DefaultCellStyle.ForeColor = global::DH.ID.ZE(global::DH.VD.EI.NaphthenesLight);
-            RR.Rows[4].DefaultCellStyle.ForeColor = global::DH.ID.ZE(global::DH.VD.EI.AromaticsLight);
-            RR.Rows[5].DefaultCellStyle.ForeColor = global::DH.ID.ZE(global::DH.VD.EI.UnknownsLight);
-            RR.Rows[6].DefaultCellStyle.ForeColor = global::DH.ID.ZE(global::DH.VD.EI.OxygenatesLight);
-            RR.Rows[7].DefaultCellStyle.ForeColor = global::DH.ID.ZE(global::DH.VD.EI.PlusColorLight);
+            RR.Rows[0].DefaultCellStyle.ForeColor = global::A.ID.ZE(global::VD.EI.ParaffinsLight);
+            RR.Rows[1].DefaultCellStyle.ForeColor = global::A.ID.ZE(global::VD.EI.IsoParaffinsLight);
+            RR.Rows[2].DefaultCellStyle.ForeColor = global::A.ID.ZE(global::VD.EI.OlefinsLight);
+            RR.Rows[3].DefaultCellStyle.ForeColor = global::A.ID.ZE(global::VD.EI.NaphthenesLight);
+            RR.Rows[4].DefaultCellStyle.ForeColor = global::A.ID.ZE(global::VD.EI.AromaticsLight);
+            RR.Rows[5].DefaultCellStyle.ForeColor = global::A.ID.ZE(global::VD.EI.UnknownsLight);
+            RR.Rows[6].DefaultCellStyle.ForeColor = global::A.ID.ZE(global::VD.EI.OxygenatesLight);
+            RR.Rows[7].DefaultCellStyle.ForeColor = global::A.ID.ZE(global::VD.EI.PlusColorLight);
             RR.Rows[8].DefaultCellStyle.ForeColor = Color.Black;
         }
 
@@ -215,11 +215,11 @@ namespace DH
             gvr.Selected = false;
 
             if (this.FB.Rows[gvr.Index].Cells[IL.B].Value == null) return;
-            global::DH.VD.EI pr = global::DH.VD.EI.Miscellaneous;
+            global::VD.EI pr = global::VD.EI.Miscellaneous;
             // Column 0 must be non-null here; only the IL.B cell is checked above.
-            pr = global::DH.ID.VE(this.FB.Rows[gvr.Index].Cells[0].Value.ToString());
+            pr = global::A.ID.VE(this.FB.Rows[gvr.Index].Cells[0].Value.ToString());
 
-            Color HighlightColor = global::DH.ID.ZE(pr);
+            Color HighlightColor = global::A.ID.ZE(pr);
             this.FB.DefaultCellStyle.SelectionBackColor = HighlightColor;
             this.FB.DefaultCellStyle.SelectionForeColor = Color.White;
         }
@@ -246,7 +246,7 @@ namespace DH
             if (double.TryParse(this.FB.Rows[e.RowIndex].Cells[IL.T].Value.ToString(), out value))
             {
                 Value = value;
-                global::DH.CD.LI(Value);
+                global::A.CD.LI(Value);
             }
             this.FB.Rows[e.RowIndex].Selected = false;
         }
@@ -257,17 +257,17 @@ namespace DH
         private void ParaffinsButton_Click(object sender, EventArgs e)
         {
 			Button button = this.TB;
-			global::DH.VD.EI pr = global::DH.VD.EI.Paraffins;
+			global::VD.EI pr = global::VD.EI.Paraffins;
 			// Each group button works as a toggle. Its back colour holds the on/off state and is
 			// compared by colour value, so the active and inactive colours must differ.
-			if (button.BackColor == global::DH.ID.ButtonActiveColor)
+			if (button.BackColor == global::A.ID.ButtonActiveColor)
 			{
-				button.BackColor = global::DH.ID.ButtonInactiveColor;
+				button.BackColor = global::A.ID.ButtonInactiveColor;
 				ULZ(pr, false);
 			}
 			else
 			{
-				button.BackColor = global::DH.ID.ButtonActiveColor;
+				button.BackColor = global::A.ID.ButtonActiveColor;
 				ULZ(pr, true);
 			}
         }
@@ -275,15 +275,15 @@ namespace DH
         private void IsoParaffinsButton_Click(object sender, EventArgs e)
         {
 			Button button = this.RB;
-			global::DH.VD.EI pr = global::DH.VD.EI.IsoParaffins;
-			if (button.BackColor == global::DH.ID.ButtonActiveColor)
+			global::VD.EI pr = global::VD.EI.IsoParaffins;
+			if (button.BackColor == global::A.ID.ButtonActiveColor)
 			{
-				button.BackColor = global::DH.ID.ButtonInactiveColor;
+				button.BackColor = global::A.ID.ButtonInactiveColor;
 				ULZ(pr, false);
 			}
 			else
 			{
-				button.BackColor = global::DH.ID.ButtonActiveColor;
+				button.BackColor = global::A.ID.ButtonActiveColor;
 				ULZ(pr, true);
 			}
         }
@@ -291,15 +291,15 @@ namespace DH
         private void OlefinsButton_Click(object sender, EventArgs e)
         {
 			Button button = this.IB;
-			global::DH.VD.EI pr = global::DH.VD.EI.Olefins;
-			if (button.BackColor == global::DH.ID.ButtonActiveColor)
+			global::VD.EI pr = global::VD.EI.Olefins;
+			if (button.BackColor == global::A.ID.ButtonActiveColor)
 			{
-				button.BackColor = global::DH.ID.ButtonInactiveColor;
+				button.BackColor = global::A.ID.ButtonInactiveColor;
 				ULZ(pr, false);
 			}
 			else
 			{
-				button.BackColor = global::DH.ID.ButtonActiveColor;
+				button.BackColor = global::A.ID.ButtonActiveColor;
 				ULZ(pr, true);
 			}
         }
@@ -307,15 +307,15 @@ namespace DH
         private void NaphthenesButton_Click(object sender, EventArgs e)
         {
 			Button button = this.BB;
-			global::DH.VD.EI pr = global::DH.VD.EI.Naphthenes;
-			if (button.BackColor == global::DH.ID.ButtonActiveColor)
+			global::VD.EI pr = global::VD.EI.Naphthenes;
+			if (button.BackColor == global::A.ID.ButtonActiveColor)
 			{
-				button.BackColor = global::DH.ID.ButtonInactiveColor;
+				button.BackColor = global::A.ID.ButtonInactiveColor;
 				ULZ(pr, false);
 			}
 			else
 			{
-				button.BackColor = global::DH.ID.ButtonActiveColor;
+				button.BackColor = global::A.ID.ButtonActiveColor;
 				ULZ(pr, true);
 			}
         }
@@ -323,15 +323,15 @@ namespace DH
         private void AromaticsButton_Click(object sender, EventArgs e)
         {
 			Button button = this.LB;
-			global::DH.VD.EI pr = global::DH.VD.EI.Aromatics;
-			if (button.BackColor == global::DH.ID.ButtonActiveColor)
+			global::VD.EI pr = global::VD.EI.Aromatics;
+			if (button.BackColor == global::A.ID.ButtonActiveColor)
 			{
-				button.BackColor = global::DH.ID.ButtonInactiveColor;
+				button.BackColor = global::A.ID.ButtonInactiveColor;
 				ULZ(pr, false);
 			}
 			else
 			{
-				button.BackColor = global::DH.ID.ButtonActiveColor;
+				button.BackColor = global::A.ID.ButtonActiveColor;
 				ULZ(pr, true);
 			}
         }
@@ -339,15 +339,15 @@ namespace DH
         private void UnknownsButton_Click(object sender, EventArgs e)
         {
 			Button button = this.KB;
-			global::DH.VD.EI pr = global::DH.VD.EI.Unknowns;
-			if (button.BackColor == global::DH.ID.ButtonActiveColor)
+			global::VD.EI pr = global::VD.EI.Unknowns;
+			if (button.BackColor == global::A.ID.ButtonActiveColor)
 			{
-				button.BackColor = global::DH.ID.ButtonInactiveColor;
+				button.BackColor = global::A.ID.ButtonInactiveColor;
 				ULZ(pr, false);
 			}
 			else
 			{
-				button.BackColor = global::DH.ID.ButtonActiveColor;
+				button.BackColor = global::A.ID.ButtonActiveColor;
 				ULZ(pr, true);
 			}
         }
@@ -355,15 +355,15 @@ namespace DH
         private void OxygenatesButton_Click(object sender, EventArgs e)
         {
 			Button button = DB;
-			global::DH.VD.EI pr = global::DH.VD.EI.Oxygenates;
-			if (button.BackColor == global::DH.ID.ButtonActiveColor)
+			global::VD.EI pr = global::VD.EI.Oxygenates;
+			if (button.BackColor == global::A.ID.ButtonActiveColor)
 			{
-				button.BackColor = global::DH.ID.ButtonInactiveColor;
+				button.BackColor = global::A.ID.ButtonInactiveColor;
 				ULZ(pr, false);
 			}
 			else
 			{
-				button.BackColor = global::DH.ID.ButtonActiveColor;
+				button.BackColor = global::A.ID.ButtonActiveColor;
 				ULZ(pr, true);
 			}
         }
@@ -371,22 +371,22 @@ namespace DH
         private void AliphaticsButton_Click(object sender, EventArgs e)
         {
 			Button button = HB;
-			global::DH.VD.EI pr = global::DH.VD.EI.Aliphatics;
-			if (button.BackColor == global::DH.ID.ButtonActiveColor)
+			global::VD.EI pr = global::VD.EI.Aliphatics;
+			if (button.BackColor == global::A.ID.ButtonActiveColor)
 			{
-				button.BackColor = global::DH.ID.ButtonInactiveColor;
+				button.BackColor = global::A.ID.ButtonInactiveColor;
 				ULZ(pr, false);
 			}
 			else
 			{
-				button.BackColor = global::DH.ID.ButtonActiveColor;
+				button.BackColor = global::A.ID.ButtonActiveColor;
 				ULZ(pr, true);
 			}
         }
 
         private void FractionsGridTool_Click(object sender, EventArgs e)
         {
-            global::DH.ID.B(this.FB);
+            global::A.ID.B(this.FB);
         }
 
         /// <summary>
@@ -399,16 +399,16 @@ namespace DH
             if (this.ApplyComponentResultsGridFilters)
             {
                 this.ApplyComponentResultsGridFilters = false;
-                this.QLZ(global::DH.ID.ButtonActiveColor);
+                this.QLZ(global::A.ID.ButtonActiveColor);
                 this.NLZ();
-                this.YI.BackColor = global::DH.ID.ButtonActiveColor;
+                this.YI.BackColor = global::A.ID.ButtonActiveColor;
             }
             else
             {
                 this.ApplyComponentResultsGridFilters = true;
-                this.QLZ(global::DH.ID.ButtonInactiveColor);
+                this.QLZ(global::A.ID.ButtonInactiveColor);
                 this.ULZ();
-                this.YI.BackColor = global::DH.ID.ButtonInactiveColor;
+                this.YI.BackColor = global::A.ID.ButtonInactiveColor;
             }
         }
 
@@ -418,7 +418,7 @@ namespace DH
         /// </summary>
         private void FilterButton_MouseHover(object sender, EventArgs e)
         {
-            if (this.YI.BackColor == global::DH.ID.ButtonInactiveColor)
+            if (this.YI.BackColor == global::A.ID.ButtonInactiveColor)
             {
                 this.MZ.SetToolTip(this.YI, WL.IJ);
             }
@@ -455,7 +455,7 @@ namespace DH
             source.DataSource = Fractions;
             this.FB.DataSource = source;
             // A new binding sets every group button to the active colour.
-            this.QLZ(global::DH.ID.ButtonActiveColor);
+            this.QLZ(global::A.ID.ButtonActiveColor);
             return;
         }
 
@@ -468,16 +468,16 @@ namespace DH
         /// </summary>
         public void FormatFractionsGrid(DataGridView dgv)
         {
-            int ndec = global::DH.ID.A();
+            int ndec = global::A.ID.A();
             if (dgv.Rows.Count == 0) return;
             dgv.ScrollBars = System.Windows.Forms.ScrollBars.Both;
-            dgv.Font = global::DH.ID.BE;
+            dgv.Font = global::A.ID.BE;
             dgv.RowHeadersVisible = false;
             dgv.MultiSelect = false;
             dgv.EnableHeadersVisualStyles = false;
-            dgv.ColumnHeadersDefaultCellStyle.BackColor = global::DH.ID.GridWriteColor;
-            dgv.RowHeadersDefaultCellStyle.BackColor = global::DH.ID.GridWriteColor;
-            dgv.DefaultCellStyle.SelectionBackColor = global::DH.RB.DefaultGridHighlightColor;		// highlight color
+            dgv.ColumnHeadersDefaultCellStyle.BackColor = global::A.ID.GridWriteColor;
+            dgv.RowHeadersDefaultCellStyle.BackColor = global::A.ID.GridWriteColor;
+            dgv.DefaultCellStyle.SelectionBackColor = global::A.RB.DefaultGridHighlightColor;		// highlight color
 
             dgv.Columns[0].HeaderText = WL.CV;
             dgv.Columns[IL.B].HeaderText = GL.LumpNC;
@@ -488,12 +488,12 @@ namespace DH
             dgv.Columns[IL.Y].HeaderText = GL.AssayRow;
             dgv.Columns[7].HeaderText = string.Empty;
 
-            dgv.Columns[IL.R].DefaultCellStyle.Format = global::DH.JL.K();
-            dgv.Columns[IL.T].DefaultCellStyle.Format = global::DH.JL.Y();
+            dgv.Columns[IL.R].DefaultCellStyle.Format = global::A.JL.K();
+            dgv.Columns[IL.T].DefaultCellStyle.Format = global::A.JL.Y();
 
             // The format goes on column IL.H for mode J.S and on IL.O otherwise. IL.O is hidden
             // below unless it shares an index with a visible column.
-            if ((int)global::DH.ML.V == J.S)
+            if ((int)global::A.ML.V == J.S)
             {
                 dgv.Columns[IL.H].DefaultCellStyle.Format = WL.G;
 

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 
-namespace DH
+namespace A
 {
     public sealed partial class XT : Form
     {
@@ -65,7 +65,7 @@ namespace DH
             if (double.IsNaN(Percent)) return false;    // empty
 
             string message = RL.YE + Component + RL.Colon + Percent.ToString(CL.B) + RL.YQ;
-            DialogResult dr = MessageBox.Show(message, global::DH.RB.MessageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            DialogResult dr = MessageBox.Show(message, global::A.RB.MessageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (dr == DialogResult.No) return false;
 
             return true;
@@ -126,27 +126,27 @@ namespace DH
             switch (Row)
             {
                 case 0:
-                    RR.DefaultCellStyle.SelectionBackColor = global::DH.ID.ZE(global::DH.VD.EI.ParaffinsLight);
+                    RR.DefaultCellStyle.SelectionBackColor = global::A.ID.ZE(global::VD.EI.ParaffinsLight);
                     RR.DefaultCellStyle.SelectionForeColor = Color.White;
                     break;
                 case 1:
-                    RR.DefaultCellStyle.SelectionBackColor = global::DH.ID.ZE(global::DH.VD.EI.IsoParaffinsLight);
+                    RR.DefaultCellStyle.SelectionBackColor = global::A.ID.ZE(global::VD.EI.IsoParaffinsLight);
                     RR.DefaultCellStyle.SelectionForeColor = Color.White;
                     break;
                 case 2:
-                    RR.DefaultCellStyle.SelectionBackColor = global::DH.ID.ZE(global::DH.VD.EI.OlefinsLight);
+                    RR.DefaultCellStyle.SelectionBackColor = global::A.ID.ZE(global::VD.EI.OlefinsLight);
                     RR.DefaultCellStyle.SelectionForeColor = Color.White;
                     break;
                 case 3:
-                    RR.DefaultCellStyle.SelectionBackColor = global::DH.ID.ZE(global::DH.VD.EI.NaphthenesLight);
+                    RR.DefaultCellStyle.SelectionBackColor = global::A.ID.ZE(global::VD.EI.NaphthenesLight);
                     RR.DefaultCellStyle.SelectionForeColor = Color.White;
                     break;
                 case 4:
-                    RR.DefaultCellStyle.SelectionBackColor = global::DH.ID.ZE(global::DH.VD.EI.AromaticsLight);
+                    RR.DefaultCellStyle.SelectionBackColor = global::A.ID.ZE(global::VD.EI.AromaticsLight);
                     RR.DefaultCellStyle.SelectionForeColor = Color.White;
                     break;
                 case 5:
-                    RR.DefaultCellStyle.SelectionBackColor = global::DH.ID.ZE(global::DH.VD.EI.UnknownsLight);
+                    RR.DefaultCellStyle.SelectionBackColor = global::A.ID.ZE(global::VD.EI.UnknownsLight);
                     RR.DefaultCellStyle.SelectionForeColor = Color.White;
                     break;
                 // Row 6 holds oxygenates but is highlighted black. Its text colour elsewhere is
@@ -156,7 +156,7 @@ namespace DH
                     RR.DefaultCellStyle.SelectionForeColor = System.Drawing.Color.White;
                     break;
                 case 7:
-                    RR.DefaultCellStyle.SelectionBackColor = global::DH.ID.ZE(global::DH.VD.EI.PlusColorLight);
+                    RR.DefaultCellStyle.SelectionBackColor = global::A.ID.ZE(global::VD.EI.PlusColorLight);
                     RR.DefaultCellStyle.SelectionForeColor = Color.White;
                     break;
             }
@@ -164,7 +164,7 @@ namespace DH
 
         private void CalculatedFractionsGridTool_Click(object sender, EventArgs e)
         {
-            global::DH.ID.B(RR);
+            global::A.ID.B(RR);
         }
     }
 }

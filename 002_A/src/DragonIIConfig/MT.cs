@@ -1,4 +1,5 @@
 using System;
+using A;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Dragon.Core.Analysis;
+using DragonIIDHA.Reporting;
 
 namespace DragonIIDHA
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using EKLib;
+using A;
 using DragonBaseLib;
 
 namespace DragonIIDHA

@@ -40,7 +40,7 @@ namespace DragonIIDHA
 			}
 			// This reset runs whether or not the setup window was shown, and after it has closed.
 			Journal.Reset(InleineXorString.Get(391), InleineXorInt.Get(1848) != 0);
-			Application.Run(new MainForm());
+			Application.Run(new global::A.XT());
 		}
 	}
 }

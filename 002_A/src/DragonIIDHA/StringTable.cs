@@ -1,0 +1,11 @@
+// Hidden-value table: the table this class reads is not in this source, so it decodes nothing
+// and every call throws NotSupportedException.
+using System;
+
+namespace DragonIIDHA
+{
+    internal static class StringTable
+    {
+        internal static string Get(int index) { throw new NotSupportedException("The hidden-value table of StringTable is not in this source."); }
+    }
+}
