@@ -560,7 +560,7 @@ namespace A
 			{
 				grid.Rows.Clear();
 			}
-			List<ZC> list = ZC.F(listType);
+			List<ZC> list = global::A.ZC.F(listType);
 			if (list == null)
 			{
 				return;

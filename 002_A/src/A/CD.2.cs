@@ -217,7 +217,7 @@ namespace A
       MainForm.UIReferenceNormalParaffins = null;
       // Each list is set to null before being reassigned, so anything observing the property sees
       // the cleared state first.
-      MainForm.UIReferenceNormalParaffins = TH.IZ();
+      MainForm.UIReferenceNormalParaffins = global::A.TH.IZ();
       MainForm.UIReferenceComponents = null;
       MainForm.UIReferenceComponents = RB(fileExtension);
       MainForm.SetReferenceFileType(VD.AB.B);
@@ -491,7 +491,7 @@ namespace A
 
         // A negative index means no NU component carries this ID; only the EZ removal then
         // applies.
-        int index = UU.MZ(common.UIReferenceComponents, iDParaffin);
+        int index = global::A.UU.MZ(common.UIReferenceComponents, iDParaffin);
         if (index >= 0)
         {
           UU normalParaffin = common.UIReferenceComponents[index];
@@ -532,7 +532,7 @@ namespace A
         string iDParaffin = id;
         global::A.UE.EZ(iDParaffin);
 
-        int index = UU.MZ(common.UIReferenceComponents, iDParaffin);
+        int index = global::A.UU.MZ(common.UIReferenceComponents, iDParaffin);
         if (index >= 0)
         {
           UU normalParaffin = common.UIReferenceComponents[index];
@@ -590,7 +590,7 @@ namespace A
       {
         if (string.IsNullOrEmpty(paraffin.Group)) continue;
 
-        if (AH.AZ(paraffin.Group) == false)
+        if (global::A.AH.AZ(paraffin.Group) == false)
         {
           continue;
         }
@@ -682,7 +682,7 @@ namespace A
 
       string paraffinName = samplePeak.Name;
       string paraffinGroup = samplePeak.Group;
-      if (AH.AZ(paraffinGroup))
+      if (global::A.AH.AZ(paraffinGroup))
       {
         global::A.UE.FZ(samplePeak, Constants.UI_PARAFFIN_GROUP_UNUSED);
         global::A.UE.CZ(samplePeak, null);
@@ -692,7 +692,7 @@ namespace A
 
       // This repeats the unassignment above and then updates the reference peak. Only this block
       // redraws and recolours the peak.
-      if (AH.AZ(paraffinGroup))
+      if (global::A.AH.AZ(paraffinGroup))
       {
         global::A.UE.FZ(samplePeak, Constants.UI_PARAFFIN_GROUP_UNUSED);
         global::A.UE.CZ(samplePeak, null);
@@ -757,7 +757,7 @@ namespace A
       if (string.IsNullOrEmpty(component)) return;
 
       string message = string.Empty;
-      if (AH.AZ(component))
+      if (global::A.AH.AZ(component))
       {
         message = Constants.MSG_DT001;
         KB.B(message);
@@ -776,7 +776,7 @@ namespace A
       // This reuses rowIndex for the NU list index, which is unrelated to the grid row read
       // earlier.
       rowIndex = 0;
-      rowIndex = UU.PZ(common.UIReferenceComponents, iDParaffin);
+      rowIndex = global::A.UU.PZ(common.UIReferenceComponents, iDParaffin);
       if (rowIndex >= 0)
       {
         UU p = common.UIReferenceComponents[rowIndex];
@@ -865,7 +865,7 @@ namespace A
 
         // This reads the Group after FZ has already set it to the unused value, so the check
         // depends on what FZ leaves in Group.
-        if (AH.AZ(sampleSelectedPeaks.Group))
+        if (global::A.AH.AZ(sampleSelectedPeaks.Group))
         {
           global::A.UE.G();
 
@@ -1107,10 +1107,10 @@ namespace A
       global::A.UE.UZ(samplePeak, false);
       global::A.UE.OZ(samplePeak, false);
 
-      if (AH.AZ(paraffinGroup))
+      if (global::A.AH.AZ(paraffinGroup))
       {
         samplePeak.IsUserAssigned = false;
-        UU newUserSelectedPeak = UU.ZZ();
+        UU newUserSelectedPeak = global::A.UU.ZZ();
         if (newUserSelectedPeak != null)
         {
           if (newUserSelectedPeak.Group == paraffinGroup)

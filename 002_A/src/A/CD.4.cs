@@ -193,7 +193,7 @@ namespace A
 		/// </summary>
 		static public void ProcessAllData() {
 
-			KB.R(WC.E(154619), GC.T(117588) != 0);
+			KB.R(global::A.WC.E(154619), GC.T(117588) != 0);
 
 			// Every batch entry point leaves early on the same two checks before doing any work,
 			// so a new entry point should repeat them.
@@ -207,11 +207,11 @@ namespace A
 
 			// The status box is needed only when batch results have not been computed yet; once
 			// WN.FormulaResults is set, no batch run starts and the box never shows.
-			if (HasBatchFilesForProcessing() && WN.FormulaResults == null && IH() &&
+			if (HasBatchFilesForProcessing() && global::A.WN.FormulaResults == null && IH() &&
 				((int)ML.V == GC.T(117600) || (int)ML.V == GC.T(117604)))
 				displayStatusBox = GC.T(117616) != 0;
 
-			if (HasBatchFilesForProcessing() && WN.FormulaResults == null) {
+			if (HasBatchFilesForProcessing() && global::A.WN.FormulaResults == null) {
 
 				if (displayStatusBox) {
 
@@ -241,7 +241,7 @@ namespace A
 			theForm.TopMost = GC.T(117632) != 0;
 			theForm.ShowDialog();
 
-			KB.R(WC.E(154668), GC.T(117636) != 0);
+			KB.R(global::A.WC.E(154668), GC.T(117636) != 0);
 
 		} // End method ProcessAllData
 
@@ -249,7 +249,7 @@ namespace A
 
 		static public void PostCalculateData() {
 
-			KB.R(WC.E(154882), GC.T(117720) != 0);
+			KB.R(global::A.WC.E(154882), GC.T(117720) != 0);
 
 			if (QY() == (GC.T(117724) != 0))
 				return;
@@ -259,15 +259,15 @@ namespace A
 
 			// ZN.V runs before the batch check, so it acts even when the batch results are already
 			// cached.
-			ZN.V();
+			global::A.ZN.V();
 
 			bool displayStatusBox = GC.T(117728) != 0;
 
-			if (HasBatchFilesForProcessing() && WN.FormulaResults == null &&
+			if (HasBatchFilesForProcessing() && global::A.WN.FormulaResults == null &&
 				((int)ML.V == GC.T(117732) || (int)ML.V == GC.T(117736)))
 				displayStatusBox = GC.T(117748) != 0;
 
-			if (HasBatchFilesForProcessing() && WN.FormulaResults == null) {
+			if (HasBatchFilesForProcessing() && global::A.WN.FormulaResults == null) {
 
 				if (displayStatusBox) {
 					List<string> fileList = BatchFilesForProcessing();
@@ -296,13 +296,13 @@ namespace A
 
 			if (JH()) XL.G();
 
-			KB.R(WC.E(154947), GC.T(117780) != 0);
+			KB.R(global::A.WC.E(154947), GC.T(117780) != 0);
 
 		} // End method PostCalculateData
 
 		static public void SaveBatchResults() {
 
-			KB.R(WC.E(155008), GC.T(117784) != 0);
+			KB.R(global::A.WC.E(155008), GC.T(117784) != 0);
 
 			if (QY() == (GC.T(117788) != 0))
 				return;
@@ -316,9 +316,9 @@ namespace A
 			// The file name depends on the run mode; when neither mode test sets it, the empty
 			// check below ends the save.
 			if (((int)ML.V == GC.T(117796)) == (GC.T(117800) != 0))
-				fileName = HF.Y();
+				fileName = global::A.HF.Y();
 			if ((int)ML.V == GC.T(117804))
-				fileName = HF.F();
+				fileName = global::A.HF.F();
 
 			if (string.IsNullOrEmpty(fileName))
 				return;
@@ -341,12 +341,12 @@ namespace A
 
 			// Runs the batch just before writing, so WL.ZL never writes while WN.FormulaResults is
 			// still null.
-			if (HasBatchFilesForProcessing() && WN.FormulaResults == null)
+			if (HasBatchFilesForProcessing() && global::A.WN.FormulaResults == null)
 				new WN((VD.BI)GC.T(117828));
 
 			WL.ZL(fileName);
 
-			KB.R(WC.E(155131), GC.T(117832) != 0);
+			KB.R(global::A.WC.E(155131), GC.T(117832) != 0);
 
 		} // End method SaveBatchResults
 
@@ -354,11 +354,11 @@ namespace A
 
 			bool displayStatusBox = GC.T(117836) != 0;
 
-			if (HasBatchFilesForProcessing() && WN.FormulaResults == null && IH() &&
+			if (HasBatchFilesForProcessing() && global::A.WN.FormulaResults == null && IH() &&
 				((int)ML.V == GC.T(117840) || (int)ML.V == GC.T(117844)))
 				displayStatusBox = GC.T(117856) != 0;
 
-			if (HasBatchFilesForProcessing() && WN.FormulaResults == null) {
+			if (HasBatchFilesForProcessing() && global::A.WN.FormulaResults == null) {
 
 				if (displayStatusBox) {
 					List<string> fileList = BatchFilesForProcessing();
@@ -377,7 +377,7 @@ namespace A
 
 			// The batch step above runs before this message appears; SaveBatchResults then repeats
 			// its own early checks, and KB.E closes the message on every return path of the save.
-			KB.Z(WC.E(155250));
+			KB.Z(global::A.WC.E(155250));
 			SaveBatchResults();
 			KB.E();
 
@@ -394,16 +394,16 @@ namespace A
             string ext = Path.GetExtension(fileName);
             // Only a file whose upper-cased extension matches the expected one is opened; any
             // other file is ignored with no message.
-            if (ext.ToUpper() != WC.E(5552))
+            if (ext.ToUpper() != global::A.WC.E(5552))
                 return;
 
             try {
                 // The file name is wrapped in the two literal pieces before it is passed as the
                 // argument to the launched program.
-                System.Diagnostics.Process.Start(WC.E(155297), WC.E(5570) + fileName + WC.E(155316));
+                System.Diagnostics.Process.Start(global::A.WC.E(155297), global::A.WC.E(5570) + fileName + global::A.WC.E(155316));
             }
             catch (Exception ex) {
-				string error = WC.E(155325) + ex.Message;
+				string error = global::A.WC.E(155325) + ex.Message;
 				KB.B(error, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(117892), (MessageBoxIcon)GC.T(117896), GC.T(117900) != 0);
             }
 
@@ -418,11 +418,11 @@ namespace A
                 return;
 
             try {
-                System.Diagnostics.Process.Start(WC.E(155388), fileName);
+                System.Diagnostics.Process.Start(global::A.WC.E(155388), fileName);
             }
             catch (Exception ex) {
 
-                string myString = WC.E(155411) + ex.Message;
+                string myString = global::A.WC.E(155411) + ex.Message;
                 KB.B(myString, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(117908), (MessageBoxIcon)GC.T(117912), GC.T(117916) != 0);
             }
 
@@ -441,7 +441,7 @@ namespace A
             }
             catch (Exception ex) {
 
-				string myString = WC.E(155478) + ex.Message;
+				string myString = global::A.WC.E(155478) + ex.Message;
                 KB.B(myString, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(117924), (MessageBoxIcon)GC.T(117928), GC.T(117932) != 0);
 
             }
@@ -470,19 +470,19 @@ namespace A
 		} // End method AdvancedOptions
 
 		static public void SetPrimaryValue(double value) {
-			UE.GE(value);
+			global::A.UE.GE(value);
 		}
 
 		static public void SetSecondaryValue(double value) {
-			UE.WE(value);
+			global::A.UE.WE(value);
 		}
 
 		static public double GetPrimaryValue() {
-			return UE.YD();
+			return global::A.UE.YD();
 		}
 
 		static public double GetSecondaryValue() {
-			return UE.HD();
+			return global::A.UE.HD();
 		}
 
 		/// <summary>
@@ -495,7 +495,7 @@ namespace A
 				return GC.I(117996);
 
 			double value = GC.I(118004);
-			string fileName = UE.CD();
+			string fileName = global::A.UE.CD();
 
 			if (string.IsNullOrEmpty(fileName))
 				return value;
@@ -505,7 +505,7 @@ namespace A
 
 			// The companion file shares the sample file's path and name with only the extension
 			// changed; if it is missing, the default value is returned.
-			string companionFile = Path.ChangeExtension(fileName, WC.E(123303));
+			string companionFile = Path.ChangeExtension(fileName, global::A.WC.E(123303));
 			bool companionExists = File.Exists(companionFile);
 			if (companionExists) {
 				SL settings = new SL(companionFile);
@@ -522,7 +522,7 @@ namespace A
 				return GC.I(118044);
 
 			double value = GC.I(118052);
-			string fileName = UE.CD();
+			string fileName = global::A.UE.CD();
 
 			if (string.IsNullOrEmpty(fileName))
 				return value;
@@ -530,7 +530,7 @@ namespace A
 			if (File.Exists(fileName) == (GC.T(118060) != 0))
 				return value;
 
-			string companionFile = Path.ChangeExtension(fileName, WC.E(123303));
+			string companionFile = Path.ChangeExtension(fileName, global::A.WC.E(123303));
 			bool companionExists = File.Exists(companionFile);
 			if (companionExists) {
 				SL settings = new SL(companionFile);
@@ -604,7 +604,7 @@ namespace A
 			if (areas.F.Count == GC.T(118176))
 				return area;
 
-			int index = UU.PZ(areas.F, componentName);
+			int index = global::A.UU.PZ(areas.F, componentName);
 			if (index > GC.T(118180))
 				area = areas.F[index].Area;
 
@@ -621,7 +621,7 @@ namespace A
 		}
 
 		static public string GetFormulaName() {
-			return UE.JD();
+			return global::A.UE.JD();
 		}
 
 		static public bool IsSpecialFormulaDefined() {
@@ -633,7 +633,7 @@ namespace A
 			if (string.IsNullOrEmpty(formulaName))
 				return GC.T(118216) != 0;
 			// The name is matched after upper-casing, so the match ignores case.
-			if (formulaName.ToUpper() == WC.E(5871))
+			if (formulaName.ToUpper() == global::A.WC.E(5871))
 				return GC.T(118220) != 0;
 
 			return GC.T(118224) != 0;
@@ -662,14 +662,14 @@ namespace A
 		static public bool HasBatchFilesForProcessing() {
 
 			if ((int)ML.V == GC.T(118268) || (int)ML.V == GC.T(118272))
-				return X.P();
+				return global::A.X.P();
 
 			if (OY())
-				return KF.B((VD.TI)GC.T(118280));
+				return global::A.KF.B((VD.TI)GC.T(118280));
 			if (QY() == (GC.T(118284) != 0))
 				return GC.T(118288) != 0;
 
-			return KF.B((VD.TI)GC.T(118292));
+			return global::A.KF.B((VD.TI)GC.T(118292));
 		}
 
 		/// <summary>
@@ -679,14 +679,14 @@ namespace A
 		static public List<string> BatchFilesForProcessing() {
 
 			if ((int)ML.V == GC.T(118296) || (int)ML.V == GC.T(118300))
-				return X.A();
+				return global::A.X.A();
 
 			if (OY())
-				return KF.E((VD.TI)GC.T(118308));
+				return global::A.KF.E((VD.TI)GC.T(118308));
 			if (QY() == (GC.T(118312) != 0))
 				return null;
 
-			return KF.E((VD.TI)GC.T(118316));
+			return global::A.KF.E((VD.TI)GC.T(118316));
 		}
 
 		static public string FormatName(string name) {
@@ -694,7 +694,7 @@ namespace A
 			if (string.IsNullOrEmpty(name))
 				return string.Empty;
 
-			return TF.VZ(name);
+			return global::A.TF.VZ(name);
 		}
 
 		static public double GetValueForName(string name, ref string message) {
@@ -703,7 +703,7 @@ namespace A
 
 		static public List<string> FormulaNames() {
 
-			string folder = YF.FormulaFolder;
+			string folder = global::A.YF.FormulaFolder;
 			if (string.IsNullOrEmpty(folder))
 				return null;
 			if (Directory.Exists(folder) == (GC.T(118328) != 0))
@@ -711,7 +711,7 @@ namespace A
 
 			// Only the file names are returned, without folder or extension; no matching files
 			// gives null, not an empty list, so callers must check for null.
-			string[] files = Directory.GetFiles(folder, WC.E(155527));
+			string[] files = Directory.GetFiles(folder, global::A.WC.E(155527));
 			if (files == null)
 				return null;
 			if (files.Length == GC.T(118332))
@@ -729,9 +729,9 @@ namespace A
 		static public List<string> ReferenceList() {
 
 			if (OY())
-				return QF.L((VD.TI)GC.T(118344));
+				return global::A.QF.L((VD.TI)GC.T(118344));
 			if (QY())
-				return QF.L((VD.TI)GC.T(118348));
+				return global::A.QF.L((VD.TI)GC.T(118348));
 
 			return null;
 		}
@@ -753,7 +753,7 @@ namespace A
 		static public void CheckFiles() {
 
 			bool result = GC.T(118360) != 0;
-			FF.V(ref result);
+			global::A.FF.V(ref result);
 
 			if (result == (GC.T(118364) != 0)) {
 				KB.B(KB.IZ(), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(118368), (MessageBoxIcon)GC.T(118372), GC.T(118376) != 0);
@@ -788,7 +788,7 @@ namespace A
 			// other branch both the group type and the carbon number must match.
 			if ((int)componentType == GC.T(118404)) {
 				foreach (BC result in componentResults) {
-					int resultCarbonNumber = AH.UZ(result.Group);
+					int resultCarbonNumber = global::A.AH.UZ(result.Group);
 					if ((resultCarbonNumber == carbonNumber) == (GC.T(118408) != 0))
 						continue;
 					filteredResults.Add(result);
@@ -800,7 +800,7 @@ namespace A
 					VD.EI resultType = ID.VE(result.Group);
 					if ((resultType == componentType) == (GC.T(118420) != 0))
 						continue;
-					int resultCarbonNumber = AH.UZ(result.Group);
+					int resultCarbonNumber = global::A.AH.UZ(result.Group);
 					if ((resultCarbonNumber == carbonNumber) == (GC.T(118424) != 0))
 						continue;
 					filteredResults.Add(result);
@@ -827,9 +827,9 @@ namespace A
 
         static public void ViewLogFile() {
 
-            string fileName = YF.ErrorLogFile;
+            string fileName = global::A.YF.ErrorLogFile;
             bool errorCondition = GC.T(118432) != 0;
-            string messageString = WC.E(155546) + Environment.NewLine + fileName;
+            string messageString = global::A.WC.E(155546) + Environment.NewLine + fileName;
             // The message holds the path even when it is empty, so the user sees which log
             // location was looked for.
             if (String.IsNullOrEmpty(fileName))
@@ -848,9 +848,9 @@ namespace A
 
         static public void ViewMessageLogFile() {
 
-            string fileName = YF.MessageLogFile;
+            string fileName = global::A.YF.MessageLogFile;
             bool errorCondition = GC.T(118460) != 0;
-            string messageString = WC.E(155667) + Environment.NewLine + fileName;
+            string messageString = global::A.WC.E(155667) + Environment.NewLine + fileName;
             if (String.IsNullOrEmpty(fileName))
                 errorCondition = GC.T(118464) != 0;
 
@@ -864,9 +864,9 @@ namespace A
         } // End method ViewMessageLogFile()
 
         static public void ViewTraceLogFile() {
-            string fileName = YF.TraceLogFile;
+            string fileName = global::A.YF.TraceLogFile;
             bool errorCondition = GC.T(118488) != 0;
-            string messageString = WC.E(155792) + Environment.NewLine + fileName;
+            string messageString = global::A.WC.E(155792) + Environment.NewLine + fileName;
             if (String.IsNullOrEmpty(fileName))
                 errorCondition = GC.T(118492) != 0;
 
@@ -888,9 +888,9 @@ namespace A
 		static public void SetSampleName(string sampleName) {
 
 			if ((int)ML.V == GC.T(118516))
-				UE.PE(sampleName);
+				global::A.UE.PE(sampleName);
 			if ((int)ML.V == GC.T(118520))
-				P.SampleName = sampleName;
+				global::A.P.SampleName = sampleName;
 		}
 
         static public void SetFilterType(int filterType) {
@@ -904,144 +904,144 @@ namespace A
 			// The value goes to NK when the sample check is met or in either batch mode; otherwise
 			// it goes to UE. The option setters below share this routing.
 			if (QY() == (GC.T(118532) != 0)) {
-				NK.AZ = filterType;
+				global::A.NK.AZ = filterType;
 
 			} else if ((int)ML.V == GC.T(118536) || (int)ML.V == GC.T(118540)) {
 
-				NK.AZ = filterType;
+				global::A.NK.AZ = filterType;
 			} else
-				UE.ME(filterType);
+				global::A.UE.ME(filterType);
 
         }
 
         static public void UseRemoveOffsetDuringRatioCalculation(bool doit) {
 
 			if (QY() == (GC.T(118548) != 0)) {
-				NK.Z = doit;
+				global::A.NK.Z = doit;
 			} else if ((int)ML.V == GC.T(118552) || (int)ML.V == GC.T(118556)) {
-				NK.Z = doit;
+				global::A.NK.Z = doit;
 			} else
-				UE.VT(doit);
+				global::A.UE.VT(doit);
 		}
 
 		static public void UseRemoveTimeDelayDuringRatioCalculation(bool doit) {
 
 			if (QY() == (GC.T(118564) != 0)) {
-				NK.K = doit;
+				global::A.NK.K = doit;
 			} else if ((int)ML.V == GC.T(118568) || (int)ML.V == GC.T(118572)) {
-				NK.K = doit;
+				global::A.NK.K = doit;
 			} else
-				UE.ZT(doit);
+				global::A.UE.ZT(doit);
 		}
 
 		static public void UseRemoveData1Dip(bool useRemoveData1PeakDip) {
 
 			if (QY() == (GC.T(118580) != 0)) {
-				NK.Y = useRemoveData1PeakDip;
+				global::A.NK.Y = useRemoveData1PeakDip;
 			} else if ((int)ML.V == GC.T(118584) || (int)ML.V == GC.T(118588)) {
-				NK.Y = useRemoveData1PeakDip;
+				global::A.NK.Y = useRemoveData1PeakDip;
 			} else
-				UE.ET(useRemoveData1PeakDip);
+				global::A.UE.ET(useRemoveData1PeakDip);
 		}
 
         static public void UseRemoveData1Peak(bool useRemoveData1PeakDip) {
 
 			if (QY() == (GC.T(118596) != 0)) {
-				NK.F = useRemoveData1PeakDip;
+				global::A.NK.F = useRemoveData1PeakDip;
 			} else if ((int)ML.V == GC.T(118600) || (int)ML.V == GC.T(118604)) {
-				NK.F = useRemoveData1PeakDip;
+				global::A.NK.F = useRemoveData1PeakDip;
 			} else
-				UE.TT(useRemoveData1PeakDip);
+				global::A.UE.TT(useRemoveData1PeakDip);
 		}
 
         static public void UseRemoveData1Dip2(bool useRemoveData1PeakDip2) {
 
 			if (QY() == (GC.T(118612) != 0)) {
-				NK.E = useRemoveData1PeakDip2;
+				global::A.NK.E = useRemoveData1PeakDip2;
 			} else if ((int)ML.V == GC.T(118616) || (int)ML.V == GC.T(118620)) {
-				NK.E = useRemoveData1PeakDip2;
+				global::A.NK.E = useRemoveData1PeakDip2;
 			} else
-				UE.LT(useRemoveData1PeakDip2);
+				global::A.UE.LT(useRemoveData1PeakDip2);
 		}
 
         static public void UseRemoveData1Peak2(bool useRemoveData1PeakDip2) {
 
 			if (QY() == (GC.T(118628) != 0)) {
-				NK.T = useRemoveData1PeakDip2;
+				global::A.NK.T = useRemoveData1PeakDip2;
 			} else if ((int)ML.V == GC.T(118632) || (int)ML.V == GC.T(118636)) {
-				NK.T = useRemoveData1PeakDip2;
+				global::A.NK.T = useRemoveData1PeakDip2;
 			} else
-				UE.BT(useRemoveData1PeakDip2);
+				global::A.UE.BT(useRemoveData1PeakDip2);
 		}
 
         static public void UseRemoveData2Dip(bool useRemoveData1PeakDip) 
         {
 			if (QY() == (GC.T(118644) != 0)) {
-				NK.L = useRemoveData1PeakDip;
+				global::A.NK.L = useRemoveData1PeakDip;
 			} else if ((int)ML.V == GC.T(118648) || (int)ML.V == GC.T(118652)) {
-				NK.L = useRemoveData1PeakDip;
+				global::A.NK.L = useRemoveData1PeakDip;
 			} else
-				UE.IT(useRemoveData1PeakDip);
+				global::A.UE.IT(useRemoveData1PeakDip);
         }
 
         static public void UseRemoveData2Peak(bool useRemoveData1PeakDip) 
         {
 			if (QY() == (GC.T(118660) != 0)) {
-				NK.B = useRemoveData1PeakDip;
+				global::A.NK.B = useRemoveData1PeakDip;
 			} else if ((int)ML.V == GC.T(118664) || (int)ML.V == GC.T(118668)) {
-				NK.B = useRemoveData1PeakDip;
+				global::A.NK.B = useRemoveData1PeakDip;
 			} else
-				UE.DT(useRemoveData1PeakDip);
+				global::A.UE.DT(useRemoveData1PeakDip);
         }
 
         static public void UseRemoveData2Dip2(bool useRemoveData1PeakDip) 
         {
 			if (QY() == (GC.T(118676) != 0)) {
-				NK.H = useRemoveData1PeakDip;
+				global::A.NK.H = useRemoveData1PeakDip;
 			} else if ((int)ML.V == GC.T(118680) || (int)ML.V == GC.T(118684)) {
-				NK.H = useRemoveData1PeakDip;
+				global::A.NK.H = useRemoveData1PeakDip;
 			} else
-				UE.KT(useRemoveData1PeakDip);
+				global::A.UE.KT(useRemoveData1PeakDip);
         }
 
         static public void UseRemoveData2Peak2(bool useRemoveData1PeakDip) 
         {
 			if (QY() == (GC.T(118692) != 0)) {
-				NK.C = useRemoveData1PeakDip;
+				global::A.NK.C = useRemoveData1PeakDip;
 			} else if ((int)ML.V == GC.T(118696) || (int)ML.V == GC.T(118700)) {
-				NK.C = useRemoveData1PeakDip;
+				global::A.NK.C = useRemoveData1PeakDip;
 			} else
-				UE.YT(useRemoveData1PeakDip);
+				global::A.UE.YT(useRemoveData1PeakDip);
         }
 
         static public void UseRemoveData1DipData2Dip(bool useRemoveData1PeakDip) 
         {
 			if (QY() == (GC.T(118708) != 0)) {
-				NK.Q = useRemoveData1PeakDip;
+				global::A.NK.Q = useRemoveData1PeakDip;
 			} else if ((int)ML.V == GC.T(118712) || (int)ML.V == GC.T(118716)) {
-				NK.Q = useRemoveData1PeakDip;
+				global::A.NK.Q = useRemoveData1PeakDip;
 			} else
-				UE.FT(useRemoveData1PeakDip);
+				global::A.UE.FT(useRemoveData1PeakDip);
 		}
 
         static public void UseRemoveData1PeakData2Peak(bool useRemoveData1PeakDip) {
 
 			if (QY() == (GC.T(118724) != 0)) {
-				NK.O = useRemoveData1PeakDip;
+				global::A.NK.O = useRemoveData1PeakDip;
 			} else if ((int)ML.V == GC.T(118728) || (int)ML.V == GC.T(118732)) {
-				NK.O = useRemoveData1PeakDip;
+				global::A.NK.O = useRemoveData1PeakDip;
 			} else
-				UE.HT(useRemoveData1PeakDip);
+				global::A.UE.HT(useRemoveData1PeakDip);
 		}
 
         static public void UseRemoveData1DipData2Peak(bool useRemoveData1PeakDip) {
 
 			if (QY() == (GC.T(118740) != 0)) {
-				NK.X = useRemoveData1PeakDip;
+				global::A.NK.X = useRemoveData1PeakDip;
 			} else if ((int)ML.V == GC.T(118744) || (int)ML.V == GC.T(118748)) {
-				NK.X = useRemoveData1PeakDip;
+				global::A.NK.X = useRemoveData1PeakDip;
 			} else
-				UE.UT(useRemoveData1PeakDip);
+				global::A.UE.UT(useRemoveData1PeakDip);
 		}
 
     } // End class CD

@@ -30,7 +30,7 @@ namespace A
 			}
 			else
 			{
-				UE.NT(value);
+				global::A.UE.NT(value);
 			}
 		}
 
@@ -46,7 +46,7 @@ namespace A
 			}
 			else
 			{
-				UE.CT(value);
+				global::A.UE.CT(value);
 			}
 		}
 
@@ -62,7 +62,7 @@ namespace A
 			}
 			else
 			{
-				UE.QT(value);
+				global::A.UE.QT(value);
 			}
 		}
 
@@ -78,7 +78,7 @@ namespace A
 			}
 			else
 			{
-				UE.OT(value);
+				global::A.UE.OT(value);
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace A
 			}
 			else
 			{
-				UE.XT(value);
+				global::A.UE.XT(value);
 			}
 		}
 
@@ -110,7 +110,7 @@ namespace A
 			}
 			else
 			{
-				UE.WT(value);
+				global::A.UE.WT(value);
 			}
 		}
 
@@ -126,7 +126,7 @@ namespace A
 			}
 			else
 			{
-				UE.GT(value);
+				global::A.UE.GT(value);
 			}
 		}
 
@@ -142,7 +142,7 @@ namespace A
 			}
 			else
 			{
-				UE.JT(value);
+				global::A.UE.JT(value);
 			}
 		}
 
@@ -158,7 +158,7 @@ namespace A
 			}
 			else
 			{
-				UE.AT(value);
+				global::A.UE.AT(value);
 			}
 		}
 
@@ -174,7 +174,7 @@ namespace A
 			}
 			else
 			{
-				UE.ST(value);
+				global::A.UE.ST(value);
 			}
 		}
 
@@ -190,7 +190,7 @@ namespace A
 			}
 			else
 			{
-				UE.PT(value);
+				global::A.UE.PT(value);
 			}
 		}
 
@@ -206,7 +206,7 @@ namespace A
 			}
 			else
 			{
-				UE.MT(value);
+				global::A.UE.MT(value);
 			}
 		}
 
@@ -222,7 +222,7 @@ namespace A
 			}
 			else
 			{
-				UE.VL(value);
+				global::A.UE.VL(value);
 			}
 		}
 
@@ -238,7 +238,7 @@ namespace A
 			}
 			else
 			{
-				UE.ZL(value);
+				global::A.UE.ZL(value);
 			}
 		}
 
@@ -262,7 +262,7 @@ namespace A
 			}
 			else
 			{
-				UE.EL(value);
+				global::A.UE.EL(value);
 			}
 		}
 
@@ -278,7 +278,7 @@ namespace A
 			}
 			else
 			{
-				UE.TL(value);
+				global::A.UE.TL(value);
 			}
 		}
 
@@ -294,7 +294,7 @@ namespace A
 			}
 			else
 			{
-				UE.LL(value);
+				global::A.UE.LL(value);
 			}
 		}
 
@@ -310,7 +310,7 @@ namespace A
 			}
 			else
 			{
-				UE.BL(value);
+				global::A.UE.BL(value);
 			}
 		}
 
@@ -326,7 +326,7 @@ namespace A
 			}
 			else
 			{
-				UE.IL(value);
+				global::A.UE.IL(value);
 			}
 		}
 
@@ -342,7 +342,7 @@ namespace A
 			}
 			else
 			{
-				UE.RL(value);
+				global::A.UE.RL(value);
 			}
 		}
 
@@ -358,7 +358,7 @@ namespace A
 			}
 			else
 			{
-				UE.DL(value);
+				global::A.UE.DL(value);
 			}
 		}
 
@@ -374,7 +374,7 @@ namespace A
 			}
 			else
 			{
-				UE.KL(value);
+				global::A.UE.KL(value);
 			}
 		}
 
@@ -390,7 +390,7 @@ namespace A
 			}
 			else
 			{
-				UE.YL(value);
+				global::A.UE.YL(value);
 			}
 		}
 
@@ -406,7 +406,7 @@ namespace A
 			}
 			else
 			{
-				UE.FL(value);
+				global::A.UE.FL(value);
 			}
 		}
 
@@ -422,7 +422,7 @@ namespace A
 			}
 			else
 			{
-				UE.HL(value);
+				global::A.UE.HL(value);
 			}
 		}
 
@@ -438,7 +438,7 @@ namespace A
 			}
 			else
 			{
-				UE.UL(value);
+				global::A.UE.UL(value);
 			}
 		}
 
@@ -454,7 +454,7 @@ namespace A
 			}
 			else
 			{
-				UE.NL(value);
+				global::A.UE.NL(value);
 			}
 		}
 
@@ -470,7 +470,7 @@ namespace A
 			}
 			else
 			{
-				UE.CL(value);
+				global::A.UE.CL(value);
 			}
 		}
 
@@ -486,7 +486,7 @@ namespace A
 			}
 			else
 			{
-				UE.QL(value);
+				global::A.UE.QL(value);
 			}
 		}
 
@@ -502,7 +502,7 @@ namespace A
 			}
 			else
 			{
-				UE.OL(value);
+				global::A.UE.OL(value);
 			}
 		}
 
@@ -518,7 +518,7 @@ namespace A
 			}
 			else
 			{
-				UE.XL(value);
+				global::A.UE.XL(value);
 			}
 		}
 
@@ -541,7 +541,7 @@ namespace A
 			}
 			else
 			{
-				UE.WL(value);
+				global::A.UE.WL(value);
 			}
 		}
 
@@ -561,7 +561,7 @@ namespace A
 			}
 			else
 			{
-				UE.GL(value.Trim());
+				global::A.UE.GL(value.Trim());
 			}
 		}
 
@@ -577,7 +577,7 @@ namespace A
 			}
 			else
 			{
-				UE.JL(value.Trim());
+				global::A.UE.JL(value.Trim());
 			}
 		}
 
@@ -593,7 +593,7 @@ namespace A
 			}
 			else
 			{
-				UE.AL(value.Trim());
+				global::A.UE.AL(value.Trim());
 			}
 		}
 
@@ -609,7 +609,7 @@ namespace A
 			}
 			else
 			{
-				UE.SL(value.Trim());
+				global::A.UE.SL(value.Trim());
 			}
 		}
 
@@ -625,7 +625,7 @@ namespace A
 			}
 			else
 			{
-				UE.PL(value.Trim());
+				global::A.UE.PL(value.Trim());
 			}
 		}
 
@@ -641,7 +641,7 @@ namespace A
 			}
 			else
 			{
-				UE.ML(value.Trim());
+				global::A.UE.ML(value.Trim());
 			}
 		}
 		#endregion setters
@@ -649,17 +649,17 @@ namespace A
 		#region getters
 		public static bool QY()
 		{
-			return UE.BB();
+			return global::A.UE.BB();
 		}
 
 		public static bool OY()
 		{
-			return NZ.E();
+			return global::A.NZ.E();
 		}
 
 		public static bool XY()
 		{
-			return XZ.B();
+			return global::A.XZ.B();
 		}
 
 		/// <summary>
@@ -764,7 +764,7 @@ namespace A
 			{
 				return GC.T(119472) != 0;
 			}
-			string current = UE.XD();
+			string current = global::A.UE.XD();
 			return global::A.HF.P(current);
 		}
 
@@ -789,8 +789,8 @@ namespace A
 			if (JY()) return GC.T(119492) != 0;
 			
 
-			string current = UE.XD();
-			string reference = NZ.SE();
+			string current = global::A.UE.XD();
+			string reference = global::A.NZ.SE();
 
 			// The comparison uses string equality on the values, not reference identity. Two nulls
 			// count as equal.
@@ -821,8 +821,8 @@ namespace A
 			if (JY()) return GC.T(119516) != 0;
 			
 
-			string current = UE.XD();
-			string reference = NZ.SE();
+			string current = global::A.UE.XD();
+			string reference = global::A.NZ.SE();
 
 			if (current == reference)
 			{
@@ -893,7 +893,7 @@ namespace A
 				
 				// The two WC.E groups skip the GC.I comparison. Every other group is tested
 				// against GC.I and can end the loop through the check that follows.
-				if (group != WC.E(142094) && group != WC.E(142099))
+				if (group != global::A.WC.E(142094) && group != global::A.WC.E(142099))
 				{
 					// This nested conditional turns the equality test into 1 or 0 by comparing it
 					// against the GC.T value. A nonzero result causes the return just below.
@@ -912,13 +912,13 @@ namespace A
 				
 				// Only the first WC.E group is compared with AH.X. For any other group, the
 				// conditional yields the GC.T value instead.
-				if ((group != WC.E(142094) ? GC.T(119604) : ((factor == AH.X ? 1 : 0) == GC.T(119600) ? 1 : 0)) != 0)
+				if ((group != global::A.WC.E(142094) ? GC.T(119604) : ((factor == global::A.AH.X ? 1 : 0) == GC.T(119600) ? 1 : 0)) != 0)
 				{
 					return GC.T(119608) != 0;
 				}
 
 				// Likewise, only the second WC.E group is compared with AH.W.
-				if ((group != WC.E(142099) ? GC.T(119616) : ((factor == AH.W ? 1 : 0) == GC.T(119612) ? 1 : 0)) != 0)
+				if ((group != global::A.WC.E(142099) ? GC.T(119616) : ((factor == global::A.AH.W ? 1 : 0) == GC.T(119612) ? 1 : 0)) != 0)
 				{
 					return GC.T(119620) != 0;
 				}
@@ -945,11 +945,11 @@ namespace A
 			// in this region at once.
 			if (GY())
 			{
-				value = NZ.U();
+				value = global::A.NZ.U();
 			}
 			else
 			{
-				value = UE.PB();
+				value = global::A.UE.PB();
 			}
 
 			if (value == GC.T(119632))
@@ -971,11 +971,11 @@ namespace A
 			int value = GC.T(119648);
 			if (GY())
 			{
-				value = NZ.N();
+				value = global::A.NZ.N();
 			}
 			else
 			{
-				value = UE.MB();
+				value = global::A.UE.MB();
 			}
 
 			if (value == GC.T(119652))
@@ -997,11 +997,11 @@ namespace A
 			int value = GC.T(119668);
 			if (GY())
 			{
-				value = NZ.C();
+				value = global::A.NZ.C();
 			}
 			else
 			{
-				value = UE.VI();
+				value = global::A.UE.VI();
 			}
 
 			if (value == GC.T(119672))
@@ -1023,11 +1023,11 @@ namespace A
 			int value = GC.T(119688);
 			if (GY())
 			{
-				value = NZ.Q();
+				value = global::A.NZ.Q();
 			}
 			else
 			{
-				value = UE.ZI();
+				value = global::A.UE.ZI();
 			}
 
 			if (value == GC.T(119692))
@@ -1049,11 +1049,11 @@ namespace A
 			int value = GC.T(119708);
 			if (GY())
 			{
-				value = NZ.O();
+				value = global::A.NZ.O();
 			}
 			else
 			{
-				value = UE.EI();
+				value = global::A.UE.EI();
 			}
 
 			if (value == GC.T(119712))
@@ -1075,11 +1075,11 @@ namespace A
 			int value = GC.T(119728);
 			if (GY())
 			{
-				value = NZ.X();
+				value = global::A.NZ.X();
 			}
 			else
 			{
-				value = UE.TI();
+				value = global::A.UE.TI();
 			}
 
 			if (value == GC.T(119732))
@@ -1101,11 +1101,11 @@ namespace A
 			int value = GC.T(119748);
 			if (GY())
 			{
-				value = NZ.W();
+				value = global::A.NZ.W();
 			}
 			else
 			{
-				value = UE.LI();
+				value = global::A.UE.LI();
 			}
 
 			if (value == GC.T(119752))
@@ -1127,11 +1127,11 @@ namespace A
 			int value = GC.T(119768);
 			if (GY())
 			{
-				value = NZ.G();
+				value = global::A.NZ.G();
 			}
 			else
 			{
-				value = UE.BI();
+				value = global::A.UE.BI();
 			}
 
 			if (value == GC.T(119772))
@@ -1153,11 +1153,11 @@ namespace A
 			int value = GC.T(119788);
 			if (GY())
 			{
-				value = NZ.J();
+				value = global::A.NZ.J();
 			}
 			else
 			{
-				value = UE.II();
+				value = global::A.UE.II();
 			}
 
 			if (value == GC.T(119792))
@@ -1179,11 +1179,11 @@ namespace A
 			int value = GC.T(119808);
 			if (GY())
 			{
-				value = NZ.A();
+				value = global::A.NZ.A();
 			}
 			else
 			{
-				value = UE.DI();
+				value = global::A.UE.DI();
 			}
 
 			if (value == GC.T(119812))
@@ -1205,11 +1205,11 @@ namespace A
 			int value = GC.T(119828);
 			if (GY())
 			{
-				value = NZ.S();
+				value = global::A.NZ.S();
 			}
 			else
 			{
-				value = UE.KI();
+				value = global::A.UE.KI();
 			}
 
 			if (value == GC.T(119832))
@@ -1231,11 +1231,11 @@ namespace A
 			int value = GC.T(119848);
 			if (GY())
 			{
-				value = NZ.P();
+				value = global::A.NZ.P();
 			}
 			else
 			{
-				value = UE.YI();
+				value = global::A.UE.YI();
 			}
 
 			if (value == GC.T(119852))
@@ -1257,11 +1257,11 @@ namespace A
 			int value = GC.T(119868);
 			if (GY())
 			{
-				value = NZ.M();
+				value = global::A.NZ.M();
 			}
 			else
 			{
-				value = UE.FI();
+				value = global::A.UE.FI();
 			}
 
 			if (value == GC.T(119872))
@@ -1283,11 +1283,11 @@ namespace A
 			int value = GC.T(119888);
 			if (GY())
 			{
-				value = NZ.VZ();
+				value = global::A.NZ.VZ();
 			}
 			else
 			{
-				value = UE.HI();
+				value = global::A.UE.HI();
 			}
 
 			if (value == GC.T(119892))
@@ -1309,11 +1309,11 @@ namespace A
 			int value = GC.T(119908);
 			if (GY())
 			{
-				value = NZ.ZZ();
+				value = global::A.NZ.ZZ();
 			}
 			else
 			{
-				value = UE.NI();
+				value = global::A.UE.NI();
 			}
 
 			if (value == GC.T(119912))
@@ -1335,11 +1335,11 @@ namespace A
 			int value = GC.T(119928);
 			if (GY())
 			{
-				value = NZ.EZ();
+				value = global::A.NZ.EZ();
 			}
 			else
 			{
-				value = UE.CI();
+				value = global::A.UE.CI();
 			}
 
 			if (value == GC.T(119932))
@@ -1361,11 +1361,11 @@ namespace A
 			int value = GC.T(119948);
 			if (GY())
 			{
-				value = NZ.TZ();
+				value = global::A.NZ.TZ();
 			}
 			else
 			{
-				value = UE.QI();
+				value = global::A.UE.QI();
 			}
 
 			if (value == GC.T(119952))
@@ -1387,11 +1387,11 @@ namespace A
 			int value = GC.T(119968);
 			if (GY())
 			{
-				value = NZ.LZ();
+				value = global::A.NZ.LZ();
 			}
 			else
 			{
-				value = UE.OI();
+				value = global::A.UE.OI();
 			}
 
 			if (value == GC.T(119972))
@@ -1413,11 +1413,11 @@ namespace A
 			int value = GC.T(119988);
 			if (GY())
 			{
-				value = NZ.BZ();
+				value = global::A.NZ.BZ();
 			}
 			else
 			{
-				value = UE.XI();
+				value = global::A.UE.XI();
 			}
 
 			if (value == GC.T(119992))
@@ -1439,11 +1439,11 @@ namespace A
 			int value = GC.T(120008);
 			if (GY())
 			{
-				value = NZ.IZ();
+				value = global::A.NZ.IZ();
 			}
 			else
 			{
-				value = UE.WI();
+				value = global::A.UE.WI();
 			}
 
 			if (value == GC.T(120012))
@@ -1465,11 +1465,11 @@ namespace A
 			int value = GC.T(120028);
 			if (GY())
 			{
-				value = NZ.RZ();
+				value = global::A.NZ.RZ();
 			}
 			else
 			{
-				value = UE.GI();
+				value = global::A.UE.GI();
 			}
 
 			if (value == GC.T(120032))
@@ -1491,11 +1491,11 @@ namespace A
 			int value = GC.T(120048);
 			if (GY())
 			{
-				value = NZ.DZ();
+				value = global::A.NZ.DZ();
 			}
 			else
 			{
-				value = UE.JI();
+				value = global::A.UE.JI();
 			}
 
 			if (value == GC.T(120052))

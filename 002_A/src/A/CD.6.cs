@@ -19,18 +19,18 @@ namespace A
         {
             // The NK default is captured first so that every value outside the two recognised
             // codes returns it.
-            bool defaultValue = NK.EZ;
+            bool defaultValue = global::A.NK.EZ;
             int setting = GC.T(120068);
             // GY() picks which settings store is read. Every accessor in this class that branches
             // on GY() follows the same split, so a change in one source must be mirrored in the
             // other.
             if (GY())
             {
-                setting = NZ.KZ();
+                setting = global::A.NZ.KZ();
             }
             else
             {
-                setting = UE.AI();
+                setting = global::A.UE.AI();
             }
             // Only the two codes compared here are recognised; anything else drops through to the
             // default.
@@ -47,15 +47,15 @@ namespace A
         /// </summary>
         public static bool TH()
         {
-            bool defaultValue = NK.TZ;
+            bool defaultValue = global::A.NK.TZ;
             int setting = GC.T(120088);
             if (GY())
             {
-                setting = NZ.YZ();
+                setting = global::A.NZ.YZ();
             }
             else
             {
-                setting = UE.SI();
+                setting = global::A.UE.SI();
             }
             if (setting == GC.T(120092))
                 return GC.T(120096) != 0;
@@ -69,15 +69,15 @@ namespace A
         /// </summary>
         public static bool LH()
         {
-            bool defaultValue = NK.LZ;
+            bool defaultValue = global::A.NK.LZ;
             int setting = GC.T(120108);
             if (GY())
             {
-                setting = NZ.FZ();
+                setting = global::A.NZ.FZ();
             }
             else
             {
-                setting = UE.PI();
+                setting = global::A.UE.PI();
             }
             if (setting == GC.T(120112))
                 return GC.T(120116) != 0;
@@ -91,15 +91,15 @@ namespace A
         /// </summary>
         public static bool BH()
         {
-            bool defaultValue = NK.BZ;
+            bool defaultValue = global::A.NK.BZ;
             int setting = GC.T(120128);
             if (GY())
             {
-                setting = NZ.HZ();
+                setting = global::A.NZ.HZ();
             }
             else
             {
-                setting = UE.MI();
+                setting = global::A.UE.MI();
             }
             if (setting == GC.T(120132))
                 return GC.T(120136) != 0;
@@ -113,15 +113,15 @@ namespace A
         /// </summary>
         public static bool IH()
         {
-            bool defaultValue = NK.IZ;
+            bool defaultValue = global::A.NK.IZ;
             int setting = GC.T(120148);
             if (GY())
             {
-                setting = NZ.UZ();
+                setting = global::A.NZ.UZ();
             }
             else
             {
-                setting = UE.VR();
+                setting = global::A.UE.VR();
             }
             if (setting == GC.T(120152))
                 return GC.T(120156) != 0;
@@ -136,15 +136,15 @@ namespace A
         /// </summary>
         public static bool RH()
         {
-            bool defaultValue = NK.YZ;
+            bool defaultValue = global::A.NK.YZ;
             int setting = GC.T(120168);
             if (GY())
             {
-                setting = NZ.bt();
+                setting = global::A.NZ.bt();
             }
             else
             {
-                setting = UE.ZR();
+                setting = global::A.UE.ZR();
             }
             if (setting == GC.T(120172))
                 return GC.T(120176) != 0;
@@ -158,15 +158,15 @@ namespace A
         /// </summary>
         public static bool DH()
         {
-            bool defaultValue = NK.FZ;
+            bool defaultValue = global::A.NK.FZ;
             int setting = GC.T(120188);
             if (GY())
             {
-                setting = NZ.CZ();
+                setting = global::A.NZ.CZ();
             }
             else
             {
-                setting = UE.ER();
+                setting = global::A.UE.ER();
             }
             if (setting == GC.T(120192))
                 return GC.T(120196) != 0;
@@ -180,15 +180,15 @@ namespace A
         /// </summary>
         public static bool KH()
         {
-            bool defaultValue = NK.HZ;
+            bool defaultValue = global::A.NK.HZ;
             int setting = GC.T(120208);
             if (GY())
             {
-                setting = NZ.QZ();
+                setting = global::A.NZ.QZ();
             }
             else
             {
-                setting = UE.TR();
+                setting = global::A.UE.TR();
             }
             if (setting == GC.T(120212))
                 return GC.T(120216) != 0;
@@ -202,15 +202,15 @@ namespace A
         /// </summary>
         public static bool YH()
         {
-            bool defaultValue = NK.RZ;
+            bool defaultValue = global::A.NK.RZ;
             int setting = GC.T(120228);
             if (GY())
             {
-                setting = NZ.XZ();
+                setting = global::A.NZ.XZ();
             }
             else
             {
-                setting = UE.BR();
+                setting = global::A.UE.BR();
             }
             if (setting == GC.T(120232))
                 return GC.T(120236) != 0;
@@ -224,15 +224,15 @@ namespace A
         /// </summary>
         public static bool FH()
         {
-            bool defaultValue = NK.DZ;
+            bool defaultValue = global::A.NK.DZ;
             int setting = GC.T(120248);
             if (GY())
             {
-                setting = NZ.WZ();
+                setting = global::A.NZ.WZ();
             }
             else
             {
-                setting = UE.IR();
+                setting = global::A.UE.IR();
             }
             if (setting == GC.T(120252))
                 return GC.T(120256) != 0;
@@ -246,15 +246,15 @@ namespace A
         /// </summary>
         public static bool HH()
         {
-            bool defaultValue = NK.KZ;
+            bool defaultValue = global::A.NK.KZ;
             int setting = GC.T(120268);
             if (GY())
             {
-                setting = NZ.GZ();
+                setting = global::A.NZ.GZ();
             }
             else
             {
-                setting = UE.RR();
+                setting = global::A.UE.RR();
             }
             if (setting == GC.T(120272))
                 return GC.T(120276) != 0;
@@ -323,15 +323,15 @@ namespace A
         /// </summary>
         public static bool QH()
         {
-            bool defaultValue = NK.UZ;
+            bool defaultValue = global::A.NK.UZ;
             int setting = GC.T(120348);
             if (GY())
             {
-                setting = NZ.AZ();
+                setting = global::A.NZ.AZ();
             }
             else
             {
-                setting = UE.KR();
+                setting = global::A.UE.KR();
             }
             if (setting == GC.T(120352)) return GC.T(120356) != 0;
             else if (setting == GC.T(120360)) return GC.T(120364) != 0;
@@ -343,15 +343,15 @@ namespace A
         /// </summary>
         public static bool OH()
         {
-            bool defaultValue = NK.NZ;
+            bool defaultValue = global::A.NK.NZ;
             int setting = GC.T(120368);
             if (GY())
             {
-                setting = NZ.SZ();
+                setting = global::A.NZ.SZ();
             }
             else
             {
-                setting = UE.YR();
+                setting = global::A.UE.YR();
             }
             if (setting == GC.T(120372)) return GC.T(120376) != 0;
             else if (setting == GC.T(120380)) return GC.T(120384) != 0;
@@ -363,15 +363,15 @@ namespace A
         /// </summary>
         public static bool XH()
         {
-            bool defaultValue = NK.CZ;
+            bool defaultValue = global::A.NK.CZ;
             int setting = GC.T(120388);
             if (GY())
             {
-                setting = NZ.PZ();
+                setting = global::A.NZ.PZ();
             }
             else
             {
-                setting = UE.FR();
+                setting = global::A.UE.FR();
             }
             if (setting == GC.T(120392)) return GC.T(120396) != 0;
             else if (setting == GC.T(120400)) return GC.T(120404) != 0;
@@ -383,15 +383,15 @@ namespace A
         /// </summary>
         public static bool WH()
         {
-            bool defaultValue = NK.QZ;
+            bool defaultValue = global::A.NK.QZ;
             int setting = GC.T(120408);
             if (GY())
             {
-                setting = NZ.MZ();
+                setting = global::A.NZ.MZ();
             }
             else
             {
-                setting = UE.HR();
+                setting = global::A.UE.HR();
             }
             if (setting == GC.T(120412)) return GC.T(120416) != 0;
             else if (setting == GC.T(120420)) return GC.T(120424) != 0;
@@ -403,15 +403,15 @@ namespace A
         /// </summary>
         public static bool GH()
         {
-            bool defaultValue = NK.XZ;
+            bool defaultValue = global::A.NK.XZ;
             int setting = GC.T(120428);
             if (GY())
             {
-                setting = NZ.VE();
+                setting = global::A.NZ.VE();
             }
             else
             {
-                setting = UE.UR();
+                setting = global::A.UE.UR();
             }
             if (setting == GC.T(120432)) return GC.T(120436) != 0;
             else if (setting == GC.T(120440)) return GC.T(120444) != 0;
@@ -423,15 +423,15 @@ namespace A
         /// </summary>
         public static bool JH()
         {
-            bool defaultValue = NK.OZ;
+            bool defaultValue = global::A.NK.OZ;
             int setting = GC.T(120448);
             if (GY())
             {
-                setting = NZ.ZE();
+                setting = global::A.NZ.ZE();
             }
             else
             {
-                setting = UE.NR();
+                setting = global::A.UE.NR();
             }
             if (setting == GC.T(120452)) return GC.T(120456) != 0;
             else if (setting == GC.T(120460)) return GC.T(120464) != 0;
@@ -443,15 +443,15 @@ namespace A
         /// </summary>
         public static bool AH()
         {
-            bool defaultValue = NK.WZ;
+            bool defaultValue = global::A.NK.WZ;
             int setting = GC.T(120468);
             if (GY())
             {
-                setting = NZ.EE();
+                setting = global::A.NZ.EE();
             }
             else
             {
-                setting = UE.CR();
+                setting = global::A.UE.CR();
             }
             if (setting == GC.T(120472)) return GC.T(120476) != 0;
             else if (setting == GC.T(120480)) return GC.T(120484) != 0;
@@ -507,9 +507,9 @@ namespace A
         {
             double value = GC.I(120504);
             if (GY())
-                value = NZ.QE();
+                value = global::A.NZ.QE();
             else
-                value = UE.ID();
+                value = global::A.UE.ID();
             return value;
         }
 
@@ -518,7 +518,7 @@ namespace A
         /// </summary>
         public static double VU()
         {
-            return UE.FD();
+            return global::A.UE.FD();
         }
 
         /// <summary>
@@ -527,15 +527,15 @@ namespace A
         /// </summary>
         public static double ZU()
         {
-            double defaultValue = NK.JZ;
+            double defaultValue = global::A.NK.JZ;
             double setting = GC.I(120512);
             if (GY())
             {
-                setting = NZ.GE();
+                setting = global::A.NZ.GE();
             }
             else
             {
-                setting = UE.UD();
+                setting = global::A.UE.UD();
             }
             if (UH(setting))
                 return setting;
@@ -549,15 +549,15 @@ namespace A
         /// </summary>
         public static double EU()
         {
-            double defaultValue = NK.VE;
+            double defaultValue = global::A.NK.VE;
             double setting = GC.I(120520);
             if (GY())
             {
-                setting = NZ.JE();
+                setting = global::A.NZ.JE();
             }
             else
             {
-                setting = UE.ND();
+                setting = global::A.UE.ND();
             }
             if (NH(setting))
                 return setting;
@@ -581,12 +581,12 @@ namespace A
         /// </summary>
         public static int BU()
         {
-            int channel = NK.AZ;
+            int channel = global::A.NK.AZ;
             int setting = GC.T(120536);
             if (GY())
-                setting = NZ.H();
+                setting = global::A.NZ.H();
             else
-                setting = UE.SB();
+                setting = global::A.UE.SB();
             // A stored value at or below this threshold is ignored and the NK default is kept.
             if (setting > GC.T(120540))
                 channel = setting;
@@ -603,12 +603,12 @@ namespace A
         /// </summary>
         public static int IU()
         {
-            int channel = NK.SZ;
+            int channel = global::A.NK.SZ;
             int setting = GC.T(120548);
             if (GY())
-                setting = NZ.OZ();
+                setting = global::A.NZ.OZ();
             else
-                setting = UE.LR();
+                setting = global::A.UE.LR();
             if (setting > GC.T(120552))
                 channel = setting;
             if ((channel > GC.T(120556)) == (GC.T(120560) != 0))
@@ -622,12 +622,12 @@ namespace A
         /// </summary>
         public static int RU()
         {
-            int count = NK.PZ;
+            int count = global::A.NK.PZ;
             int setting = GC.T(120564);
             if (GY())
-                setting = NZ.JZ();
+                setting = global::A.NZ.JZ();
             else
-                setting = UE.DR();
+                setting = global::A.UE.DR();
             if (setting > GC.T(120568))
                 count = setting;
             if (count < GC.T(120572))
@@ -640,7 +640,7 @@ namespace A
         /// </summary>
         public static string DU()
         {
-            return NZ.VT();
+            return global::A.NZ.VT();
         }
 
         /// <summary>
@@ -648,17 +648,17 @@ namespace A
         /// </summary>
         public static string KU()
         {
-            return UE.XD();
+            return global::A.UE.XD();
         }
 
         public static string YU()
         {
-            return UE.XD();
+            return global::A.UE.XD();
         }
 
         public static string FU()
         {
-            return UE.GD();
+            return global::A.UE.GD();
         }
 
         /// <summary>
@@ -678,7 +678,7 @@ namespace A
         {
             if ((int)ML.V == GC.T(120584) ? GC.T(120592) != 0 : (int)ML.V == GC.T(120588))
             {
-                return X.bq();
+                return global::A.X.bq();
             }
             else
             {
@@ -710,12 +710,12 @@ namespace A
 
         public static string CU()
         {
-            return UE.QD();
+            return global::A.UE.QD();
         }
 
         public static string QU()
         {
-            return NZ.PE();
+            return global::A.NZ.PE();
         }
 
         /// <summary>
@@ -727,23 +727,23 @@ namespace A
             string value = String.Empty;
             if (SY())
             {
-                value = NZ.SE();
+                value = global::A.NZ.SE();
             }
             else if (PY())
             {
-                value = UE.MD();
+                value = global::A.UE.MD();
             }
             else if (MY())
             {
-                value = NZ.SE();
+                value = global::A.NZ.SE();
             }
             else if (AY())
             {
-                value = UE.MD();
+                value = global::A.UE.MD();
             }
             else if (JY())
             {
-                value = NZ.SE();
+                value = global::A.NZ.SE();
             }
             return value;
         }
@@ -754,15 +754,15 @@ namespace A
         /// </summary>
         public static string JU()
         {
-            string defaultValue = NK.ZE;
+            string defaultValue = global::A.NK.ZE;
             string setting = global::A.WC.E(5880);
             if (GY())
             {
-                setting = NZ.ET();
+                setting = global::A.NZ.ET();
             }
             else
             {
-                setting = UE.VK();
+                setting = global::A.UE.VK();
             }
             // A stored value that happens to equal the sentinel cannot be told apart from an unset
             // one.
@@ -777,15 +777,15 @@ namespace A
         /// </summary>
         public static string AU()
         {
-            string defaultValue = NK.RE;
+            string defaultValue = global::A.NK.RE;
             string setting = global::A.WC.E(5880);
             if (GY())
             {
-                setting = NZ.TT();
+                setting = global::A.NZ.TT();
             }
             else
             {
-                setting = UE.ZK();
+                setting = global::A.UE.ZK();
             }
             if (setting == global::A.WC.E(5880))
                 return defaultValue;
@@ -798,15 +798,15 @@ namespace A
         /// </summary>
         public static string SU()
         {
-            string defaultValue = NK.TE;
+            string defaultValue = global::A.NK.TE;
             string setting = global::A.WC.E(5880);
             if (GY())
             {
-                setting = NZ.LT();
+                setting = global::A.NZ.LT();
             }
             else
             {
-                setting = UE.EK();
+                setting = global::A.UE.EK();
             }
             if (setting == global::A.WC.E(5880))
                 return defaultValue;
@@ -819,15 +819,15 @@ namespace A
         /// </summary>
         public static string PU()
         {
-            string defaultValue = NK.EE;
+            string defaultValue = global::A.NK.EE;
             string setting = global::A.WC.E(5880);
             if (GY())
             {
-                setting = NZ.BT();
+                setting = global::A.NZ.BT();
             }
             else
             {
-                setting = UE.TK();
+                setting = global::A.UE.TK();
             }
             if (setting == global::A.WC.E(5880))
                 return defaultValue;
@@ -840,15 +840,15 @@ namespace A
         /// </summary>
         public static string MU()
         {
-            string defaultValue = NK.BE;
+            string defaultValue = global::A.NK.BE;
             string setting = global::A.WC.E(5880);
             if (GY())
             {
-                setting = NZ.IT();
+                setting = global::A.NZ.IT();
             }
             else
             {
-                setting = UE.LK();
+                setting = global::A.UE.LK();
             }
             if (setting == global::A.WC.E(5880))
                 return defaultValue;
@@ -861,15 +861,15 @@ namespace A
         /// </summary>
         public static string VN()
         {
-            string defaultValue = NK.IE;
+            string defaultValue = global::A.NK.IE;
             string setting = global::A.WC.E(5880);
             if (GY())
             {
-                setting = NZ.DT();
+                setting = global::A.NZ.DT();
             }
             else
             {
-                setting = UE.BK();
+                setting = global::A.UE.BK();
             }
             if (setting == global::A.WC.E(5880))
                 return defaultValue;
@@ -882,15 +882,15 @@ namespace A
         /// </summary>
         public static string ZN()
         {
-            string defaultValue = NK.LE;
+            string defaultValue = global::A.NK.LE;
             string setting = global::A.WC.E(5880);
             if (GY())
             {
-                setting = NZ.KT();
+                setting = global::A.NZ.KT();
             }
             else
             {
-                setting = UE.IK();
+                setting = global::A.UE.IK();
             }
             if (setting == global::A.WC.E(5880))
                 return defaultValue;
@@ -961,7 +961,7 @@ namespace A
             if (manager == null) return null;
             // Same property-by-property copy as LN, but sourced from UE's component list instead
             // of the UI list.
-            List<AH> components = UE.ZY();
+            List<AH> components = global::A.UE.ZY();
             if (components == null) return null;
             if (components.Count == GC.T(120652)) return null;
             List<AH> copies = new List<AH>();
@@ -1021,7 +1021,7 @@ namespace A
                 bool success = GC.T(120668) != 0;
                 // A load failure is reported through message and success, which are not inspected
                 // here, so a failed load simply leaves masterComponents null or empty.
-                masterComponents = global::A.PU.Z(YF.MasterComponentLibraryPath, (VD.WB)GC.T(120672), GC.T(120676) != 0, ref message, ref success);
+                masterComponents = global::A.PU.Z(global::A.YF.MasterComponentLibraryPath, (VD.WB)GC.T(120672), GC.T(120676) != 0, ref message, ref success);
             }
             // lastRI tracks the highest retention index seen so far, in result order.
             double lastRI = GC.I(120680);
@@ -1128,7 +1128,7 @@ namespace A
             // The check on a new NU never fires. Null and empty lists from UE both give null.
             NU manager = new NU();
             if (manager == null) return null;
-            List<UU> paraffins = UE.JK();
+            List<UU> paraffins = global::A.UE.JK();
             if (paraffins == null) return null;
             if (paraffins.Count == GC.T(120736)) return null;
             List<UU> copies = new List<UU>();
@@ -1304,7 +1304,7 @@ namespace A
             string message = string.Empty;
             // When the UE.DB() condition holds, only a message is shown and the dialog is never
             // opened.
-            if (UE.DB() == (GC.T(120748) != 0))
+            if (global::A.UE.DB() == (GC.T(120748) != 0))
             {
                 message = global::A.WC.E(156075);
                 KB.B(message, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(120752), (MessageBoxIcon)GC.T(120756), GC.T(120760) != 0);
@@ -1330,22 +1330,22 @@ namespace A
             {
                 KB.B(global::A.WC.E(156142), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(121568), (MessageBoxIcon)GC.T(121572), GC.T(121576) != 0);
             }
-            else RZ.V(index);
+            else global::A.RZ.V(index);
         }
 
         public static void NC()
         {
-            RZ.Z();
+            global::A.RZ.Z();
         }
 
         public static int CC()
         {
-            return RZ.EZ();
+            return global::A.RZ.EZ();
         }
 
         public static Dictionary<int, string> QC()
         {
-            return RZ.LZ();
+            return global::A.RZ.LZ();
         }
 
         /// <summary>
@@ -1386,7 +1386,7 @@ namespace A
             DL(programPath, GC.T(121732) != 0);
             // The NZ.Y() result after DL decides whether the program loaded. On failure a message
             // is shown and the library is never loaded.
-            if ((NZ.Y() > GC.T(121736)) == (GC.T(121740) != 0))
+            if ((global::A.NZ.Y() > GC.T(121736)) == (GC.T(121740) != 0))
             {
                 KB.B(global::A.WC.E(153508), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(121744), (MessageBoxIcon)GC.T(121748), GC.T(121752) != 0);
             }
@@ -1395,7 +1395,7 @@ namespace A
                 VB(libraryPath, null);
                 // ML.V changes state only on this success path, so a failed library load leaves
                 // the previous state in place.
-                if ((UE.XB() > GC.T(121756)) == (GC.T(121760) != 0))
+                if ((global::A.UE.XB() > GC.T(121756)) == (GC.T(121760) != 0))
                 {
                     KB.B(global::A.WC.E(153605), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(121764), (MessageBoxIcon)GC.T(121768), GC.T(121772) != 0);
                 }

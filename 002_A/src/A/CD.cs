@@ -53,7 +53,7 @@ namespace A
 		/// </summary>
 		private static void D(string message)
 		{
-			string text = message + WC.E(141294);
+			string text = message + global::A.WC.E(141294);
 			KB.B(text, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112308), (MessageBoxIcon)GC.T(112312), GC.T(112316) != 0);
 		}
 
@@ -63,13 +63,13 @@ namespace A
 
 		public static void Y()
 		{
-			string message = WC.E(141500);
+			string message = global::A.WC.E(141500);
 			KB.B(message, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112320), (MessageBoxIcon)GC.T(112324), GC.T(112328) != 0);
 		}
 
 		private static void F(string message)
 		{
-			string text = message + WC.E(141601);
+			string text = message + global::A.WC.E(141601);
 			KB.B(text, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112332), (MessageBoxIcon)GC.T(112336), GC.T(112340) != 0);
 		}
 
@@ -103,14 +103,14 @@ namespace A
 		{
 			NU normalParaffins = new NU();
 			List<UU> peaks = RN();
-			UE.A(name, value, peaks);
-			UE.G();
+			global::A.UE.A(name, value, peaks);
+			global::A.UE.G();
 			// Set just for the duration of C and switched back straight after.
 			CD.MainForm.ValidateNormalParaffinDataEntryRT = GC.T(112348) != 0;
 			CD.C();
 			CD.MainForm.ValidateNormalParaffinDataEntryRT = GC.T(112352) != 0;
-			UE.IZ();
-			UE.RZ(GC.T(112356) != 0);
+			global::A.UE.IZ();
+			global::A.UE.RZ(GC.T(112356) != 0);
 			BB();
 			((Control)CD.MainForm.cd).Refresh();
 		}
@@ -153,7 +153,7 @@ namespace A
 		{
 			if (type == VD.TI.TI_0)
 			{
-				return UE.NK();
+				return global::A.UE.NK();
 			}
 			if (type == VD.TI.TI_1)
 			{
@@ -182,10 +182,10 @@ namespace A
 			{
 				return GC.T(112404) != 0;
 			}
-			int groupRank = AH.UZ(group);
+			int groupRank = global::A.AH.UZ(group);
 			for (int i = GC.T(112408); i < peaks.Count; i += GC.T(112428))
 			{
-				int otherGroupRank = AH.UZ(peaks[i].Group);
+				int otherGroupRank = global::A.AH.UZ(peaks[i].Group);
 				if (groupRank > otherGroupRank && (!(Math.Round(peak.RetentionTime, GC.T(112412)) <= Math.Round(peaks[i].RetentionTime, GC.T(112416))) ? 1 : 0) == GC.T(112420))
 				{
 					return GC.T(112424) != 0;
@@ -195,7 +195,7 @@ namespace A
 			// index of the forward pass.
 			for (int i = peaks.Count - GC.T(112432); i > GC.T(112456); i -= GC.T(112452))
 			{
-				int otherGroupRank = AH.UZ(peaks[i].Group);
+				int otherGroupRank = global::A.AH.UZ(peaks[i].Group);
 				if (groupRank < otherGroupRank && (!(Math.Round(peak.RetentionTime, GC.T(112436)) >= Math.Round(peaks[i].RetentionTime, GC.T(112440))) ? 1 : 0) == GC.T(112444))
 				{
 					return GC.T(112448) != 0;
@@ -256,7 +256,7 @@ namespace A
 			double result;
 			if (string.IsNullOrEmpty(name))
 			{
-				result = UU.DefaultPeakWindow;
+				result = global::A.UU.DefaultPeakWindow;
 			}
 			else
 			{
@@ -277,7 +277,7 @@ namespace A
 			foreach (AH current in components)
 			{
 				string componentName = current.ComponentName;
-				if ((AH.AZ(current.Group) ? 1 : 0) == GC.T(112484))
+				if ((global::A.AH.AZ(current.Group) ? 1 : 0) == GC.T(112484))
 				{
 					current.ReferenceRI = GC.I(112488);
 				}
@@ -307,7 +307,7 @@ namespace A
 			if (component != null)
 			{
 				string str = 
-                    WC.E(141769) + component.ComponentName + WC.E(141790) + Environment.NewLine + WC.E(141952);
+                    global::A.WC.E(141769) + component.ComponentName + global::A.WC.E(141790) + Environment.NewLine + global::A.WC.E(141952);
 				DialogResult dialogResult = MessageBox.Show(str, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112524), (MessageBoxIcon)GC.T(112528));
 				if (dialogResult == (DialogResult)GC.T(112532))
 				{
@@ -321,7 +321,7 @@ namespace A
 		{
 			accepted = (GC.T(112540) != 0);
 			string str = 
-                component.ComponentName + WC.E(142001) + Environment.NewLine + WC.E(141952);
+                component.ComponentName + global::A.WC.E(142001) + Environment.NewLine + global::A.WC.E(141952);
 			DialogResult dialogResult = 
                 MessageBox.Show(str, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112544), (MessageBoxIcon)GC.T(112548));
 			if (dialogResult == (DialogResult)GC.T(112552))
@@ -370,7 +370,7 @@ namespace A
             bool flag = GC.T(112588) != 0;
 			string empty = string.Empty;
 
-            List<AH> masterComponentList = PU.Z(YF.MasterComponentLibraryPath, type, GC.T(112592) != 0, ref empty, ref flag);
+            List<AH> masterComponentList = global::A.PU.Z(global::A.YF.MasterComponentLibraryPath, type, GC.T(112592) != 0, ref empty, ref flag);
 
             // A failed library load shows the loader's message and leaves the grid untouched.
             if ((flag ? 1 : 0) == GC.T(112596))
@@ -386,7 +386,7 @@ namespace A
 				string name = dataGridViewRow.Cells[GC.T(112612)].Value.ToString();
 				if (!string.IsNullOrEmpty(name))
 				{
-                    int index = PU.K(name, masterComponentList);
+                    int index = global::A.PU.K(name, masterComponentList);
 
 					if (index != GC.T(112616))
 					{
@@ -401,7 +401,7 @@ namespace A
 			{
                 var list = LN();
 				global::A.NZ.AL(list);
-				UE.OE();
+				global::A.UE.OE();
 				LB();
                 FB.LT(CD.MainForm.cd);
             }
@@ -453,7 +453,7 @@ namespace A
 			{
 				var list = LN();
 				global::A.NZ.AL(list);
-				UE.OE();
+				global::A.UE.OE();
 				LB();
                 FB.LT(CD.MainForm.cd);
             }
@@ -477,13 +477,13 @@ namespace A
 				{
 					text = dataGridViewRow.Cells[GC.T(112712)].Value.ToString();
 				}
-				if (text.ToUpper() == WC.E(142094))
+				if (text.ToUpper() == global::A.WC.E(142094))
 				{
-					activityIndex = AH.X;
+					activityIndex = global::A.AH.X;
 				}
-				if (text.ToUpper() == WC.E(142099))
+				if (text.ToUpper() == global::A.WC.E(142099))
 				{
-					activityIndex = AH.W;
+					activityIndex = global::A.AH.W;
 				}
 				dataGridViewRow.Cells[GC.T(112716)].Value = activityIndex;
 			}
@@ -491,10 +491,10 @@ namespace A
 			{
 				var list = LN();
 				global::A.NZ.AL(list);
-				UE.OE();
+				global::A.UE.OE();
                 LB();
                 FB.LT(CD.MainForm.cd);
-                MessageBox.Show(WC.E(21944));
+                MessageBox.Show(global::A.WC.E(21944));
 			}
 		}
 
@@ -511,7 +511,7 @@ namespace A
                     UU current = enumerator.Current;
                     if ((CD.YZ(current.Name) ? 1 : 0) == GC.T(112720))
                     {
-                        AH aH = PU.T(current.Name, VD.WB.WB_0);
+                        AH aH = global::A.PU.T(current.Name, VD.WB.WB_0);
                         if (aH == null)
                         {
                             continue;
@@ -530,7 +530,7 @@ namespace A
 			{
 				return;
 			}
-			AH aH = PU.T(componentName, VD.WB.WB_0);
+			AH aH = global::A.PU.T(componentName, VD.WB.WB_0);
 			if (aH == null)
 			{
 				return;
@@ -558,8 +558,8 @@ namespace A
 			{
 				return;
 			}
-			string str = WC.E(142104) + 
-                Environment.NewLine + Environment.NewLine + WC.E(133925);
+			string str = global::A.WC.E(142104) + 
+                Environment.NewLine + Environment.NewLine + global::A.WC.E(133925);
 			DialogResult dialogResult = 
                 MessageBox.Show(str, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112756), (MessageBoxIcon)GC.T(112760));
 			if (dialogResult == (DialogResult)GC.T(112764))
@@ -571,7 +571,7 @@ namespace A
 
 			string errorMessage = string.Empty;
 
-            List<AH> masterComponentList = PU.Z(YF.MasterComponentLibraryPath, type, GC.T(112772) != 0, ref errorMessage, ref flag);
+            List<AH> masterComponentList = global::A.PU.Z(global::A.YF.MasterComponentLibraryPath, type, GC.T(112772) != 0, ref errorMessage, ref flag);
 
             if ((flag ? 1 : 0) == GC.T(112776))
 			{
@@ -594,7 +594,7 @@ namespace A
 				string text = dataGridViewRow.Cells[GC.T(112800)].Value.ToString();
 				if (!string.IsNullOrEmpty(text))
 				{
-                    int index = PU.K(text, masterComponentList);
+                    int index = global::A.PU.K(text, masterComponentList);
 
                     if (index == GC.T(112804))
 					{
@@ -679,30 +679,30 @@ namespace A
 			// The log prompt is offered only when some rows went unmatched.
 			if (rowCount == updatedCount)
 			{
-				DialogResult dialogResult2 = MessageBox.Show(string.Format(WC.E(142462), updatedCount, rowCount), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112920), (MessageBoxIcon)GC.T(112924));
+				DialogResult dialogResult2 = MessageBox.Show(string.Format(global::A.WC.E(142462), updatedCount, rowCount), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112920), (MessageBoxIcon)GC.T(112924));
 				return;
 			}
 
 			dialogResult = MessageBox.Show(string.Concat(new string[]
 			{
-				string.Format(WC.E(142462), updatedCount, rowCount),
+				string.Format(global::A.WC.E(142462), updatedCount, rowCount),
 				Environment.NewLine,
 				Environment.NewLine,
-				WC.E(142750)
+				global::A.WC.E(142750)
 			}), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112928), (MessageBoxIcon)GC.T(112932));
 			if (dialogResult == (DialogResult)GC.T(112936))
 			{
 				return;
 			}
 			// Nothing is written or opened without a configured log path.
-			string commonLogFile = YF.CommonLogFile;
+			string commonLogFile = global::A.YF.CommonLogFile;
 			if (string.IsNullOrEmpty(commonLogFile))
 			{
 				return;
 			}
 			flag = (GC.T(112940) != 0);
 			// Writes the unmatched names. A failure reported through flag skips opening the file.
-			FF.H(stringBuilder, ref flag);
+			global::A.FF.H(stringBuilder, ref flag);
 			if ((flag ? 1 : 0) == GC.T(112944))
 			{
 				return;
@@ -773,8 +773,8 @@ namespace A
 			UU secondPeak = null;
 			if (type == VD.TI.TI_2)
 			{
-				firstPeak = UE.OK(peak.RetentionTime);
-				secondPeak = UE.XK(peak.RetentionTime);
+				firstPeak = global::A.UE.OK(peak.RetentionTime);
+				secondPeak = global::A.UE.XK(peak.RetentionTime);
 			}
 			// This branch is unreachable, because TI_1 already returned above.
 			if (type == VD.TI.TI_1)
@@ -817,7 +817,7 @@ namespace A
             {
                 return GC.T(113064) != 0; 
             }
-			return AH.TE(name);
+			return global::A.AH.TE(name);
 		}
 
 		public static bool HZ(string name)
@@ -826,14 +826,14 @@ namespace A
             {
                 return GC.T(113068) != 0; 
             }
-			return AH.ZE(name);
+			return global::A.AH.ZE(name);
 		}
 
 		public static List<AH> UZ(VD.TI type)
 		{
 			if (type == VD.TI.TI_0)
 			{
-				return UE.VY();
+				return global::A.UE.VY();
 			}
 			if (type == VD.TI.TI_1)
 			{
@@ -855,7 +855,7 @@ namespace A
 		{
             string errorMessage = string.Empty;
             bool hasError = GC.T(113084) != 0;
-            List<PU.OU> entries = PU.B(YF.MasterComponentLibraryPath, ref errorMessage, ref hasError);
+            List<PU.OU> entries = global::A.PU.B(global::A.YF.MasterComponentLibraryPath, ref errorMessage, ref hasError);
 
 			if ((hasError ? 1 : 0) == GC.T(113088))
                 return null;
@@ -867,13 +867,13 @@ namespace A
                 av match = new av();
                 match.V = entry;
 
-                if (match.V.Active.ToUpper() == WC.E(56855))
+                if (match.V.Active.ToUpper() == global::A.WC.E(56855))
                     continue;
 
                 int index = components.FindIndex(match.Z);
                 if (index < GC.T(113092))
                 {
-                    AH aH = PU.T(match.V.ComponentName, (VD.WB)GC.T(113096));
+                    AH aH = global::A.PU.T(match.V.ComponentName, (VD.WB)GC.T(113096));
                     if (aH == null)
                         continue;
                     list.Add(aH);
@@ -942,26 +942,26 @@ namespace A
 		{
 			aw match = new aw();
 			match.V = name;
-			if (SF.PhysicalProperties == null)
+			if (global::A.SF.PhysicalProperties == null)
 			{
 				return GC.T(113172);
 			}
-			if (SF.PhysicalProperties.Count == GC.T(113176))
+			if (global::A.SF.PhysicalProperties.Count == GC.T(113176))
 			{
 				return GC.T(113180);
 			}
 			int index = GC.T(113184);
-			index = SF.PhysicalProperties.FindIndex(match.Z);
+			index = global::A.SF.PhysicalProperties.FindIndex(match.Z);
 			return index;
 		}
 
 		public static double XZ(int index)
 		{
-			if (SF.PhysicalProperties == null)
+			if (global::A.SF.PhysicalProperties == null)
 			{
 				return GC.I(113188);
 			}
-			if (SF.PhysicalProperties.Count == GC.T(113196))
+			if (global::A.SF.PhysicalProperties.Count == GC.T(113196))
 			{
 				return GC.I(113200);
 			}
@@ -971,16 +971,16 @@ namespace A
 			{
 				return GC.I(113212);
 			}
-			return SF.PhysicalProperties[index].MolecularWeight;
+			return global::A.SF.PhysicalProperties[index].MolecularWeight;
 		}
 
 		public static double WZ(int index)
 		{
-			if (SF.PhysicalProperties == null)
+			if (global::A.SF.PhysicalProperties == null)
 			{
 				return GC.I(113220);
 			}
-			if (SF.PhysicalProperties.Count == GC.T(113228))
+			if (global::A.SF.PhysicalProperties.Count == GC.T(113228))
 			{
 				return GC.I(113232);
 			}
@@ -988,16 +988,16 @@ namespace A
 			{
 				return GC.I(113244);
 			}
-			return SF.PhysicalProperties[index].Density;
+			return global::A.SF.PhysicalProperties[index].Density;
 		}
 
 		public static double GZ(int index)
 		{
-			if (SF.PhysicalProperties == null)
+			if (global::A.SF.PhysicalProperties == null)
 			{
 				return GC.I(113252);
 			}
-			if (SF.PhysicalProperties.Count == GC.T(113260))
+			if (global::A.SF.PhysicalProperties.Count == GC.T(113260))
 			{
 				return GC.I(113264);
 			}
@@ -1005,16 +1005,16 @@ namespace A
 			{
 				return GC.I(113276);
 			}
-			return SF.PhysicalProperties[index].ResponseFactor;
+			return global::A.SF.PhysicalProperties[index].ResponseFactor;
 		}
 
 		public static double JZ(int index)
 		{
-			if (SF.PhysicalProperties == null)
+			if (global::A.SF.PhysicalProperties == null)
 			{
 				return GC.I(113284);
 			}
-			if (SF.PhysicalProperties.Count == GC.T(113292))
+			if (global::A.SF.PhysicalProperties.Count == GC.T(113292))
 			{
 				return GC.I(113296);
 			}
@@ -1022,16 +1022,16 @@ namespace A
 			{
 				return GC.I(113308);
 			}
-			return SF.PhysicalProperties[index].BP_C;
+			return global::A.SF.PhysicalProperties[index].BP_C;
 		}
 
 		public static double AZ(int index)
 		{
-			if (SF.PhysicalProperties == null)
+			if (global::A.SF.PhysicalProperties == null)
 			{
 				return GC.I(113316);
 			}
-			if (SF.PhysicalProperties.Count == GC.T(113324))
+			if (global::A.SF.PhysicalProperties.Count == GC.T(113324))
 			{
 				return GC.I(113328);
 			}
@@ -1039,16 +1039,16 @@ namespace A
 			{
 				return GC.I(113340);
 			}
-			return SF.PhysicalProperties[index].BP_F;
+			return global::A.SF.PhysicalProperties[index].BP_F;
 		}
 
 		public static double SZ(int index)
 		{
-			if (SF.PhysicalProperties == null)
+			if (global::A.SF.PhysicalProperties == null)
 			{
 				return GC.I(113348);
 			}
-			if (SF.PhysicalProperties.Count == GC.T(113356))
+			if (global::A.SF.PhysicalProperties.Count == GC.T(113356))
 			{
 				return GC.I(113360);
 			}
@@ -1056,16 +1056,16 @@ namespace A
 			{
 				return GC.I(113372);
 			}
-			return SF.PhysicalProperties[index].RON;
+			return global::A.SF.PhysicalProperties[index].RON;
 		}
 
 		public static double PZ(int index)
 		{
-			if (SF.PhysicalProperties == null)
+			if (global::A.SF.PhysicalProperties == null)
 			{
 				return GC.I(113380);
 			}
-			if (SF.PhysicalProperties.Count == GC.T(113388))
+			if (global::A.SF.PhysicalProperties.Count == GC.T(113388))
 			{
 				return GC.I(113392);
 			}
@@ -1073,7 +1073,7 @@ namespace A
 			{
 				return GC.I(113404);
 			}
-			return SF.PhysicalProperties[index].MON;
+			return global::A.SF.PhysicalProperties[index].MON;
 		}
     }
 }

@@ -109,7 +109,7 @@ namespace A
             if (string.IsNullOrEmpty(RZ.Text))
                 WE.Enabled = false;
             if (string.IsNullOrEmpty(BZ.Text))
-                XE.Enabled = false;
+                global::A.XE.Enabled = false;
             if (string.IsNullOrEmpty(TZ.Text))
                 OE.Enabled = false;
             if (string.IsNullOrEmpty(ZZ.Text))
@@ -127,16 +127,16 @@ namespace A
                 FE.Enabled = false;
             if (string.IsNullOrEmpty(C.Text))
                 YE.Enabled = false;
-            if (string.IsNullOrEmpty(ZT.Text))
+            if (string.IsNullOrEmpty(global::A.ZT.Text))
                 ET.Enabled = false;
             if (string.IsNullOrEmpty(YB.Text))
-                JT.Enabled = false;
+                global::A.JT.Enabled = false;
             if (string.IsNullOrEmpty(DB.Text))
                 GT.Enabled = false;
             if (string.IsNullOrEmpty(IB.Text))
                 WT.Enabled = false;
             if (string.IsNullOrEmpty(LB.Text))
-                XT.Enabled = false;
+                global::A.XT.Enabled = false;
             if (string.IsNullOrEmpty(EB.Text))
                 OT.Enabled = false;
             if (string.IsNullOrEmpty(VB.Text))
@@ -151,7 +151,7 @@ namespace A
                 HT.Enabled = false;
             if (string.IsNullOrEmpty(QL.Text))
                 FT.Enabled = false;
-            if (string.IsNullOrEmpty(NL.Text))
+            if (string.IsNullOrEmpty(global::A.NL.Text))
                 YT.Enabled = false;
             if (string.IsNullOrEmpty(HL.Text))
                 KT.Enabled = false;
@@ -174,7 +174,7 @@ namespace A
             if (string.IsNullOrEmpty(RZ.Text) == true)
                 WE.Enabled = false;
             if (string.IsNullOrEmpty(BZ.Text) == true)
-                XE.Enabled = false;
+                global::A.XE.Enabled = false;
             if (string.IsNullOrEmpty(TZ.Text) == true)
                 OE.Enabled = false;
             if (string.IsNullOrEmpty(ZZ.Text) == true)
@@ -192,16 +192,16 @@ namespace A
                 FE.Enabled = false;
             if (string.IsNullOrEmpty(C.Text) == true)
                 YE.Enabled = false;
-            if (string.IsNullOrEmpty(ZT.Text) == true)
+            if (string.IsNullOrEmpty(global::A.ZT.Text) == true)
                 ET.Enabled = false;
             if (string.IsNullOrEmpty(YB.Text) == true)
-                JT.Enabled = false;
+                global::A.JT.Enabled = false;
             if (string.IsNullOrEmpty(DB.Text) == true)
                 GT.Enabled = false;
             if (string.IsNullOrEmpty(IB.Text) == true)
                 WT.Enabled = false;
             if (string.IsNullOrEmpty(LB.Text) == true)
-                XT.Enabled = false;
+                global::A.XT.Enabled = false;
             if (string.IsNullOrEmpty(EB.Text) == true)
                 OT.Enabled = false;
             if (string.IsNullOrEmpty(VB.Text) == true)
@@ -216,7 +216,7 @@ namespace A
                 HT.Enabled = false;
             if (string.IsNullOrEmpty(QL.Text) == true)
                 FT.Enabled = false;
-            if (string.IsNullOrEmpty(NL.Text) == true)
+            if (string.IsNullOrEmpty(global::A.NL.Text) == true)
                 YT.Enabled = false;
             if (string.IsNullOrEmpty(HL.Text) == true)
                 KT.Enabled = false;
@@ -261,8 +261,8 @@ namespace A
                 O.Enabled = false;
             if (string.IsNullOrEmpty(C.Text) == true)
                 C.Enabled = false;
-            if (string.IsNullOrEmpty(ZT.Text) == true)
-                ZT.Enabled = false;
+            if (string.IsNullOrEmpty(global::A.ZT.Text) == true)
+                global::A.ZT.Enabled = false;
             if (string.IsNullOrEmpty(YB.Text) == true)
                 YB.Enabled = false;
             if (string.IsNullOrEmpty(DB.Text) == true)
@@ -285,8 +285,8 @@ namespace A
                 XL.Enabled = false;
             if (string.IsNullOrEmpty(QL.Text) == true)
                 QL.Enabled = false;
-            if (string.IsNullOrEmpty(NL.Text) == true)
-                NL.Enabled = false;
+            if (string.IsNullOrEmpty(global::A.NL.Text) == true)
+                global::A.NL.Enabled = false;
             if (string.IsNullOrEmpty(HL.Text) == true)
                 HL.Enabled = false;
             if (string.IsNullOrEmpty(YL.Text) == true)
@@ -395,7 +395,7 @@ namespace A
 
             XZ.Text = OK.T(S, "MW2Calibration", "VRWeight");
 
-            VT.Text = OK.T(S, "MW2Calibration", "DistillationTime");
+            global::A.VT.Text = OK.T(S, "MW2Calibration", "DistillationTime");
         }
 
 
@@ -420,17 +420,17 @@ namespace A
             // Each field gets the distillation time plus an offset that rises in 0.1 steps. For
             // example, 60 gives 60.1, 60.2 and so on up to 61.4. The default ToString can print
             // binary rounding tails for sums like 60 + 0.3.
-            KL.Text = (NResult + 0.1).ToString();
-            DL.Text = (NResult + 0.2).ToString();
+            global::A.KL.Text = (NResult + 0.1).ToString();
+            global::A.DL.Text = (NResult + 0.2).ToString();
             RL.Text = (NResult + 0.3).ToString();
             IL.Text = (NResult + 0.4).ToString();
             BL.Text = (NResult + 0.5).ToString();
-            LL.Text = (NResult + 0.6).ToString();
-            TL.Text = (NResult + 0.7).ToString();
+            global::A.LL.Text = (NResult + 0.6).ToString();
+            global::A.TL.Text = (NResult + 0.7).ToString();
             EL.Text = (NResult + 0.8).ToString();
             ZL.Text = (NResult + 0.9).ToString();
-            VL.Text = (NResult + 1).ToString();
-            MT.Text = (NResult + 1.1).ToString();
+            global::A.VL.Text = (NResult + 1).ToString();
+            global::A.MT.Text = (NResult + 1.1).ToString();
             PT.Text = (NResult + 1.2).ToString();
             ST.Text = (NResult + 1.3).ToString();
             AT.Text = (NResult + 1.4).ToString();

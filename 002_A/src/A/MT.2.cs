@@ -25,15 +25,15 @@ namespace A
             }
             TextBox textBox = this.DE;
             string text = textBox.Text;
-            string errorMessage = WC.E(0xf8eb);
-            if (ID.M(text))
+            string errorMessage = global::A.WC.E(0xf8eb);
+            if (global::A.ID.M(text))
             {
                 // TryParse always overwrites this value, so the initial GC.I value is never used
                 // for validation. A failed parse skips the range check and ends in OG.
-                double value = GC.I(0x10060);
+                double value = global::A.GC.I(0x10060);
                 if (double.TryParse(text, out value))
                 {
-                    if ((!(value >= GC.I(0x10068)) ? 1 : 0) == GC.T(0x10070))
+                    if ((!(value >= global::A.GC.I(0x10068)) ? 1 : 0) == global::A.GC.T(0x10070))
                     {
                         this.QG(textBox);
                         return;
@@ -54,13 +54,13 @@ namespace A
             }
             TextBox textBox = this.BE;
             string text = textBox.Text;
-            string errorMessage = WC.E(0xf97f);
-            if (ID.M(text))
+            string errorMessage = global::A.WC.E(0xf97f);
+            if (global::A.ID.M(text))
             {
-                double value = GC.I(0x10074);
+                double value = global::A.GC.I(0x10074);
                 if (double.TryParse(text, out value))
                 {
-                    if ((!(value >= GC.I(0x1007c)) ? 1 : 0) == GC.T(0x10084))
+                    if ((!(value >= global::A.GC.I(0x1007c)) ? 1 : 0) == global::A.GC.T(0x10084))
                     {
                         this.QG(textBox);
                         return;
@@ -83,17 +83,17 @@ namespace A
             }
             TextBox textBox = this.NO;
             string text = textBox.Text;
-            double minimum = TK.L;
-            double maximum = TK.B;
-            string errorMessage = WC.E(0xfce2) + minimum.ToString() + WC.E(0xfd05) + maximum.ToString() + WC.E(0xfd10);
-            if (ID.M(text))
+            double minimum = global::A.TK.L;
+            double maximum = global::A.TK.B;
+            string errorMessage = global::A.WC.E(0xfce2) + minimum.ToString() + global::A.WC.E(0xfd05) + maximum.ToString() + global::A.WC.E(0xfd10);
+            if (global::A.ID.M(text))
             {
-                double value = GC.I(0x100e0);
+                double value = global::A.GC.I(0x100e0);
                 if (double.TryParse(text, out value))
                 {
                     // Values below minimum take the constant branch. Otherwise the result depends
                     // on the upper-bound test, so both ends are checked.
-                    bool inRange = (value >= minimum) ? ((!(value <= maximum) ? 1 : 0) == GC.T(0x100e8)) : (GC.T(0x100ec) != 0);
+                    bool inRange = (value >= minimum) ? ((!(value <= maximum) ? 1 : 0) == global::A.GC.T(0x100e8)) : (global::A.GC.T(0x100ec) != 0);
                     if (inRange)
                     {
                         this.QG(textBox);
@@ -118,12 +118,12 @@ namespace A
             CheckBox box = this.XE;
             if (box.Checked)
             {
-                if ((File.Exists(this.JE.Text) ? 1 : 0) == GC.T(0x100f0))
+                if ((File.Exists(this.JE.Text) ? 1 : 0) == global::A.GC.T(0x100f0))
                 {
-                    MessageBox.Show(WC.E(0xfd31), RB.MessageBoxTitle, (MessageBoxButtons) GC.T(0x100f4), (MessageBoxIcon) GC.T(0x100f8));
+                    MessageBox.Show(global::A.WC.E(0xfd31), global::A.RB.MessageBoxTitle, (MessageBoxButtons) global::A.GC.T(0x100f4), (MessageBoxIcon) global::A.GC.T(0x100f8));
                     // Setting Checked here raises this handler again. On re-entry the box is no
                     // longer checked, so that pass goes straight to WG.
-                    box.Checked = GC.T(0x100fc) != 0;
+                    box.Checked = global::A.GC.T(0x100fc) != 0;
                     return;
                 }
             }
@@ -144,21 +144,21 @@ namespace A
             CheckBox box = this.XE;
             if (box.Checked)
             {
-                box.Checked = GC.T(0x10100) != 0;
+                box.Checked = global::A.GC.T(0x10100) != 0;
             }
             else
             {
                 // In this branch box.Checked is already false, so the comparison always tests
                 // false against GC.T(0x10104).
-                if ((box.Checked ? 1 : 0) == GC.T(0x10104))
+                if ((box.Checked ? 1 : 0) == global::A.GC.T(0x10104))
                 {
-                    if ((File.Exists(this.JE.Text) ? 1 : 0) == GC.T(0x10108))
+                    if ((File.Exists(this.JE.Text) ? 1 : 0) == global::A.GC.T(0x10108))
                     {
-                        MessageBox.Show(WC.E(0xfd31), RB.MessageBoxTitle, (MessageBoxButtons) GC.T(0x1010c), (MessageBoxIcon) GC.T(0x10110));
+                        MessageBox.Show(global::A.WC.E(0xfd31), global::A.RB.MessageBoxTitle, (MessageBoxButtons) global::A.GC.T(0x1010c), (MessageBoxIcon) global::A.GC.T(0x10110));
                         return;
                     }
                 }
-                box.Checked = GC.T(0x10114) != 0;
+                box.Checked = global::A.GC.T(0x10114) != 0;
             }
         }
 
@@ -232,10 +232,10 @@ namespace A
             CheckBox box = this.VE;
             if (box.Checked)
             {
-                if (this.MZ.Text.Length == GC.T(0x10118))
+                if (this.MZ.Text.Length == global::A.GC.T(0x10118))
                 {
-                    MessageBox.Show(WC.E(0xfda2), RB.MessageBoxTitle, (MessageBoxButtons) GC.T(0x1011c), (MessageBoxIcon) GC.T(0x10120));
-                    box.Checked = GC.T(0x10124) != 0;
+                    MessageBox.Show(global::A.WC.E(0xfda2), global::A.RB.MessageBoxTitle, (MessageBoxButtons) global::A.GC.T(0x1011c), (MessageBoxIcon) global::A.GC.T(0x10120));
+                    box.Checked = global::A.GC.T(0x10124) != 0;
                     return;
                 }
             }
@@ -255,19 +255,19 @@ namespace A
             CheckBox box = this.VE;
             if (box.Checked)
             {
-                box.Checked = GC.T(0x10128) != 0;
+                box.Checked = global::A.GC.T(0x10128) != 0;
             }
             else
             {
-                if ((box.Checked ? 1 : 0) == GC.T(0x1012c))
+                if ((box.Checked ? 1 : 0) == global::A.GC.T(0x1012c))
                 {
-                    if (this.MZ.Text.Length == GC.T(0x10130))
+                    if (this.MZ.Text.Length == global::A.GC.T(0x10130))
                     {
-                        MessageBox.Show(WC.E(0xfda2), RB.MessageBoxTitle, (MessageBoxButtons) GC.T(0x10134), (MessageBoxIcon) GC.T(0x10138));
+                        MessageBox.Show(global::A.WC.E(0xfda2), global::A.RB.MessageBoxTitle, (MessageBoxButtons) global::A.GC.T(0x10134), (MessageBoxIcon) global::A.GC.T(0x10138));
                         return;
                     }
                 }
-                box.Checked = GC.T(0x1013c) != 0;
+                box.Checked = global::A.GC.T(0x1013c) != 0;
             }
         }
 
@@ -281,10 +281,10 @@ namespace A
                 CheckBox box = this.TE;
                 if (box.Checked)
                 {
-                    if (this.EE.Text.Length == GC.T(0x10140))
+                    if (this.EE.Text.Length == global::A.GC.T(0x10140))
                     {
-                        MessageBox.Show(WC.E(0xfe11), RB.MessageBoxTitle, (MessageBoxButtons) GC.T(0x10144), (MessageBoxIcon) GC.T(0x10148));
-                        box.Checked = GC.T(0x1014c) != 0;
+                        MessageBox.Show(global::A.WC.E(0xfe11), global::A.RB.MessageBoxTitle, (MessageBoxButtons) global::A.GC.T(0x10144), (MessageBoxIcon) global::A.GC.T(0x10148));
+                        box.Checked = global::A.GC.T(0x1014c) != 0;
                         return;
                     }
                 }
@@ -304,19 +304,19 @@ namespace A
             CheckBox box = this.TE;
             if (box.Checked)
             {
-                box.Checked = GC.T(0x10150) != 0;
+                box.Checked = global::A.GC.T(0x10150) != 0;
             }
             else
             {
-                if ((box.Checked ? 1 : 0) == GC.T(0x10154))
+                if ((box.Checked ? 1 : 0) == global::A.GC.T(0x10154))
                 {
-                    if (this.EE.Text.Length == GC.T(0x10158))
+                    if (this.EE.Text.Length == global::A.GC.T(0x10158))
                     {
-                        MessageBox.Show(WC.E(0xfe11), RB.MessageBoxTitle, (MessageBoxButtons) GC.T(0x1015c), (MessageBoxIcon) GC.T(0x10160));
+                        MessageBox.Show(global::A.WC.E(0xfe11), global::A.RB.MessageBoxTitle, (MessageBoxButtons) global::A.GC.T(0x1015c), (MessageBoxIcon) global::A.GC.T(0x10160));
                         return;
                     }
                 }
-                box.Checked = GC.T(0x10164) != 0;
+                box.Checked = global::A.GC.T(0x10164) != 0;
             }
         }
 
@@ -354,16 +354,16 @@ namespace A
             {
                 ComboBox combo = this.GL;
                 this.GG(combo);
-                if (this.GL.Text.ToUpper() == WC.E(0x16ef))
+                if (this.GL.Text.ToUpper() == global::A.WC.E(0x16ef))
                 {
-                    this.BJ(GC.T(0x10168) != 0);
-                    CD.AR(GC.T(0x1016c) != 0);
+                    this.BJ(global::A.GC.T(0x10168) != 0);
+                    global::A.CD.AR(global::A.GC.T(0x1016c) != 0);
                 }
                 else
                 {
                     this.FG();
-                    this.BJ(GC.T(0x10170) != 0);
-                    CD.AR(GC.T(0x10174) != 0);
+                    this.BJ(global::A.GC.T(0x10170) != 0);
+                    global::A.CD.AR(global::A.GC.T(0x10174) != 0);
                 }
             }
         }
@@ -377,22 +377,22 @@ namespace A
         {
             this._unknownsPhysicalProperties = null;
             this.TQZ(this.IZ);
-            if ((SF.PhysicalProperties == null) ? (GC.T(0x1017c) != 0) : (SF.PhysicalProperties.Count == GC.T(0x10178)))
+            if ((global::A.SF.PhysicalProperties == null) ? (global::A.GC.T(0x1017c) != 0) : (global::A.SF.PhysicalProperties.Count == global::A.GC.T(0x10178)))
             {
-                SF.O(GC.T(0x10180) != 0);
+                global::A.SF.O(global::A.GC.T(0x10180) != 0);
             }
-            this._unknownsPhysicalProperties = SF.PhysicalProperties;
+            this._unknownsPhysicalProperties = global::A.SF.PhysicalProperties;
             // The order matters: UW indexes grid columns and returns early when there are no rows,
             // so it must run after HW has bound the data.
             this.HW();
-            this.UW(GC.T(0x10184) != 0);
+            this.UW(global::A.GC.T(0x10184) != 0);
             this.FW();
-            this.IZ.Tag = GC.T(0x10188);
+            this.IZ.Tag = global::A.GC.T(0x10188);
         }
 
         private void FW()
         {
-            this.BZ.Enabled = GC.T(0x1018c) != 0;
+            this.BZ.Enabled = global::A.GC.T(0x1018c) != 0;
         }
 
         /// <summary>
@@ -405,11 +405,11 @@ namespace A
             {
                 return;
             }
-            if (this._unknownsPhysicalProperties.Count == GC.T(0x10190))
+            if (this._unknownsPhysicalProperties.Count == global::A.GC.T(0x10190))
             {
                 return;
             }
-            this.IZ.AutoGenerateColumns = GC.T(0x10194) != 0;
+            this.IZ.AutoGenerateColumns = global::A.GC.T(0x10194) != 0;
             BindingSource source = new BindingSource();
             // The data source is reset to null before the list is assigned.
             source.DataSource = null;
@@ -420,49 +420,49 @@ namespace A
         private void UW(bool readOnly)
         {
             DataGridView grid = this.IZ;
-            if (grid.Rows.Count == GC.T(0x10198))
+            if (grid.Rows.Count == global::A.GC.T(0x10198))
             {
                 return;
             }
             else
             {
-                grid.ScrollBars = (ScrollBars) GC.T(0x1019c);
-                grid.Font = ID.BE;
-                grid.RowHeadersVisible = GC.T(0x101a0) != 0;
-                grid.MultiSelect = GC.T(0x101a4) != 0;
-                grid.EnableHeadersVisualStyles = GC.T(0x101a8) != 0;
-                grid.ColumnHeadersDefaultCellStyle.BackColor = ID.GridWriteColor;
-                grid.RowHeadersDefaultCellStyle.BackColor = ID.GridWriteColor;
-                grid.DefaultCellStyle.SelectionBackColor = RB.DefaultGridHighlightColor;
-                grid.Columns[GC.T(0x101ac)].HeaderText = WC.E(0x28ee);
-                grid.Columns[GC.T(0x101b0)].HeaderText = WC.E(0x8591);
-                grid.Columns[GC.T(0x101b4)].HeaderText = WC.E(0xe1b5);
-                grid.Columns[GC.T(0x101b8)].HeaderText = WC.E(0xfe7a);
-                grid.Columns[GC.T(0x101bc)].HeaderText = WC.E(0xfe7f);
-                grid.Columns[GC.T(0x101c0)].HeaderText = WC.E(0xfe88);
-                grid.Columns[GC.T(0x101c4)].HeaderText = WC.E(0x85ce);
-                grid.Columns[GC.T(0x101c8)].HeaderText = WC.E(0x85d5);
-                grid.Columns[GC.T(0x101cc)].DefaultCellStyle.Format = WC.E(0x83e6);
-                grid.Columns[GC.T(0x101d0)].DefaultCellStyle.Format = WC.E(0x8623);
-                grid.Columns[GC.T(0x101d4)].DefaultCellStyle.Format = WC.E(0x8623);
-                grid.Columns[GC.T(0x101d8)].DefaultCellStyle.Format = WC.E(0x83e6);
-                grid.Columns[GC.T(0x101dc)].DefaultCellStyle.Format = WC.E(0x83e6);
-                grid.Columns[GC.T(0x101e0)].DefaultCellStyle.Format = WC.E(0x6fa5);
-                grid.Columns[GC.T(0x101e4)].DefaultCellStyle.Format = WC.E(0x6fa5);
-                grid.Columns[GC.T(0x101e8)].Width = GC.T(0x101ec);
-                grid.Columns[GC.T(0x101f0)].Width = GC.T(0x101f4);
-                grid.Columns[GC.T(0x101f8)].Width = GC.T(0x101fc);
-                grid.Columns[GC.T(0x10200)].Width = GC.T(0x10204);
-                grid.Columns[GC.T(0x10208)].Width = GC.T(0x1020c);
-                grid.Columns[GC.T(0x10210)].Width = GC.T(0x10214);
-                grid.Columns[GC.T(0x10218)].Width = GC.T(0x1021c);
-                grid.Columns[GC.T(0x10220)].Width = GC.T(0x10224);
+                grid.ScrollBars = (ScrollBars) global::A.GC.T(0x1019c);
+                grid.Font = global::A.ID.BE;
+                grid.RowHeadersVisible = global::A.GC.T(0x101a0) != 0;
+                grid.MultiSelect = global::A.GC.T(0x101a4) != 0;
+                grid.EnableHeadersVisualStyles = global::A.GC.T(0x101a8) != 0;
+                grid.ColumnHeadersDefaultCellStyle.BackColor = global::A.ID.GridWriteColor;
+                grid.RowHeadersDefaultCellStyle.BackColor = global::A.ID.GridWriteColor;
+                grid.DefaultCellStyle.SelectionBackColor = global::A.RB.DefaultGridHighlightColor;
+                grid.Columns[global::A.GC.T(0x101ac)].HeaderText = global::A.WC.E(0x28ee);
+                grid.Columns[global::A.GC.T(0x101b0)].HeaderText = global::A.WC.E(0x8591);
+                grid.Columns[global::A.GC.T(0x101b4)].HeaderText = global::A.WC.E(0xe1b5);
+                grid.Columns[global::A.GC.T(0x101b8)].HeaderText = global::A.WC.E(0xfe7a);
+                grid.Columns[global::A.GC.T(0x101bc)].HeaderText = global::A.WC.E(0xfe7f);
+                grid.Columns[global::A.GC.T(0x101c0)].HeaderText = global::A.WC.E(0xfe88);
+                grid.Columns[global::A.GC.T(0x101c4)].HeaderText = global::A.WC.E(0x85ce);
+                grid.Columns[global::A.GC.T(0x101c8)].HeaderText = global::A.WC.E(0x85d5);
+                grid.Columns[global::A.GC.T(0x101cc)].DefaultCellStyle.Format = global::A.WC.E(0x83e6);
+                grid.Columns[global::A.GC.T(0x101d0)].DefaultCellStyle.Format = global::A.WC.E(0x8623);
+                grid.Columns[global::A.GC.T(0x101d4)].DefaultCellStyle.Format = global::A.WC.E(0x8623);
+                grid.Columns[global::A.GC.T(0x101d8)].DefaultCellStyle.Format = global::A.WC.E(0x83e6);
+                grid.Columns[global::A.GC.T(0x101dc)].DefaultCellStyle.Format = global::A.WC.E(0x83e6);
+                grid.Columns[global::A.GC.T(0x101e0)].DefaultCellStyle.Format = global::A.WC.E(0x6fa5);
+                grid.Columns[global::A.GC.T(0x101e4)].DefaultCellStyle.Format = global::A.WC.E(0x6fa5);
+                grid.Columns[global::A.GC.T(0x101e8)].Width = global::A.GC.T(0x101ec);
+                grid.Columns[global::A.GC.T(0x101f0)].Width = global::A.GC.T(0x101f4);
+                grid.Columns[global::A.GC.T(0x101f8)].Width = global::A.GC.T(0x101fc);
+                grid.Columns[global::A.GC.T(0x10200)].Width = global::A.GC.T(0x10204);
+                grid.Columns[global::A.GC.T(0x10208)].Width = global::A.GC.T(0x1020c);
+                grid.Columns[global::A.GC.T(0x10210)].Width = global::A.GC.T(0x10214);
+                grid.Columns[global::A.GC.T(0x10218)].Width = global::A.GC.T(0x1021c);
+                grid.Columns[global::A.GC.T(0x10220)].Width = global::A.GC.T(0x10224);
                 IEnumerator enumerator2 = grid.Columns.GetEnumerator();
                 try {
                     while (enumerator2.MoveNext())
                     {
                         DataGridViewColumn column = (DataGridViewColumn) enumerator2.Current;
-                        column.HeaderCell.Style.Alignment = (DataGridViewContentAlignment) GC.T(0x10228);
+                        column.HeaderCell.Style.Alignment = (DataGridViewContentAlignment) global::A.GC.T(0x10228);
                     }
                 }
                 finally {
@@ -474,7 +474,7 @@ namespace A
                 }
                 // ReadOnly is set before NW because NW colours each cell from its ReadOnly flag.
                 grid.ReadOnly = readOnly;
-                grid.Columns[GC.T(0x1022c)].Frozen = GC.T(0x10230) != 0;
+                grid.Columns[global::A.GC.T(0x1022c)].Frozen = global::A.GC.T(0x10230) != 0;
                 this.NW();
                 return;
             }
@@ -501,11 +501,11 @@ namespace A
                             DataGridViewCell cell = (DataGridViewCell) enumerator.Current;
                             if (cell.ReadOnly)
                             {
-                                cell.Style.BackColor = ID.GridReadOnlyColor;
+                                cell.Style.BackColor = global::A.ID.GridReadOnlyColor;
                             }
                             else
                             {
-                                cell.Style.BackColor = ID.GridWriteColor;
+                                cell.Style.BackColor = global::A.ID.GridWriteColor;
                             }
                         }
                     }
@@ -536,20 +536,20 @@ namespace A
         private void CW()
         {
             DataGridView grid = this.IZ;
-            grid.Columns[GC.T(0x10234)].ReadOnly = GC.T(0x10238) != 0;
-            grid.Columns[GC.T(0x1023c)].ReadOnly = GC.T(0x10240) != 0;
-            grid.Columns[GC.T(0x10244)].ReadOnly = GC.T(0x10248) != 0;
-            grid.Columns[GC.T(0x1024c)].ReadOnly = GC.T(0x10250) != 0;
-            grid.Columns[GC.T(0x10254)].ReadOnly = GC.T(0x10258) != 0;
-            grid.Columns[GC.T(0x1025c)].ReadOnly = GC.T(0x10260) != 0;
-            grid.Columns[GC.T(0x10264)].ReadOnly = GC.T(0x10268) != 0;
-            grid.Columns[GC.T(0x1026c)].ReadOnly = GC.T(0x10270) != 0;
+            grid.Columns[global::A.GC.T(0x10234)].ReadOnly = global::A.GC.T(0x10238) != 0;
+            grid.Columns[global::A.GC.T(0x1023c)].ReadOnly = global::A.GC.T(0x10240) != 0;
+            grid.Columns[global::A.GC.T(0x10244)].ReadOnly = global::A.GC.T(0x10248) != 0;
+            grid.Columns[global::A.GC.T(0x1024c)].ReadOnly = global::A.GC.T(0x10250) != 0;
+            grid.Columns[global::A.GC.T(0x10254)].ReadOnly = global::A.GC.T(0x10258) != 0;
+            grid.Columns[global::A.GC.T(0x1025c)].ReadOnly = global::A.GC.T(0x10260) != 0;
+            grid.Columns[global::A.GC.T(0x10264)].ReadOnly = global::A.GC.T(0x10268) != 0;
+            grid.Columns[global::A.GC.T(0x1026c)].ReadOnly = global::A.GC.T(0x10270) != 0;
         }
 
         private void QW()
         {
-            this.R = GC.T(0x10274) != 0;
-            this.I = GC.T(0x10278) != 0;
+            this.R = global::A.GC.T(0x10274) != 0;
+            this.I = global::A.GC.T(0x10278) != 0;
             this.YW();
             this.OW();
             this.XW();
@@ -579,13 +579,13 @@ namespace A
         private void OW()
         {
             this.OZ.Text = this.AJ().ToString();
-            this.OZ.Tag = GC.T(0x1027c);
+            this.OZ.Tag = global::A.GC.T(0x1027c);
         }
 
         private void XW()
         {
-            this.XE.Checked = TK.R;
-            this.XE.Tag = GC.T(0x10280);
+            this.XE.Checked = global::A.TK.R;
+            this.XE.Tag = global::A.GC.T(0x10280);
         }
 
         private void WW()
@@ -594,44 +594,44 @@ namespace A
             // does not raise TextChanged, so this forces the event even when the value is
             // unchanged.
             this.JE.Text = string.Empty;
-            this.JE.Text = TK.F;
-            this.JE.Tag = GC.T(0x10284);
+            this.JE.Text = global::A.TK.F;
+            this.JE.Tag = global::A.GC.T(0x10284);
         }
 
         private void GW()
         {
-            this.LU.Checked = TK.D;
-            this.LU.Tag = GC.T(0x10288);
+            this.LU.Checked = global::A.TK.D;
+            this.LU.Tag = global::A.GC.T(0x10288);
         }
 
         private void JW()
         {
-            this.AZ.Checked = TK.K;
-            this.AZ.Tag = GC.T(0x1028c);
+            this.AZ.Checked = global::A.TK.K;
+            this.AZ.Tag = global::A.GC.T(0x1028c);
         }
 
         private void AW()
         {
             this.OE.Checked = this.SJ();
-            this.OE.Tag = GC.T(0x10290);
+            this.OE.Tag = global::A.GC.T(0x10290);
         }
 
         private void SW()
         {
             this.QE.Checked = this.PJ();
-            this.QE.Tag = GC.T(0x10294);
+            this.QE.Tag = global::A.GC.T(0x10294);
         }
 
         private void PW()
         {
             this.CE.Checked = this.MJ();
-            this.CE.Tag = GC.T(0x10298);
+            this.CE.Tag = global::A.GC.T(0x10298);
         }
 
         private void VG()
         {
             this.RU.Checked = this.VA();
-            this.RU.Tag = GC.T(0x1029c);
+            this.RU.Tag = global::A.GC.T(0x1029c);
         }
 
         private void ZG()
@@ -641,27 +641,27 @@ namespace A
         private void EG()
         {
             this.VE.Checked = this.RA();
-            this.VE.Tag = GC.T(0x102a0);
+            this.VE.Tag = global::A.GC.T(0x102a0);
         }
 
         private void TG()
         {
             this.MZ.Text = string.Empty;
             this.MZ.Text = this.DA().ToString();
-            this.MZ.Tag = GC.T(0x102a4);
+            this.MZ.Tag = global::A.GC.T(0x102a4);
         }
 
         private void LG()
         {
             this.TE.Checked = this.LA();
-            this.TE.Tag = GC.T(0x102a8);
+            this.TE.Tag = global::A.GC.T(0x102a8);
         }
 
         private void BG()
         {
             this.EE.Text = string.Empty;
             this.EE.Text = this.BA().ToString();
-            this.EE.Tag = GC.T(0x102ac);
+            this.EE.Tag = global::A.GC.T(0x102ac);
         }
 
         /// <summary>
@@ -671,34 +671,34 @@ namespace A
         private void IG()
         {
             II label = this.IA();
-            if (((int) label < GC.T(0x102b0)) ? (GC.T(0x102b8) != 0) : ((int) label > GC.T(0x102b4)))
+            if (((int) label < global::A.GC.T(0x102b0)) ? (global::A.GC.T(0x102b8) != 0) : ((int) label > global::A.GC.T(0x102b4)))
             {
-                this.ZE.SelectedIndex = GC.T(0x102bc);
+                this.ZE.SelectedIndex = global::A.GC.T(0x102bc);
             }
             else
             {
                 this.ZE.SelectedIndex = (int) label;
             }
-            this.ZE.Tag = GC.T(0x102c0);
+            this.ZE.Tag = global::A.GC.T(0x102c0);
         }
 
         private void RG()
         {
             this.FE.Text = this.ZA().ToString();
-            this.FE.Tag = GC.T(0x102c4);
+            this.FE.Tag = global::A.GC.T(0x102c4);
         }
 
         private void DG()
         {
             this.DE.Text = this.EA().ToString();
-            this.DE.Tag = GC.T(0x102c8);
+            this.DE.Tag = global::A.GC.T(0x102c8);
         }
 
         private void KG()
         {
             this.BE.Text = string.Empty;
             this.BE.Text = this.TA().ToString();
-            this.BE.Tag = GC.T(0x102cc);
+            this.BE.Tag = global::A.GC.T(0x102cc);
         }
 
         /// <summary>
@@ -708,27 +708,27 @@ namespace A
         /// </summary>
         private void YG()
         {
-            this.GL.Tag = GC.T(0x102d0);
+            this.GL.Tag = global::A.GC.T(0x102d0);
             string hexFileName = this.KA();
-            List<string> hexFilesList = CD.NU();
+            List<string> hexFilesList = global::A.CD.NU();
             if (hexFilesList == null)
             {
                 return;
             }
-            if (hexFilesList.Count == GC.T(0x102d4))
+            if (hexFilesList.Count == global::A.GC.T(0x102d4))
             {
                 return;
             }
             this.GL.Items.Clear();
-            int index = GC.T(0x102d8);
-            int idx = GC.T(0x102dc);
-            this.GL.Items.Add(WC.E(0x16ef));
+            int index = global::A.GC.T(0x102d8);
+            int idx = global::A.GC.T(0x102dc);
+            this.GL.Items.Add(global::A.WC.E(0x16ef));
             using (List<string>.Enumerator enumerator = hexFilesList.GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {
                     string s = enumerator.Current;
-                    idx += GC.T(0x102e0);
+                    idx += global::A.GC.T(0x102e0);
                     this.GL.Items.Add(s);
                     // The match is case-insensitive through ToUpper. If several names match, the
                     // last one wins. If none match, index keeps its starting value.
@@ -748,39 +748,39 @@ namespace A
         /// </summary>
         private void FG()
         {
-            this.FE.Text = WC.E(0xfe91);
-            this.DE.Text = WC.E(0xfe98);
-            this.BE.Text = WC.E(0xfe98);
-            this.EE.Text = WC.E(0xfe9b);
-            this.MZ.Text = PL.DefaultNormalizeUnknownsThreshold.ToString();
-            this.TE.Checked = GC.T(0x102e4) != 0;
-            this.VE.Checked = GC.T(0x102e8) != 0;
-            this.ZE.SelectedIndex = GC.T(0x102ec);
+            this.FE.Text = global::A.WC.E(0xfe91);
+            this.DE.Text = global::A.WC.E(0xfe98);
+            this.BE.Text = global::A.WC.E(0xfe98);
+            this.EE.Text = global::A.WC.E(0xfe9b);
+            this.MZ.Text = global::A.PL.DefaultNormalizeUnknownsThreshold.ToString();
+            this.TE.Checked = global::A.GC.T(0x102e4) != 0;
+            this.VE.Checked = global::A.GC.T(0x102e8) != 0;
+            this.ZE.SelectedIndex = global::A.GC.T(0x102ec);
         }
 
         private void HG()
         {
-            this.AQ.Text = TK.U.ToString();
-            this.AQ.Tag = GC.T(0x102f0);
+            this.AQ.Text = global::A.TK.U.ToString();
+            this.AQ.Tag = global::A.GC.T(0x102f0);
         }
 
         private void UG()
         {
-            this.GQ.Text = TK.N.ToString();
-            this.GQ.Tag = GC.T(0x102f4);
+            this.GQ.Text = global::A.TK.N.ToString();
+            this.GQ.Tag = global::A.GC.T(0x102f4);
         }
 
         private void NG()
         {
-            this.NO.Text = TK.C.ToString();
-            this.NO.Tag = GC.T(0x102f8);
-            this.NO.Enabled = TK.Y;
+            this.NO.Text = global::A.TK.C.ToString();
+            this.NO.Tag = global::A.GC.T(0x102f8);
+            this.NO.Enabled = global::A.TK.Y;
         }
 
         private void CG()
         {
-            this.HO.Checked = TK.Y;
-            this.HO.Tag = GC.T(0x102fc);
+            this.HO.Checked = global::A.TK.Y;
+            this.HO.Tag = global::A.GC.T(0x102fc);
         }
 
         /// <summary>
@@ -791,9 +791,9 @@ namespace A
         private void QG(TextBox textBox)
         {
             this.LQZ(textBox);
-            textBox.Tag = GC.T(0x10300);
-            this.GZ.BackColor = RB.SaveChangesColor;
-            this.R = GC.T(0x10304) != 0;
+            textBox.Tag = global::A.GC.T(0x10300);
+            this.GZ.BackColor = global::A.RB.SaveChangesColor;
+            this.R = global::A.GC.T(0x10304) != 0;
             this.BQZ();
         }
 
@@ -802,9 +802,9 @@ namespace A
         /// </summary>
         private void QG(DataGridView grid)
         {
-            grid.Tag = GC.T(0x10308);
-            this.GZ.BackColor = RB.SaveChangesColor;
-            this.R = GC.T(0x1030c) != 0;
+            grid.Tag = global::A.GC.T(0x10308);
+            this.GZ.BackColor = global::A.RB.SaveChangesColor;
+            this.R = global::A.GC.T(0x1030c) != 0;
             this.BQZ();
         }
 
@@ -815,7 +815,7 @@ namespace A
         private void OG(TextBox textBox, string message)
         {
             this.WZ.SetError(textBox, message);
-            textBox.BackColor = RB.BadTextBoxBackColor;
+            textBox.BackColor = global::A.RB.BadTextBoxBackColor;
         }
 
         /// <summary>
@@ -837,17 +837,17 @@ namespace A
 
         private void WG(CheckBox checkBox)
         {
-            checkBox.Tag = GC.T(0x10310);
-            this.GZ.BackColor = RB.SaveChangesColor;
-            this.R = GC.T(0x10314) != 0;
+            checkBox.Tag = global::A.GC.T(0x10310);
+            this.GZ.BackColor = global::A.RB.SaveChangesColor;
+            this.R = global::A.GC.T(0x10314) != 0;
             this.BQZ();
         }
 
         private void GG(ComboBox comboBox)
         {
-            comboBox.Tag = GC.T(0x10318);
-            this.GZ.BackColor = RB.SaveChangesColor;
-            this.R = GC.T(0x1031c) != 0;
+            comboBox.Tag = global::A.GC.T(0x10318);
+            this.GZ.BackColor = global::A.RB.SaveChangesColor;
+            this.R = global::A.GC.T(0x1031c) != 0;
             this.BQZ();
         }
 
@@ -858,73 +858,73 @@ namespace A
         /// </summary>
         private void JG()
         {
-            string message = WC.E(0xfea2) + Environment.NewLine + Environment.NewLine;
-            int idx = GC.T(0x10320);
+            string message = global::A.WC.E(0xfea2) + Environment.NewLine + Environment.NewLine;
+            int idx = global::A.GC.T(0x10320);
             TextBox ctrl = this.OZ;
-            if (this.WZ.GetError(ctrl).Length > GC.T(0x10324))
+            if (this.WZ.GetError(ctrl).Length > global::A.GC.T(0x10324))
             {
-                idx += GC.T(0x10328);
-                message = message + idx.ToString() + WC.E(0xff58) + this.WZ.GetError(ctrl) + Environment.NewLine + Environment.NewLine;
+                idx += global::A.GC.T(0x10328);
+                message = message + idx.ToString() + global::A.WC.E(0xff58) + this.WZ.GetError(ctrl) + Environment.NewLine + Environment.NewLine;
             }
             ctrl = this.FE;
-            if (this.WZ.GetError(ctrl).Length > GC.T(0x10348))
+            if (this.WZ.GetError(ctrl).Length > global::A.GC.T(0x10348))
             {
-                idx += GC.T(0x1034c);
-                message = message + idx.ToString() + WC.E(0xff58) + this.WZ.GetError(ctrl) + Environment.NewLine + Environment.NewLine;
+                idx += global::A.GC.T(0x1034c);
+                message = message + idx.ToString() + global::A.WC.E(0xff58) + this.WZ.GetError(ctrl) + Environment.NewLine + Environment.NewLine;
             }
             ctrl = this.DE;
-            if (this.WZ.GetError(ctrl).Length > GC.T(0x1036c))
+            if (this.WZ.GetError(ctrl).Length > global::A.GC.T(0x1036c))
             {
-                idx += GC.T(0x10370);
-                message = message + idx.ToString() + WC.E(0xff58) + this.WZ.GetError(ctrl) + Environment.NewLine + Environment.NewLine;
+                idx += global::A.GC.T(0x10370);
+                message = message + idx.ToString() + global::A.WC.E(0xff58) + this.WZ.GetError(ctrl) + Environment.NewLine + Environment.NewLine;
             }
             ctrl = this.BE;
-            if (this.WZ.GetError(ctrl).Length > GC.T(0x10390))
+            if (this.WZ.GetError(ctrl).Length > global::A.GC.T(0x10390))
             {
-                idx += GC.T(0x10394);
-                message = message + idx.ToString() + WC.E(0xff58) + this.WZ.GetError(ctrl) + Environment.NewLine + Environment.NewLine;
+                idx += global::A.GC.T(0x10394);
+                message = message + idx.ToString() + global::A.WC.E(0xff58) + this.WZ.GetError(ctrl) + Environment.NewLine + Environment.NewLine;
             }
             ctrl = this.EE;
-            if (this.WZ.GetError(ctrl).Length > GC.T(0x103b4))
+            if (this.WZ.GetError(ctrl).Length > global::A.GC.T(0x103b4))
             {
-                idx += GC.T(0x103b8);
-                message = message + idx.ToString() + WC.E(0xff58) + this.WZ.GetError(ctrl) + Environment.NewLine + Environment.NewLine;
+                idx += global::A.GC.T(0x103b8);
+                message = message + idx.ToString() + global::A.WC.E(0xff58) + this.WZ.GetError(ctrl) + Environment.NewLine + Environment.NewLine;
             }
             ctrl = this.MZ;
-            if (this.WZ.GetError(ctrl).Length > GC.T(0x103d8))
+            if (this.WZ.GetError(ctrl).Length > global::A.GC.T(0x103d8))
             {
-                idx += GC.T(0x103dc);
-                message = message + idx.ToString() + WC.E(0xff58) + this.WZ.GetError(ctrl) + Environment.NewLine + Environment.NewLine;
+                idx += global::A.GC.T(0x103dc);
+                message = message + idx.ToString() + global::A.WC.E(0xff58) + this.WZ.GetError(ctrl) + Environment.NewLine + Environment.NewLine;
             }
             ctrl = this.JE;
-            if (this.WZ.GetError(ctrl).Length > GC.T(0x103fc))
+            if (this.WZ.GetError(ctrl).Length > global::A.GC.T(0x103fc))
             {
-                idx += GC.T(0x10400);
-                message = message + idx.ToString() + WC.E(0xff58) + this.WZ.GetError(ctrl) + Environment.NewLine + Environment.NewLine;
+                idx += global::A.GC.T(0x10400);
+                message = message + idx.ToString() + global::A.WC.E(0xff58) + this.WZ.GetError(ctrl) + Environment.NewLine + Environment.NewLine;
             }
             ctrl = this.AQ;
-            if (this.WZ.GetError(ctrl).Length > GC.T(0x10420))
+            if (this.WZ.GetError(ctrl).Length > global::A.GC.T(0x10420))
             {
-                idx += GC.T(0x10424);
-                message = message + idx.ToString() + WC.E(0xff58) + this.WZ.GetError(ctrl) + Environment.NewLine + Environment.NewLine;
+                idx += global::A.GC.T(0x10424);
+                message = message + idx.ToString() + global::A.WC.E(0xff58) + this.WZ.GetError(ctrl) + Environment.NewLine + Environment.NewLine;
             }
             ctrl = this.GQ;
-            if (this.WZ.GetError(ctrl).Length > GC.T(0x10444))
+            if (this.WZ.GetError(ctrl).Length > global::A.GC.T(0x10444))
             {
-                idx += GC.T(0x10448);
-                message = message + idx.ToString() + WC.E(0xff58) + this.WZ.GetError(ctrl) + Environment.NewLine + Environment.NewLine;
+                idx += global::A.GC.T(0x10448);
+                message = message + idx.ToString() + global::A.WC.E(0xff58) + this.WZ.GetError(ctrl) + Environment.NewLine + Environment.NewLine;
             }
             ctrl = this.NO;
-            if (this.WZ.GetError(ctrl).Length > GC.T(0x10468))
+            if (this.WZ.GetError(ctrl).Length > global::A.GC.T(0x10468))
             {
-                idx += GC.T(0x1046c);
-                message = message + idx.ToString() + WC.E(0xff58) + this.WZ.GetError(ctrl) + Environment.NewLine + Environment.NewLine;
+                idx += global::A.GC.T(0x1046c);
+                message = message + idx.ToString() + global::A.WC.E(0xff58) + this.WZ.GetError(ctrl) + Environment.NewLine + Environment.NewLine;
             }
-            if (idx == GC.T(0x1048c))
+            if (idx == global::A.GC.T(0x1048c))
             {
                 return;
             }
-            MessageBox.Show(message, RB.MessageBoxTitle, (MessageBoxButtons) GC.T(0x10490), (MessageBoxIcon) GC.T(0x10494));
+            MessageBox.Show(message, global::A.RB.MessageBoxTitle, (MessageBoxButtons) global::A.GC.T(0x10490), (MessageBoxIcon) global::A.GC.T(0x10494));
         }
 
         /// <summary>
@@ -934,68 +934,68 @@ namespace A
         private void AG()
         {
             CheckBox box = this.XE;
-            if (((int) box.Tag) == GC.T(0x10498))
+            if (((int) box.Tag) == global::A.GC.T(0x10498))
             {
-                TK.R = box.Checked;
-                box.Tag = GC.T(0x1049c);
+                global::A.TK.R = box.Checked;
+                box.Tag = global::A.GC.T(0x1049c);
             }
             box = this.LU;
-            if (((int) box.Tag) == GC.T(0x104a0))
+            if (((int) box.Tag) == global::A.GC.T(0x104a0))
             {
-                TK.D = box.Checked;
-                box.Tag = GC.T(0x104a4);
+                global::A.TK.D = box.Checked;
+                box.Tag = global::A.GC.T(0x104a4);
             }
             box = this.AZ;
-            if (((int) box.Tag) == GC.T(0x104a8))
+            if (((int) box.Tag) == global::A.GC.T(0x104a8))
             {
-                TK.K = box.Checked;
-                box.Tag = GC.T(0x104ac);
+                global::A.TK.K = box.Checked;
+                box.Tag = global::A.GC.T(0x104ac);
             }
             box = this.OE;
-            if (((int) box.Tag) == GC.T(0x104b0))
+            if (((int) box.Tag) == global::A.GC.T(0x104b0))
             {
                 this.KJ(box.Checked);
-                box.Tag = GC.T(0x104b4);
+                box.Tag = global::A.GC.T(0x104b4);
             }
             box = this.QE;
-            if (((int) box.Tag) == GC.T(0x104b8))
+            if (((int) box.Tag) == global::A.GC.T(0x104b8))
             {
                 this.DJ(box.Checked);
-                box.Tag = GC.T(0x104bc);
+                box.Tag = global::A.GC.T(0x104bc);
             }
             box = this.CE;
-            if (((int) box.Tag) == GC.T(0x104c0))
+            if (((int) box.Tag) == global::A.GC.T(0x104c0))
             {
                 this.YJ(box.Checked);
-                box.Tag = GC.T(0x104c4);
+                box.Tag = global::A.GC.T(0x104c4);
             }
             box = this.RU;
-            if (((int) box.Tag) == GC.T(0x104c8))
+            if (((int) box.Tag) == global::A.GC.T(0x104c8))
             {
                 this.FJ(box.Checked);
-                box.Tag = GC.T(0x104cc);
+                box.Tag = global::A.GC.T(0x104cc);
             }
             box = this.VE;
-            if (((int) box.Tag) == GC.T(0x104d0))
+            if (((int) box.Tag) == global::A.GC.T(0x104d0))
             {
                 this.CJ(box.Checked);
-                box.Tag = GC.T(0x104d4);
+                box.Tag = global::A.GC.T(0x104d4);
             }
             box = this.TE;
-            if (((int) box.Tag) == GC.T(0x104d8))
+            if (((int) box.Tag) == global::A.GC.T(0x104d8))
             {
                 this.HJ(box.Checked);
-                box.Tag = GC.T(0x104dc);
+                box.Tag = global::A.GC.T(0x104dc);
             }
             box = this.HO;
-            if (((int) box.Tag) == GC.T(0x104e0))
+            if (((int) box.Tag) == global::A.GC.T(0x104e0))
             {
-                TK.Y = box.Checked;
-                box.Tag = GC.T(0x104e4);
+                global::A.TK.Y = box.Checked;
+                box.Tag = global::A.GC.T(0x104e4);
                 // Depending on CD.QY and CD.JY, changing HO also sets B.
-                if (CD.QY() ? ((CD.JY() ? 1 : 0) == GC.T(0x104e8)) : (GC.T(0x104ec) != 0))
+                if (global::A.CD.QY() ? ((global::A.CD.JY() ? 1 : 0) == global::A.GC.T(0x104e8)) : (global::A.GC.T(0x104ec) != 0))
                 {
-                    this.B = GC.T(0x104f0) != 0;
+                    this.B = global::A.GC.T(0x104f0) != 0;
                 }
             }
         }

@@ -10,119 +10,119 @@ namespace A
             // Each text box's Tag holds an int state code, and only a box whose Tag matches this
             // code is written back. If the text fails to parse as a double, the Tag and back
             // colour stay as they are, so the box keeps its current marker and is not saved.
-            if ((int)textBox.Tag == GC.T(66804))
+            if ((int)textBox.Tag == global::A.GC.T(66804))
             {
                 // The GC.I default is overwritten by TryParse in every case, so it matters only to
                 // the compiler's definite-assignment rule.
-                double value = GC.I(66808);
+                double value = global::A.GC.I(66808);
                 if (double.TryParse(textBox.Text, out value))
                 {
                     RJ(value);
-                    textBox.Tag = GC.T(66816);
+                    textBox.Tag = global::A.GC.T(66816);
                     textBox.BackColor = global::A.RB.CleanColor;
                 }
             }
             textBox = JE;
-            if ((int)textBox.Tag == GC.T(66820))
+            if ((int)textBox.Tag == global::A.GC.T(66820))
             {
                 // This is the one text setting that is stored as trimmed text rather than parsed.
                 // Any content is accepted, and the box is always marked clean afterwards.
                 text = textBox.Text.Trim();
-                TK.set_F(text);
-                textBox.Tag = GC.T(66824);
+                global::A.TK.set_F(text);
+                textBox.Tag = global::A.GC.T(66824);
                 textBox.BackColor = global::A.RB.CleanColor;
             }
             textBox = MZ;
-            if ((int)textBox.Tag == GC.T(66828))
+            if ((int)textBox.Tag == global::A.GC.T(66828))
             {
-                double value = GC.I(66832);
+                double value = global::A.GC.I(66832);
                 if (double.TryParse(textBox.Text, out value))
                 {
                     QJ(value);
-                    textBox.Tag = GC.T(66840);
+                    textBox.Tag = global::A.GC.T(66840);
                     textBox.BackColor = global::A.RB.CleanColor;
                 }
             }
             textBox = EE;
-            if ((int)textBox.Tag == GC.T(66844))
+            if ((int)textBox.Tag == global::A.GC.T(66844))
             {
-                double value = GC.I(66848);
+                double value = global::A.GC.I(66848);
                 if (double.TryParse(textBox.Text, out value))
                 {
                     UJ(value);
-                    textBox.Tag = GC.T(66856);
+                    textBox.Tag = global::A.GC.T(66856);
                     textBox.BackColor = global::A.RB.CleanColor;
                 }
             }
             textBox = FE;
-            if ((int)textBox.Tag == GC.T(66860))
+            if ((int)textBox.Tag == global::A.GC.T(66860))
             {
-                double value = GC.I(66864);
+                double value = global::A.GC.I(66864);
                 if (double.TryParse(textBox.Text, out value))
                 {
                     PG(value);
-                    textBox.Tag = GC.T(66872);
+                    textBox.Tag = global::A.GC.T(66872);
                     textBox.BackColor = global::A.RB.CleanColor;
                 }
             }
             textBox = DE;
-            if ((int)textBox.Tag == GC.T(66876))
+            if ((int)textBox.Tag == global::A.GC.T(66876))
             {
-                double value = GC.I(66880);
+                double value = global::A.GC.I(66880);
                 if (double.TryParse(textBox.Text, out value))
                 {
                     MG(value);
-                    textBox.Tag = GC.T(66888);
+                    textBox.Tag = global::A.GC.T(66888);
                     textBox.BackColor = global::A.RB.CleanColor;
                 }
             }
             textBox = BE;
-            if ((int)textBox.Tag == GC.T(66892))
+            if ((int)textBox.Tag == global::A.GC.T(66892))
             {
-                double value = GC.I(66896);
+                double value = global::A.GC.I(66896);
                 if (double.TryParse(textBox.Text, out value))
                 {
                     VJ(value);
-                    textBox.Tag = GC.T(66904);
+                    textBox.Tag = global::A.GC.T(66904);
                     textBox.BackColor = global::A.RB.CleanColor;
                 }
             }
             textBox = AQ;
-            if ((int)textBox.Tag == GC.T(66908))
+            if ((int)textBox.Tag == global::A.GC.T(66908))
             {
-                double value = GC.I(66912);
+                double value = global::A.GC.I(66912);
                 if (double.TryParse(textBox.Text, out value))
                 {
-                    TK.set_U(value);
-                    textBox.Tag = GC.T(66920);
+                    global::A.TK.set_U(value);
+                    textBox.Tag = global::A.GC.T(66920);
                     textBox.BackColor = global::A.RB.CleanColor;
                 }
             }
             textBox = GQ;
-            if ((int)textBox.Tag == GC.T(66924))
+            if ((int)textBox.Tag == global::A.GC.T(66924))
             {
-                double value = GC.I(66928);
+                double value = global::A.GC.I(66928);
                 if (double.TryParse(textBox.Text, out value))
                 {
-                    TK.set_N(value);
-                    textBox.Tag = GC.T(66936);
+                    global::A.TK.set_N(value);
+                    textBox.Tag = global::A.GC.T(66936);
                     textBox.BackColor = global::A.RB.CleanColor;
                 }
             }
             textBox = NO;
-            if ((int)textBox.Tag == GC.T(66940))
+            if ((int)textBox.Tag == global::A.GC.T(66940))
             {
-                double value = GC.I(66944);
+                double value = global::A.GC.I(66944);
                 if (double.TryParse(textBox.Text, out value))
                 {
-                    TK.set_C(value);
-                    textBox.Tag = GC.T(66952);
+                    global::A.TK.set_C(value);
+                    textBox.Tag = global::A.GC.T(66952);
                     textBox.BackColor = global::A.RB.CleanColor;
                     // B is set here only when the C value parsed and the check against CD.QY and
                     // CD.JY passes. The other settable values set B inside their own helpers
                     // instead.
-                    if ((!CD.QY() ? GC.T(66960) : (CD.JY() ? 1 : 0) == GC.T(66956) ? 1 : 0) != 0)
-                        B = GC.T(66964) != 0;
+                    if ((!global::A.CD.QY() ? global::A.GC.T(66960) : (global::A.CD.JY() ? 1 : 0) == global::A.GC.T(66956) ? 1 : 0) != 0)
+                        B = global::A.GC.T(66964) != 0;
                 }
             }
         }
@@ -134,55 +134,55 @@ namespace A
         /// </summary>
         private void PG( double value )
         {
-            if (CD.QY())
+            if (global::A.CD.QY())
             {
-                UE.LE(value);
-                B = GC.T(66968) != 0;
+                global::A.UE.LE(value);
+                B = global::A.GC.T(66968) != 0;
             }
         }
 
         private void MG( double value )
         {
-            if (CD.QY())
+            if (global::A.CD.QY())
             {
-                UE.BE(value);
-                B = GC.T(66972) != 0;
+                global::A.UE.BE(value);
+                B = global::A.GC.T(66972) != 0;
             }
         }
 
         private void VJ( double value )
         {
-            if (CD.QY())
+            if (global::A.CD.QY())
             {
-                UE.IE(value);
-                B = GC.T(66976) != 0;
+                global::A.UE.IE(value);
+                B = global::A.GC.T(66976) != 0;
             }
         }
 
         private void ZJ( )
         {
             System.Windows.Forms.ComboBox comboBox = ZE;
-            if ((int)comboBox.Tag == GC.T(66980))
+            if ((int)comboBox.Tag == global::A.GC.T(66980))
             {
                 // An index outside the range bounded by the two GC.T limits, including -1 when
                 // nothing is selected, falls back to a single II value. The three exact matches
                 // that follow can then override it.
-                if ((comboBox.SelectedIndex < GC.T(66984) ? GC.T(66992) : comboBox.SelectedIndex > GC.T(66988) ? 1 : 0) != 0)
-                    NJ((VD.II)GC.T(66996));
-                if (comboBox.SelectedIndex == GC.T(67000))
-                    NJ((VD.II)GC.T(67004));
-                if (comboBox.SelectedIndex == GC.T(67008))
-                    NJ((VD.II)GC.T(67012));
-                if (comboBox.SelectedIndex == GC.T(67016))
-                    NJ((VD.II)GC.T(67020));
-                comboBox.Tag = GC.T(67024);
+                if ((comboBox.SelectedIndex < global::A.GC.T(66984) ? global::A.GC.T(66992) : comboBox.SelectedIndex > global::A.GC.T(66988) ? 1 : 0) != 0)
+                    NJ((VD.II)global::A.GC.T(66996));
+                if (comboBox.SelectedIndex == global::A.GC.T(67000))
+                    NJ((VD.II)global::A.GC.T(67004));
+                if (comboBox.SelectedIndex == global::A.GC.T(67008))
+                    NJ((VD.II)global::A.GC.T(67012));
+                if (comboBox.SelectedIndex == global::A.GC.T(67016))
+                    NJ((VD.II)global::A.GC.T(67020));
+                comboBox.Tag = global::A.GC.T(67024);
             }
             comboBox = GL;
-            if ((int)comboBox.Tag == GC.T(67028))
+            if ((int)comboBox.Tag == global::A.GC.T(67028))
                 OJ(comboBox.Text);
             // The GL Tag is reset even when its text was not pushed, unlike ZE, whose reset sits
             // inside its own check.
-            comboBox.Tag = GC.T(67032);
+            comboBox.Tag = global::A.GC.T(67032);
         }
 
         /// <summary>
@@ -191,18 +191,18 @@ namespace A
         /// </summary>
         private void EJ( )
         {
-            bool accepted = GC.T(67036) != 0;
-            SF.X(_unknownsPhysicalProperties, ref accepted);
-            if ((accepted ? 1 : 0) == GC.T(67040))
+            bool accepted = global::A.GC.T(67036) != 0;
+            global::A.SF.X(_unknownsPhysicalProperties, ref accepted);
+            if ((accepted ? 1 : 0) == global::A.GC.T(67040))
                 return;
-            BZ.Enabled = GC.T(67044) != 0;
-            IZ.ReadOnly = GC.T(67048) != 0;
+            BZ.Enabled = global::A.GC.T(67044) != 0;
+            IZ.ReadOnly = global::A.GC.T(67048) != 0;
             // CW and NW run before CD.FT and before B is set, so they see the state as it was
             // before the change is committed.
             CW();
             NW();
-            CD.FT();
-            B = GC.T(67052) != 0;
+            global::A.CD.FT();
+            B = global::A.GC.T(67052) != 0;
         }
 
         private void BJ( bool enabled )
@@ -227,100 +227,100 @@ namespace A
 
         private void RJ( double value )
         {
-            if (CD.QY())
+            if (global::A.CD.QY())
             {
-                UE.RE(value);
-                B = GC.T(67204) != 0;
+                global::A.UE.RE(value);
+                B = global::A.GC.T(67204) != 0;
             }
         }
 
         private void DJ( bool value )
         {
-            if (CD.QY())
+            if (global::A.CD.QY())
             {
-                UE.KE(value);
-                B = GC.T(67208) != 0;
+                global::A.UE.KE(value);
+                B = global::A.GC.T(67208) != 0;
             }
         }
 
         private void KJ( bool value )
         {
-            if (CD.QY())
+            if (global::A.CD.QY())
             {
-                UE.DE(value);
-                B = GC.T(67212) != 0;
+                global::A.UE.DE(value);
+                B = global::A.GC.T(67212) != 0;
             }
         }
 
         private void YJ( bool value )
         {
-            if (CD.QY())
+            if (global::A.CD.QY())
             {
-                UE.YE(value);
-                B = GC.T(67216) != 0;
+                global::A.UE.YE(value);
+                B = global::A.GC.T(67216) != 0;
             }
         }
 
         private void FJ( bool value )
         {
-            if (CD.QY())
+            if (global::A.CD.QY())
             {
-                UE.FE(value);
-                B = GC.T(67220) != 0;
+                global::A.UE.FE(value);
+                B = global::A.GC.T(67220) != 0;
             }
         }
 
         private void HJ( bool value )
         {
-            if (CD.QY())
+            if (global::A.CD.QY())
             {
-                UE.HE(value);
-                B = GC.T(67224) != 0;
+                global::A.UE.HE(value);
+                B = global::A.GC.T(67224) != 0;
             }
         }
 
         private void UJ( double value )
         {
-            if (CD.QY())
+            if (global::A.CD.QY())
             {
-                UE.bu(value);
-                B = GC.T(67228) != 0;
+                global::A.UE.bu(value);
+                B = global::A.GC.T(67228) != 0;
             }
         }
 
         private void NJ( VD.II value )
         {
-            if (CD.QY())
+            if (global::A.CD.QY())
             {
-                UE.NE(value);
-                B = GC.T(67232) != 0;
+                global::A.UE.NE(value);
+                B = global::A.GC.T(67232) != 0;
             }
         }
 
         private void CJ( bool value )
         {
-            if (CD.QY())
+            if (global::A.CD.QY())
             {
-                UE.CE(value);
-                B = GC.T(67236) != 0;
+                global::A.UE.CE(value);
+                B = global::A.GC.T(67236) != 0;
             }
         }
 
         private void QJ( double value )
         {
-            if (CD.QY())
+            if (global::A.CD.QY())
             {
-                UE.QE(value);
-                B = GC.T(67240) != 0;
+                global::A.UE.QE(value);
+                B = global::A.GC.T(67240) != 0;
             }
         }
 
         private void OJ( string value )
         {
-            if (CD.QY())
+            if (global::A.CD.QY())
             {
-                UE.XE(value);
-                B = GC.T(67244) != 0;
+                global::A.UE.XE(value);
+                B = global::A.GC.T(67244) != 0;
             }
         }
 
@@ -332,26 +332,26 @@ namespace A
         private void XJ( )
         {
             TJ();
-            if (JJ() > GC.T(67248))
+            if (JJ() > global::A.GC.T(67248))
                 JG();
             else
             {
-                if ((R ? 1 : 0) == GC.T(67252))
+                if ((R ? 1 : 0) == global::A.GC.T(67252))
                     return;
                 // The physical-property unknowns are handled first, through EJ, whose dialog can
                 // cancel that part only. The plain fields are saved after it whatever the dialog
                 // returns.
-                if ((int)IZ.Tag == GC.T(67256))
+                if ((int)IZ.Tag == global::A.GC.T(67256))
                 {
                     EJ();
-                    IZ.Tag = GC.T(67260);
+                    IZ.Tag = global::A.GC.T(67260);
                 }
                 SG();
                 AG();
                 ZJ();
                 GZ.BackColor = global::A.RB.DefaultButtonColor;
-                R = GC.T(67264) != 0;
-                I = GC.T(67268) != 0;
+                R = global::A.GC.T(67264) != 0;
+                I = global::A.GC.T(67268) != 0;
                 // The form goes back to its unchanged look only after every field has been
                 // written, so a failure part way through leaves it still marked as changed.
                 XG(System.Drawing.Color.White);
@@ -366,7 +366,7 @@ namespace A
         private void WJ( )
         {
             QW();
-            R = GC.T(67272) != 0;
+            R = global::A.GC.T(67272) != 0;
             GZ.BackColor = global::A.RB.DefaultButtonColor;
             XG(System.Drawing.Color.White);
             BQZ();
@@ -382,23 +382,23 @@ namespace A
             string result = string.Empty;
             System.Collections.Generic.List<string> items = new System.Collections.Generic.List<string>();
             if (OE.Checked)
-                items.Add(WC.E(34746));
+                items.Add(global::A.WC.E(34746));
             if (QE.Checked)
-                items.Add(WC.E(34818));
+                items.Add(global::A.WC.E(34818));
             if (CE.Checked)
-                items.Add(WC.E(34782));
+                items.Add(global::A.WC.E(34782));
             // List creation above always yields an instance, so only the count branches decide the
             // result. A count outside the matched cases returns the empty string held in result.
             if (items == null)
                 return string.Empty;
-            else if (items.Count == GC.T(67276))
+            else if (items.Count == global::A.GC.T(67276))
                 return string.Empty;
-            else if (items.Count == GC.T(67280))
-                return items[GC.T(67284)];
-            else if (items.Count == GC.T(67288))
-                return items[GC.T(67292)] + WC.E(64773) + items[GC.T(67296)];
-            else if (items.Count == GC.T(67300))
-                return items[GC.T(67312)] + WC.E(3639) + items[GC.T(67324)] + WC.E(64773) + items[GC.T(67336)];
+            else if (items.Count == global::A.GC.T(67280))
+                return items[global::A.GC.T(67284)];
+            else if (items.Count == global::A.GC.T(67288))
+                return items[global::A.GC.T(67292)] + global::A.WC.E(64773) + items[global::A.GC.T(67296)];
+            else if (items.Count == global::A.GC.T(67300))
+                return items[global::A.GC.T(67312)] + global::A.WC.E(3639) + items[global::A.GC.T(67324)] + global::A.WC.E(64773) + items[global::A.GC.T(67336)];
             else
             {
                 return result;
@@ -412,37 +412,37 @@ namespace A
         private int JJ( )
         {
             System.Windows.Forms.TextBox textBox;
-            int errorCount = GC.T(67340);
+            int errorCount = global::A.GC.T(67340);
             textBox = OZ;
-            if (WZ.GetError(textBox).Length > GC.T(67344))
-                errorCount += GC.T(67348);
+            if (WZ.GetError(textBox).Length > global::A.GC.T(67344))
+                errorCount += global::A.GC.T(67348);
             textBox = FE;
-            if (WZ.GetError(textBox).Length > GC.T(67352))
-                errorCount += GC.T(67356);
+            if (WZ.GetError(textBox).Length > global::A.GC.T(67352))
+                errorCount += global::A.GC.T(67356);
             textBox = DE;
-            if (WZ.GetError(textBox).Length > GC.T(67360))
-                errorCount += GC.T(67364);
+            if (WZ.GetError(textBox).Length > global::A.GC.T(67360))
+                errorCount += global::A.GC.T(67364);
             textBox = BE;
-            if (WZ.GetError(textBox).Length > GC.T(67368))
-                errorCount += GC.T(67372);
+            if (WZ.GetError(textBox).Length > global::A.GC.T(67368))
+                errorCount += global::A.GC.T(67372);
             textBox = EE;
-            if (WZ.GetError(textBox).Length > GC.T(67376))
-                errorCount += GC.T(67380);
+            if (WZ.GetError(textBox).Length > global::A.GC.T(67376))
+                errorCount += global::A.GC.T(67380);
             textBox = MZ;
-            if (WZ.GetError(textBox).Length > GC.T(67384))
-                errorCount += GC.T(67388);
+            if (WZ.GetError(textBox).Length > global::A.GC.T(67384))
+                errorCount += global::A.GC.T(67388);
             textBox = JE;
-            if (WZ.GetError(textBox).Length > GC.T(67392))
-                errorCount += GC.T(67396);
+            if (WZ.GetError(textBox).Length > global::A.GC.T(67392))
+                errorCount += global::A.GC.T(67396);
             textBox = AQ;
-            if (WZ.GetError(textBox).Length > GC.T(67400))
-                errorCount += GC.T(67404);
+            if (WZ.GetError(textBox).Length > global::A.GC.T(67400))
+                errorCount += global::A.GC.T(67404);
             textBox = GQ;
-            if (WZ.GetError(textBox).Length > GC.T(67408))
-                errorCount += GC.T(67412);
+            if (WZ.GetError(textBox).Length > global::A.GC.T(67408))
+                errorCount += global::A.GC.T(67412);
             textBox = NO;
-            if (WZ.GetError(textBox).Length > GC.T(67416))
-                errorCount += GC.T(67420);
+            if (WZ.GetError(textBox).Length > global::A.GC.T(67416))
+                errorCount += global::A.GC.T(67420);
             return errorCount;
         }
 
@@ -453,114 +453,114 @@ namespace A
         /// </summary>
         private double AJ( )
         {
-            if (CD.GY())
-                return NZ.QE();
+            if (global::A.CD.GY())
+                return global::A.NZ.QE();
             else
-                return UE.ID();
+                return global::A.UE.ID();
         }
 
         private bool SJ( )
         {
-            if (CD.GY())
-                return NZ.L();
+            if (global::A.CD.GY())
+                return global::A.NZ.L();
             else
-                return UE.YB();
+                return global::A.UE.YB();
         }
 
         private bool PJ( )
         {
-            if (CD.GY())
-                return NZ.B();
+            if (global::A.CD.GY())
+                return global::A.NZ.B();
             else
-                return UE.FB();
+                return global::A.UE.FB();
         }
 
         private bool MJ( )
         {
-            if (CD.GY())
-                return NZ.I();
+            if (global::A.CD.GY())
+                return global::A.NZ.I();
             else
-                return UE.HB();
+                return global::A.UE.HB();
         }
 
         private bool VA( )
         {
-            if (CD.GY())
-                return NZ.K();
+            if (global::A.CD.GY())
+                return global::A.NZ.K();
             else
-                return UE.UB();
+                return global::A.UE.UB();
         }
 
         private double ZA( )
         {
-            if (CD.GY())
-                return NZ.UE();
+            if (global::A.CD.GY())
+                return global::A.NZ.UE();
             else
-                return UE.TD();
+                return global::A.UE.TD();
         }
 
         private double EA( )
         {
-            if (CD.GY())
-                return NZ.NE();
+            if (global::A.CD.GY())
+                return global::A.NZ.NE();
             else
-                return UE.LD();
+                return global::A.UE.LD();
         }
 
         private double TA( )
         {
-            if (CD.GY())
-                return NZ.CE();
+            if (global::A.CD.GY())
+                return global::A.NZ.CE();
             else
-                return UE.BD();
+                return global::A.UE.BD();
         }
 
         private bool LA( )
         {
-            if (CD.GY())
-                return NZ.R();
+            if (global::A.CD.GY())
+                return global::A.NZ.R();
             else
-                return UE.NB();
+                return global::A.UE.NB();
         }
 
         private double BA( )
         {
-            if (CD.GY())
-                return NZ.XE();
+            if (global::A.CD.GY())
+                return global::A.NZ.XE();
             else
-                return UE.KD();
+                return global::A.UE.KD();
         }
 
         private VD.II IA( )
         {
-            if (CD.GY())
-                return NZ.F();
+            if (global::A.CD.GY())
+                return global::A.NZ.F();
             else
-                return UE.QR();
+                return global::A.UE.QR();
         }
 
         private bool RA( )
         {
-            if (CD.GY())
-                return NZ.D();
+            if (global::A.CD.GY())
+                return global::A.NZ.D();
             else
-                return UE.CB();
+                return global::A.UE.CB();
         }
 
         private double DA( )
         {
-            if (CD.GY())
-                return NZ.OE();
+            if (global::A.CD.GY())
+                return global::A.NZ.OE();
             else
-                return UE.DD();
+                return global::A.UE.DD();
         }
 
         private string KA( )
         {
-            if (CD.GY())
-                return NZ.ZT();
+            if (global::A.CD.GY())
+                return global::A.NZ.ZT();
             else
-                return UE.JD();
+                return global::A.UE.JD();
         }
 
         /// <summary>
@@ -569,7 +569,7 @@ namespace A
         /// </summary>
         private void YA( object sender, System.EventArgs e )
         {
-            bool changed = GC.T(67424) != 0;
+            bool changed = global::A.GC.T(67424) != 0;
             System.Windows.Forms.Label label = FB;
             DP(label, ref changed);
             if (changed)
@@ -578,7 +578,7 @@ namespace A
 
         private void FA( object sender, System.EventArgs e )
         {
-            bool changed = GC.T(67428) != 0;
+            bool changed = global::A.GC.T(67428) != 0;
             System.Windows.Forms.Label label = KB;
             DP(label, ref changed);
             if (changed)
@@ -587,7 +587,7 @@ namespace A
 
         private void HA( object sender, System.EventArgs e )
         {
-            bool changed = GC.T(67432) != 0;
+            bool changed = global::A.GC.T(67432) != 0;
             System.Windows.Forms.Label label = RB;
             DP(label, ref changed);
             if (changed)
@@ -596,7 +596,7 @@ namespace A
 
         private void UA( object sender, System.EventArgs e )
         {
-            bool changed = GC.T(67436) != 0;
+            bool changed = global::A.GC.T(67436) != 0;
             System.Windows.Forms.Label label = KI;
             DP(label, ref changed);
             if (changed)
@@ -605,7 +605,7 @@ namespace A
 
         private void NA( object sender, System.EventArgs e )
         {
-            bool changed = GC.T(67440) != 0;
+            bool changed = global::A.GC.T(67440) != 0;
             System.Windows.Forms.Label label = II;
             DP(label, ref changed);
             if (changed)
@@ -614,7 +614,7 @@ namespace A
 
         private void CA( object sender, System.EventArgs e )
         {
-            bool changed = GC.T(67444) != 0;
+            bool changed = global::A.GC.T(67444) != 0;
             System.Windows.Forms.Label label = LI;
             DP(label, ref changed);
             if (changed)
@@ -623,7 +623,7 @@ namespace A
 
         private void QA( object sender, System.EventArgs e )
         {
-            bool changed = GC.T(67448) != 0;
+            bool changed = global::A.GC.T(67448) != 0;
             System.Windows.Forms.Label label = EI;
             DP(label, ref changed);
             if (changed)
@@ -632,7 +632,7 @@ namespace A
 
         private void OA( object sender, System.EventArgs e )
         {
-            bool changed = GC.T(67452) != 0;
+            bool changed = global::A.GC.T(67452) != 0;
             System.Windows.Forms.Label label = VI;
             DP(label, ref changed);
             if (changed)
@@ -641,7 +641,7 @@ namespace A
 
         private void XA( object sender, System.EventArgs e )
         {
-            bool changed = GC.T(67456) != 0;
+            bool changed = global::A.GC.T(67456) != 0;
             System.Windows.Forms.Label label = EB;
             DP(label, ref changed);
             if (changed)
@@ -650,7 +650,7 @@ namespace A
 
         private void WA( object sender, System.EventArgs e )
         {
-            bool changed = GC.T(67460) != 0;
+            bool changed = global::A.GC.T(67460) != 0;
             System.Windows.Forms.Label label = JI;
             DP(label, ref changed);
             if (changed)
@@ -659,7 +659,7 @@ namespace A
 
         private void GA( object sender, System.EventArgs e )
         {
-            bool changed = GC.T(67464) != 0;
+            bool changed = global::A.GC.T(67464) != 0;
             System.Windows.Forms.Label label = VB;
             DP(label, ref changed);
             if (changed)
@@ -668,7 +668,7 @@ namespace A
 
         private void JA( object sender, System.EventArgs e )
         {
-            bool changed = GC.T(67468) != 0;
+            bool changed = global::A.GC.T(67468) != 0;
             System.Windows.Forms.Label label = PL;
             DP(label, ref changed);
             if (changed)
@@ -677,7 +677,7 @@ namespace A
 
         private void AA( object sender, System.EventArgs e )
         {
-            bool changed = GC.T(67472) != 0;
+            bool changed = global::A.GC.T(67472) != 0;
             System.Windows.Forms.Label label = GB;
             DP(label, ref changed);
             if (changed)
@@ -738,16 +738,16 @@ namespace A
             // set, so the controls' enabled state stays consistent during loading.
             if (HI.Checked)
             {
-                XI.Checked = GC.T(67476) != 0;
-                XI.Enabled = GC.T(67480) != 0;
-                CI.Enabled = GC.T(67484) != 0;
-                NI.Enabled = GC.T(67488) != 0;
+                XI.Checked = global::A.GC.T(67476) != 0;
+                XI.Enabled = global::A.GC.T(67480) != 0;
+                CI.Enabled = global::A.GC.T(67484) != 0;
+                NI.Enabled = global::A.GC.T(67488) != 0;
             }
-            if ((HI.Checked ? 1 : 0) == GC.T(67492))
+            if ((HI.Checked ? 1 : 0) == global::A.GC.T(67492))
             {
-                XI.Enabled = GC.T(67496) != 0;
-                CI.Enabled = GC.T(67500) != 0;
-                NI.Enabled = GC.T(67504) != 0;
+                XI.Enabled = global::A.GC.T(67496) != 0;
+                CI.Enabled = global::A.GC.T(67500) != 0;
+                NI.Enabled = global::A.GC.T(67504) != 0;
             }
             if (T)
                 return;
@@ -761,12 +761,12 @@ namespace A
             // box, this can fire TS in turn, which then applies its own rules.
             if (XI.Checked)
             {
-                HI.Checked = GC.T(67508) != 0;
-                HI.Enabled = GC.T(67512) != 0;
+                HI.Checked = global::A.GC.T(67508) != 0;
+                HI.Enabled = global::A.GC.T(67512) != 0;
             }
-            if ((XI.Checked ? 1 : 0) == GC.T(67516))
+            if ((XI.Checked ? 1 : 0) == global::A.GC.T(67516))
             {
-                HI.Enabled = GC.T(67520) != 0;
+                HI.Enabled = global::A.GC.T(67520) != 0;
             }
             if (T)
                 return;
@@ -796,11 +796,11 @@ namespace A
                 return;
             System.Windows.Forms.TextBox textBox = CI;
             string text = textBox.Text;
-            string errorMessage = WC.E(65714);
+            string errorMessage = global::A.WC.E(65714);
             // ID.M decides validity. A valid value clears the error and marks the box changed
             // through HP. An invalid value only flags it, leaving its Tag so that NP will not save
             // it.
-            if (ID.M(text))
+            if (global::A.ID.M(text))
             {
                 HP(textBox);
             }
@@ -816,8 +816,8 @@ namespace A
                 return;
             System.Windows.Forms.TextBox textBox = NI;
             string text = textBox.Text;
-            string errorMessage = WC.E(65831);
-            if (ID.M(text))
+            string errorMessage = global::A.WC.E(65831);
+            if (global::A.ID.M(text))
             {
                 HP(textBox);
             }
@@ -834,8 +834,8 @@ namespace A
         /// </summary>
         private void KS( )
         {
-            K = GC.T(67524) != 0;
-            D = GC.T(67528) != 0;
+            K = global::A.GC.T(67524) != 0;
+            D = global::A.GC.T(67528) != 0;
             YS();
             FS();
             HS();
@@ -866,132 +866,132 @@ namespace A
         {
             // WK stores colours as Win32 integers, which ID.TE turns back into a Color. YP writes
             // them back with ColorTranslator.ToWin32, so both directions use the same format.
-            FB.BackColor = ID.TE(WK.get_B());
-            FB.Tag = GC.T(67532);
+            FB.BackColor = global::A.ID.TE(WK.get_B());
+            FB.Tag = global::A.GC.T(67532);
         }
 
         private void FS( )
         {
-            KB.BackColor = ID.TE(WK.get_I());
-            KB.Tag = GC.T(67536);
+            KB.BackColor = global::A.ID.TE(WK.get_I());
+            KB.Tag = global::A.GC.T(67536);
         }
 
         private void HS( )
         {
-            RB.BackColor = ID.TE(WK.get_R());
-            RB.Tag = GC.T(67540);
+            RB.BackColor = global::A.ID.TE(WK.get_R());
+            RB.Tag = global::A.GC.T(67540);
         }
 
         private void US( )
         {
-            KI.BackColor = ID.TE(WK.get_D());
-            KI.Tag = GC.T(67544);
+            KI.BackColor = global::A.ID.TE(WK.get_D());
+            KI.Tag = global::A.GC.T(67544);
         }
 
         private void NS( )
         {
-            II.BackColor = ID.TE(WK.get_K());
-            II.Tag = GC.T(67548);
+            II.BackColor = global::A.ID.TE(WK.get_K());
+            II.Tag = global::A.GC.T(67548);
         }
 
         private void CS( )
         {
-            LI.BackColor = ID.TE(WK.get_Y());
-            LI.Tag = GC.T(67552);
+            LI.BackColor = global::A.ID.TE(WK.get_Y());
+            LI.Tag = global::A.GC.T(67552);
         }
 
         private void QS( )
         {
-            EI.BackColor = ID.TE(WK.get_H());
-            EI.Tag = GC.T(67556);
+            EI.BackColor = global::A.ID.TE(WK.get_H());
+            EI.Tag = global::A.GC.T(67556);
         }
 
         private void OS( )
         {
-            VI.BackColor = ID.TE(WK.get_F());
-            VI.Tag = GC.T(67560);
+            VI.BackColor = global::A.ID.TE(WK.get_F());
+            VI.Tag = global::A.GC.T(67560);
         }
 
         private void XS( )
         {
-            EB.BackColor = ID.TE(WK.get_U());
-            EB.Tag = GC.T(67564);
+            EB.BackColor = global::A.ID.TE(WK.get_U());
+            EB.Tag = global::A.GC.T(67564);
         }
 
         private void WS( )
         {
-            JI.BackColor = ID.TE(WK.get_N());
-            JI.Tag = GC.T(67568);
+            JI.BackColor = global::A.ID.TE(WK.get_N());
+            JI.Tag = global::A.GC.T(67568);
         }
 
         private void GS( )
         {
-            VB.BackColor = ID.TE(WK.get_C());
-            VB.Tag = GC.T(67572);
+            VB.BackColor = global::A.ID.TE(WK.get_C());
+            VB.Tag = global::A.GC.T(67572);
         }
 
         private void JS( )
         {
-            PL.BackColor = ID.TE(WK.get_Q());
-            PL.Tag = GC.T(67576);
+            PL.BackColor = global::A.ID.TE(WK.get_Q());
+            PL.Tag = global::A.GC.T(67576);
         }
 
         private void AS( )
         {
-            GB.BackColor = ID.TE(WK.get_O());
-            GB.Tag = GC.T(67580);
+            GB.BackColor = global::A.ID.TE(WK.get_O());
+            GB.Tag = global::A.GC.T(67580);
         }
 
         private void SS( )
         {
             WB.Checked = WK.get_A();
-            WB.Tag = GC.T(67584);
+            WB.Tag = global::A.GC.T(67584);
         }
 
         private void PS( )
         {
             XB.Checked = WK.get_S();
-            XB.Tag = GC.T(67588);
+            XB.Tag = global::A.GC.T(67588);
         }
 
         private void MS( )
         {
             HI.Checked = WK.get_J();
-            HI.Tag = GC.T(67592);
+            HI.Tag = global::A.GC.T(67592);
         }
 
         private void VP( )
         {
             XI.Checked = WK.get_P();
-            XI.Tag = GC.T(67596);
+            XI.Tag = global::A.GC.T(67596);
         }
 
         private void ZP( )
         {
             CI.Text = WK.get_X().ToString();
-            CI.Tag = GC.T(67600);
+            CI.Tag = global::A.GC.T(67600);
         }
 
         private void EP( )
         {
             NI.Text = WK.get_W().ToString();
-            NI.Tag = GC.T(67604);
+            NI.Tag = global::A.GC.T(67604);
         }
 
         private void TP( )
         {
-            PB.Tag = GC.T(67608);
+            PB.Tag = global::A.GC.T(67608);
             PB.Items.Clear();
             string fontName = WK.get_L();
             // When no installed family matches the stored name, compared without regard to case,
             // the starting index from GC.T is used. The Tag is set before the items are filled so
             // that the selection change counts as loading.
-            int selectedIndex = GC.T(67612);
+            int selectedIndex = global::A.GC.T(67612);
             System.Drawing.Text.InstalledFontCollection fonts = new System.Drawing.Text.InstalledFontCollection();
             System.Drawing.FontFamily[] families = fonts.Families;
             // InstalledFontCollection lists the families on this machine, so a stored font that is
             // no longer installed is not kept as the selection.
-            for (int count = families.Length, index = GC.T(67616); index < count; index += GC.T(67620))
+            for (int count = families.Length, index = global::A.GC.T(67616); index < count; index += global::A.GC.T(67620))
             {
                 PB.Items.Add(families[index].Name);
                 if (families[index].Name.ToUpper() == fontName.ToUpper())
@@ -1002,14 +1002,14 @@ namespace A
 
         private void LP( )
         {
-            AB.Tag = GC.T(67624);
+            AB.Tag = global::A.GC.T(67624);
             AB.Minimum = WK.MinimumFontSize;
             AB.Maximum = WK.MaximumFontSize;
             int fontSize = WK.get_G();
             // A stored size outside the limits is replaced by DefaultFontSize. NumericUpDown.Value
             // throws ArgumentOutOfRangeException for a value outside Minimum to Maximum, which is
             // why Minimum and Maximum are set first.
-            if ((fontSize < WK.MinimumFontSize ? GC.T(67628) : fontSize > WK.MaximumFontSize ? 1 : 0) != 0)
+            if ((fontSize < WK.MinimumFontSize ? global::A.GC.T(67628) : fontSize > WK.MaximumFontSize ? 1 : 0) != 0)
                 fontSize = WK.DefaultFontSize;
             AB.Value = fontSize;
         }
@@ -1017,37 +1017,37 @@ namespace A
         private void BP( )
         {
             QB.Checked = WK.get_M();
-            QB.Tag = GC.T(67632);
+            QB.Tag = global::A.GC.T(67632);
         }
 
         private void IP( )
         {
             CB.Checked = WK.get_VZ();
-            CB.Tag = GC.T(67636);
+            CB.Tag = global::A.GC.T(67636);
         }
 
         private void RP( )
         {
             NB.Checked = WK.get_ZZ();
-            NB.Tag = GC.T(67640);
+            NB.Tag = global::A.GC.T(67640);
         }
 
         private void DP( System.Windows.Forms.Label label, ref bool changed )
         {
-            changed = GC.T(67644) != 0;
+            changed = global::A.GC.T(67644) != 0;
             // The colour is copied only when the dialog result matches the GC.T code. On any other
             // result, changed stays as it was reset above.
-            if (((int)WI.ShowDialog() == GC.T(67648) ? 1 : 0) == GC.T(67652))
+            if (((int)WI.ShowDialog() == global::A.GC.T(67648) ? 1 : 0) == global::A.GC.T(67652))
             {
                 label.BackColor = WI.Color;
-                changed = GC.T(67656) != 0;
+                changed = global::A.GC.T(67656) != 0;
             }
         }
 
         private void KP( System.Windows.Forms.Label label )
         {
-            label.Tag = GC.T(67660);
-            K = GC.T(67664) != 0;
+            label.Tag = global::A.GC.T(67660);
+            K = global::A.GC.T(67664) != 0;
             BQZ();
             GI.BackColor = global::A.RB.SaveChangesColor;
         }
@@ -1058,70 +1058,70 @@ namespace A
         /// </summary>
         private void YP( )
         {
-            if ((int)FB.Tag == GC.T(67668))
+            if ((int)FB.Tag == global::A.GC.T(67668))
             {
                 WK.set_B(System.Drawing.ColorTranslator.ToWin32(FB.BackColor));
-                FB.Tag = GC.T(67672);
+                FB.Tag = global::A.GC.T(67672);
             }
-            if ((int)KB.Tag == GC.T(67676))
+            if ((int)KB.Tag == global::A.GC.T(67676))
             {
                 WK.set_I(System.Drawing.ColorTranslator.ToWin32(KB.BackColor));
-                KB.Tag = GC.T(67680);
+                KB.Tag = global::A.GC.T(67680);
             }
-            if ((int)RB.Tag == GC.T(67684))
+            if ((int)RB.Tag == global::A.GC.T(67684))
             {
                 WK.set_R(System.Drawing.ColorTranslator.ToWin32(RB.BackColor));
-                RB.Tag = GC.T(67688);
+                RB.Tag = global::A.GC.T(67688);
             }
-            if ((int)KI.Tag == GC.T(67692))
+            if ((int)KI.Tag == global::A.GC.T(67692))
             {
                 WK.set_D(System.Drawing.ColorTranslator.ToWin32(KI.BackColor));
-                KI.Tag = GC.T(67696);
+                KI.Tag = global::A.GC.T(67696);
             }
-            if ((int)II.Tag == GC.T(67700))
+            if ((int)II.Tag == global::A.GC.T(67700))
             {
                 WK.set_K(System.Drawing.ColorTranslator.ToWin32(II.BackColor));
-                II.Tag = GC.T(67704);
+                II.Tag = global::A.GC.T(67704);
             }
-            if ((int)LI.Tag == GC.T(67708))
+            if ((int)LI.Tag == global::A.GC.T(67708))
             {
                 WK.set_Y(System.Drawing.ColorTranslator.ToWin32(LI.BackColor));
-                LI.Tag = GC.T(67712);
+                LI.Tag = global::A.GC.T(67712);
             }
-            if ((int)EI.Tag == GC.T(67716))
+            if ((int)EI.Tag == global::A.GC.T(67716))
             {
                 WK.set_H(System.Drawing.ColorTranslator.ToWin32(EI.BackColor));
-                EI.Tag = GC.T(67720);
+                EI.Tag = global::A.GC.T(67720);
             }
-            if ((int)VI.Tag == GC.T(67724))
+            if ((int)VI.Tag == global::A.GC.T(67724))
             {
                 WK.set_F(System.Drawing.ColorTranslator.ToWin32(VI.BackColor));
-                VI.Tag = GC.T(67728);
+                VI.Tag = global::A.GC.T(67728);
             }
-            if ((int)EB.Tag == GC.T(67732))
+            if ((int)EB.Tag == global::A.GC.T(67732))
             {
                 WK.set_U(System.Drawing.ColorTranslator.ToWin32(EB.BackColor));
-                EB.Tag = GC.T(67736);
+                EB.Tag = global::A.GC.T(67736);
             }
-            if ((int)JI.Tag == GC.T(67740))
+            if ((int)JI.Tag == global::A.GC.T(67740))
             {
                 WK.set_N(System.Drawing.ColorTranslator.ToWin32(JI.BackColor));
-                JI.Tag = GC.T(67744);
+                JI.Tag = global::A.GC.T(67744);
             }
-            if ((int)VB.Tag == GC.T(67748))
+            if ((int)VB.Tag == global::A.GC.T(67748))
             {
                 WK.set_C(System.Drawing.ColorTranslator.ToWin32(VB.BackColor));
-                VB.Tag = GC.T(67752);
+                VB.Tag = global::A.GC.T(67752);
             }
-            if ((int)PL.Tag == GC.T(67756))
+            if ((int)PL.Tag == global::A.GC.T(67756))
             {
                 WK.set_Q(System.Drawing.ColorTranslator.ToWin32(PL.BackColor));
-                PL.Tag = GC.T(67760);
+                PL.Tag = global::A.GC.T(67760);
             }
-            if ((int)GB.Tag == GC.T(67764))
+            if ((int)GB.Tag == global::A.GC.T(67764))
             {
                 WK.set_O(System.Drawing.ColorTranslator.ToWin32(GB.BackColor));
-                GB.Tag = GC.T(67768);
+                GB.Tag = global::A.GC.T(67768);
             }
         }
 
@@ -1136,9 +1136,9 @@ namespace A
             // LQZ runs before the Tag is set, so any error and colour reset it does on the box
             // comes before the box is marked changed.
             LQZ(textBox);
-            textBox.Tag = GC.T(67772);
+            textBox.Tag = global::A.GC.T(67772);
             GI.BackColor = global::A.RB.SaveChangesColor;
-            K = GC.T(67776) != 0;
+            K = global::A.GC.T(67776) != 0;
             BQZ();
         }
 
@@ -1155,7 +1155,7 @@ namespace A
         private void NP( )
         {
             System.Windows.Forms.TextBox textBox = CI;
-            if ((int)textBox.Tag == GC.T(67780))
+            if ((int)textBox.Tag == global::A.GC.T(67780))
             {
                 int number = 0;
                 // A value that does not parse as an int is left unsaved and keeps its changed
@@ -1163,18 +1163,18 @@ namespace A
                 if (int.TryParse(textBox.Text, out number))
                 {
                     WK.set_X(number);
-                    textBox.Tag = GC.T(67784);
+                    textBox.Tag = global::A.GC.T(67784);
                     textBox.BackColor = global::A.RB.CleanColor;
                 }
             }
             textBox = NI;
-            if ((int)textBox.Tag == GC.T(67788))
+            if ((int)textBox.Tag == global::A.GC.T(67788))
             {
                 int number = 0;
                 if (int.TryParse(textBox.Text, out number))
                 {
                     WK.set_W(number);
-                    textBox.Tag = GC.T(67792);
+                    textBox.Tag = global::A.GC.T(67792);
                     textBox.BackColor = global::A.RB.CleanColor;
                 }
             }
@@ -1182,9 +1182,9 @@ namespace A
 
         private void CP( System.Windows.Forms.CheckBox checkBox )
         {
-            checkBox.Tag = GC.T(67796);
+            checkBox.Tag = global::A.GC.T(67796);
             GI.BackColor = global::A.RB.SaveChangesColor;
-            K = GC.T(67800) != 0;
+            K = global::A.GC.T(67800) != 0;
             BQZ();
         }
 
@@ -1195,54 +1195,54 @@ namespace A
         private void QP( )
         {
             System.Windows.Forms.CheckBox checkBox = HI;
-            if ((int)checkBox.Tag == GC.T(67804))
+            if ((int)checkBox.Tag == global::A.GC.T(67804))
             {
                 WK.set_J(checkBox.Checked);
-                checkBox.Tag = GC.T(67808);
+                checkBox.Tag = global::A.GC.T(67808);
             }
             checkBox = XI;
-            if ((int)checkBox.Tag == GC.T(67812))
+            if ((int)checkBox.Tag == global::A.GC.T(67812))
             {
                 WK.set_P(checkBox.Checked);
-                checkBox.Tag = GC.T(67816);
+                checkBox.Tag = global::A.GC.T(67816);
             }
             checkBox = WB;
-            if ((int)checkBox.Tag == GC.T(67820))
+            if ((int)checkBox.Tag == global::A.GC.T(67820))
             {
                 WK.set_A(checkBox.Checked);
-                checkBox.Tag = GC.T(67824);
+                checkBox.Tag = global::A.GC.T(67824);
             }
             checkBox = XB;
-            if ((int)checkBox.Tag == GC.T(67828))
+            if ((int)checkBox.Tag == global::A.GC.T(67828))
             {
                 WK.set_S(checkBox.Checked);
-                checkBox.Tag = GC.T(67832);
+                checkBox.Tag = global::A.GC.T(67832);
             }
             checkBox = QB;
-            if ((int)checkBox.Tag == GC.T(67836))
+            if ((int)checkBox.Tag == global::A.GC.T(67836))
             {
                 WK.set_M(checkBox.Checked);
-                checkBox.Tag = GC.T(67840);
+                checkBox.Tag = global::A.GC.T(67840);
             }
             checkBox = CB;
-            if ((int)checkBox.Tag == GC.T(67844))
+            if ((int)checkBox.Tag == global::A.GC.T(67844))
             {
                 WK.set_VZ(checkBox.Checked);
-                checkBox.Tag = GC.T(67848);
+                checkBox.Tag = global::A.GC.T(67848);
             }
             checkBox = NB;
-            if ((int)checkBox.Tag == GC.T(67852))
+            if ((int)checkBox.Tag == global::A.GC.T(67852))
             {
                 WK.set_ZZ(checkBox.Checked);
-                checkBox.Tag = GC.T(67856);
+                checkBox.Tag = global::A.GC.T(67856);
             }
         }
 
         private void OP( System.Windows.Forms.ComboBox comboBox )
         {
-            comboBox.Tag = GC.T(67860);
+            comboBox.Tag = global::A.GC.T(67860);
             GI.BackColor = global::A.RB.SaveChangesColor;
-            K = GC.T(67864) != 0;
+            K = global::A.GC.T(67864) != 0;
             BQZ();
         }
 
@@ -1253,11 +1253,11 @@ namespace A
         private void XP( )
         {
             System.Windows.Forms.ComboBox comboBox = PB;
-            if ((int)comboBox.Tag == GC.T(67868))
+            if ((int)comboBox.Tag == global::A.GC.T(67868))
             {
                 WK.set_L(PB.Text);
             }
-            comboBox.Tag = GC.T(67872);
+            comboBox.Tag = global::A.GC.T(67872);
         }
     }
 }

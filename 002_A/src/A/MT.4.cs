@@ -23,9 +23,9 @@ namespace A
         /// </summary>
         private void WP(NumericUpDown upDown)
         {
-            upDown.Tag = GC.T(67876);
-            this.GI.BackColor = RB.SaveChangesColor;
-            this.K = GC.T(67880) != 0;
+            upDown.Tag = global::A.GC.T(67876);
+            this.GI.BackColor = global::A.RB.SaveChangesColor;
+            this.K = global::A.GC.T(67880) != 0;
             this.BQZ();
         }
 
@@ -39,12 +39,12 @@ namespace A
 
             // Only a value the user changed is copied to WK.G. The Tag is reset afterwards in
             // every case, so the next save starts unmarked.
-            if ((int)upDown.Tag == GC.T(67884))
+            if ((int)upDown.Tag == global::A.GC.T(67884))
             {
                 WK.G = (int)upDown.Value;
             }
 
-            upDown.Tag = GC.T(67888);
+            upDown.Tag = global::A.GC.T(67888);
         }
 
         /// <summary>
@@ -54,30 +54,30 @@ namespace A
         {
             // The message starts with a heading. Each error adds a numbered entry, and errorCount
             // is both the running number and the test for whether anything was found.
-            String message = WC.E(66096) + Environment.NewLine + Environment.NewLine;
+            String message = global::A.WC.E(66096) + Environment.NewLine + Environment.NewLine;
 
-            int errorCount = GC.T(67900);
+            int errorCount = global::A.GC.T(67900);
 
             TextBox textBox = this.CI;
-            if (this.WZ.GetError(textBox).Length > GC.T(67904))
+            if (this.WZ.GetError(textBox).Length > global::A.GC.T(67904))
             {
-                errorCount += GC.T(67908);
-                String[] parts = { message, errorCount.ToString(), WC.E(65368), WZ.GetError(textBox), Environment.NewLine, Environment.NewLine };
+                errorCount += global::A.GC.T(67908);
+                String[] parts = { message, errorCount.ToString(), global::A.WC.E(65368), WZ.GetError(textBox), Environment.NewLine, Environment.NewLine };
                 message = String.Concat( parts );
             }
 
             textBox = this.NI;
-            if (this.WZ.GetError(textBox).Length > GC.T(67940))
+            if (this.WZ.GetError(textBox).Length > global::A.GC.T(67940))
             {
-                errorCount += GC.T(67944);
-                String[] parts = { message, errorCount.ToString(), WC.E(65368), WZ.GetError(textBox), Environment.NewLine, Environment.NewLine };
+                errorCount += global::A.GC.T(67944);
+                String[] parts = { message, errorCount.ToString(), global::A.WC.E(65368), WZ.GetError(textBox), Environment.NewLine, Environment.NewLine };
                 message = String.Concat(parts);
             }
 
             // if the error count is unchanged, no errors were found.
-            if (errorCount == GC.T(67976)) return;
+            if (errorCount == global::A.GC.T(67976)) return;
 
-            DialogResult result = MessageBox.Show(message, RB.MessageBoxTitle,
+            DialogResult result = MessageBox.Show(message, global::A.RB.MessageBoxTitle,
                             MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
@@ -88,14 +88,14 @@ namespace A
         {
             // the user hasn't changed anything on the form since the data was entered,
             // so do nothing
-            if (this.K == (GC.T(67988) != 0)) return;
+            if (this.K == (global::A.GC.T(67988) != 0)) return;
 
             // JP runs before the error count is taken, so MP sees the ErrorProvider state JP
             // leaves behind.
             this.JP();
 
             // check for errors
-            if (this.MP() > GC.T(67992))
+            if (this.MP() > global::A.GC.T(67992))
             {
                 this.AP();
             }
@@ -110,10 +110,10 @@ namespace A
                 this.GP();
 
                 // reset the Save button color.
-                this.GI.BackColor = RB.DefaultButtonColor;
+                this.GI.BackColor = global::A.RB.DefaultButtonColor;
 
-                this.K = GC.T(67996) != 0;
-                this.D = GC.T(68000) != 0;
+                this.K = global::A.GC.T(67996) != 0;
+                this.D = global::A.GC.T(68000) != 0;
 
                 //restore the background color of the input textboxes
                 this.FP(Color.White);
@@ -131,10 +131,10 @@ namespace A
             // color and textbox backgrounds the same way a save does.
             this.KS();
 
-            this.K = GC.T(68004) != 0;
+            this.K = global::A.GC.T(68004) != 0;
 
             //Change the Save button color
-            this.GI.BackColor = RB.DefaultButtonColor;
+            this.GI.BackColor = global::A.RB.DefaultButtonColor;
       
             //restore the background color of the input textboxes
             this.FP(Color.White);
@@ -152,13 +152,13 @@ namespace A
             // error string is not counted.
             TextBox textBox;
 
-            int errorCount = GC.T(68008);
+            int errorCount = global::A.GC.T(68008);
 
             textBox = this.CI;
-            if (this.WZ.GetError(textBox).Length > GC.T(68012)) errorCount += GC.T(68016);
+            if (this.WZ.GetError(textBox).Length > global::A.GC.T(68012)) errorCount += global::A.GC.T(68016);
 
             textBox = this.NI;
-            if (this.WZ.GetError(textBox).Length > GC.T(68020)) errorCount += GC.T(68024);
+            if (this.WZ.GetError(textBox).Length > global::A.GC.T(68020)) errorCount += global::A.GC.T(68024);
 
             return errorCount;
         }
@@ -171,7 +171,7 @@ namespace A
         {
             // C is set on entry and then changed on each path. The early return for a fileset with
             // no Name leaves the value set here, with the textboxes already cleared.
-            C = GC.T(68028) != 0;
+            C = global::A.GC.T(68028) != 0;
 
             // The filename box is cleared first, and then the folder boxes together with their
             // error marks and Tags.
@@ -182,13 +182,13 @@ namespace A
 
             // This covers the empty-list case and the no-selection case, in which SelectedIndex is
             // -1 in WinForms. In both, the textboxes stay cleared.
-            if (this.YL.Items.Count == GC.T(68032))
+            if (this.YL.Items.Count == global::A.GC.T(68032))
             {
-                C = GC.T(68036) != 0;
+                C = global::A.GC.T(68036) != 0;
             }
-            else if (this.YL.SelectedIndex == GC.T(68040))
+            else if (this.YL.SelectedIndex == global::A.GC.T(68040))
             {
-                C = GC.T(68044) != 0;
+                C = global::A.GC.T(68044) != 0;
             }
             else
             {
@@ -197,12 +197,12 @@ namespace A
 
                 if (String.IsNullOrEmpty(filesetName))
                 {
-                    C = GC.T(68048) != 0;
+                    C = global::A.GC.T(68048) != 0;
                 }
                 else
                 {
                     // gets the information for this fileset
-                    TB.EB fileset = CD.HN(filesetName);
+                    TB.EB fileset = global::A.CD.HN(filesetName);
 
                     // No Name means the lookup found nothing usable. The form is left with its
                     // boxes empty.
@@ -215,9 +215,9 @@ namespace A
                     if (fileset.ResultFolder != null) this.EL.Text = fileset.ResultFolder;
 
                     this.NL.Text = filesetName;
-                    this.NL.Enabled = GC.T(68052) != 0;
+                    this.NL.Enabled = global::A.GC.T(68052) != 0;
 
-                    C = GC.T(68056) != 0;
+                    C = global::A.GC.T(68056) != 0;
                 }
             }
         }
@@ -313,13 +313,13 @@ namespace A
             // text for checked and unchecked.
             if (checkBox.Checked)
             {
-                KB.B(WC.E(66335), RB.MessageBoxTitle,
-                          MessageBoxButtons.OK, MessageBoxIcon.Information, GC.T(68128) != 0);
+                global::A.KB.B(global::A.WC.E(66335), global::A.RB.MessageBoxTitle,
+                          MessageBoxButtons.OK, MessageBoxIcon.Information, global::A.GC.T(68128) != 0);
             }
             else
             {
-                KB.B(WC.E(66469), RB.MessageBoxTitle,
-                                 MessageBoxButtons.OK, MessageBoxIcon.Information, GC.T(68140) != 0);
+                global::A.KB.B(global::A.WC.E(66469), global::A.RB.MessageBoxTitle,
+                                 MessageBoxButtons.OK, MessageBoxIcon.Information, global::A.GC.T(68140) != 0);
             }
         }
         private void NM(Object sender, EventArgs e)
@@ -340,9 +340,9 @@ namespace A
             // is needed because loading the saved value in CVZ also raises this event.
             if (this.T) return;
 
-            ct.Tag = GC.T(68144);
-            this.ME.BackColor = RB.SaveChangesColor;
-            this.N = GC.T(68148) != 0;
+            ct.Tag = global::A.GC.T(68144);
+            this.ME.BackColor = global::A.RB.SaveChangesColor;
+            this.N = global::A.GC.T(68148) != 0;
             this.BQZ();
         }
 
@@ -517,7 +517,7 @@ namespace A
         private void DVZ()
         {
            // state variables
-           this.N = GC.T(68152) != 0;
+           this.N = global::A.GC.T(68152) != 0;
 
             // initialize various things that can change and appear changed
             // when the underlying collection doesn't change.
@@ -536,7 +536,7 @@ namespace A
             this.HVZ();
 
             // Report panel
-            this.ct.Maximum = Convert.ToDecimal(LB.MaxNumberOfFiles);
+            this.ct.Maximum = Convert.ToDecimal(global::A.LB.MaxNumberOfFiles);
         }
 
 
@@ -564,25 +564,25 @@ namespace A
            // checked here. UZZ then clears all ten Tags, because checking a button above raises
            // its handler.
            int interval = IK.W;
-           if (interval == GC.T(68156)) this.XT.Checked = GC.T(68160) != 0;
+           if (interval == global::A.GC.T(68156)) this.XT.Checked = global::A.GC.T(68160) != 0;
 
-           if (interval == GC.T(68164)) this.OT.Checked = GC.T(68168) != 0;
+           if (interval == global::A.GC.T(68164)) this.OT.Checked = global::A.GC.T(68168) != 0;
 
-           if (interval == GC.T(68172)) this.QT.Checked = GC.T(68176) != 0;
+           if (interval == global::A.GC.T(68172)) this.QT.Checked = global::A.GC.T(68176) != 0;
 
-           if (interval == GC.T(68180)) this.CT.Checked = GC.T(68184) != 0;
+           if (interval == global::A.GC.T(68180)) this.CT.Checked = global::A.GC.T(68184) != 0;
 
-           if (interval == GC.T(68188)) this.UT.Checked = GC.T(68192) != 0;
+           if (interval == global::A.GC.T(68188)) this.UT.Checked = global::A.GC.T(68192) != 0;
 
-           if (interval == GC.T(68196)) this.HT.Checked = GC.T(68200) != 0;
+           if (interval == global::A.GC.T(68196)) this.HT.Checked = global::A.GC.T(68200) != 0;
 
-           if (interval == GC.T(68204)) this.FT.Checked = GC.T(68208) != 0; 
+           if (interval == global::A.GC.T(68204)) this.FT.Checked = global::A.GC.T(68208) != 0; 
 
-           if (interval == GC.T(68212)) this.YT.Checked = GC.T(68216) != 0;
+           if (interval == global::A.GC.T(68212)) this.YT.Checked = global::A.GC.T(68216) != 0;
 
-           if (interval == GC.T(68220)) this.NT.Checked = GC.T(68224) != 0;
+           if (interval == global::A.GC.T(68220)) this.NT.Checked = global::A.GC.T(68224) != 0;
 
-           if (interval == GC.T(68228)) this.KT.Checked = GC.T(68232) != 0;
+           if (interval == global::A.GC.T(68228)) this.KT.Checked = global::A.GC.T(68232) != 0;
 
            this.UZZ();
 
@@ -616,7 +616,7 @@ namespace A
         private void UVZ()
         {
             this.VL.Checked = IK.U;
-            this.VL.Tag = GC.T(68236);
+            this.VL.Tag = global::A.GC.T(68236);
         }
 
         /// <summary>
@@ -625,7 +625,7 @@ namespace A
         private void NVZ()
         {
             this.GT.Checked = IK.N;
-            this.GT.Tag = GC.T(68240);
+            this.GT.Tag = global::A.GC.T(68240);
         }
 
         /// <summary>
@@ -634,7 +634,7 @@ namespace A
         private void CVZ()
         {
             this.ct.Value = Convert.ToDecimal(IK.X);
-            this.ct.Tag = GC.T(68244);
+            this.ct.Tag = global::A.GC.T(68244);
         }
 
         /// <summary>
@@ -643,7 +643,7 @@ namespace A
         private void QVZ()
         {
             IU.Checked = IK.O;
-            IU.Tag = GC.T(68248);
+            IU.Tag = global::A.GC.T(68248);
         }
 
         /// <summary>
@@ -652,7 +652,7 @@ namespace A
         private void OVZ()
         {
             this.ZT.Checked = IK.C;
-            this.ZT.Tag = GC.T(68252);
+            this.ZT.Tag = global::A.GC.T(68252);
         }
 
         /// <summary>
@@ -661,7 +661,7 @@ namespace A
         private void XVZ()
         {
             ET.Checked = IK.Q;
-            ET.Tag = GC.T(68256);
+            ET.Tag = global::A.GC.T(68256);
         }
 
         /// <summary>
@@ -670,7 +670,7 @@ namespace A
         private void WVZ()
         {
             IT.Checked = YK.L;
-            IT.Tag = GC.T(68260);
+            IT.Tag = global::A.GC.T(68260);
         }
 
         /// <summary>
@@ -679,7 +679,7 @@ namespace A
         private void GVZ()
         {
             BT.Checked = YK.T;
-            BT.Tag = GC.T(68264);
+            BT.Tag = global::A.GC.T(68264);
         }
 
         /// <summary>
@@ -688,7 +688,7 @@ namespace A
         private void JVZ()
         {
             LT.Checked = YK.E;
-            LT.Tag = GC.T(68268);
+            LT.Tag = global::A.GC.T(68268);
         }
 
         /// <summary>
@@ -699,35 +699,35 @@ namespace A
         {
             // C is set before the list is cleared and set again on every path below, so it ends up
             // reflecting whether any filesets were loaded.
-            this.C = GC.T(68272) != 0;
+            this.C = global::A.GC.T(68272) != 0;
             this.YL.Items.Clear();
 
            // analysis window textboxes
            this.cq.Text = String.Empty;
-           this.cq.Tag = GC.T(68276);
+           this.cq.Tag = global::A.GC.T(68276);
            this.DL.Text = String.Empty;
-           this.DL.Tag = GC.T(68280);
+           this.DL.Tag = global::A.GC.T(68280);
            this.BL.Text = String.Empty;
-           this.BL.Tag = GC.T(68284);
+           this.BL.Tag = global::A.GC.T(68284);
            this.EL.Text = String.Empty;
-           this.EL.Tag = GC.T(68288);
+           this.EL.Tag = global::A.GC.T(68288);
 
            // report window textbox
            this.NL.Text = String.Empty;
-           this.NL.Tag = GC.T(68292);
+           this.NL.Tag = global::A.GC.T(68292);
 
            // Analysis and Report panel listbox
            List<TB.EB> filesets = new List<TB.EB>();
-           filesets = CD.UN();
+           filesets = global::A.CD.UN();
            // A null list and an empty list both leave the ListBox empty and the textboxes cleared.
            if (filesets == null)
            {
-              this.C = GC.T(68296) != 0;
+              this.C = global::A.GC.T(68296) != 0;
               // there were no saved filesets, or couldn't read the filesets file
            }
-           else if (filesets.Count == GC.T(68300))
+           else if (filesets.Count == global::A.GC.T(68300))
            {
-              this.C = GC.T(68304) != 0;
+              this.C = global::A.GC.T(68304) != 0;
               // there were no saved filesets
            }
            else
@@ -741,9 +741,9 @@ namespace A
 
               // Setting SelectedIndex raises SelectedIndexChanged. VM then runs and fills the
               // textboxes for that fileset before C is set on the next line.
-              this.YL.SelectedIndex = GC.T(68308);
+              this.YL.SelectedIndex = global::A.GC.T(68308);
 
-              this.C = GC.T(68312) != 0;
+              this.C = global::A.GC.T(68312) != 0;
            }
         }
 
@@ -763,10 +763,10 @@ namespace A
            LQZ(this.BL);
            LQZ(this.EL);
 
-            this.cq.Tag = GC.T(68316);
-            this.DL.Tag = GC.T(68320);
-            this.BL.Tag = GC.T(68324);
-            this.EL.Tag = GC.T(68328);
+            this.cq.Tag = global::A.GC.T(68316);
+            this.DL.Tag = global::A.GC.T(68320);
+            this.BL.Tag = global::A.GC.T(68324);
+            this.EL.Tag = global::A.GC.T(68328);
 
            // This also resets the background of the report filename box, because RZZ colors NL as
            // well as the four folder boxes.
@@ -807,39 +807,39 @@ namespace A
         {
             // The states are checked one after another with no else. A value matching none of them
             // leaves all three buttons as they were.
-            if (state == VD.SB.None)
+            if (state == global::VD.SB.None)
             {
-                CL.Enabled = GC.T(68336) != 0;
-                QL.Enabled = GC.T(68340) != 0;
-                UL.Enabled = GC.T(68344) != 0;
+                CL.Enabled = global::A.GC.T(68336) != 0;
+                QL.Enabled = global::A.GC.T(68340) != 0;
+                UL.Enabled = global::A.GC.T(68344) != 0;
             }
 
-            if (state == VD.SB.ShowOptions)
+            if (state == global::VD.SB.ShowOptions)
             {
-                CL.Enabled = GC.T(68352) != 0;
-                QL.Enabled = GC.T(68356) != 0;
-                UL.Enabled = GC.T(68360) != 0;
+                CL.Enabled = global::A.GC.T(68352) != 0;
+                QL.Enabled = global::A.GC.T(68356) != 0;
+                UL.Enabled = global::A.GC.T(68360) != 0;
             }
 
-            if (state == VD.SB.ProcessData)
+            if (state == global::VD.SB.ProcessData)
             {
-                CL.Enabled = GC.T(68368) != 0;
-                QL.Enabled = GC.T(68372) != 0;
-                UL.Enabled = GC.T(68376) != 0;
+                CL.Enabled = global::A.GC.T(68368) != 0;
+                QL.Enabled = global::A.GC.T(68372) != 0;
+                UL.Enabled = global::A.GC.T(68376) != 0;
             }
 
-            if (state == VD.SB.AnalyzeData)
+            if (state == global::VD.SB.AnalyzeData)
             {
-                CL.Enabled = GC.T(68384) != 0;
-                QL.Enabled = GC.T(68388) != 0;
-                UL.Enabled = GC.T(68392) != 0;
+                CL.Enabled = global::A.GC.T(68384) != 0;
+                QL.Enabled = global::A.GC.T(68388) != 0;
+                UL.Enabled = global::A.GC.T(68392) != 0;
             }
 
-            if (state == VD.SB.CreateReport)
+            if (state == global::VD.SB.CreateReport)
             {
-                CL.Enabled = GC.T(68400) != 0;
-                QL.Enabled = GC.T(68404) != 0;
-                UL.Enabled = GC.T(68408) != 0;
+                CL.Enabled = global::A.GC.T(68400) != 0;
+                QL.Enabled = global::A.GC.T(68404) != 0;
+                UL.Enabled = global::A.GC.T(68408) != 0;
             }
         }
 
@@ -852,77 +852,77 @@ namespace A
            String message = String.Empty;
            // If validation fails, a message is shown and nothing is written; all four folders are
            // skipped.
-           if (this.LEZ(filesetName, ref message) == (GC.T(68440) != 0))
+           if (this.LEZ(filesetName, ref message) == (global::A.GC.T(68440) != 0))
            {
-              MessageBox.Show(message, RB.MessageBoxTitle,
+              MessageBox.Show(message, global::A.RB.MessageBoxTitle,
                               MessageBoxButtons.OK, MessageBoxIcon.Error);
            }
            else
            {
               // save the changes
-              bool hasError = GC.T(68452) != 0;
+              bool hasError = global::A.GC.T(68452) != 0;
               List<String> errors = new List<String>();
-              int filesetNumber = GC.T(68456);
+              int filesetNumber = global::A.GC.T(68456);
 
                 // The settings key is built from the fileset's number, not its name, so every
                 // folder value below is stored under that number.
-                filesetNumber = CD.NN(filesetName);
-                String filesetKey = String.Concat( WC.E(66959), filesetNumber.ToString() );
+                filesetNumber = global::A.CD.NN(filesetName);
+                String filesetKey = String.Concat( global::A.WC.E(66959), filesetNumber.ToString() );
 
                 // reference folder
                 TextBox textBox = this.DL;
-                if ((int)textBox.Tag == GC.T(68460))
+                if ((int)textBox.Tag == global::A.GC.T(68460))
                 {
                     IK.D(filesetKey, textBox.Text.Trim(), ref hasError);
                     // The Tag is reset whether or not the store reported an error. A failed folder
                     // is therefore not retried on the next save unless the user edits it again.
-                    textBox.Tag = GC.T(68464);
+                    textBox.Tag = global::A.GC.T(68464);
 
-                    if (hasError == (GC.T(68468) != 0)) errors.Add(WC.E(66976));
+                    if (hasError == (global::A.GC.T(68468) != 0)) errors.Add(global::A.WC.E(66976));
                 }
 
                 // CDF folder
-                hasError = GC.T(68472) != 0;
+                hasError = global::A.GC.T(68472) != 0;
                 textBox = this.cq;
-                if ((int)textBox.Tag == GC.T(68476))
+                if ((int)textBox.Tag == global::A.GC.T(68476))
                 {
                     IK.K(filesetKey, textBox.Text.Trim(), ref hasError);
-                    textBox.Tag = GC.T(68480);
+                    textBox.Tag = global::A.GC.T(68480);
 
-                    if (hasError == (GC.T(68484) != 0)) errors.Add(WC.E(67011));
+                    if (hasError == (global::A.GC.T(68484) != 0)) errors.Add(global::A.WC.E(67011));
                 }
 
                 // report folder
-                hasError = GC.T(68488) != 0;
+                hasError = global::A.GC.T(68488) != 0;
                 textBox = this.BL;
-                if ((int)textBox.Tag == GC.T(68492))
+                if ((int)textBox.Tag == global::A.GC.T(68492))
                 {
                     IK.Y(filesetKey, textBox.Text.Trim(), ref hasError);
-                    textBox.Tag = GC.T(68496);
+                    textBox.Tag = global::A.GC.T(68496);
 
-                    if (hasError == (GC.T(68500) != 0)) errors.Add(WC.E(67040));
+                    if (hasError == (global::A.GC.T(68500) != 0)) errors.Add(global::A.WC.E(67040));
                 }
 
                 // results folder
-                hasError = GC.T(68504) != 0;
+                hasError = global::A.GC.T(68504) != 0;
                 textBox = this.EL;
-                if ((int)textBox.Tag == GC.T(68508))
+                if ((int)textBox.Tag == global::A.GC.T(68508))
                 {
                     IK.F(filesetKey, textBox.Text.Trim(), ref hasError);
-                    textBox.Tag = GC.T(68512);
+                    textBox.Tag = global::A.GC.T(68512);
 
-                    if (hasError == (GC.T(68516) != 0)) errors.Add(WC.E(67069));
+                    if (hasError == (global::A.GC.T(68516) != 0)) errors.Add(global::A.WC.E(67069));
                 }
 
                // The error box is shown only when at least one folder store reported a failure.
                // Its heading uses the report filename, not the fileset name.
-               if (errors.Count > GC.T(68520)) this.TZZ(errors);
+               if (errors.Count > global::A.GC.T(68520)) this.TZZ(errors);
 
-               this.NL.Enabled = GC.T(68524) != 0;
+               this.NL.Enabled = global::A.GC.T(68524) != 0;
 
                // After a save attempt the main buttons return to their None state, whether or not
                // folder errors were reported.
-               this.VZZ(VD.SB.None);
+               this.VZZ(global::VD.SB.None);
            }
         }
 
@@ -934,7 +934,7 @@ namespace A
         {
            String filesetName = this.NL.Text;
 
-            String[] parts = {WC.E(67098), filesetName, WC.E(67149),
+            String[] parts = {global::A.WC.E(67098), filesetName, global::A.WC.E(67149),
             Environment.NewLine, Environment.NewLine};
             String message = String.Concat( parts );
 
@@ -943,7 +943,7 @@ namespace A
               message += error + Environment.NewLine;
            }
 
-           MessageBox.Show(message, RB.MessageBoxTitle,
+           MessageBox.Show(message, global::A.RB.MessageBoxTitle,
                       MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
@@ -955,14 +955,14 @@ namespace A
         private void LZZ(String filesetName)
         {
            string message = String.Empty;
-           if (this.TEZ(filesetName, ref message) == (GC.T(68564) != 0))
+           if (this.TEZ(filesetName, ref message) == (global::A.GC.T(68564) != 0))
            {
-              MessageBox.Show(message, RB.MessageBoxTitle,
+              MessageBox.Show(message, global::A.RB.MessageBoxTitle,
                               MessageBoxButtons.OK, MessageBoxIcon.Error);
            }
            else
            {
-              bool hasError = GC.T(68576) != 0;
+              bool hasError = global::A.GC.T(68576) != 0;
               this.DZZ(this.NL.Text, ref hasError);
 
               // On this branch the fileset list is rebuilt, which clears the textboxes and
@@ -978,11 +978,11 @@ namespace A
 
               // The two checks are separate ifs, not if/else, so both tests of hasError are
               // evaluated after DZZ.
-              if (hasError == (GC.T(68580) != 0))
+              if (hasError == (global::A.GC.T(68580) != 0))
               {
-                 message = WC.E(67226);
+                 message = global::A.WC.E(67226);
 
-                 DialogResult result = MessageBox.Show(message, RB.MessageBoxTitle,
+                 DialogResult result = MessageBox.Show(message, global::A.RB.MessageBoxTitle,
                                 MessageBoxButtons.OK, MessageBoxIcon.Error);
               }
            }
@@ -1009,9 +1009,9 @@ namespace A
            // saves.
            this.LQZ(textBox);  // turn off the error mark
 
-           textBox.Tag = GC.T(68764);
-           this.ME.BackColor = RB.SaveChangesColor;
-           this.N = GC.T(68768) != 0;
+           textBox.Tag = global::A.GC.T(68764);
+           this.ME.BackColor = global::A.RB.SaveChangesColor;
+           this.N = global::A.GC.T(68768) != 0;
            this.BQZ();
         }
 
@@ -1024,7 +1024,7 @@ namespace A
            // both LQZ and a call that restores the background.
            this.WZ.SetError(textBox, error);
 
-           textBox.BackColor = RB.BadTextBoxBackColor;
+           textBox.BackColor = global::A.RB.BadTextBoxBackColor;
         }
 
         /// <summary>
@@ -1035,9 +1035,9 @@ namespace A
         {
            // This marks the checkbox as changed, so CZZ will copy its Checked state on the next
            // save.
-           checkBox.Tag = GC.T(68772);
-           this.ME.BackColor = RB.SaveChangesColor;
-           this.N = GC.T(68776) != 0;
+           checkBox.Tag = global::A.GC.T(68772);
+           this.ME.BackColor = global::A.RB.SaveChangesColor;
+           this.N = global::A.GC.T(68776) != 0;
            this.BQZ();
         }
 
@@ -1056,9 +1056,9 @@ namespace A
             // stays marked, and QZZ relies on that to stop at its first match.
             this.UZZ();
 
-            radioButton.Tag = GC.T(68780);
-            this.ME.BackColor = RB.SaveChangesColor;
-            this.N = GC.T(68784) != 0;
+            radioButton.Tag = global::A.GC.T(68780);
+            this.ME.BackColor = global::A.RB.SaveChangesColor;
+            this.N = global::A.GC.T(68784) != 0;
             this.BQZ();
         }
 
@@ -1067,16 +1067,16 @@ namespace A
         /// </summary>
         private void UZZ()
         {
-            this.XT.Tag = GC.T(68788);
-            this.OT.Tag = GC.T(68792);
-            this.QT.Tag = GC.T(68796);
-            this.CT.Tag = GC.T(68800);
-            this.UT.Tag = GC.T(68804);
-            this.HT.Tag = GC.T(68808);
-            this.FT.Tag = GC.T(68812);
-            this.YT.Tag = GC.T(68816);
-            this.NT.Tag = GC.T(68820);
-            this.KT.Tag = GC.T(68824);
+            this.XT.Tag = global::A.GC.T(68788);
+            this.OT.Tag = global::A.GC.T(68792);
+            this.QT.Tag = global::A.GC.T(68796);
+            this.CT.Tag = global::A.GC.T(68800);
+            this.UT.Tag = global::A.GC.T(68804);
+            this.HT.Tag = global::A.GC.T(68808);
+            this.FT.Tag = global::A.GC.T(68812);
+            this.YT.Tag = global::A.GC.T(68816);
+            this.NT.Tag = global::A.GC.T(68820);
+            this.KT.Tag = global::A.GC.T(68824);
         }
 
 #endregion
@@ -1089,48 +1089,48 @@ namespace A
         /// </summary>
         private void NZZ()
         {
-           String message = WC.E(68233) + Environment.NewLine + Environment.NewLine;
+           String message = global::A.WC.E(68233) + Environment.NewLine + Environment.NewLine;
 
-           int errorCount = GC.T(68828);
+           int errorCount = global::A.GC.T(68828);
 
            // Each folder textbox is checked in a fixed order, which sets the numbering of the
            // listed errors.
            TextBox textBox = this.DL;
-           if (this.WZ.GetError(textBox).Length > GC.T(68832))
+           if (this.WZ.GetError(textBox).Length > global::A.GC.T(68832))
            {
-              errorCount += GC.T(68836);
-              String[] parts = { message, errorCount.ToString(), WC.E(65368), WZ.GetError(textBox), Environment.NewLine, Environment.NewLine };
+              errorCount += global::A.GC.T(68836);
+              String[] parts = { message, errorCount.ToString(), global::A.WC.E(65368), WZ.GetError(textBox), Environment.NewLine, Environment.NewLine };
               message = String.Concat( parts );
            }
 
            textBox = this.cq;
-           if (this.WZ.GetError(textBox).Length > GC.T(68868))
+           if (this.WZ.GetError(textBox).Length > global::A.GC.T(68868))
            {
-              errorCount += GC.T(68872);
-              String[] parts = { message, errorCount.ToString(), WC.E(65368), WZ.GetError(textBox), Environment.NewLine, Environment.NewLine };
+              errorCount += global::A.GC.T(68872);
+              String[] parts = { message, errorCount.ToString(), global::A.WC.E(65368), WZ.GetError(textBox), Environment.NewLine, Environment.NewLine };
               message = String.Concat(parts);
             }
 
            textBox = this.BL;
-           if (this.WZ.GetError(textBox).Length > GC.T(68904))
+           if (this.WZ.GetError(textBox).Length > global::A.GC.T(68904))
            {
-              errorCount += GC.T(68908);
-              String[] parts = { message, errorCount.ToString(), WC.E(65368), WZ.GetError(textBox), Environment.NewLine, Environment.NewLine };
+              errorCount += global::A.GC.T(68908);
+              String[] parts = { message, errorCount.ToString(), global::A.WC.E(65368), WZ.GetError(textBox), Environment.NewLine, Environment.NewLine };
               message = String.Concat(parts);
            }
 
            textBox = this.EL;
-           if (this.WZ.GetError(textBox).Length > GC.T(68940))
+           if (this.WZ.GetError(textBox).Length > global::A.GC.T(68940))
            {
-              errorCount += GC.T(68944); // number of errors encountered so far
-              String[] parts = { message, errorCount.ToString(), WC.E(65368), WZ.GetError(textBox), Environment.NewLine, Environment.NewLine };
+              errorCount += global::A.GC.T(68944); // number of errors encountered so far
+              String[] parts = { message, errorCount.ToString(), global::A.WC.E(65368), WZ.GetError(textBox), Environment.NewLine, Environment.NewLine };
               message = String.Concat(parts);
             }
 
            // if the error count is unchanged, no errors were found.
-           if (errorCount == GC.T(68976)) return;
+           if (errorCount == global::A.GC.T(68976)) return;
 
-           MessageBox.Show(message, RB.MessageBoxTitle,
+           MessageBox.Show(message, global::A.RB.MessageBoxTitle,
                            MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
@@ -1143,60 +1143,60 @@ namespace A
            CheckBox checkBox = this.VL;
            // The Tag is unboxed as an int. Every checkbox Tag must already hold a boxed int, which
            // the loading methods set. Otherwise the cast throws.
-           if ((int)checkBox.Tag == GC.T(68988))
+           if ((int)checkBox.Tag == global::A.GC.T(68988))
            {
               IK.U = checkBox.Checked;
-              checkBox.Tag = GC.T(68992);
+              checkBox.Tag = global::A.GC.T(68992);
            }
 
            checkBox = this.GT;
-           if ((int)checkBox.Tag == GC.T(68996))
+           if ((int)checkBox.Tag == global::A.GC.T(68996))
            {
               IK.N = checkBox.Checked;
-              checkBox.Tag = GC.T(69000);
+              checkBox.Tag = global::A.GC.T(69000);
             }
 
            checkBox = this.ZT;
-           if ((int)checkBox.Tag == GC.T(69004))
+           if ((int)checkBox.Tag == global::A.GC.T(69004))
            {
               IK.C = checkBox.Checked;
-              checkBox.Tag = GC.T(69008);
+              checkBox.Tag = global::A.GC.T(69008);
            }
 
            checkBox = ET;
-           if ((int)checkBox.Tag == GC.T(69012))
+           if ((int)checkBox.Tag == global::A.GC.T(69012))
            {
               IK.Q = checkBox.Checked;
-              checkBox.Tag = GC.T(69016);
+              checkBox.Tag = global::A.GC.T(69016);
             }
 
            checkBox = IU;
-           if ((int)checkBox.Tag == GC.T(69020))
+           if ((int)checkBox.Tag == global::A.GC.T(69020))
            {
               IK.O = checkBox.Checked;
-              checkBox.Tag = GC.T(69024);
+              checkBox.Tag = global::A.GC.T(69024);
            }
 
            // Bulk Chromatogram
            checkBox = IT;
-           if ((int)checkBox.Tag == GC.T(69028))
+           if ((int)checkBox.Tag == global::A.GC.T(69028))
            {
               YK.L = checkBox.Checked;
-              checkBox.Tag = GC.T(69032);
+              checkBox.Tag = global::A.GC.T(69032);
             }
 
            checkBox = BT;
-           if ((int)checkBox.Tag == GC.T(69036))
+           if ((int)checkBox.Tag == global::A.GC.T(69036))
            {
               YK.T = checkBox.Checked;
-              checkBox.Tag = GC.T(69040);
+              checkBox.Tag = global::A.GC.T(69040);
            }
 
            checkBox = LT;
-           if ((int)checkBox.Tag == GC.T(69044))
+           if ((int)checkBox.Tag == global::A.GC.T(69044))
            {
               YK.E = checkBox.Checked;
-              checkBox.Tag = GC.T(69048);
+              checkBox.Tag = global::A.GC.T(69048);
            }
         }
 
@@ -1212,82 +1212,82 @@ namespace A
            // interval is saved per call. That is enough because HZZ calls UZZ before marking a
            // button, which resets every other interval button's Tag. Only the most recently
            // changed button keeps the changed mark.
-           if ((int)radioButton.Tag == GC.T(69052))
+           if ((int)radioButton.Tag == global::A.GC.T(69052))
            {
-              IK.W = GC.T(69056);
-              radioButton.Tag = GC.T(69060);
+              IK.W = global::A.GC.T(69056);
+              radioButton.Tag = global::A.GC.T(69060);
               return;
            }
 
            radioButton = OT;
-           if ((int)radioButton.Tag == GC.T(69064))
+           if ((int)radioButton.Tag == global::A.GC.T(69064))
            {
-              IK.W = GC.T(69068);
-              radioButton.Tag = GC.T(69072);
+              IK.W = global::A.GC.T(69068);
+              radioButton.Tag = global::A.GC.T(69072);
               return;
             }
 
            radioButton = QT;
-           if ((int)radioButton.Tag == GC.T(69076))
+           if ((int)radioButton.Tag == global::A.GC.T(69076))
            {
-              IK.W = GC.T(69080);
-              radioButton.Tag = GC.T(69084);
+              IK.W = global::A.GC.T(69080);
+              radioButton.Tag = global::A.GC.T(69084);
               return;
             }
 
            radioButton = CT;
-           if ((int)radioButton.Tag == GC.T(69088))
+           if ((int)radioButton.Tag == global::A.GC.T(69088))
            {
-              IK.W = GC.T(69092);
-              radioButton.Tag = GC.T(69096);
+              IK.W = global::A.GC.T(69092);
+              radioButton.Tag = global::A.GC.T(69096);
               return;
             }
 
            radioButton = NT;
-           if ((int)radioButton.Tag == GC.T(69100))
+           if ((int)radioButton.Tag == global::A.GC.T(69100))
            {
-              IK.W = GC.T(69104);
-              radioButton.Tag = GC.T(69108);
+              IK.W = global::A.GC.T(69104);
+              radioButton.Tag = global::A.GC.T(69108);
               return;
             }
 
            radioButton = UT;
-           if ((int)radioButton.Tag == GC.T(69112))
+           if ((int)radioButton.Tag == global::A.GC.T(69112))
            {
-              IK.W = GC.T(69116);
-              radioButton.Tag = GC.T(69120);
+              IK.W = global::A.GC.T(69116);
+              radioButton.Tag = global::A.GC.T(69120);
               return;
             }
 
            radioButton = HT;
-           if ((int)radioButton.Tag == GC.T(69124))
+           if ((int)radioButton.Tag == global::A.GC.T(69124))
            {
-              IK.W = GC.T(69128);
-              radioButton.Tag = GC.T(69132);
+              IK.W = global::A.GC.T(69128);
+              radioButton.Tag = global::A.GC.T(69132);
               return;
             }
 
            radioButton = FT;
-           if ((int)radioButton.Tag == GC.T(69136))
+           if ((int)radioButton.Tag == global::A.GC.T(69136))
            {
-              IK.W = GC.T(69140);
-              radioButton.Tag = GC.T(69144);
+              IK.W = global::A.GC.T(69140);
+              radioButton.Tag = global::A.GC.T(69144);
               return;
             }
 
            radioButton = YT;
-           if ((int)radioButton.Tag == GC.T(69148))
+           if ((int)radioButton.Tag == global::A.GC.T(69148))
            {
-              IK.W = GC.T(69152);
-              radioButton.Tag = GC.T(69156);
+              IK.W = global::A.GC.T(69152);
+              radioButton.Tag = global::A.GC.T(69156);
               return;
             }
 
            radioButton = KT;
-           if ((int)radioButton.Tag == GC.T(69160))
+           if ((int)radioButton.Tag == global::A.GC.T(69160))
            {
-              IK.W = GC.T(69164);
-              radioButton.Tag = GC.T(69168);
+              IK.W = global::A.GC.T(69164);
+              radioButton.Tag = global::A.GC.T(69168);
             }
         }
 
@@ -1299,10 +1299,10 @@ namespace A
         {
            // The NumericUpDown value is truncated to int when it is stored. Only a value marked as
            // changed is written.
-           if ((int)this.ct.Tag == GC.T(69172))
+           if ((int)this.ct.Tag == global::A.GC.T(69172))
            {
               IK.X = (int)ct.Value;
-              this.ct.Tag = GC.T(69176);
+              this.ct.Tag = global::A.GC.T(69176);
            }
         }
 
@@ -1313,7 +1313,7 @@ namespace A
         {
            // Saving is refused while any folder textbox still carries an ErrorProvider message.
            // Instead, all of those messages are listed together.
-           if (this.VEZ() > GC.T(69180))
+           if (this.VEZ() > global::A.GC.T(69180))
            {
               this.NZZ();
            }
@@ -1322,7 +1322,7 @@ namespace A
             // N is overwritten with MZZ's result. When that result says nothing needs saving, WZZ
             // still runs and none of the save steps below are reached.
             this.N = this.MZZ();
-              if (this.N == (GC.T(69184) != 0))
+              if (this.N == (global::A.GC.T(69184) != 0))
               {
                  this.WZZ();
                  return;

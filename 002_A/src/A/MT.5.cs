@@ -166,7 +166,7 @@ namespace A
         {
             if (string.IsNullOrEmpty(text))
             {
-                message = WC.E(68429);
+                message = global::A.WC.E(68429);
                 return global::A.GC.T(69468) != 0;
             }
             if (global::A.CD.QN(text))
@@ -174,9 +174,9 @@ namespace A
                 // The message wraps the offending text between two fixed fragments.
                 message = string.Concat(new string[]
                 {
-                    WC.E(67412),
+                    global::A.WC.E(67412),
                     text,
-                    WC.E(67803)
+                    global::A.WC.E(67803)
                 });
                 return global::A.GC.T(69472) != 0;
             }
@@ -184,7 +184,7 @@ namespace A
             // different counts.
             if (this.IEZ() > global::A.GC.T(69476))
             {
-                message = WC.E(68494);
+                message = global::A.WC.E(68494);
                 return global::A.GC.T(69480) != 0;
             }
             int num = this.IEZ();
@@ -194,12 +194,12 @@ namespace A
                 // the number, for example "3" followed by the fixed fragment.
                 if (num == global::A.GC.T(69488))
                 {
-                    message = WC.E(68619);
+                    message = global::A.WC.E(68619);
                     return global::A.GC.T(69492) != 0;
                 }
                 if (num > global::A.GC.T(69496))
                 {
-                    message = num.ToString() + WC.E(68775);
+                    message = num.ToString() + global::A.WC.E(68775);
                     return global::A.GC.T(69500) != 0;
                 }
             }
@@ -217,16 +217,16 @@ namespace A
             num = global::A.CD.NN(text);
             if (num == global::A.GC.T(69512))
             {
-                message = WC.E(68925) + text + WC.E(68948);
+                message = global::A.WC.E(68925) + text + global::A.WC.E(68948);
                 return global::A.GC.T(69516) != 0;
             }
-            string numberText = WC.E(66959) + num.ToString();
+            string numberText = global::A.WC.E(66959) + num.ToString();
             // The record lookup runs only when NN did not return the rejected value. Both failure
             // paths produce the same message text.
-            TB.EB record = CD.HN(text);
-            if (CD.ON(record))
+            TB.EB record = global::A.CD.HN(text);
+            if (global::A.CD.ON(record))
             {
-                message = WC.E(68925) + text + WC.E(68948);
+                message = global::A.WC.E(68925) + text + global::A.WC.E(68948);
                 return global::A.GC.T(69520) != 0;
             }
             return global::A.GC.T(69524) != 0;
@@ -267,9 +267,9 @@ namespace A
             if ((string.IsNullOrEmpty(path) ? 1 : 0) == global::A.GC.T(69608))
             {
                 if (Directory.Exists(path)) OL.SelectedPath = path;
-                if ((Directory.Exists(path) ? 1 : 0) == global::A.GC.T(69612)) OL.SelectedPath = YF.AppIniPath;
+                if ((Directory.Exists(path) ? 1 : 0) == global::A.GC.T(69612)) OL.SelectedPath = global::A.YF.AppIniPath;
             }
-            if (string.IsNullOrEmpty(path)) OL.SelectedPath = YF.AppDirectory;
+            if (string.IsNullOrEmpty(path)) OL.SelectedPath = global::A.YF.AppDirectory;
             System.Windows.Forms.DialogResult dialogResult = OL.ShowDialog();
             // When the dialog result matches the compared value, the caller's path is returned
             // unchanged and the dialog's selection is discarded.
@@ -289,7 +289,7 @@ namespace A
             string errorMessage = global::A.WC.E(69086);
             // Unlike the other path boxes, this one has no shortcut that accepts empty text; FF.U
             // alone decides.
-            if (FF.U(text))
+            if (global::A.FF.U(text))
             {
                 MLZ(textBox);
                 return;
@@ -302,14 +302,14 @@ namespace A
             if (T) return;
             System.Windows.Forms.TextBox textBox = NH;
             string text = textBox.Text;
-            string errorMessage = WC.E(69187);
+            string errorMessage = global::A.WC.E(69187);
             // If VU.Text is not a number, int.TryParse leaves id at 0, and RZ.K is called with 0.
             int id = global::A.GC.T(69624);
             bool flag = int.TryParse(VU.Text, out id);
             // Empty text always falls through to VBZ, so an empty entry is marked as an error.
             if ((string.IsNullOrEmpty(text) ? 1 : 0) == global::A.GC.T(69628))
             {
-                if ((RZ.K(text, id) ? 1 : 0) == global::A.GC.T(69632))
+                if ((global::A.RZ.K(text, id) ? 1 : 0) == global::A.GC.T(69632))
                 {
                     MLZ(textBox);
                     return;
@@ -323,12 +323,12 @@ namespace A
             if (T) return;
             System.Windows.Forms.TextBox textBox = HH;
             string text = textBox.Text;
-            string errorMessage = WC.E(69353);
+            string errorMessage = global::A.WC.E(69353);
             int id = global::A.GC.T(69636);
             bool flag = int.TryParse(VU.Text, out id);
             if ((string.IsNullOrEmpty(text) ? 1 : 0) == global::A.GC.T(69640))
             {
-                if ((RZ.Y(text, id) ? 1 : 0) == global::A.GC.T(69644))
+                if ((global::A.RZ.Y(text, id) ? 1 : 0) == global::A.GC.T(69644))
                 {
                     MLZ(textBox);
                     return;
@@ -342,7 +342,7 @@ namespace A
             if (T) return;
             System.Windows.Forms.TextBox textBox = YY;
             string text = textBox.Text;
-            string errorMessage = WC.E(69519);
+            string errorMessage = global::A.WC.E(69519);
             // An empty box is accepted and its error cleared; only non-empty text is checked with
             // HF.KZ.
             if (string.IsNullOrEmpty(text))
@@ -350,7 +350,7 @@ namespace A
                 MLZ(textBox);
                 return;
             }
-            if (HF.KZ(text))
+            if (global::A.HF.KZ(text))
             {
                 MLZ(textBox);
                 return;
@@ -374,12 +374,12 @@ namespace A
             if (T) return;
             System.Windows.Forms.TextBox textBox = PY;
             string text = textBox.Text;
-            string errorMessage = WC.E(69519);
+            string errorMessage = global::A.WC.E(69519);
             if (string.IsNullOrEmpty(text))
             {
                 MLZ(textBox); return;
             }
-            if (HF.KZ(text))
+            if (global::A.HF.KZ(text))
             {
                 MLZ(textBox); return;
             }
@@ -399,13 +399,13 @@ namespace A
             if (T) return;
             System.Windows.Forms.TextBox textBox = UF;
             string text = textBox.Text;
-            string errorMessage = WC.E(69519);
+            string errorMessage = global::A.WC.E(69519);
             if (string.IsNullOrEmpty(text))
             {
                 MLZ(textBox);
                 return;
             }
-            if (HF.KZ(text))
+            if (global::A.HF.KZ(text))
             {
                 MLZ(textBox);
                 return;
@@ -426,13 +426,13 @@ namespace A
             if (T) return;
             System.Windows.Forms.TextBox textBox = ZH;
             string text = textBox.Text;
-            string errorMessage = WC.E(69519);
+            string errorMessage = global::A.WC.E(69519);
             if (string.IsNullOrEmpty(text))
             {
                 MLZ(textBox);
                 return;
             }
-            if (HF.KZ(text))
+            if (global::A.HF.KZ(text))
             {
                 MLZ(textBox);
                 return;
@@ -755,11 +755,11 @@ namespace A
             if (File.Exists(text))
             {
                 string directoryName = Path.GetDirectoryName(text);
-                ID.I((VD.ZI)global::A.GC.T(69860), ref selectedPath, ref flag, directoryName);
+                global::A.ID.I((VD.ZI)global::A.GC.T(69860), ref selectedPath, ref flag, directoryName);
             }
             else
             {
-                ID.I((VD.ZI)global::A.GC.T(69864), ref selectedPath, ref flag, null);
+                global::A.ID.I((VD.ZI)global::A.GC.T(69864), ref selectedPath, ref flag, null);
             }
             // The text box is updated only when flag comes back different from the compared value,
             // so a cancelled browse leaves it untouched.
@@ -832,12 +832,12 @@ namespace A
         {
             // The default captions are set first, so any setup missing from the list, or with an
             // empty name, keeps its default.
-            PH.Text = WC.E(69596);
-            SH.Text = WC.E(69649);
-            this.AH.Text = WC.E(69702);
-            this.JH.Text = WC.E(69755);
-            this.GH.Text = WC.E(69808);
-            this.WH.Text = WC.E(69861);
+            PH.Text = global::A.WC.E(69596);
+            SH.Text = global::A.WC.E(69649);
+            this.AH.Text = global::A.WC.E(69702);
+            this.JH.Text = global::A.WC.E(69755);
+            this.GH.Text = global::A.WC.E(69808);
+            this.WH.Text = global::A.WC.E(69861);
             List<ZZ> list = VZ.Z();
             if (list == null) return;
             if (list.Count == global::A.GC.T(69880)) return;
@@ -846,7 +846,7 @@ namespace A
                 ZZ entry = current;
                 int idNumber = entry.IDNumber;
                 string fileName = entry.FileName;
-                string text = ID.OZ(fileName);
+                string text = global::A.ID.OZ(fileName);
                 if (string.IsNullOrEmpty(text)) continue;
                 int num = idNumber;
                 // The IDNumber is offset by a base value and mapped to one of six captions. For

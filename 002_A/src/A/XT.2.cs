@@ -32,13 +32,13 @@ namespace A {
             // the pair together when adding a new handler of this kind.
             WS(false);
 
-            CD.ZB(null, e.ClickedItem.Text, false);      // Select the required reference / sample name as seen as Open - 1 - Sample
+            global::A.CD.ZB(null, e.ClickedItem.Text, false);      // Select the required reference / sample name as seen as Open - 1 - Sample
 
             WS(false);
 
             // The flags are cleared again after the load because CD.ZB may have changed the state.
             // They stay off when CD.OY() is true or CD.QY() is false.
-            if (CD.OY() || CD.QY() == false) {
+            if (global::A.CD.OY() || global::A.CD.QY() == false) {
                 EditReference = false;
                 IsEditingReference1 = false;   
             }
@@ -58,7 +58,7 @@ namespace A {
 
             WS(false);
 
-            CD.RL(null, null);    // Update the current sample
+            global::A.CD.RL(null, null);    // Update the current sample
             
             WS(false);
         }
@@ -74,7 +74,7 @@ namespace A {
         {
             NE.DropDown.Close();
             WS(false);
-            CD.RL(null, e.ClickedItem.Text);     // Append to current sample with different reference file
+            global::A.CD.RL(null, e.ClickedItem.Text);     // Append to current sample with different reference file
             WS(false);
         }
         #endregion
@@ -96,17 +96,17 @@ namespace A {
 
             // The same FF.U check and warning text are used by the data export handlers, so a name
             // rejected here is rejected there too.
-            if (FF.U(NewSampleName) == false) {
+            if (global::A.FF.U(NewSampleName) == false) {
                 string Message = global::A.WC.E(27772);
 
-                KB.B(Message, RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
+                global::A.KB.B(Message, global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
                 return;
             }
 
             WS(false);
             // The new name goes in the first argument of CD.RL, which is the save-as form. Compare
             // with Update (null, null) and Append (null, name).
-            CD.RL(NewSampleName, null);
+            global::A.CD.RL(NewSampleName, null);
             WS(false);
         }
         #endregion
@@ -119,16 +119,16 @@ namespace A {
         /// </summary>
         private void EC(object sender, EventArgs e)   // Menu 1 - File - 1 - Sample - 5 - New Sample
         {
-            if (CD.JY()) {
+            if (global::A.CD.JY()) {
                 if (SampleIsDirty) {
-                    DialogResult Answer = MessageBox.Show(KB.EZ(), RB.MessageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    DialogResult Answer = MessageBox.Show(global::A.KB.EZ(), global::A.RB.MessageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                     if (Answer == DialogResult.No) return;
                 }
                 
                 // CD.ZT() runs only on the CD.JY() path, after the dirty check has passed or was
                 // not needed.
-                CD.ZT();
+                global::A.CD.ZT();
             }
 
             NE.DropDown.Close();
@@ -137,7 +137,7 @@ namespace A {
 
             // CD.FL() runs whether or not CD.JY() was true, so the new sample is always set up
             // once this line is reached.
-            CD.FL();
+            global::A.CD.FL();
         }
         #endregion
 
@@ -152,7 +152,7 @@ namespace A {
             NE.DropDown.Close();
             WS(false);
 
-            CD.AL(null, null);
+            global::A.CD.AL(null, null);
             
             WS(false);
         }
@@ -166,7 +166,7 @@ namespace A {
             NE.DropDown.Close();
             WS(false);
 
-            CD.AL(null, e.ClickedItem.Text);
+            global::A.CD.AL(null, e.ClickedItem.Text);
 
             WS(false);
         }
@@ -181,7 +181,7 @@ namespace A {
         private void BC(object sender, EventArgs e)   // Menu 1 - File - 2 - Reference 1 - 2 - Update to current
         {
             NE.DropDown.Close();
-            CD.PL();
+            global::A.CD.PL();
         }
         #endregion
 
@@ -196,7 +196,7 @@ namespace A {
             NE.DropDown.Close();
             WS(false);
 
-            CD.VB(null, null);
+            global::A.CD.VB(null, null);
             
             WS(false);
         }
@@ -209,7 +209,7 @@ namespace A {
             NE.DropDown.Close();
             WS(false);
 
-            CD.VB(null, e.ClickedItem.Text);
+            global::A.CD.VB(null, e.ClickedItem.Text);
             
             WS(false);
         }
@@ -222,7 +222,7 @@ namespace A {
             NE.DropDown.Close();
             WS(false);
 
-            CD.VB(e.ClickedItem.Text, null);
+            global::A.CD.VB(e.ClickedItem.Text, null);
 
             WS(false);
         }
@@ -248,7 +248,7 @@ namespace A {
             NE.DropDown.Close();
             WS(false);
 
-            CD.CT(null, null);
+            global::A.CD.CT(null, null);
             
             WS(false);
         }
@@ -262,7 +262,7 @@ namespace A {
             NE.DropDown.Close();
             WS(false);
 
-            CD.CT(null, e.ClickedItem.Text);
+            global::A.CD.CT(null, e.ClickedItem.Text);
 
             WS(false);
         }
@@ -275,7 +275,7 @@ namespace A {
             NE.DropDown.Close();
             WS(false);
 
-            CD.CT(e.ClickedItem.Text, null);
+            global::A.CD.CT(e.ClickedItem.Text, null);
 
             WS(false);
         }
@@ -292,7 +292,7 @@ namespace A {
             NE.DropDown.Close();
             WS(false);
 
-            CD.ZB(null, null, false);
+            global::A.CD.ZB(null, null, false);
 
             WS(false);
         }
@@ -305,7 +305,7 @@ namespace A {
             NE.DropDown.Close();
             WS(false);
 
-            CD.ZB(null, e.ClickedItem.Text, false);
+            global::A.CD.ZB(null, e.ClickedItem.Text, false);
 
             WS(false);
         }
@@ -318,7 +318,7 @@ namespace A {
             NE.DropDown.Close();
             WS(false);
 
-            CD.ZB(e.ClickedItem.Text, null, false);
+            global::A.CD.ZB(e.ClickedItem.Text, null, false);
 
             WS(false);
         }
@@ -344,9 +344,9 @@ namespace A {
             NE.DropDown.Close();
             EditReference = false;
 
-            CD.FE();
+            global::A.CD.FE();
             
-            if (CD.QY()) {
+            if (global::A.CD.QY()) {
                 EditReference = false;
             }
         }
@@ -361,7 +361,7 @@ namespace A {
             NE.DropDown.Close();
             EditReference = false;
 
-            CD.HE();
+            global::A.CD.HE();
         }
         #endregion
 
@@ -375,11 +375,11 @@ namespace A {
         {
             NE.DropDown.Close();
             if (IsNewReference) {
-                CD.ME();
+                global::A.CD.ME();
             }
             else {
-                if (IsEditingReference1) CD.XL();
-                if (IsEditingReference1 == false) CD.GL();
+                if (IsEditingReference1) global::A.CD.XL();
+                if (IsEditingReference1 == false) global::A.CD.GL();
             }
         }
         #endregion
@@ -398,7 +398,7 @@ namespace A {
             }
             if (IsEditingReference1 == true) return;
 
-            CD.WL();
+            global::A.CD.WL();
         }
         #endregion
 
@@ -407,7 +407,7 @@ namespace A {
         private void AC(object sender, EventArgs e)   // Menu 1 - File - 5 - Print Full Page Image
         {
             NE.DropDown.Close();
-            CD.YT();
+            global::A.CD.YT();
         }
         #endregion
 
@@ -416,7 +416,7 @@ namespace A {
         private void SC(object sender, EventArgs e)   // Menu 1 - File - 6 - Print Current Page
         {
             NE.DropDown.Close();
-            CD.OT();
+            global::A.CD.OT();
         }
         #endregion
 
@@ -429,11 +429,11 @@ namespace A {
         private void PC(object sender, EventArgs e)   // Menu 1 - File - 7 - Print To File
         {
             NE.DropDown.Close();
-            if (CD.WY()) {
-                CD.HB();
+            if (global::A.CD.WY()) {
+                global::A.CD.HB();
             }
-            else if (CD.QY() || (CD.OY() && CD.JY() == true)) {
-                CD.DB();
+            else if (global::A.CD.QY() || (global::A.CD.OY() && global::A.CD.JY() == true)) {
+                global::A.CD.DB();
             }
         }
         #endregion
@@ -447,14 +447,14 @@ namespace A {
         private void MC(object sender, EventArgs e)   // Menu 1 - File - 8 - Export Image - 1 - File
         {
             NE.DropDown.Close();
-            if (CD.WY()) {
+            if (global::A.CD.WY()) {
                 WS(false);
-                CD.UB(null);
+                global::A.CD.UB(null);
                 WS(false);
             } 
-            else if (CD.QY() || (CD.OY() && CD.JY() == true)) {
+            else if (global::A.CD.QY() || (global::A.CD.OY() && global::A.CD.JY() == true)) {
                 WS(false);
-                CD.KB(null, null);
+                global::A.CD.KB(null, null);
                 WS(false);
             }
         }
@@ -465,14 +465,14 @@ namespace A {
         private void VQ(object sender, ToolStripItemClickedEventArgs e)    // Menu 1 - File - 9 - Export Image - 2 - File as clipboard - 1, 2, 3
         {
             NE.DropDown.Close();
-            if (CD.WY()) {
+            if (global::A.CD.WY()) {
                 WS(false);
-                CD.UB(null);
+                global::A.CD.UB(null);
                 WS(false);
             }
-            else if (CD.QY() || (CD.OY() && CD.JY() == true)) {
+            else if (global::A.CD.QY() || (global::A.CD.OY() && global::A.CD.JY() == true)) {
                 WS(false);
-                CD.KB(null, e.ClickedItem.Text);
+                global::A.CD.KB(null, e.ClickedItem.Text);
                 WS(false);
             }
         }
@@ -493,24 +493,24 @@ namespace A {
 
             if (NewFileName.Length == 0) return;
 
-            if (FF.U(NewFileName) == false) {
+            if (global::A.FF.U(NewFileName) == false) {
                 string Message = global::A.WC.E(27772);
 
-                KB.B(Message, RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
+                global::A.KB.B(Message, global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
                 return;
             }
 
-            if (CD.WY()) {
+            if (global::A.CD.WY()) {
                 WS(false);
 
-                CD.UB(NewFileName);
+                global::A.CD.UB(NewFileName);
 
                 WS(false);
             } 
-            else if (CD.QY() || (CD.OY() && CD.JY() == true)) {
+            else if (global::A.CD.QY() || (global::A.CD.OY() && global::A.CD.JY() == true)) {
                 WS(false);
 
-                CD.KB(NewFileName, null);
+                global::A.CD.KB(NewFileName, null);
 
                 WS(false);
             }
@@ -526,7 +526,7 @@ namespace A {
         {
             NE.DropDown.Close();
             WS(false);
-            CD.FB(null, null);
+            global::A.CD.FB(null, null);
             WS(false);
         }
         #endregion
@@ -536,7 +536,7 @@ namespace A {
         {
             NE.DropDown.Close();
             WS(false);
-            CD.FB(null, e.ClickedItem.Text);
+            global::A.CD.FB(null, e.ClickedItem.Text);
             WS(false);
         }
         #endregion
@@ -551,15 +551,15 @@ namespace A {
 
             if (NewFileName.Length == 0) return;
 
-            if (FF.U(NewFileName) == false) {
+            if (global::A.FF.U(NewFileName) == false) {
                 string Message = global::A.WC.E(27772);
 
-                KB.B(Message, RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
+                global::A.KB.B(Message, global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
                 return;
             }
 
             WS(false);
-            CD.FB(NewFileName, null);
+            global::A.CD.FB(NewFileName, null);
             WS(false);
         }
         #endregion
@@ -568,7 +568,7 @@ namespace A {
         private void BQ(object sender, EventArgs e)  // Menu 1 - File - 12 - Change Log - 2 - Reset
         {
             NE.DropDown.Close();
-            CD.CB();
+            global::A.CD.CB();
         }
         #endregion
 
@@ -581,18 +581,18 @@ namespace A {
         {
             // ID.F(this, false, null) is called before and after each long action. The call inside
             // is indented to show it sits between that pair.
-            ID.F(this, false, null);
-                CD.SI();
-            ID.F(this, false, null);
+            global::A.ID.F(this, false, null);
+                global::A.CD.SI();
+            global::A.ID.F(this, false, null);
         }
         #endregion
 
         #region Menu 1 - File - 13 - 5 CPU Full Screen - 2 - Reference 1
         private void RQ(object sender, EventArgs e) // File | CPU FS | Ref1
         {
-            ID.F(this, false, null);
-                CD.AI();
-            ID.F(this, false, null);
+            global::A.ID.F(this, false, null);
+                global::A.CD.AI();
+            global::A.ID.F(this, false, null);
         }
         #endregion
 
@@ -601,7 +601,7 @@ namespace A {
         {
             // Reference 2 full screen calls CD.ZR() without the ID.F pair used by the Sample and
             // Reference 1 handlers.
-            CD.ZR();
+            global::A.CD.ZR();
         }
         #endregion
 
@@ -612,7 +612,7 @@ namespace A {
         private void KQ(object sender, ToolStripItemClickedEventArgs e)  // File | Recent-File1 | Sample
         {
             NE.DropDown.Close();
-            CD.BR(e.ClickedItem.Text);
+            global::A.CD.BR(e.ClickedItem.Text);
         }
         #endregion 
         
@@ -620,7 +620,7 @@ namespace A {
         private void YQ(object sender, ToolStripItemClickedEventArgs e)  // File | Recent-File1 | Reference 1
         {
             NE.DropDown.Close();
-            CD.ER(e.ClickedItem.Text);
+            global::A.CD.ER(e.ClickedItem.Text);
         }
         #endregion  
 
@@ -631,7 +631,7 @@ namespace A {
         /// </summary>
         private void FQ(object sender, EventArgs e)  // Menu 1 - File - 15 - Exit 
         {
-            DialogResult Answer = MessageBox.Show(global::A.WC.E(27843), RB.MessageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            DialogResult Answer = MessageBox.Show(global::A.WC.E(27843), global::A.RB.MessageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             
             if (Answer == DialogResult.Yes) Close();
         }
@@ -657,11 +657,11 @@ namespace A {
 
             // The clicked item's text is stored in WD.Z and then shown back to the user inside the
             // confirmation message.
-            WD.Z = e.ClickedItem.Text;
+            global::A.WD.Z = e.ClickedItem.Text;
 
             string Message = global::A.WC.E(27938) + e.ClickedItem.Text + global::A.WC.E(28053);
 
-            KB.B(Message, RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
+            global::A.KB.B(Message, global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
         }
         #endregion
 
@@ -671,7 +671,7 @@ namespace A {
         {
             CE.DropDown.Close();
             
-            CD.IB();
+            global::A.CD.IB();
         }
         #endregion
 
@@ -680,11 +680,11 @@ namespace A {
         private void QQ(object sender, EventArgs e)   // Menu 3 - Tools - 3 - Trace Identifier
         {
             // Trace Identifier does nothing while CD.QY() is true.
-            if (CD.QY() == true) {
+            if (global::A.CD.QY() == true) {
                 return;
             }
 
-            CD.IR();
+            global::A.CD.IR();
         }
         #endregion
 
@@ -719,7 +719,7 @@ namespace A {
         {
             CE.DropDown.Close();
           
-            CD.OB();
+            global::A.CD.OB();
         }   
         #endregion
 
@@ -736,7 +736,7 @@ namespace A {
         {
             // The labels are chosen by comparing ML.V with Reference1 as int values. Any other
             // value, Reference2 included, falls to the else branch.
-            if ((int)ML.V == (int)VD.GB.Reference1) {
+            if ((int)global::A.ML.V == (int)global::VD.GB.Reference1) {
                 DU.Text = global::A.WC.E(28078);
                 RU.Text = global::A.WC.E(27728);
             }
@@ -773,18 +773,18 @@ namespace A {
         {
             // Fast depth is not started again while JK.L() reports true, which keeps the run from
             // being launched twice.
-            if (JK.L() == true) return;
+            if (global::A.JK.L() == true) return;
 
-            JK.V(this, VD.HB.Fast);
+            global::A.JK.V(this, global::VD.HB.Fast);
         }
         #endregion
 
         #region Menu 4 - DHA - 1 - Data Calcs - 2 - Slow Depth
         private void VO(object sender, EventArgs e)    // DHA | Data Calcs | Slow Depth
         {
-            ID.F(this, false, null);
-                CD.FD();
-            ID.F(this, false, null);
+            global::A.ID.F(this, false, null);
+                global::A.CD.FD();
+            global::A.ID.F(this, false, null);
    
         }
         #endregion
@@ -792,9 +792,9 @@ namespace A {
         #region Menu 4 - DHA - 1 - Data Calcs - 3 - 3 Data Compare
         private void ZO(object sender, EventArgs e) // DT2 | Data Calcs | 3 Data Compare
         {
-            ID.F(this, false, null);
-                CD.HD();
-            ID.F(this, false, null);
+            global::A.ID.F(this, false, null);
+                global::A.CD.HD();
+            global::A.ID.F(this, false, null);
 
         }
         #endregion
@@ -802,9 +802,9 @@ namespace A {
         #region Menu 4 - DHA - 1 - Data Calcs - 4 - 5 Data Compare
         private void EO(object sender, EventArgs e) // DT3 | Data Calcs | 5 Data Compare
         {
-            ID.F(this, false, null);
-                CD.UD();
-            ID.F(this, false, null);
+            global::A.ID.F(this, false, null);
+                global::A.CD.UD();
+            global::A.ID.F(this, false, null);
         }
         #endregion
 
@@ -813,7 +813,7 @@ namespace A {
         {
             NE.DropDown.Close();
 
-            string ChangeLogFile = YF.ChangeLogFile;
+            string ChangeLogFile = global::A.YF.ChangeLogFile;
 
             bool ShowChangeLogErr = false;
 
@@ -823,12 +823,12 @@ namespace A {
             // with the path appended to the message, and CD.BR is not called.
             if (string.IsNullOrEmpty(ChangeLogFile)) ShowChangeLogErr = true;
 
-            if (FF.U(ChangeLogFile) == false) ShowChangeLogErr = true;
+            if (global::A.FF.U(ChangeLogFile) == false) ShowChangeLogErr = true;
 
             if (ShowChangeLogErr) {
-                KB.B(Message, RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
+                global::A.KB.B(Message, global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
             }
-            else CD.BR(ChangeLogFile);
+            else global::A.CD.BR(ChangeLogFile);
         }
         #endregion
 
@@ -839,15 +839,15 @@ namespace A {
 
             // On failure, CD.OC fills Results with the text to show, and the calculation is
             // skipped. The same guard comes before every DHA calculation below.
-            if (CD.OC(ref Results) == false) {
-                KB.B(Results, RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
+            if (global::A.CD.OC(ref Results) == false) {
+                global::A.KB.B(Results, global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
             }
             else {
-                ID.F(this, false, null);
+                global::A.ID.F(this, false, null);
 
-                CD.UC(global::A.GC.T(29656));
+                global::A.CD.UC(global::A.GC.T(29656));
 
-                ID.F(this, false, null);
+                global::A.ID.F(this, false, null);
             }
         }
         #endregion
@@ -857,15 +857,15 @@ namespace A {
         {
             string Results = string.Empty;
 
-            if (CD.OC(ref Results) == false) {
-                KB.B(Results, RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
+            if (global::A.CD.OC(ref Results) == false) {
+                global::A.KB.B(Results, global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
             }
             else {
-                ID.F(this, false, null);
+                global::A.ID.F(this, false, null);
 
-                CD.UC(global::A.GC.T(29684));
+                global::A.CD.UC(global::A.GC.T(29684));
 
-                ID.F(this, false, null);
+                global::A.ID.F(this, false, null);
             }
         }
         #endregion
@@ -875,15 +875,15 @@ namespace A {
         {
             string Results = string.Empty;
 
-            if (CD.OC(ref Results) == false) {
-                KB.B(Results, RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
+            if (global::A.CD.OC(ref Results) == false) {
+                global::A.KB.B(Results, global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
             }
             else {
-                ID.F(this, false, null);
+                global::A.ID.F(this, false, null);
 
-                CD.UC(global::A.GC.T(29712));
+                global::A.CD.UC(global::A.GC.T(29712));
 
-                ID.F(this, false, null);
+                global::A.ID.F(this, false, null);
             }
         }
         #endregion
@@ -893,15 +893,15 @@ namespace A {
         {
             string Results = string.Empty;
 
-            if (CD.OC(ref Results) == false) {
-                KB.B(Results, RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
+            if (global::A.CD.OC(ref Results) == false) {
+                global::A.KB.B(Results, global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
             }
             else {
-                ID.F(this, false, null);
+                global::A.ID.F(this, false, null);
 
-                CD.UC(global::A.GC.T(29740));
+                global::A.CD.UC(global::A.GC.T(29740));
 
-                ID.F(this, false, null);
+                global::A.ID.F(this, false, null);
             }
         }
         #endregion
@@ -911,15 +911,15 @@ namespace A {
         {
             string Results = string.Empty;
 
-            if (CD.OC(ref Results) == false) {
-                KB.B(Results, RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
+            if (global::A.CD.OC(ref Results) == false) {
+                global::A.KB.B(Results, global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
             }
             else {
-                ID.F(this, false, null);
+                global::A.ID.F(this, false, null);
 
-                CD.UC(global::A.GC.T(29768));
+                global::A.CD.UC(global::A.GC.T(29768));
 
-                ID.F(this, false, null);
+                global::A.ID.F(this, false, null);
             }
         }
         #endregion
@@ -929,15 +929,15 @@ namespace A {
         {
             string Results = string.Empty;
 
-            if (CD.OC(ref Results) == false) {
-                KB.B(Results, RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
+            if (global::A.CD.OC(ref Results) == false) {
+                global::A.KB.B(Results, global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
             }
             else {
-                ID.F(this, false, null);
+                global::A.ID.F(this, false, null);
 
-                CD.UC(global::A.GC.T(29796));
+                global::A.CD.UC(global::A.GC.T(29796));
 
-                ID.F(this, false, null);
+                global::A.ID.F(this, false, null);
             }
         }
         #endregion
@@ -946,7 +946,7 @@ namespace A {
         #region Menu 5 - Reports Templates - 1 - Compound list - 1, 2(DB)
         private void YO(object sender, EventArgs e)    // Menu 5 - Reports Templates - 1 - Compound list - 1, 2(DB)
         {
-            FB.AL();
+            global::A.FB.AL();
             DP();
         }
         #endregion
@@ -974,10 +974,10 @@ namespace A {
         {
             WS(false);
 
-            if ((int)ML.V == (int)VD.GB.Reference1) CD.VB(null, null);
+            if ((int)global::A.ML.V == (int)global::VD.GB.Reference1) global::A.CD.VB(null, null);
             // Saving Reference 2 also needs X.G() to be true. Reference 1 needs only the ML.V
             // match.
-            if (X.G() && (int)ML.V == (int)VD.GB.Reference2) CD.WT(null, null);
+            if (X.G() && (int)global::A.ML.V == (int)global::VD.GB.Reference2) global::A.CD.WT(null, null);
 
             WS(false);
 
@@ -986,8 +986,8 @@ namespace A {
 
         private void NO(object sender, EventArgs e)
         {
-            if ((int)ML.V == (int)VD.GB.Reference2) {
-                CD.ST();
+            if ((int)global::A.ML.V == (int)global::VD.GB.Reference2) {
+                global::A.CD.ST();
             }
             else {
                 LS();
@@ -1001,7 +1001,7 @@ namespace A {
 
             WS(false);
 
-            CD.RL(null, null);
+            global::A.CD.RL(null, null);
 
             WS(false);
 
@@ -1017,7 +1017,7 @@ namespace A {
         {
             WS(false);
 
-            CD.AL(null, null);
+            global::A.CD.AL(null, null);
 
             WS(false);
 
@@ -1036,52 +1036,52 @@ namespace A {
 
         private void GO(object sender, EventArgs e)
         {
-            DialogResult Answer = MessageBox.Show(global::A.WC.E(27843), RB.MessageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            DialogResult Answer = MessageBox.Show(global::A.WC.E(27843), global::A.RB.MessageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
             if (Answer == DialogResult.Yes) Close();
         }
 
         private void JO(object sender, EventArgs e)
         {
-            ID.F(this, false, null);
-                FB.EB();
+            global::A.ID.F(this, false, null);
+                global::A.FB.EB();
                 DP();
-            ID.F(this, false, null);
+            global::A.ID.F(this, false, null);
         }
 
         private void AO(object sender, EventArgs e)
         {
-            ID.F(this, false, null);
-                FB.TB();
+            global::A.ID.F(this, false, null);
+                global::A.FB.TB();
                 DP();
-            ID.F(this, false, null);
+            global::A.ID.F(this, false, null);
         }
 
         private void SO(object sender, EventArgs e)
         {
-            ID.F(this, false, null);
-                FB.IB();
+            global::A.ID.F(this, false, null);
+                global::A.FB.IB();
                 DP();
-            ID.F(this, false, null);
+            global::A.ID.F(this, false, null);
         }
 
         #region Menu 5 - Reports Templates - 2 - Reference Peak Table - 1, 2(DB)     
         private void PO(object sender, EventArgs e)    // Menu 5 - Reports Templates - 2 - Reference Peak Table - 1, 2(DB)
         {
-            ID.F(this, false, null);
-                FB.BB();
+            global::A.ID.F(this, false, null);
+                global::A.FB.BB();
                 DP();
-            ID.F(this, false, null);
+            global::A.ID.F(this, false, null);
         }
         #endregion
 
         #region Menu 5 - Reports Templates - 3 - Moisture Analysis -  1, 2(DB)
         private void MO(object sender, EventArgs e)    // Menu 5 - Reports Templates - 3 - Moisture Analysis -  1, 2(DB)
         {
-            ID.F(this, false, null);
-                FB.LB();
+            global::A.ID.F(this, false, null);
+                global::A.FB.LB();
                 DP();
-            ID.F(this, false, null);
+            global::A.ID.F(this, false, null);
         }
         #endregion
 
@@ -1089,30 +1089,30 @@ namespace A {
 
         private void VX(object sender, EventArgs e)    // Menu 5 - Reports Templates - 4 - Batch (4 Compound) -  1, 2(DB)
         {
-            ID.F(this, false, null);
-                FB.RB();
+            global::A.ID.F(this, false, null);
+                global::A.FB.RB();
                 DP();
-            ID.F(this, false, null);
+            global::A.ID.F(this, false, null);
         }
         #endregion
 
         #region Menu 5 - Reports Templates - 5 - Batch (6 prefecture 4 Compound) -  1, 2(DB)
         private void ZX(object sender, EventArgs e)    // Menu 5 - Reports Templates - 5 - Batch (6 prefecture 4 Compound) -  1, 2(DB)
         {
-            ID.F(this, false, null);
-                FB.DB();
+            global::A.ID.F(this, false, null);
+                global::A.FB.DB();
                 DP();
-            ID.F(this, false, null);
+            global::A.ID.F(this, false, null);
         }
         #endregion
 
         #region Menu 5 - Reports Templates - 6 - Mangallic DHA -  1, 2(DB)
         private void EX(object sender, EventArgs e)    // Menu 5 - Reports Templates - 6 - Mangallic DHA -  1, 2(DB)
         {
-            ID.F(this, false, null);
-                FB.KB();
+            global::A.ID.F(this, false, null);
+                global::A.FB.KB();
                 DP();
-            ID.F(this, false, null);
+            global::A.ID.F(this, false, null);
         }
         #endregion
 
@@ -1129,13 +1129,13 @@ namespace A {
                 ApplyChartFilters = false;
                 WJ();
 
-                FI.BackColor = ID.ButtonActiveColor;
+                FI.BackColor = global::A.ID.ButtonActiveColor;
             }
             else {
                 ApplyChartFilters = true;
                 GJ();
 
-                FI.BackColor = ID.ButtonInactiveColor;
+                FI.BackColor = global::A.ID.ButtonInactiveColor;
             }
         }
         #endregion
@@ -1146,18 +1146,18 @@ namespace A {
         {
             if (ShowPeakLabels) {
                 ShowPeakLabels = false;
-                co.BackColor = ID.ButtonInactiveColor;
+                co.BackColor = global::A.ID.ButtonInactiveColor;
             }
             else {
                 ShowPeakLabels = true;
-                co.BackColor = ID.ButtonActiveColor;
+                co.BackColor = global::A.ID.ButtonActiveColor;
             }
 
             // Each chart is redrawn only when its trace is loaded, so a label toggle is applied at
             // once to every trace on screen.
-            if (CD.QY()) cd.Draw();
-            if (CD.OY()) ce.Draw();
-            if (CD.XY()) cf.Draw();
+            if (global::A.CD.QY()) cd.Draw();
+            if (global::A.CD.OY()) ce.Draw();
+            if (global::A.CD.XY()) cf.Draw();
 
             DP();
         }
@@ -1169,7 +1169,7 @@ namespace A {
         {
             // The tooltip text is chosen from FI's current colour, so it relies on TX keeping that
             // colour in step with ApplyChartFilters.
-            if (FI.BackColor == ID.ButtonInactiveColor) {
+            if (FI.BackColor == global::A.ID.ButtonInactiveColor) {
                 MZ.SetToolTip(FI, global::A.WC.E(28209));
             }
             else {
@@ -1184,16 +1184,16 @@ namespace A {
         {
             if(ShowPeakRTs) {
                 ShowPeakRTs = false;
-                cn.BackColor = ID.ButtonInactiveColor;
+                cn.BackColor = global::A.ID.ButtonInactiveColor;
             }
             else {
                 ShowPeakRTs = true;
-                cn.BackColor = ID.ButtonActiveColor;
+                cn.BackColor = global::A.ID.ButtonActiveColor;
             }
 
-            if (CD.QY()) cd.Draw();
-            if (CD.OY()) ce.Draw();
-            if (CD.XY()) cf.Draw();
+            if (global::A.CD.QY()) cd.Draw();
+            if (global::A.CD.OY()) ce.Draw();
+            if (global::A.CD.XY()) cf.Draw();
 
             DP();
         }
@@ -1204,16 +1204,16 @@ namespace A {
         {
             if (ShowPeakRIs) {
                 ShowPeakRIs = false;
-                VL.BackColor = ID.ButtonInactiveColor;
+                VL.BackColor = global::A.ID.ButtonInactiveColor;
             }
             else {
                 ShowPeakRIs = true;
-                VL.BackColor = ID.ButtonActiveColor;
+                VL.BackColor = global::A.ID.ButtonActiveColor;
             }
 
-            if (CD.QY()) cd.Draw();
-            if (CD.OY()) ce.Draw();
-            if (CD.XY()) cf.Draw();
+            if (global::A.CD.QY()) cd.Draw();
+            if (global::A.CD.OY()) ce.Draw();
+            if (global::A.CD.XY()) cf.Draw();
 
             DP();
         }
@@ -1228,12 +1228,12 @@ namespace A {
                 // Collapsing Panel2 of KZ is what hides the dashboard. The flag and the button
                 // colour only record that state.
                 KZ.Panel2Collapsed = true;
-                cm.BackColor = ID.ButtonInactiveColor;
+                cm.BackColor = global::A.ID.ButtonInactiveColor;
             }
             else {
                 ShowDashboard = true;
                 KZ.Panel2Collapsed = false;
-                cm.BackColor = ID.ButtonActiveColor;
+                cm.BackColor = global::A.ID.ButtonActiveColor;
             }
 
             DP();
@@ -1246,19 +1246,19 @@ namespace A {
         {
             // A trace value other than the three listed cases passes no chart to FB.GT, but FB.TI
             // and DP still run.
-            switch (FB.GZ) {
-                case VD.GB.Sample:
-                    FB.GT(cd);
+            switch (global::A.FB.GZ) {
+                case global::VD.GB.Sample:
+                    global::A.FB.GT(cd);
                     break;
-                case VD.GB.Reference1:
-                    FB.GT(ce);
+                case global::VD.GB.Reference1:
+                    global::A.FB.GT(ce);
                     break;
-                case VD.GB.Reference2:
-                    FB.GT(cf);
+                case global::VD.GB.Reference2:
+                    global::A.FB.GT(cf);
                     break;
             }
 
-            if (FB.TI() == true) FB.IL();
+            if (global::A.FB.TI() == true) global::A.FB.IL();
 
             DP();
         }
@@ -1268,7 +1268,7 @@ namespace A {
 
         private void YX(object sender, EventArgs e)     // Chart Tools - 8 - Reset Zoom
         {
-            FB.GL();
+            global::A.FB.GL();
             DP();
         }
         #endregion
@@ -1277,11 +1277,11 @@ namespace A {
         
         private void FX(object sender, EventArgs e)    // Chart Tools - 9 - RT Match - In / Out 
         {
-            if (RL.Text == global::A.WC.E(14373)) FB.DL(VD.JB.D);
-            if (RL.Text == global::A.WC.E(28281)) FB.DL(VD.JB.E);
+            if (RL.Text == global::A.WC.E(14373)) global::A.FB.DL(global::VD.JB.D);
+            if (RL.Text == global::A.WC.E(28281)) global::A.FB.DL(global::VD.JB.E);
             // Only this third comparison upper-cases the text first, so it matches whatever the
             // case of the input. The first two need an exact match.
-            if (RL.Text.ToUpper() == global::A.WC.E(28286)) FB.DL(VD.JB.F);
+            if (RL.Text.ToUpper() == global::A.WC.E(28286)) global::A.FB.DL(global::VD.JB.F);
             
             DP();
         }
@@ -1292,7 +1292,7 @@ namespace A {
 
         private void HX(object sender, EventArgs e)    // Chart Tools - 10 - Active Trace
         {
-            CD.II();
+            global::A.CD.II();
         }
         #endregion
 
@@ -1300,8 +1300,8 @@ namespace A {
 
         private void UX(object sender, EventArgs e)    // Chart Tools - Print Tracechart
         {
-            TChart SelectedChart = FB.PB();
-            VD.GB SelectedActiveTrace = FB.MB();
+            TChart SelectedChart = global::A.FB.PB();
+            VD.GB SelectedActiveTrace = global::A.FB.MB();
 
             // Without a selected chart, the handler only refreshes through DP() and prints
             // nothing. SelectedActiveTrace is read but not used.
@@ -1310,7 +1310,7 @@ namespace A {
                 return;
             }
            
-            FB.QL(SelectedChart, VD.JB.F);
+            global::A.FB.QL(SelectedChart, global::VD.JB.F);
 
             DP();
         }
@@ -1321,15 +1321,15 @@ namespace A {
 
         private void NX(object sender, EventArgs e)    // Chart Tools - Print Highlights
         {
-            TChart SelectedChart = FB.PB();
-            VD.GB SelectedActiveTrace = FB.MB();
+            TChart SelectedChart = global::A.FB.PB();
+            VD.GB SelectedActiveTrace = global::A.FB.MB();
 
             if (SelectedChart == null) {
                 DP();
                 return;
             }
 
-            FB.QL(SelectedChart, VD.JB.H);
+            global::A.FB.QL(SelectedChart, global::VD.JB.H);
 
             DP();
         }

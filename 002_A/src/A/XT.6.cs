@@ -25,9 +25,9 @@ namespace A
                 // This parses the stored value, not the edited one; the AH check below reads
                 // EditedFormattedValue.
                 var value= double.TryParse(dgReferenceComponents[columnIndex, rowIndex].Value.ToString(), out cellValue);
-                if (AH.UE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.AH.UE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
-                    KB.B(KB.N(), RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
+                    global::A.KB.B(global::A.KB.N(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
                     return;
                 }
@@ -35,9 +35,9 @@ namespace A
 
             if (columnIndex == 1)
             {
-                if (AH.SE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.AH.SE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
-                    KB.B(KB.C(), RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
+                    global::A.KB.B(global::A.KB.C(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
                     return;
                 }
@@ -45,9 +45,9 @@ namespace A
 
             if (columnIndex == 2)
             {
-                if (AH.GE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.AH.GE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
-                    KB.B(KB.C(), RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
+                    global::A.KB.B(global::A.KB.C(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
                     return;
                 }
@@ -55,9 +55,9 @@ namespace A
 
             if (columnIndex == 3)
             {
-                if (AH.JE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.AH.JE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
-                    KB.B(KB.O(), RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
+                    global::A.KB.B(global::A.KB.O(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
                     return;
                 }
@@ -65,9 +65,9 @@ namespace A
 
             if (columnIndex == 4)
             {
-                if (AH.PE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.AH.PE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
-                    KB.B(KB.W(), RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
+                    global::A.KB.B(global::A.KB.W(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
                     return;
                 }
@@ -76,9 +76,9 @@ namespace A
             // Columns 4 and 5 share the same check and message, as do columns 6 and 7.
             if (columnIndex == 5)
             {
-                if (AH.PE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.AH.PE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
-                    KB.B(KB.W(), RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
+                    global::A.KB.B(global::A.KB.W(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
                     return;
                 }
@@ -86,9 +86,9 @@ namespace A
 
             if (columnIndex == 6)
             {
-                if (AH.ET(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.AH.ET(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
-                    KB.B(KB.G(), RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
+                    global::A.KB.B(global::A.KB.G(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
                     return;
                 }
@@ -96,9 +96,9 @@ namespace A
 
             if (columnIndex == 7)
             {
-                if (AH.ET(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.AH.ET(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
-                    KB.B(KB.G(), RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
+                    global::A.KB.B(global::A.KB.G(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
                     return;
                 }
@@ -106,9 +106,9 @@ namespace A
 
             if (columnIndex == 8)
             {
-                if (AH.ME(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.AH.ME(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
-                    KB.B(KB.J(), RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
+                    global::A.KB.B(global::A.KB.J(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
                     return;
                 }
@@ -116,9 +116,9 @@ namespace A
 
             if (columnIndex == 9)
             {
-                if (AH.ZT(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.AH.ZT(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
-                    KB.B(KB.J(), RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
+                    global::A.KB.B(global::A.KB.J(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
                     return;
                 }
@@ -126,9 +126,9 @@ namespace A
 
             if (columnIndex == 10)
             {
-                if (AH.VT(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.AH.VT(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
-                    KB.B(KB.A(), RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
+                    global::A.KB.B(global::A.KB.A(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
                     return;
                 }
@@ -136,9 +136,9 @@ namespace A
 
             if (columnIndex == 11)
             {
-                if (AH.TT(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.AH.TT(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
-                    KB.B(KB.S(), RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
+                    global::A.KB.B(global::A.KB.S(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
                     return;
                 }
@@ -146,9 +146,9 @@ namespace A
 
             if (columnIndex == 12)
             {
-                if (AH.LT(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.AH.LT(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
-                    KB.B(KB.P(), RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
+                    global::A.KB.B(global::A.KB.P(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
                 }
             }
@@ -168,8 +168,8 @@ namespace A
             dgReferenceComponents.ClearSelection();
             // The CD refresh runs before the scroll and select, so both act on the rows it leaves
             // behind.
-            if (IsNewReference == true) CD.PB();
-            if (IsEditingReference1 == true) CD.MB();
+            if (IsNewReference == true) global::A.CD.PB();
+            if (IsEditingReference1 == true) global::A.CD.MB();
             AEZ(dgReferenceComponents, Base);
             WEZ(dgReferenceComponents, Base);
             Base = string.Empty;
@@ -181,29 +181,29 @@ namespace A
         /// </summary>
         private void EEZ(object sender, System.EventArgs e)
         {
-            ID.F(this, true, null);
-            if (IsNewReference == true) CD.JE();
-            if (IsNewReference == true) CD.OL();
-            ID.F(this, false, null);
+            global::A.ID.F(this, true, null);
+            if (IsNewReference == true) global::A.CD.JE();
+            if (IsNewReference == true) global::A.CD.OL();
+            global::A.ID.F(this, false, null);
         }
 
         private void TEZ(object sender, System.EventArgs e)
         {
-            ID.F(this, true, null);
-            if (IsNewReference == true) CD.GE();
-            if (IsNewReference == true) CD.QL();
-            ID.F(this, false, null);
+            global::A.ID.F(this, true, null);
+            if (IsNewReference == true) global::A.CD.GE();
+            if (IsNewReference == true) global::A.CD.QL();
+            global::A.ID.F(this, false, null);
         }
 
         private void LEZ(object sender, System.EventArgs e)
         {
-            ID.B(dgReferenceComponents);
+            global::A.ID.B(dgReferenceComponents);
         }
 
         private void BEZ(object sender, EventArgs e)
         {
-            var opMode = CD.YN();
-            CD.IZ(opMode);
+            var opMode = global::A.CD.YN();
+            global::A.CD.IZ(opMode);
         }
 
         /// <summary>
@@ -212,32 +212,32 @@ namespace A
         /// </summary>
         private void IEZ(object sender, EventArgs e)
         {
-            bool retVal = CD.LF();
+            bool retVal = global::A.CD.LF();
             if (rbQuanSpec.Checked == false) return;
             // Nothing changes when the mode is already Quan and CD.LF reports true.
-            if (rbQuanSpec.Checked == true && OpMode == VD.WB.Quan && retVal == true) return; 
+            if (rbQuanSpec.Checked == true && OpMode == global::VD.WB.Quan && retVal == true) return; 
             // The mode is stored before the editing checks, so a new or edited reference keeps it
             // even though CD.VZ is not called yet.
-            OpMode = VD.WB.Quan;
+            OpMode = global::VD.WB.Quan;
             if (IsEditingReference1 == true) return;
             if (IsNewReference == true) return;
-            CD.VZ(OpMode);
+            global::A.CD.VZ(OpMode);
         }
 
         private void REZ(object sender, EventArgs e)
         {
-            bool retVal = CD.LF();
+            bool retVal = global::A.CD.LF();
             if (rbQualExtReference.Checked == false)
             {
                 return;
             }
 
             // Same rule as IEZ, with Qual in place of Quan.
-            if (rbQualExtReference.Checked == true && OpMode == VD.WB.Qual && retVal == true) return;
-            OpMode = VD.WB.Qual;
+            if (rbQualExtReference.Checked == true && OpMode == global::VD.WB.Qual && retVal == true) return;
+            OpMode = global::VD.WB.Qual;
             if (IsEditingReference1 == true) return;
             if (IsNewReference == true) return;
-            CD.VZ(OpMode);
+            global::A.CD.VZ(OpMode);
         }
 
         private void KEZ(object sender, System.EventArgs e)
@@ -257,42 +257,42 @@ namespace A
         {
             if (dgView.Rows.Count == 0) return;
             dgView.ScrollBars = ScrollBars.Both;
-            dgView.Font = ID.BE;
+            dgView.Font = global::A.ID.BE;
             dgView.RowHeadersVisible = false;
             dgView.MultiSelect = false;
             dgView.EnableHeadersVisualStyles = false;
-            dgView.ColumnHeadersDefaultCellStyle.BackColor = ID.GridWriteColor;
-            dgView.RowHeadersDefaultCellStyle.BackColor = ID.GridWriteColor;
-            dgView.DefaultCellStyle.SelectionBackColor = RB.DefaultGridHighlightColor;
-            dgView.Columns[0].HeaderText = WC.E(10478);
-            dgView.Columns[1].HeaderText = WC.E(10497);
-            dgView.Columns[2].HeaderText = WC.E(34100);
-            dgView.Columns[3].HeaderText = WC.E(34141);
-            dgView.Columns[4].HeaderText = WC.E(34186);
-            dgView.Columns[5].HeaderText = WC.E(34193);
-            dgView.Columns[6].HeaderText = WC.E(34198)+Environment.NewLine+WC.E(34215);
-            dgView.Columns[7].HeaderText = WC.E(34232);
-            dgView.Columns[8].HeaderText = WC.E(34243);
-            dgView.Columns[9].HeaderText = WC.E(34254);
-            dgView.Columns[10].HeaderText = WC.E(34261);
-            dgView.Columns[11].HeaderText = WC.E(34268);
-            dgView.Columns[12].HeaderText = WC.E(34287);
-            dgView.Columns[13].HeaderText = WC.E(34300);
-            dgView.Columns[14].HeaderText = WC.E(34307);
-            dgView.Columns[15].HeaderText = WC.E(34328);
-            dgView.Columns[3].DefaultCellStyle.Format = WC.E(34339);
-            dgView.Columns[4].DefaultCellStyle.Format = WC.E(34339);
-            dgView.Columns[5].DefaultCellStyle.Format = WC.E(10580);
-            dgView.Columns[6].DefaultCellStyle.Format = WC.E(34339);
-            dgView.Columns[7].DefaultCellStyle.Format = WC.E(10580);
-            dgView.Columns[8].DefaultCellStyle.Format = WC.E(33761);
-            dgView.Columns[9].DefaultCellStyle.Format = WC.E(33761);
-            dgView.Columns[10].DefaultCellStyle.Format = WC.E(28581);
-            dgView.Columns[11].DefaultCellStyle.Format = WC.E(28581);
-            dgView.Columns[12].DefaultCellStyle.Format = WC.E(33761);
-            dgView.Columns[13].DefaultCellStyle.Format = WC.E(34344);
-            dgView.Columns[14].DefaultCellStyle.Format = WC.E(28581);
-            dgView.Columns[15].DefaultCellStyle.Format = WC.E(34349);
+            dgView.ColumnHeadersDefaultCellStyle.BackColor = global::A.ID.GridWriteColor;
+            dgView.RowHeadersDefaultCellStyle.BackColor = global::A.ID.GridWriteColor;
+            dgView.DefaultCellStyle.SelectionBackColor = global::A.RB.DefaultGridHighlightColor;
+            dgView.Columns[0].HeaderText = global::A.WC.E(10478);
+            dgView.Columns[1].HeaderText = global::A.WC.E(10497);
+            dgView.Columns[2].HeaderText = global::A.WC.E(34100);
+            dgView.Columns[3].HeaderText = global::A.WC.E(34141);
+            dgView.Columns[4].HeaderText = global::A.WC.E(34186);
+            dgView.Columns[5].HeaderText = global::A.WC.E(34193);
+            dgView.Columns[6].HeaderText = global::A.WC.E(34198)+Environment.NewLine+global::A.WC.E(34215);
+            dgView.Columns[7].HeaderText = global::A.WC.E(34232);
+            dgView.Columns[8].HeaderText = global::A.WC.E(34243);
+            dgView.Columns[9].HeaderText = global::A.WC.E(34254);
+            dgView.Columns[10].HeaderText = global::A.WC.E(34261);
+            dgView.Columns[11].HeaderText = global::A.WC.E(34268);
+            dgView.Columns[12].HeaderText = global::A.WC.E(34287);
+            dgView.Columns[13].HeaderText = global::A.WC.E(34300);
+            dgView.Columns[14].HeaderText = global::A.WC.E(34307);
+            dgView.Columns[15].HeaderText = global::A.WC.E(34328);
+            dgView.Columns[3].DefaultCellStyle.Format = global::A.WC.E(34339);
+            dgView.Columns[4].DefaultCellStyle.Format = global::A.WC.E(34339);
+            dgView.Columns[5].DefaultCellStyle.Format = global::A.WC.E(10580);
+            dgView.Columns[6].DefaultCellStyle.Format = global::A.WC.E(34339);
+            dgView.Columns[7].DefaultCellStyle.Format = global::A.WC.E(10580);
+            dgView.Columns[8].DefaultCellStyle.Format = global::A.WC.E(33761);
+            dgView.Columns[9].DefaultCellStyle.Format = global::A.WC.E(33761);
+            dgView.Columns[10].DefaultCellStyle.Format = global::A.WC.E(28581);
+            dgView.Columns[11].DefaultCellStyle.Format = global::A.WC.E(28581);
+            dgView.Columns[12].DefaultCellStyle.Format = global::A.WC.E(33761);
+            dgView.Columns[13].DefaultCellStyle.Format = global::A.WC.E(34344);
+            dgView.Columns[14].DefaultCellStyle.Format = global::A.WC.E(28581);
+            dgView.Columns[15].DefaultCellStyle.Format = global::A.WC.E(34349);
             dgView.Columns[0].Width = 3 * 40;
             dgView.Columns[1].Width = 3 * 40;
             dgView.Columns[2].Width = 3 * 20;
@@ -386,13 +386,13 @@ namespace A
             {
                 return;
             }
-            Color init = ID.ZE(VD.EI.Standby);
+            Color init = global::A.ID.ZE(global::VD.EI.Standby);
             foreach (DataGridViewRow row in dgView.Rows)
             {
                 if (row.Cells[0].Value == null) continue;
                 string i = row.Cells[0].Value.ToString();
-                VD.EI retVal= ID.VE(i);
-                Color dd = ID.ZE(retVal);
+                VD.EI retVal= global::A.ID.VE(i);
+                Color dd = global::A.ID.ZE(retVal);
                 row.DefaultCellStyle.ForeColor = dd;
             }
         }
@@ -451,7 +451,7 @@ namespace A
             {
                 return;
             }
-            dgView.Rows[0].Cells[0].Style.BackColor = ID.GridReadOnlyColor;
+            dgView.Rows[0].Cells[0].Style.BackColor = global::A.ID.GridReadOnlyColor;
             // The loop stops one row short of the end because each step reads row i+1. The first
             // and last rows get only the column 0 colour, set outside the loop.
             for (int i = 1; i < dgView.Rows.Count-1; i += 1)
@@ -459,7 +459,7 @@ namespace A
                 double C = Convert.ToDouble(dgView.Rows[i - 1].Cells[4].Value);
                 double M = Convert.ToDouble(dgView.Rows[i].Cells[4].Value);
                 double A = Convert.ToDouble(dgView.Rows[i+1].Cells[4].Value);
-                dgView.Rows[i].Cells[0].Style.BackColor = ID.GridReadOnlyColor;
+                dgView.Rows[i].Cells[0].Style.BackColor = global::A.ID.GridReadOnlyColor;
                 if (Double.IsNaN(M) == true)
                 {
                     continue;
@@ -505,7 +505,7 @@ namespace A
                 }
             }
 
-            dgView.Rows[dgView.Rows.Count-1].Cells[0].Style.BackColor = ID.GridReadOnlyColor;
+            dgView.Rows[dgView.Rows.Count-1].Cells[0].Style.BackColor = global::A.ID.GridReadOnlyColor;
         }
 
         /// <summary>
@@ -521,10 +521,10 @@ namespace A
                     if (i.ColumnIndex == 2) continue;
                     if (i.ReadOnly == true) 
                     {
-                        i.Style.BackColor = ID.GridReadOnlyColor;
+                        i.Style.BackColor = global::A.ID.GridReadOnlyColor;
                         continue;                            
                     }
-                    i.Style.BackColor = ID.GridWriteColor;
+                    i.Style.BackColor = global::A.ID.GridWriteColor;
                 }
             }
         }

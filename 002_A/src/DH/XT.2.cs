@@ -142,15 +142,15 @@ namespace A
             dgv.DefaultCellStyle.SelectionBackColor = global::A.RB.DefaultGridHighlightColor;     // highlight color
 
             dgv.Columns[0].HeaderText = GL.LumpCH;
-            dgv.Columns[2].HeaderText = RL.MassYC;
-            dgv.Columns[3].HeaderText = RL.VolumeYC;
-            dgv.Columns[4].HeaderText = RL.MolarYC;
+            dgv.Columns[2].HeaderText = global::A.RL.MassYC;
+            dgv.Columns[3].HeaderText = global::A.RL.VolumeYC;
+            dgv.Columns[4].HeaderText = global::A.RL.MolarYC;
 
             // The format string is RL.C followed by the decimal count, for example RL.C + "3" when
             // ID.A() returns 3.
-            dgv.Columns[2].DefaultCellStyle.Format = RL.C + ndec.ToString();
-            dgv.Columns[3].DefaultCellStyle.Format = RL.C + ndec.ToString();
-            dgv.Columns[4].DefaultCellStyle.Format = RL.C + ndec.ToString();
+            dgv.Columns[2].DefaultCellStyle.Format = global::A.RL.C + ndec.ToString();
+            dgv.Columns[3].DefaultCellStyle.Format = global::A.RL.C + ndec.ToString();
+            dgv.Columns[4].DefaultCellStyle.Format = global::A.RL.C + ndec.ToString();
 
             dgv.Columns[0].Width = 50;
             dgv.Columns[2].Width = 80;
@@ -214,7 +214,7 @@ namespace A
             DataGridViewRow gvr = this.FB.SelectedRows[0]; 
             gvr.Selected = false;
 
-            if (this.FB.Rows[gvr.Index].Cells[IL.B].Value == null) return;
+            if (this.FB.Rows[gvr.Index].Cells[global::A.IL.B].Value == null) return;
             global::VD.EI pr = global::VD.EI.Miscellaneous;
             // Column 0 must be non-null here; only the IL.B cell is checked above.
             pr = global::A.ID.VE(this.FB.Rows[gvr.Index].Cells[0].Value.ToString());
@@ -238,12 +238,12 @@ namespace A
 
             if (this.FB.Rows[e.RowIndex].Cells[0].Value == null) return;
 
-            if (this.FB.Rows[e.RowIndex].Cells[IL.B].Value == null) return;
+            if (this.FB.Rows[e.RowIndex].Cells[global::A.IL.B].Value == null) return;
 
-            double Value = KL.B;
+            double Value = global::A.KL.B;
             double value;
             // IL.T is not null-checked, so a row with a null IL.T cell throws here.
-            if (double.TryParse(this.FB.Rows[e.RowIndex].Cells[IL.T].Value.ToString(), out value))
+            if (double.TryParse(this.FB.Rows[e.RowIndex].Cells[global::A.IL.T].Value.ToString(), out value))
             {
                 Value = value;
                 global::A.CD.LI(Value);
@@ -420,11 +420,11 @@ namespace A
         {
             if (this.YI.BackColor == global::A.ID.ButtonInactiveColor)
             {
-                this.MZ.SetToolTip(this.YI, WL.IJ);
+                this.MZ.SetToolTip(this.YI, global::A.WL.IJ);
             }
             else
             {
-                this.MZ.SetToolTip(this.YI, WL.JJ);
+                this.MZ.SetToolTip(this.YI, global::A.WL.JJ);
             }
         }
 
@@ -479,40 +479,40 @@ namespace A
             dgv.RowHeadersDefaultCellStyle.BackColor = global::A.ID.GridWriteColor;
             dgv.DefaultCellStyle.SelectionBackColor = global::A.RB.DefaultGridHighlightColor;		// highlight color
 
-            dgv.Columns[0].HeaderText = WL.CV;
-            dgv.Columns[IL.B].HeaderText = GL.LumpNC;
-            dgv.Columns[IL.R].HeaderText = RL.Percent;
-            dgv.Columns[IL.T].HeaderText = GL.TZ;
-            dgv.Columns[IL.H].HeaderText = GL.O;
-            dgv.Columns[IL.L].HeaderText = GL.CutTemperature;
-            dgv.Columns[IL.Y].HeaderText = GL.AssayRow;
+            dgv.Columns[0].HeaderText = global::A.WL.CV;
+            dgv.Columns[global::A.IL.B].HeaderText = GL.LumpNC;
+            dgv.Columns[global::A.IL.R].HeaderText = global::A.RL.Percent;
+            dgv.Columns[global::A.IL.T].HeaderText = GL.TZ;
+            dgv.Columns[global::A.IL.H].HeaderText = GL.O;
+            dgv.Columns[global::A.IL.L].HeaderText = GL.CutTemperature;
+            dgv.Columns[global::A.IL.Y].HeaderText = GL.AssayRow;
             dgv.Columns[7].HeaderText = string.Empty;
 
-            dgv.Columns[IL.R].DefaultCellStyle.Format = global::A.JL.K();
-            dgv.Columns[IL.T].DefaultCellStyle.Format = global::A.JL.Y();
+            dgv.Columns[global::A.IL.R].DefaultCellStyle.Format = global::A.JL.K();
+            dgv.Columns[global::A.IL.T].DefaultCellStyle.Format = global::A.JL.Y();
 
             // The format goes on column IL.H for mode J.S and on IL.O otherwise. IL.O is hidden
             // below unless it shares an index with a visible column.
             if ((int)global::A.ML.V == J.S)
             {
-                dgv.Columns[IL.H].DefaultCellStyle.Format = WL.G;
+                dgv.Columns[global::A.IL.H].DefaultCellStyle.Format = global::A.WL.G;
 
             }
             else
             {
-                dgv.Columns[IL.O].DefaultCellStyle.Format = WL.H;
+                dgv.Columns[global::A.IL.O].DefaultCellStyle.Format = global::A.WL.H;
             }
-            dgv.Columns[IL.L].DefaultCellStyle.Format = RL.C + ndec.ToString();
-            dgv.Columns[IL.Y].DefaultCellStyle.Format = RL.C + ndec.ToString();
-            dgv.Columns[7].DefaultCellStyle.Format = RL.C + ndec.ToString();
+            dgv.Columns[global::A.IL.L].DefaultCellStyle.Format = global::A.RL.C + ndec.ToString();
+            dgv.Columns[global::A.IL.Y].DefaultCellStyle.Format = global::A.RL.C + ndec.ToString();
+            dgv.Columns[7].DefaultCellStyle.Format = global::A.RL.C + ndec.ToString();
 
-            dgv.Columns[IL.K].Width = 100;
-            dgv.Columns[IL.B].Width = 100;
-            dgv.Columns[IL.R].Width = 100;
-            dgv.Columns[IL.T].Width = 100;
-            dgv.Columns[IL.H].Width = 100;
-            dgv.Columns[IL.L].Width = 100;
-            dgv.Columns[IL.Y].Width = 100;
+            dgv.Columns[global::A.IL.K].Width = 100;
+            dgv.Columns[global::A.IL.B].Width = 100;
+            dgv.Columns[global::A.IL.R].Width = 100;
+            dgv.Columns[global::A.IL.T].Width = 100;
+            dgv.Columns[global::A.IL.H].Width = 100;
+            dgv.Columns[global::A.IL.L].Width = 100;
+            dgv.Columns[global::A.IL.Y].Width = 100;
             dgv.Columns[7].Width = 100;
 
             foreach (var col in dgv.Columns)
@@ -529,13 +529,13 @@ namespace A
                 dataGridViewColumn.Visible = false;
             }
 
-            dgv.Columns[IL.K].Visible = true;
-            dgv.Columns[IL.B].Visible = true;
-            dgv.Columns[IL.R].Visible = true;
-            dgv.Columns[IL.T].Visible = true;
-            dgv.Columns[IL.H].Visible = true;
-            dgv.Columns[IL.L].Visible = true;
-            dgv.Columns[IL.Y].Visible = true;
+            dgv.Columns[global::A.IL.K].Visible = true;
+            dgv.Columns[global::A.IL.B].Visible = true;
+            dgv.Columns[global::A.IL.R].Visible = true;
+            dgv.Columns[global::A.IL.T].Visible = true;
+            dgv.Columns[global::A.IL.H].Visible = true;
+            dgv.Columns[global::A.IL.L].Visible = true;
+            dgv.Columns[global::A.IL.Y].Visible = true;
             dgv.Columns[7].Visible = true;
 
             // Column 8 must exist. Freezing it also pins every column to its left when scrolling

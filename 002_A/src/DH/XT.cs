@@ -19,9 +19,9 @@ namespace A
             // A selected row's index is never negative, so this guard does not cover an empty
             // selection.
             if (OL.SelectedRows[0].Index < 0) return string.Empty;
-            else if (OL.Rows[OL.SelectedRows[0].Index].Cells[IL.B].Value == null) return string.Empty;
+            else if (OL.Rows[OL.SelectedRows[0].Index].Cells[global::A.IL.B].Value == null) return string.Empty;
             WB = OL.SelectedRows[0].Index;
-            return OL.Rows[WB].Cells[IL.B].Value.ToString();
+            return OL.Rows[WB].Cells[global::A.IL.B].Value.ToString();
         }
 
         /// <summary>
@@ -57,14 +57,14 @@ namespace A
 
             // The row must be within range and both cells must be non-null, or this throws. Only
             // the empty-grid case is guarded above.
-            string Component = OL.Rows[row].Cells[IL.B].Value.ToString();
+            string Component = OL.Rows[row].Cells[global::A.IL.B].Value.ToString();
             double Percent = EL.A;
             // A failed parse leaves Percent at 0, not NaN, so the NaN test below only catches text
             // that parses as NaN. The parse result is not checked.
-            bool result = double.TryParse(OL.Rows[row].Cells[IL.T].Value.ToString(), out Percent);
+            bool result = double.TryParse(OL.Rows[row].Cells[global::A.IL.T].Value.ToString(), out Percent);
             if (double.IsNaN(Percent)) return false;    // empty
 
-            string message = RL.YE + Component + RL.Colon + Percent.ToString(CL.B) + RL.YQ;
+            string message = global::A.RL.YE + Component + global::A.RL.Colon + Percent.ToString(global::A.CL.B) + global::A.RL.YQ;
             DialogResult dr = MessageBox.Show(message, global::A.RB.MessageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (dr == DialogResult.No) return false;
 
@@ -87,7 +87,7 @@ namespace A
                 {
                     // This is a direct unbox, so the cell must hold a boxed double. Any other
                     // type, such as text, throws InvalidCastException.
-                    return (double)gvr.Cells[IL.T].Value;
+                    return (double)gvr.Cells[global::A.IL.T].Value;
                 }
             }
             return EL.A;
@@ -103,8 +103,8 @@ namespace A
             foreach (DataGridViewRow gvr in GV.Rows)
             {
                 if (gvr.Cells[0].Value == null) return false;
-                if (gvr.Cells[IL.B].Value == null) return false;
-                if (gvr.Cells[IL.T].Value == null) { return false; }
+                if (gvr.Cells[global::A.IL.B].Value == null) return false;
+                if (gvr.Cells[global::A.IL.T].Value == null) { return false; }
             }
             return true;
         }
