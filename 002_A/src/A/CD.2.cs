@@ -264,7 +264,7 @@ namespace A
 
       global::A.UE.IZ();
       global::A.UE.DZ(false);
-      FB.TT(MainForm.ChartSampleMethod, VD.GB.E, dHAMethodFileName);
+      global::A.FB.TT(MainForm.ChartSampleMethod, VD.GB.E, dHAMethodFileName);
 
       MainForm.InitializeReferencePlotLineColors(VD.TI.B);
 
@@ -297,7 +297,7 @@ namespace A
 
       MainForm.ClearGrids();
 
-      FB.WT();
+      global::A.FB.WT();
     }
 
     /// <summary>
@@ -347,10 +347,10 @@ namespace A
       MainForm.Refresh();
 
       //save the updated reference data to the file
-      FB.GB(MainForm.ChartSampleMethod);
+      global::A.FB.GB(MainForm.ChartSampleMethod);
 
       //Load the Line Item in the file
-      FB.LT(MainForm.ChartSampleMethod);
+      global::A.FB.LT(MainForm.ChartSampleMethod);
       System.Windows.Forms.Cursor.Current = prevCursor;
     }
 
@@ -408,7 +408,7 @@ namespace A
       List<AH> uiGridComponents = MainForm.UIReferenceComponents;
       S(ref uiGridComponents, common.UIReferenceComponents);
       MainForm.Refresh();
-      FB.LT(MainForm.ChartSampleMethod);
+      global::A.FB.LT(MainForm.ChartSampleMethod);
     }
 
     /// <summary>
@@ -449,7 +449,7 @@ namespace A
       S(ref uiGridComponents, common.UIReferenceComponents);
 
       MainForm.Refresh();
-      FB.LT(MainForm.ChartSampleMethod);
+      global::A.FB.LT(MainForm.ChartSampleMethod);
 
     }
 
@@ -512,7 +512,7 @@ namespace A
       global::A.UE.IZ();
       global::A.UE.DZ(false);
 
-      FB.LT(MainForm.ChartSampleMethod);
+      global::A.FB.LT(MainForm.ChartSampleMethod);
     }
 
     /// <summary>
@@ -550,7 +550,7 @@ namespace A
       global::A.UE.IZ();
       global::A.UE.DZ(false);
 
-      FB.LT(MainForm.ChartSampleMethod);
+      global::A.FB.LT(MainForm.ChartSampleMethod);
     }
 
     /// <summary>
@@ -676,9 +676,9 @@ namespace A
     /// </summary>
     public static void WE()
     {
-      if (FB.SamplePeakSelected == null) return;
+      if (global::A.FB.SamplePeakSelected == null) return;
 
-      UU samplePeak = FB.SamplePeakSelected;
+      UU samplePeak = global::A.FB.SamplePeakSelected;
 
       string paraffinName = samplePeak.Name;
       string paraffinGroup = samplePeak.Group;
@@ -734,7 +734,7 @@ namespace A
 
       PB();
 
-      FB.LT(MainForm.ChartSampleMethod);
+      global::A.FB.LT(MainForm.ChartSampleMethod);
     }
 
 
@@ -760,7 +760,7 @@ namespace A
       if (global::A.AH.AZ(component))
       {
         message = Constants.MSG_DT001;
-        KB.B(message);
+        global::A.KB.B(message);
         return;
       }
 
@@ -788,7 +788,7 @@ namespace A
       }
 
       MainForm.RemoveReferenceParaffin(iDParaffin);
-      FB.LT(MainForm.ChartSampleMethod);
+      global::A.FB.LT(MainForm.ChartSampleMethod);
     }
 
     /// <summary>
@@ -804,7 +804,7 @@ namespace A
       //No valid peaks selected from the Component gGrid
       if (uISelectedValidComponents.Count == 0)
       {
-        KB.B(Constants.MSG_DT003, Constants.MessageBoxTitle);
+        global::A.KB.B(Constants.MSG_DT003, Constants.MessageBoxTitle);
         return;
       }
 
@@ -833,7 +833,7 @@ namespace A
       MainForm.UpdateGridRowSelection(MainForm.ReferenceParaffinGrid);
       MainForm.Refresh();
 
-      FB.LT(MainForm.ChartSampleMethod);
+      global::A.FB.LT(MainForm.ChartSampleMethod);
     }
 
     /// <summary>
@@ -898,7 +898,7 @@ namespace A
 
       PB();
 
-      FB.LT(MainForm.ChartSampleMethod);
+      global::A.FB.LT(MainForm.ChartSampleMethod);
     }
 
     /// <summary>
@@ -921,7 +921,7 @@ namespace A
       MainForm.UpdateGridRowColors(MainForm.ReferenceParaffinGrid);
       MainForm.UpdateGridRowSelection(MainForm.ReferenceParaffinGrid);
       MainForm.Refresh();
-      FB.LT(MainForm.ChartSampleMethod);
+      global::A.FB.LT(MainForm.ChartSampleMethod);
     }
 
     /// <summary>
@@ -955,21 +955,21 @@ namespace A
       // The cursor is not restored on this path, unlike the other early returns.
       if (fileLockedError == true)
       {
-        KB.B(KB.U(), Constants.MessageBoxTitle);
+        global::A.KB.B(global::A.KB.U(), Constants.MessageBoxTitle);
         return;
       }
 
       MainForm.SaveReferenceMethod(VD.AB.B);
 
-      KB.B(Constants.MSG_DT008, Constants.MessageBoxTitle);
+      global::A.KB.B(Constants.MSG_DT008, Constants.MessageBoxTitle);
     }
 
 
     public static void VT(Steema.TeeChart.TChart tChart)
     {
       global::A.UE.I();
-      FB.UT(tChart);
-      FB.SL(true);
+      global::A.FB.UT(tChart);
+      global::A.FB.SL(true);
     }
 
     /// <summary>
@@ -977,7 +977,7 @@ namespace A
     /// </summary>
     public static void ZT()
     {
-      KB.R(Constants.MSG_DT009);
+      global::A.KB.R(Constants.MSG_DT009);
 
       //Clear the Graph and display a new blank chart so that the
       //reference can be run from the file browser
@@ -988,14 +988,14 @@ namespace A
       {
         MainForm.UIReferenceNormalParaffins = null;
         MainForm.UIReferenceNormalParaffins = Q(VD.TI.B);
-        FB.OT(FB.Reference1Chart);
+        global::A.FB.OT(global::A.FB.Reference1Chart);
       }
 
       BD(false);
       MainForm.ResetView();
-      FB.WT();
+      global::A.FB.WT();
 
-      KB.R(Constants.MSG_DT010);
+      global::A.KB.R(Constants.MSG_DT010);
     }
 
     /// <summary>
@@ -1004,7 +1004,7 @@ namespace A
     /// </summary>
     public static void ET(bool refreshChart = false)
     {
-      KB.R(Constants.MSG_DT011);
+      global::A.KB.R(Constants.MSG_DT011);
 
       //Get the current cursor and set the cursor to Hour Glass, since
       //this method implementation could take a few seconds...
@@ -1030,14 +1030,14 @@ namespace A
       global::A.UE.IZ();
       global::A.UE.RZ(refreshChart);
 
-      FB.GB(MainForm.ChartSampleMethod);
+      global::A.FB.GB(MainForm.ChartSampleMethod);
 
       TB();
 
-      FB.LT(MainForm.ChartSampleMethod);
+      global::A.FB.LT(MainForm.ChartSampleMethod);
 
       System.Windows.Forms.Cursor.Current = prevCursor;
-      KB.R(Constants.MSG_DT012);
+      global::A.KB.R(Constants.MSG_DT012);
     }
 
     /// <summary>
@@ -1046,7 +1046,7 @@ namespace A
     /// </summary>
     public static void BT(ref bool doCalcsOK, bool handleGridEvent, UU normalParaffin, AH component)
     {
-      KB.R(Constants.MSG_DT023);
+      global::A.KB.R(Constants.MSG_DT023);
       doCalcsOK = false;
       if ((normalParaffin == null) || (component == null)) return;
 
@@ -1088,16 +1088,16 @@ namespace A
 
       doCalcsOK = true;
 
-      KB.R(Constants.MSG_DT024);
+      global::A.KB.R(Constants.MSG_DT024);
       return;
     }
 
     //Associate reference paraffin with the selected sample plot paraffin peak
     public static void IT()
     {
-      KB.R(Constants.MSG_DT025);
-      if (FB.SamplePeakSelected == null) return;
-      UU samplePeak = FB.SamplePeakSelected;
+      global::A.KB.R(Constants.MSG_DT025);
+      if (global::A.FB.SamplePeakSelected == null) return;
+      UU samplePeak = global::A.FB.SamplePeakSelected;
 
       string paraffinName = samplePeak.Name;
       string paraffinGroup = samplePeak.Group;
@@ -1141,10 +1141,10 @@ namespace A
       PB();
       TB();
 
-      FB.LT(MainForm.ChartSampleMethod);
+      global::A.FB.LT(MainForm.ChartSampleMethod);
       MainForm.SampleIsDirty = true;
 
-      KB.R(Constants.MSG_DT026);
+      global::A.KB.R(Constants.MSG_DT026);
     }
 
   }

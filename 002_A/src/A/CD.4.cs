@@ -20,10 +20,10 @@ namespace A
 		/// </summary>
 		static public void FormChartsForSelectedSampleType() {
 
-			FB.Reference1Chart.Series[GC.T(117580)].Color = FB.VT;
-			FB.Reference1Chart.Header.Font.Color = FB.VT;
+			global::A.FB.Reference1Chart.Series[GC.T(117580)].Color = global::A.FB.VT;
+			global::A.FB.Reference1Chart.Header.Font.Color = global::A.FB.VT;
 
-			FB.Reference1Chart.Refresh();
+			global::A.FB.Reference1Chart.Refresh();
 
 		} // end method FormChartsForSelectedSampleType		
 		
@@ -33,10 +33,10 @@ namespace A
 		/// </summary>
 		static public void FormReference2Charts() {
 
-			FB.Reference2Chart.Series[GC.T(117584)].Color = FB.ZT;
-			FB.Reference2Chart.Header.Font.Color = FB.ZT;
+			global::A.FB.Reference2Chart.Series[GC.T(117584)].Color = global::A.FB.ZT;
+			global::A.FB.Reference2Chart.Header.Font.Color = global::A.FB.ZT;
 
-			FB.Reference2Chart.Refresh();
+			global::A.FB.Reference2Chart.Refresh();
 
 		} // end method FormReference2Charts
 
@@ -45,7 +45,7 @@ namespace A
 		/// </summary>
 		static public void FormSampleChartHeader() {
 
-			FB.SampleChart.Header.Visible = WK.M;
+			global::A.FB.SampleChart.Header.Visible = global::A.WK.M;
 
 		} // end method FormSampleChartHeader
 
@@ -54,7 +54,7 @@ namespace A
 		/// </summary>
 		static public void FormReference1ChartHeader() {
 
-			FB.Reference1Chart.Header.Visible = WK.VZ;
+			global::A.FB.Reference1Chart.Header.Visible = global::A.WK.VZ;
 
 		} // end method FormReference1ChartHeader
 
@@ -63,7 +63,7 @@ namespace A
 		/// </summary>
 		static public void FormReference2ChartHeader() {
 
-			FB.Reference2Chart.Header.Visible = WK.ZZ;
+			global::A.FB.Reference2Chart.Header.Visible = global::A.WK.ZZ;
 
 		} // end method FormReference2ChartHeader
 
@@ -74,8 +74,8 @@ namespace A
 
 			// Both calls run on the same chart; keep this order, because the second call runs
 			// after the first has acted on the chart.
-			FB.JT(FB.SampleChart);
-			FB.ST(FB.SampleChart);
+			global::A.FB.JT(global::A.FB.SampleChart);
+			global::A.FB.ST(global::A.FB.SampleChart);
 
 		} // end method DrawSampleChart
 
@@ -84,8 +84,8 @@ namespace A
 		/// </summary>
 		static public void DrawReference1Chart() {
 
-			FB.JT(FB.Reference1Chart);
-			FB.ST(FB.Reference1Chart);
+			global::A.FB.JT(global::A.FB.Reference1Chart);
+			global::A.FB.ST(global::A.FB.Reference1Chart);
 
 		} // end method DrawReference1Chart
 
@@ -94,8 +94,8 @@ namespace A
 		/// </summary>		
 		static public void DrawReference2Chart() {
 
-			FB.JT(FB.Reference2Chart);
-			FB.ST(FB.Reference2Chart);
+			global::A.FB.JT(global::A.FB.Reference2Chart);
+			global::A.FB.ST(global::A.FB.Reference2Chart);
 
 		} // end method DrawReference2Chart
 
@@ -108,7 +108,7 @@ namespace A
 			Cursor cur = MainForm.Cursor;
 			MainForm.Cursor = Cursors.WaitCursor;
 
-			FB.SB();
+			global::A.FB.SB();
 			MainForm.OJ();
 			MainForm.CLZ();
 
@@ -167,25 +167,25 @@ namespace A
 
 		static public string SelectedChart() {
 
-			if (FB.ActiveChart == null) {
+			if (global::A.FB.ActiveChart == null) {
 				return null;
 			}
-			if (FB.ActiveChart.Name == null) {
+			if (global::A.FB.ActiveChart.Name == null) {
 				return null;
 			}
 
-			return FB.ActiveChart.Name;
+			return global::A.FB.ActiveChart.Name;
 			
 		} // end method SelectedChart
 
 		public static bool SampleChartSelected(TChart tChart)
 		{
-			return FB.KI(tChart);
+			return global::A.FB.KI(tChart);
 		}
 
 		public static bool Reference1ChartSelected(TChart tChart)
 		{
-			return FB.YI(tChart);
+			return global::A.FB.YI(tChart);
 		}
 
 		/// <summary>
@@ -193,7 +193,7 @@ namespace A
 		/// </summary>
 		static public void ProcessAllData() {
 
-			KB.R(global::A.WC.E(154619), GC.T(117588) != 0);
+			global::A.KB.R(global::A.WC.E(154619), GC.T(117588) != 0);
 
 			// Every batch entry point leaves early on the same two checks before doing any work,
 			// so a new entry point should repeat them.
@@ -218,7 +218,7 @@ namespace A
 					// The file list is read here only to size the progress message; DoEvents lets
 					// the status box paint before the long batch run blocks the UI thread.
 					List<string> fileList = BatchFilesForProcessing();
-					KB.Z(KB.PZ(fileList.Count));
+					global::A.KB.Z(global::A.KB.PZ(fileList.Count));
 					System.Windows.Forms.Application.DoEvents();
 
 				}
@@ -230,7 +230,7 @@ namespace A
 				// Closes the status box only if it was opened above, so every KB.Z has a matching
 				// KB.E.
 				if (displayStatusBox) {
-					KB.E();
+					global::A.KB.E();
 					System.Windows.Forms.Application.DoEvents();
 				}
 
@@ -241,7 +241,7 @@ namespace A
 			theForm.TopMost = GC.T(117632) != 0;
 			theForm.ShowDialog();
 
-			KB.R(global::A.WC.E(154668), GC.T(117636) != 0);
+			global::A.KB.R(global::A.WC.E(154668), GC.T(117636) != 0);
 
 		} // End method ProcessAllData
 
@@ -249,7 +249,7 @@ namespace A
 
 		static public void PostCalculateData() {
 
-			KB.R(global::A.WC.E(154882), GC.T(117720) != 0);
+			global::A.KB.R(global::A.WC.E(154882), GC.T(117720) != 0);
 
 			if (QY() == (GC.T(117724) != 0))
 				return;
@@ -271,38 +271,38 @@ namespace A
 
 				if (displayStatusBox) {
 					List<string> fileList = BatchFilesForProcessing();
-					KB.Z(KB.PZ(fileList.Count));
+					global::A.KB.Z(global::A.KB.PZ(fileList.Count));
 					System.Windows.Forms.Application.DoEvents();
 				}
 
 				new WN((VD.BI)GC.T(117756));
 
 				if (displayStatusBox) {
-					KB.E();
+					global::A.KB.E();
 					System.Windows.Forms.Application.DoEvents();
 				}
 
 			}
 
-			if (QH()) XL.Q((VD.ZI)GC.T(117760), "");
-			if (OH()) XL.Q((VD.ZI)GC.T(117764), "");
+			if (QH()) global::A.XL.Q((VD.ZI)GC.T(117760), "");
+			if (OH()) global::A.XL.Q((VD.ZI)GC.T(117764), "");
 
 			// The second test compares GH() with a constant, so the two XL.O calls cover both
 			// outcomes of GH and one of them runs each time WH() is true.
 			if (WH()) {
-				if (GH()) XL.O((VD.ZI)GC.T(117768), "");
-				if (GH() == (GC.T(117772) != 0)) XL.O((VD.ZI)GC.T(117776), "");
+				if (GH()) global::A.XL.O((VD.ZI)GC.T(117768), "");
+				if (GH() == (GC.T(117772) != 0)) global::A.XL.O((VD.ZI)GC.T(117776), "");
 			}
 
-			if (JH()) XL.G();
+			if (JH()) global::A.XL.G();
 
-			KB.R(global::A.WC.E(154947), GC.T(117780) != 0);
+			global::A.KB.R(global::A.WC.E(154947), GC.T(117780) != 0);
 
 		} // End method PostCalculateData
 
 		static public void SaveBatchResults() {
 
-			KB.R(global::A.WC.E(155008), GC.T(117784) != 0);
+			global::A.KB.R(global::A.WC.E(155008), GC.T(117784) != 0);
 
 			if (QY() == (GC.T(117788) != 0))
 				return;
@@ -344,9 +344,9 @@ namespace A
 			if (HasBatchFilesForProcessing() && global::A.WN.FormulaResults == null)
 				new WN((VD.BI)GC.T(117828));
 
-			WL.ZL(fileName);
+			global::A.WL.ZL(fileName);
 
-			KB.R(global::A.WC.E(155131), GC.T(117832) != 0);
+			global::A.KB.R(global::A.WC.E(155131), GC.T(117832) != 0);
 
 		} // End method SaveBatchResults
 
@@ -362,14 +362,14 @@ namespace A
 
 				if (displayStatusBox) {
 					List<string> fileList = BatchFilesForProcessing();
-					KB.Z(KB.PZ(fileList.Count));
+					global::A.KB.Z(global::A.KB.PZ(fileList.Count));
 					System.Windows.Forms.Application.DoEvents();
 				}
 
 				new WN((VD.BI)GC.T(117864));
 
 				if (displayStatusBox) {
-					KB.E();
+					global::A.KB.E();
 					System.Windows.Forms.Application.DoEvents();
 				}
 
@@ -377,9 +377,9 @@ namespace A
 
 			// The batch step above runs before this message appears; SaveBatchResults then repeats
 			// its own early checks, and KB.E closes the message on every return path of the save.
-			KB.Z(global::A.WC.E(155250));
+			global::A.KB.Z(global::A.WC.E(155250));
 			SaveBatchResults();
-			KB.E();
+			global::A.KB.E();
 
 		} // End method ProcessBatchAndSave
 
@@ -404,7 +404,7 @@ namespace A
             }
             catch (Exception ex) {
 				string error = global::A.WC.E(155325) + ex.Message;
-				KB.B(error, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(117892), (MessageBoxIcon)GC.T(117896), GC.T(117900) != 0);
+				global::A.KB.B(error, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(117892), (MessageBoxIcon)GC.T(117896), GC.T(117900) != 0);
             }
 
 		} // End method OpenPDF
@@ -423,7 +423,7 @@ namespace A
             catch (Exception ex) {
 
                 string myString = global::A.WC.E(155411) + ex.Message;
-                KB.B(myString, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(117908), (MessageBoxIcon)GC.T(117912), GC.T(117916) != 0);
+                global::A.KB.B(myString, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(117908), (MessageBoxIcon)GC.T(117912), GC.T(117916) != 0);
             }
 
         }
@@ -442,7 +442,7 @@ namespace A
             catch (Exception ex) {
 
 				string myString = global::A.WC.E(155478) + ex.Message;
-                KB.B(myString, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(117924), (MessageBoxIcon)GC.T(117928), GC.T(117932) != 0);
+                global::A.KB.B(myString, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(117924), (MessageBoxIcon)GC.T(117928), GC.T(117932) != 0);
 
             }
 
@@ -456,7 +456,7 @@ namespace A
 
 			bool specialFormulaIsDefined = IsSpecialFormulaDefined();
 			if (specialFormulaIsDefined == (GC.T(117940) != 0)) {
-				KB.B(KB.HZ(), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(117944), (MessageBoxIcon)GC.T(117948), GC.T(117952) != 0);
+				global::A.KB.B(global::A.KB.HZ(), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(117944), (MessageBoxIcon)GC.T(117948), GC.T(117952) != 0);
 
 			} else {
 				ZT theForm = new ZT();
@@ -756,7 +756,7 @@ namespace A
 			global::A.FF.V(ref result);
 
 			if (result == (GC.T(118364) != 0)) {
-				KB.B(KB.IZ(), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(118368), (MessageBoxIcon)GC.T(118372), GC.T(118376) != 0);
+				global::A.KB.B(global::A.KB.IZ(), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(118368), (MessageBoxIcon)GC.T(118372), GC.T(118376) != 0);
 			}
 		}
 
@@ -839,7 +839,7 @@ namespace A
                 errorCondition = GC.T(118444) != 0;
 
 			if (errorCondition) {
-				KB.B(messageString, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(118448), (MessageBoxIcon)GC.T(118452), GC.T(118456) != 0);
+				global::A.KB.B(messageString, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(118448), (MessageBoxIcon)GC.T(118452), GC.T(118456) != 0);
 			} else {
 				System.Diagnostics.Process.Start(fileName);
 			} // End if { True }
@@ -858,7 +858,7 @@ namespace A
                 errorCondition = GC.T(118472) != 0;
 
             if (errorCondition) {
-				KB.B(messageString, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(118476), (MessageBoxIcon)GC.T(118480), GC.T(118484) != 0);
+				global::A.KB.B(messageString, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(118476), (MessageBoxIcon)GC.T(118480), GC.T(118484) != 0);
 			} else System.Diagnostics.Process.Start(fileName);
 
         } // End method ViewMessageLogFile()
@@ -875,7 +875,7 @@ namespace A
 
             if (errorCondition) {
 
-				KB.B(messageString, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(118504), (MessageBoxIcon)GC.T(118508), GC.T(118512) != 0);
+				global::A.KB.B(messageString, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(118504), (MessageBoxIcon)GC.T(118508), GC.T(118512) != 0);
 
             } else System.Diagnostics.Process.Start(fileName);
 

@@ -1233,67 +1233,67 @@ namespace A
 
         public static List<string> JN()
         {
-            return LB.Z();
+            return global::A.LB.Z();
         }
 
         public static List<string> AN()
         {
-            return LB.E();
+            return global::A.LB.E();
         }
 
         public static List<string> SN()
         {
-            return LB.T();
+            return global::A.LB.T();
         }
 
         public static List<string> PN()
         {
-            return LB.L();
+            return global::A.LB.L();
         }
 
         public static void MN(string value)
         {
-            LB.R(value);
+            global::A.LB.R(value);
         }
 
         public static void VC(string value)
         {
-            LB.D(value);
+            global::A.LB.D(value);
         }
 
         public static void ZC(string value)
         {
-            LB.K(value);
+            global::A.LB.K(value);
         }
 
         public static void EC(string value)
         {
-            LB.Y(value);
+            global::A.LB.Y(value);
         }
 
         public static void TC(string value)
         {
-            LB.F(value);
+            global::A.LB.F(value);
         }
 
         public static List<string> LC()
         {
-            return LB.B();
+            return global::A.LB.B();
         }
 
         public static void BC(string value)
         {
-            LB.H(value);
+            global::A.LB.H(value);
         }
 
         public static List<string> IC()
         {
-            return LB.I();
+            return global::A.LB.I();
         }
 
         public static void RC(string value)
         {
-            LB.N(value);
+            global::A.LB.N(value);
         }
 
         /// <summary>
@@ -1307,7 +1307,7 @@ namespace A
             if (global::A.UE.DB() == (GC.T(120748) != 0))
             {
                 message = global::A.WC.E(156075);
-                KB.B(message, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(120752), (MessageBoxIcon)GC.T(120756), GC.T(120760) != 0);
+                global::A.KB.B(message, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(120752), (MessageBoxIcon)GC.T(120756), GC.T(120760) != 0);
             }
             else
             {
@@ -1328,7 +1328,7 @@ namespace A
             // While JY() holds, RZ.V is not called and only a message is shown.
             if (JY())
             {
-                KB.B(global::A.WC.E(156142), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(121568), (MessageBoxIcon)GC.T(121572), GC.T(121576) != 0);
+                global::A.KB.B(global::A.WC.E(156142), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(121568), (MessageBoxIcon)GC.T(121572), GC.T(121576) != 0);
             }
             else global::A.RZ.V(index);
         }
@@ -1372,7 +1372,7 @@ namespace A
         /// </summary>
         public static void WC()
         {
-            KB.R(global::A.WC.E(156499), GC.T(121712) != 0);
+            global::A.KB.R(global::A.WC.E(156499), GC.T(121712) != 0);
             bool isValid = GC.T(121716) != 0;
             string programPath = GetProgramPath(ref isValid);
             if (isValid == (GC.T(121720) != 0))
@@ -1388,7 +1388,7 @@ namespace A
             // is shown and the library is never loaded.
             if ((global::A.NZ.Y() > GC.T(121736)) == (GC.T(121740) != 0))
             {
-                KB.B(global::A.WC.E(153508), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(121744), (MessageBoxIcon)GC.T(121748), GC.T(121752) != 0);
+                global::A.KB.B(global::A.WC.E(153508), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(121744), (MessageBoxIcon)GC.T(121748), GC.T(121752) != 0);
             }
             else
             {
@@ -1397,12 +1397,12 @@ namespace A
                 // the previous state in place.
                 if ((global::A.UE.XB() > GC.T(121756)) == (GC.T(121760) != 0))
                 {
-                    KB.B(global::A.WC.E(153605), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(121764), (MessageBoxIcon)GC.T(121768), GC.T(121772) != 0);
+                    global::A.KB.B(global::A.WC.E(153605), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(121764), (MessageBoxIcon)GC.T(121768), GC.T(121772) != 0);
                 }
                 else
                 {
                     ML.V = (VD.XB)GC.T(121776);
-                    KB.R(global::A.WC.E(156572), GC.T(121780) != 0);
+                    global::A.KB.R(global::A.WC.E(156572), GC.T(121780) != 0);
                 }
             }
         }
@@ -1424,7 +1424,7 @@ namespace A
             // empty and existence checks.
             if (path == global::A.WC.E(124770))
             {
-                path = TK.F;
+                path = global::A.TK.F;
                 if (string.IsNullOrEmpty(path)) return string.Empty;
             }
             if (File.Exists(path) == (GC.T(121792) != 0)) return string.Empty;

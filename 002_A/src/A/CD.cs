@@ -54,7 +54,7 @@ namespace A
 		private static void D(string message)
 		{
 			string text = message + global::A.WC.E(141294);
-			KB.B(text, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112308), (MessageBoxIcon)GC.T(112312), GC.T(112316) != 0);
+			global::A.KB.B(text, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112308), (MessageBoxIcon)GC.T(112312), GC.T(112316) != 0);
 		}
 
 		public static void K(bool value)
@@ -64,13 +64,13 @@ namespace A
 		public static void Y()
 		{
 			string message = global::A.WC.E(141500);
-			KB.B(message, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112320), (MessageBoxIcon)GC.T(112324), GC.T(112328) != 0);
+			global::A.KB.B(message, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112320), (MessageBoxIcon)GC.T(112324), GC.T(112328) != 0);
 		}
 
 		private static void F(string message)
 		{
 			string text = message + global::A.WC.E(141601);
-			KB.B(text, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112332), (MessageBoxIcon)GC.T(112336), GC.T(112340) != 0);
+			global::A.KB.B(text, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112332), (MessageBoxIcon)GC.T(112336), GC.T(112340) != 0);
 		}
 
 		/// <summary>
@@ -375,7 +375,7 @@ namespace A
             // A failed library load shows the loader's message and leaves the grid untouched.
             if ((flag ? 1 : 0) == GC.T(112596))
 			{
-                KB.B(empty, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112600), (MessageBoxIcon)GC.T(112604), GC.T(112608) != 0);
+                global::A.KB.B(empty, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112600), (MessageBoxIcon)GC.T(112604), GC.T(112608) != 0);
 				return;
 			}
 
@@ -403,7 +403,7 @@ namespace A
 				global::A.NZ.AL(list);
 				global::A.UE.OE();
 				LB();
-                FB.LT(CD.MainForm.cd);
+                global::A.FB.LT(CD.MainForm.cd);
             }
 		}
 
@@ -455,7 +455,7 @@ namespace A
 				global::A.NZ.AL(list);
 				global::A.UE.OE();
 				LB();
-                FB.LT(CD.MainForm.cd);
+                global::A.FB.LT(CD.MainForm.cd);
             }
 		}
 
@@ -493,7 +493,7 @@ namespace A
 				global::A.NZ.AL(list);
 				global::A.UE.OE();
                 LB();
-                FB.LT(CD.MainForm.cd);
+                global::A.FB.LT(CD.MainForm.cd);
                 MessageBox.Show(global::A.WC.E(21944));
 			}
 		}
@@ -575,7 +575,7 @@ namespace A
 
             if ((flag ? 1 : 0) == GC.T(112776))
 			{
-                KB.B(errorMessage, RB.MessageBoxTitle, 
+                global::A.KB.B(errorMessage, RB.MessageBoxTitle, 
                     (MessageBoxButtons)GC.T(112780), (MessageBoxIcon)GC.T(112784), GC.T(112788) != 0);
 				return;
 			}
@@ -726,11 +726,11 @@ namespace A
 			TL form = new TL();
 			if (type == (VD.TI)GC.T(112960))
 			{
-				form.samplePeak = FB.SamplePeakSelected;
+				form.samplePeak = global::A.FB.SamplePeakSelected;
 			}
 			if (type == (VD.TI)GC.T(112964))
 			{
-				form.samplePeak = FB.Reference1PeakSelected;
+				form.samplePeak = global::A.FB.Reference1PeakSelected;
 			}
 			form.StartPosition = (FormStartPosition)GC.T(112968);
 			form.IsNewReference = CD.MainForm.IsNewReference;

@@ -2408,7 +2408,7 @@ namespace A
                 NU temp = new NU();
                 double factor = 0.0;
                 factor = temp.K;
-                if (ML.V == SX.VA || ML.V == SX.RA)
+                if (global::A.ML.V == SX.VA || global::A.ML.V == SX.RA)
                 {
                     // With UseBunching off the divisor is 1. Example with a factor of 1:
                     // rtimeValue 2.5 gives 2500 - 1 = 2499, and a bunch factor of 3 then gives

@@ -41,7 +41,7 @@ namespace A
             // every case, so the next save starts unmarked.
             if ((int)upDown.Tag == global::A.GC.T(67884))
             {
-                WK.G = (int)upDown.Value;
+                global::A.WK.G = (int)upDown.Value;
             }
 
             upDown.Tag = global::A.GC.T(67888);
@@ -563,7 +563,7 @@ namespace A
            // The interval checks are independent ifs. If IK.W matches none of them, no button is
            // checked here. UZZ then clears all ten Tags, because checking a button above raises
            // its handler.
-           int interval = IK.W;
+           int interval = global::A.IK.W;
            if (interval == global::A.GC.T(68156)) this.XT.Checked = global::A.GC.T(68160) != 0;
 
            if (interval == global::A.GC.T(68164)) this.OT.Checked = global::A.GC.T(68168) != 0;
@@ -615,7 +615,7 @@ namespace A
         /// </summary>
         private void UVZ()
         {
-            this.VL.Checked = IK.U;
+            this.VL.Checked = global::A.IK.U;
             this.VL.Tag = global::A.GC.T(68236);
         }
 
@@ -624,7 +624,7 @@ namespace A
         /// </summary>
         private void NVZ()
         {
-            this.GT.Checked = IK.N;
+            this.GT.Checked = global::A.IK.N;
             this.GT.Tag = global::A.GC.T(68240);
         }
 
@@ -633,7 +633,7 @@ namespace A
         /// </summary>
         private void CVZ()
         {
-            this.ct.Value = Convert.ToDecimal(IK.X);
+            this.ct.Value = Convert.ToDecimal(global::A.IK.X);
             this.ct.Tag = global::A.GC.T(68244);
         }
 
@@ -642,7 +642,7 @@ namespace A
         /// </summary>
         private void QVZ()
         {
-            IU.Checked = IK.O;
+            IU.Checked = global::A.IK.O;
             IU.Tag = global::A.GC.T(68248);
         }
 
@@ -651,7 +651,7 @@ namespace A
         /// </summary>
         private void OVZ()
         {
-            this.ZT.Checked = IK.C;
+            this.ZT.Checked = global::A.IK.C;
             this.ZT.Tag = global::A.GC.T(68252);
         }
 
@@ -660,7 +660,7 @@ namespace A
         /// </summary>
         private void XVZ()
         {
-            ET.Checked = IK.Q;
+            ET.Checked = global::A.IK.Q;
             ET.Tag = global::A.GC.T(68256);
         }
 
@@ -669,7 +669,7 @@ namespace A
         /// </summary>
         private void WVZ()
         {
-            IT.Checked = YK.L;
+            IT.Checked = global::A.YK.L;
             IT.Tag = global::A.GC.T(68260);
         }
 
@@ -678,7 +678,7 @@ namespace A
         /// </summary>
         private void GVZ()
         {
-            BT.Checked = YK.T;
+            BT.Checked = global::A.YK.T;
             BT.Tag = global::A.GC.T(68264);
         }
 
@@ -687,7 +687,7 @@ namespace A
         /// </summary>
         private void JVZ()
         {
-            LT.Checked = YK.E;
+            LT.Checked = global::A.YK.E;
             LT.Tag = global::A.GC.T(68268);
         }
 
@@ -873,7 +873,7 @@ namespace A
                 TextBox textBox = this.DL;
                 if ((int)textBox.Tag == global::A.GC.T(68460))
                 {
-                    IK.D(filesetKey, textBox.Text.Trim(), ref hasError);
+                    global::A.IK.D(filesetKey, textBox.Text.Trim(), ref hasError);
                     // The Tag is reset whether or not the store reported an error. A failed folder
                     // is therefore not retried on the next save unless the user edits it again.
                     textBox.Tag = global::A.GC.T(68464);
@@ -886,7 +886,7 @@ namespace A
                 textBox = this.cq;
                 if ((int)textBox.Tag == global::A.GC.T(68476))
                 {
-                    IK.K(filesetKey, textBox.Text.Trim(), ref hasError);
+                    global::A.IK.K(filesetKey, textBox.Text.Trim(), ref hasError);
                     textBox.Tag = global::A.GC.T(68480);
 
                     if (hasError == (global::A.GC.T(68484) != 0)) errors.Add(global::A.WC.E(67011));
@@ -897,7 +897,7 @@ namespace A
                 textBox = this.BL;
                 if ((int)textBox.Tag == global::A.GC.T(68492))
                 {
-                    IK.Y(filesetKey, textBox.Text.Trim(), ref hasError);
+                    global::A.IK.Y(filesetKey, textBox.Text.Trim(), ref hasError);
                     textBox.Tag = global::A.GC.T(68496);
 
                     if (hasError == (global::A.GC.T(68500) != 0)) errors.Add(global::A.WC.E(67040));
@@ -908,7 +908,7 @@ namespace A
                 textBox = this.EL;
                 if ((int)textBox.Tag == global::A.GC.T(68508))
                 {
-                    IK.F(filesetKey, textBox.Text.Trim(), ref hasError);
+                    global::A.IK.F(filesetKey, textBox.Text.Trim(), ref hasError);
                     textBox.Tag = global::A.GC.T(68512);
 
                     if (hasError == (global::A.GC.T(68516) != 0)) errors.Add(global::A.WC.E(67069));
@@ -1145,35 +1145,35 @@ namespace A
            // the loading methods set. Otherwise the cast throws.
            if ((int)checkBox.Tag == global::A.GC.T(68988))
            {
-              IK.U = checkBox.Checked;
+              global::A.IK.U = checkBox.Checked;
               checkBox.Tag = global::A.GC.T(68992);
            }
 
            checkBox = this.GT;
            if ((int)checkBox.Tag == global::A.GC.T(68996))
            {
-              IK.N = checkBox.Checked;
+              global::A.IK.N = checkBox.Checked;
               checkBox.Tag = global::A.GC.T(69000);
             }
 
            checkBox = this.ZT;
            if ((int)checkBox.Tag == global::A.GC.T(69004))
            {
-              IK.C = checkBox.Checked;
+              global::A.IK.C = checkBox.Checked;
               checkBox.Tag = global::A.GC.T(69008);
            }
 
            checkBox = ET;
            if ((int)checkBox.Tag == global::A.GC.T(69012))
            {
-              IK.Q = checkBox.Checked;
+              global::A.IK.Q = checkBox.Checked;
               checkBox.Tag = global::A.GC.T(69016);
             }
 
            checkBox = IU;
            if ((int)checkBox.Tag == global::A.GC.T(69020))
            {
-              IK.O = checkBox.Checked;
+              global::A.IK.O = checkBox.Checked;
               checkBox.Tag = global::A.GC.T(69024);
            }
 
@@ -1181,21 +1181,21 @@ namespace A
            checkBox = IT;
            if ((int)checkBox.Tag == global::A.GC.T(69028))
            {
-              YK.L = checkBox.Checked;
+              global::A.YK.L = checkBox.Checked;
               checkBox.Tag = global::A.GC.T(69032);
             }
 
            checkBox = BT;
            if ((int)checkBox.Tag == global::A.GC.T(69036))
            {
-              YK.T = checkBox.Checked;
+              global::A.YK.T = checkBox.Checked;
               checkBox.Tag = global::A.GC.T(69040);
            }
 
            checkBox = LT;
            if ((int)checkBox.Tag == global::A.GC.T(69044))
            {
-              YK.E = checkBox.Checked;
+              global::A.YK.E = checkBox.Checked;
               checkBox.Tag = global::A.GC.T(69048);
            }
         }
@@ -1214,7 +1214,7 @@ namespace A
            // changed button keeps the changed mark.
            if ((int)radioButton.Tag == global::A.GC.T(69052))
            {
-              IK.W = global::A.GC.T(69056);
+              global::A.IK.W = global::A.GC.T(69056);
               radioButton.Tag = global::A.GC.T(69060);
               return;
            }
@@ -1222,7 +1222,7 @@ namespace A
            radioButton = OT;
            if ((int)radioButton.Tag == global::A.GC.T(69064))
            {
-              IK.W = global::A.GC.T(69068);
+              global::A.IK.W = global::A.GC.T(69068);
               radioButton.Tag = global::A.GC.T(69072);
               return;
             }
@@ -1230,7 +1230,7 @@ namespace A
            radioButton = QT;
            if ((int)radioButton.Tag == global::A.GC.T(69076))
            {
-              IK.W = global::A.GC.T(69080);
+              global::A.IK.W = global::A.GC.T(69080);
               radioButton.Tag = global::A.GC.T(69084);
               return;
             }
@@ -1238,7 +1238,7 @@ namespace A
            radioButton = CT;
            if ((int)radioButton.Tag == global::A.GC.T(69088))
            {
-              IK.W = global::A.GC.T(69092);
+              global::A.IK.W = global::A.GC.T(69092);
               radioButton.Tag = global::A.GC.T(69096);
               return;
             }
@@ -1246,7 +1246,7 @@ namespace A
            radioButton = NT;
            if ((int)radioButton.Tag == global::A.GC.T(69100))
            {
-              IK.W = global::A.GC.T(69104);
+              global::A.IK.W = global::A.GC.T(69104);
               radioButton.Tag = global::A.GC.T(69108);
               return;
             }
@@ -1254,7 +1254,7 @@ namespace A
            radioButton = UT;
            if ((int)radioButton.Tag == global::A.GC.T(69112))
            {
-              IK.W = global::A.GC.T(69116);
+              global::A.IK.W = global::A.GC.T(69116);
               radioButton.Tag = global::A.GC.T(69120);
               return;
             }
@@ -1262,7 +1262,7 @@ namespace A
            radioButton = HT;
            if ((int)radioButton.Tag == global::A.GC.T(69124))
            {
-              IK.W = global::A.GC.T(69128);
+              global::A.IK.W = global::A.GC.T(69128);
               radioButton.Tag = global::A.GC.T(69132);
               return;
             }
@@ -1270,7 +1270,7 @@ namespace A
            radioButton = FT;
            if ((int)radioButton.Tag == global::A.GC.T(69136))
            {
-              IK.W = global::A.GC.T(69140);
+              global::A.IK.W = global::A.GC.T(69140);
               radioButton.Tag = global::A.GC.T(69144);
               return;
             }
@@ -1278,7 +1278,7 @@ namespace A
            radioButton = YT;
            if ((int)radioButton.Tag == global::A.GC.T(69148))
            {
-              IK.W = global::A.GC.T(69152);
+              global::A.IK.W = global::A.GC.T(69152);
               radioButton.Tag = global::A.GC.T(69156);
               return;
             }
@@ -1286,7 +1286,7 @@ namespace A
            radioButton = KT;
            if ((int)radioButton.Tag == global::A.GC.T(69160))
            {
-              IK.W = global::A.GC.T(69164);
+              global::A.IK.W = global::A.GC.T(69164);
               radioButton.Tag = global::A.GC.T(69168);
             }
         }
@@ -1301,7 +1301,7 @@ namespace A
            // changed is written.
            if ((int)this.ct.Tag == global::A.GC.T(69172))
            {
-              IK.X = (int)ct.Value;
+              global::A.IK.X = (int)ct.Value;
               this.ct.Tag = global::A.GC.T(69176);
            }
         }

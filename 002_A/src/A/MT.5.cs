@@ -838,7 +838,7 @@ namespace A
             this.JH.Text = global::A.WC.E(69755);
             this.GH.Text = global::A.WC.E(69808);
             this.WH.Text = global::A.WC.E(69861);
-            List<ZZ> list = VZ.Z();
+            List<ZZ> list = global::A.VZ.Z();
             if (list == null) return;
             if (list.Count == global::A.GC.T(69880)) return;
             foreach (ZZ current in list)
@@ -963,7 +963,7 @@ namespace A
             VU.Text = finder.V.ToString();
             // DBZ runs before the saved list is read, and only when F is set.
             if (F) DBZ();
-            List<ZZ> list = VZ.Z();
+            List<ZZ> list = global::A.VZ.Z();
             int num = global::A.GC.T(70184);
             num = list.FindIndex(new Predicate<ZZ>(finder.Z));
             // FindIndex returns -1 when no entry matches. With no saved setup, the controls are

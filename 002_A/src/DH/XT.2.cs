@@ -33,7 +33,7 @@ namespace A
             int Mole = RR.Columns[4].Index;
 
             RR.Rows.Add();
-            RR.Rows[Row].Cells[0].Value = GL.PL;
+            RR.Rows[Row].Cells[0].Value = global::A.GL.PL;
             RR.Rows[Row].Cells[Mass].Value = lc.ParaffinsMassPercent;
             RR.Rows[Row].Cells[Volume].Value = lc.ParaffinsVolumePercent;
             RR.Rows[Row].Cells[Mole].Value = lc.ParaffinsMolePercent;
@@ -41,7 +41,7 @@ namespace A
 
             Row = 1;
             RR.Rows.Add();
-            RR.Rows[Row].Cells[0].Value = GL.PM;
+            RR.Rows[Row].Cells[0].Value = global::A.GL.PM;
             RR.Rows[Row].Cells[Mass].Value = lc.IsoParaffinsMassPercent;
             RR.Rows[Row].Cells[Volume].Value = lc.IsoParaffinsVolumePercent;
             RR.Rows[Row].Cells[Mole].Value = lc.IsoParaffinsMolePercent;
@@ -49,7 +49,7 @@ namespace A
 
             Row = 2;
             RR.Rows.Add();
-            RR.Rows[Row].Cells[0].Value = GL.PN;
+            RR.Rows[Row].Cells[0].Value = global::A.GL.PN;
             RR.Rows[Row].Cells[Mass].Value = lc.OlefinsMassPercent;
             RR.Rows[Row].Cells[Volume].Value = lc.OlefinsVolumePercent;
             RR.Rows[Row].Cells[Mole].Value = lc.OlefinsMolePercent;
@@ -57,7 +57,7 @@ namespace A
 
             Row = 3;
             int newRow = RR.Rows.Add();
-            RR.Rows[Row].Cells[0].Value = GL.PO;
+            RR.Rows[Row].Cells[0].Value = global::A.GL.PO;
             RR.Rows[Row].Cells[Mass].Value = lc.NaphthenesMassPercent;
             RR.Rows[Row].Cells[Volume].Value = lc.NaphthenesVolumePercent;
             RR.Rows[Row].Cells[Mole].Value = lc.NaphthenesMolePercent;
@@ -65,7 +65,7 @@ namespace A
 
             Row = 4;
             int newRow1 = RR.Rows.Add();
-            RR.Rows[Row].Cells[0].Value = GL.PA;
+            RR.Rows[Row].Cells[0].Value = global::A.GL.PA;
             RR.Rows[Row].Cells[Mass].Value = lc.AromaticsMassPercent;
             RR.Rows[Row].Cells[Volume].Value = lc.AromaticsVolumePercent;
             RR.Rows[Row].Cells[Mole].Value = lc.AromaticsMolePercent;
@@ -73,7 +73,7 @@ namespace A
 
             Row = 5;
             RR.Rows.Add();
-            RR.Rows[Row].Cells[0].Value = GL.PU;
+            RR.Rows[Row].Cells[0].Value = global::A.GL.PU;
             RR.Rows[Row].Cells[Mass].Value = lc.UnknownsMassPercent;
             RR.Rows[Row].Cells[Volume].Value = lc.UnknownsVolumePercent;
             RR.Rows[Row].Cells[Mole].Value = lc.UnknownsMolePercent;
@@ -81,7 +81,7 @@ namespace A
 
             Row = 6;
             RR.Rows.Add();
-            RR.Rows[Row].Cells[0].Value = GL.OXY;
+            RR.Rows[Row].Cells[0].Value = global::A.GL.OXY;
             RR.Rows[Row].Cells[Mass].Value = lc.OxygenatesMassPercent;
             RR.Rows[Row].Cells[Volume].Value = lc.OxygenatesVolumePercent;
             RR.Rows[Row].Cells[Mole].Value = lc.OxygenatesMolePercent;
@@ -104,9 +104,9 @@ namespace A
             // stays blank.
             if (global::A.ML.V == J.PS || global::A.ML.V == J.S)
             {
-                double Mass_ = EL.A;
-                double Volume_ = EL.A;
-                double Mole_ = EL.A;
+                double Mass_ = global::A.EL.A;
+                double Volume_ = global::A.EL.A;
+                double Mole_ = global::A.EL.A;
                 // When ZK.LE is false, the outliers row shows EL.A in all three columns.
                 if (global::A.ZK.LE)
                 {
@@ -141,7 +141,7 @@ namespace A
             dgv.RowHeadersDefaultCellStyle.BackColor = global::A.ID.GridWriteColor;
             dgv.DefaultCellStyle.SelectionBackColor = global::A.RB.DefaultGridHighlightColor;     // highlight color
 
-            dgv.Columns[0].HeaderText = GL.LumpCH;
+            dgv.Columns[0].HeaderText = global::A.GL.LumpCH;
             dgv.Columns[2].HeaderText = global::A.RL.MassYC;
             dgv.Columns[3].HeaderText = global::A.RL.VolumeYC;
             dgv.Columns[4].HeaderText = global::A.RL.MolarYC;
@@ -480,12 +480,12 @@ namespace A
             dgv.DefaultCellStyle.SelectionBackColor = global::A.RB.DefaultGridHighlightColor;		// highlight color
 
             dgv.Columns[0].HeaderText = global::A.WL.CV;
-            dgv.Columns[global::A.IL.B].HeaderText = GL.LumpNC;
+            dgv.Columns[global::A.IL.B].HeaderText = global::A.GL.LumpNC;
             dgv.Columns[global::A.IL.R].HeaderText = global::A.RL.Percent;
-            dgv.Columns[global::A.IL.T].HeaderText = GL.TZ;
-            dgv.Columns[global::A.IL.H].HeaderText = GL.O;
-            dgv.Columns[global::A.IL.L].HeaderText = GL.CutTemperature;
-            dgv.Columns[global::A.IL.Y].HeaderText = GL.AssayRow;
+            dgv.Columns[global::A.IL.T].HeaderText = global::A.GL.TZ;
+            dgv.Columns[global::A.IL.H].HeaderText = global::A.GL.O;
+            dgv.Columns[global::A.IL.L].HeaderText = global::A.GL.CutTemperature;
+            dgv.Columns[global::A.IL.Y].HeaderText = global::A.GL.AssayRow;
             dgv.Columns[7].HeaderText = string.Empty;
 
             dgv.Columns[global::A.IL.R].DefaultCellStyle.Format = global::A.JL.K();

@@ -58,7 +58,7 @@ namespace A
             // The row must be within range and both cells must be non-null, or this throws. Only
             // the empty-grid case is guarded above.
             string Component = OL.Rows[row].Cells[global::A.IL.B].Value.ToString();
-            double Percent = EL.A;
+            double Percent = global::A.EL.A;
             // A failed parse leaves Percent at 0, not NaN, so the NaN test below only catches text
             // that parses as NaN. The parse result is not checked.
             bool result = double.TryParse(OL.Rows[row].Cells[global::A.IL.T].Value.ToString(), out Percent);
@@ -77,8 +77,8 @@ namespace A
         /// </summary>
         public double GetComponentPercent(string Component)
         {
-            if (string.IsNullOrEmpty(Component)) return EL.A;
-            if (OL.RowCount == 0) return EL.A;
+            if (string.IsNullOrEmpty(Component)) return global::A.EL.A;
+            if (OL.RowCount == 0) return global::A.EL.A;
             foreach (DataGridViewRow gvr in OL.Rows)
             {
                 // A null name cell in any row scanned before a match throws here.
@@ -90,7 +90,7 @@ namespace A
                     return (double)gvr.Cells[global::A.IL.T].Value;
                 }
             }
-            return EL.A;
+            return global::A.EL.A;
         }
 
         /// <summary>
