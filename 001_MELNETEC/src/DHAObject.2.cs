@@ -1,6 +1,3 @@
-using DB;
-using DB.Custom;
-using MELNETEC.Interfaces;
 using netCDF_AX;
 using System;
 using System.Security.Cryptography.X509Certificates;

@@ -65,9 +65,9 @@ namespace MELNETEC
             while (x < xEnd)
             {
                 if (_sampleRate == 0.0)
-                    thisValue = _points(x * _sampleRate);
+                    thisValue = _points[(int)(x * _sampleRate)];
                 else
-                    thisValue = _points(x / _sampleRate);
+                    thisValue = _points[(int)(x / _sampleRate)];
 
                 if (thisValue > maxValue)
                     maxValue = thisValue;

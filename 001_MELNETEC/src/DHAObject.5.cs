@@ -1,5 +1,4 @@
 using netCDF_AX;
-using Report_AX;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -44,7 +43,7 @@ namespace MELNETEC
             _bpDist = new Collection();
             _points = new double[0];
             _times = new double[0];
-            _report = new Report_AX.Report();
+            _report = new Report();
             _internalStandardName = "NONE";
             _internalStandardAmount = 0.0;
             _sampleDensity = 1.0;

@@ -1,6 +1,5 @@
 using System;
 using netCDF_AX;
-using MELNETEC.DHA;
 
 namespace MELNETEC
 {
@@ -17,7 +16,7 @@ namespace MELNETEC
             {
                 var item = new FormulaItem();
                 // Trailing null characters used as fixed-width padding are trimmed from each name.
-                item.Name = GetTrimmedString(((object[])relFormulaNames.Values)[i], "\0");
+                item.Name = GetTrimmedString((string)((object[])relFormulaNames.Values)[i], "\0");
                 _formulas.Add(item, null, null);
             }
         }

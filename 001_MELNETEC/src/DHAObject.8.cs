@@ -1,9 +1,7 @@
 using System;
 using System.Dynamic;
-using MELNETEC.DS;
 using MELNETEC;
 using netCDF_AX;
-using DB_Dictionary_Lib;
 
 namespace MELNETEC
 {
@@ -157,7 +155,7 @@ namespace MELNETEC
 							  
 						item.Oxygenates_Wt		= itemVar[18].Values[ctr];
 						item.Oxygenates_Vol		= itemVar[19].Values[ctr];
-						item.Olefins_Mol		= itemVar[20].Values[ctr];
+						item.Oxygenates_Mol	= itemVar[20].Values[ctr];
 
 						// The oxygenate flag is optional. When the variable is absent, IsOxy is
 						// left at the CarbonItem default. When it is present, any nonzero value

@@ -1,6 +1,5 @@
 using netCDF_AX;
 using System;
-using static Dragon.Utils;
 using static Microsoft.Win32.Registry;
 using static System.IO.Directory;
 
@@ -156,11 +155,11 @@ namespace MELNETEC
         private netCDF_AX.Collection _peaks;
         private netCDF_AX.Collection _references;
         /// <summary>
-        /// Held as object so an array of any element type can be stored; readers must cast to the
-        /// type that was stored, and a wrong cast fails at run time rather than at compile time.
+        /// Held as dynamic so an array of any element type can be stored and indexed; a wrong
+        /// element type fails at run time rather than at compile time.
         /// </summary>
-        private object _points;
-        private object _times;
+        private dynamic _points;
+        private dynamic _times;
 
         /// <summary>
         /// Raw chromatogram data as read through the netCDF library; the plot arrays and point
