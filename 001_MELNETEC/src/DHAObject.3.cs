@@ -67,12 +67,12 @@ namespace MELNETEC
                 if (_sampleRate == 0.0)
                     thisValue = _points[(int)(x * _sampleRate)];
                 else
-                    thisValue = _points[(int)(x / _sampleRate)];
+                    thisValue = _points[(int)(x * 60 / _sampleRate)];
 
                 if (thisValue > maxValue)
                     maxValue = thisValue;
-                // The window is walked in steps of one, so xEnd itself is never sampled.
-                x++;
+                // The window is walked one point at a time, so xEnd itself is never sampled.
+                x += (_sampleRate == 0.0) ? 1 : _sampleRate / 60;
             }
 
             return maxValue;
