@@ -146,14 +146,13 @@ namespace Microsoft.Reporting.WinForms
     public class ReportViewer : UserControl
     {
         private readonly TextBox view = new TextBox { Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false, Dock = DockStyle.Fill };
+        private DisplayMode displayMode;
+        private PageSettings pageSettings;
 
         public ReportViewer()
         {
             Controls.Add(view);
         }
-
-        private DisplayMode displayMode;
-        private PageSettings pageSettings;
 
         public LocalReport LocalReport { get; } = new LocalReport();
         public ServerReport ServerReport { get; } = new ServerReport();
