@@ -11,6 +11,23 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
+// Classes of this program that stand under other names. ZC.F takes the basis that TC.G reads:
+// V mass, Z volume, E mole.
+using Result = DragonIIDHA.Reporting.BC;
+using Variable = A.LF;
+using GroupTypeTotals = DragonIIDHA.Reporting.LC;
+using Dienes = DragonIIDHA.DieneImpurity;
+using ElementalComposition = DragonIIDHA.CarbonHydOxMassBalance;
+using Bromine = DragonIIDHA.BromineNumberCalculation;
+using BoilingPoint = DragonIIDHA.BPResult;
+using BoilingPointDistribution = DragonIIDHA.BoilingPointDistribution;
+using OctaneNumber = A.AN;
+using CalculatedOctane = A.ON;
+using VaporPressure = A.PN;
+using WindowsFormulationPropertyTables = A.WN;
+using CarbonNumberandGroupType = A.ZC;
+using ApplicationPaths = A.YF;
+
 namespace DIIDHA
 {
     /// <summary>
@@ -640,7 +657,7 @@ namespace DIIDHA
 
             if (WindowsFormulationPropertyTables.CarbonNumberAndGroupMass == null && type == DIIDHATools.VariableValueType.Mass)
             {
-                CarbonNumberGroupResults = CarbonNumberandGroupType.ConvertResultstoCarbonNumberandGroupTypes(type);
+                CarbonNumberGroupResults = CarbonNumberandGroupType.F(VD.LI.V);
                 WindowsFormulationPropertyTables.CarbonNumberAndGroupMass = CarbonNumberGroupResults;
 
                 Console.WriteLine("Using dynamic carbon number mass table");
@@ -655,7 +672,7 @@ namespace DIIDHA
 
             if (WindowsFormulationPropertyTables.CarbonNumberAndGroupVolume == null && type == DIIDHATools.VariableValueType.Volume)
             {
-                CarbonNumberGroupResults = CarbonNumberandGroupType.ConvertResultstoCarbonNumberandGroupTypes(type);
+                CarbonNumberGroupResults = CarbonNumberandGroupType.F(VD.LI.Z);
                 WindowsFormulationPropertyTables.CarbonNumberAndGroupVolume = CarbonNumberGroupResults;
 
                 Console.WriteLine("Using dynamic carbon number volume table");
@@ -669,7 +686,7 @@ namespace DIIDHA
 
             if (WindowsFormulationPropertyTables.CarbonNumberAndGroupMole == null && type == DIIDHATools.VariableValueType.Mole)
             {
-                CarbonNumberGroupResults = CarbonNumberandGroupType.ConvertResultstoCarbonNumberandGroupTypes(type);
+                CarbonNumberGroupResults = CarbonNumberandGroupType.F(VD.LI.E);
                 WindowsFormulationPropertyTables.CarbonNumberAndGroupMole = CarbonNumberGroupResults;
 
                 Console.WriteLine("Using dynamic carbon number mole table");
