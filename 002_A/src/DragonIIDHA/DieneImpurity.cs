@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DragonIIDHA.Reporting;
+using A;
 
 namespace DragonIIDHA
 {

@@ -6,6 +6,7 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using DragonDHA;
+using A;
 
 namespace DragonIIDHA
 {
@@ -893,7 +894,7 @@ namespace DragonIIDHA
             dataGrid.Rows.Clear();
             dataGrid.Columns.Clear();
 
-            List<MasterComponentLibraryFile.DHMasterComponentLibraryRowsStruct> dhMasterCompLibraryRows = this.GetDHMasterComponentLibraryRows(isRestoreMasterComponentLibraryPath, ref successful);
+            List<PU.OU> dhMasterCompLibraryRows = this.GetDHMasterComponentLibraryRows(isRestoreMasterComponentLibraryPath, ref successful);
             if (dhMasterCompLibraryRows == null) return;
             // An empty file counts as a failure. The grid then has no columns and the configure
             // steps return early.
@@ -909,7 +910,7 @@ namespace DragonIIDHA
 
             int currentGridRow = 0;
 
-            foreach (MasterComponentLibraryFile.DHMasterComponentLibraryRowsStruct dhMasterCompLibraryRow in dhMasterCompLibraryRows)
+            foreach (PU.OU dhMasterCompLibraryRow in dhMasterCompLibraryRows)
             {
                 int newRow = dataGrid.Rows.Add();
 
@@ -1479,7 +1480,7 @@ namespace DragonIIDHA
         /// Reads the rows and then the header line from one of two paths. Any failure returns null
         /// with succcess false, and the caller then leaves the grid empty.
         /// </summary>
-        private List<MasterComponentLibraryFile.DHMasterComponentLibraryRowsStruct> GetDHMasterComponentLibraryRows(bool isRestoreMasterComponentLibraryPath, ref bool succcess)
+        private List<PU.OU> GetDHMasterComponentLibraryRows(bool isRestoreMasterComponentLibraryPath, ref bool succcess)
         {
             succcess = false;
 
@@ -1490,7 +1491,7 @@ namespace DragonIIDHA
 
             string sourceError = String.Empty;
 
-            List<MasterComponentLibraryFile.DHMasterComponentLibraryRowsStruct> dhMasterComponentLibraryRows = MasterComponentLibraryFile.ReadRows(filePath, ref sourceError, ref succcess);
+            List<PU.OU> dhMasterComponentLibraryRows = MasterComponentLibraryFile.ReadRows(filePath, ref sourceError, ref succcess);
 
             if (succcess == false) return null;
             if (dhMasterComponentLibraryRows == null) return null;

@@ -62,7 +62,7 @@ namespace DragonIIDHA
             btnCopyClipboard.BackColor = Color.LightGray;
             btnCopyClipboard.Font = CustomControls.NormalFontButton;
             btnCopyClipboard.ForeColor = Color.Black;
-            btnCopyClipboard.Image = Properties.Resources.CopyToClipboard_16x;
+            btnCopyClipboard.Image = Resources.CopyToClipboard_16x;
             btnCopyClipboard.Location = new Point(475, 261);
             btnCopyClipboard.Name = "btnCopyClipboard";
             btnCopyClipboard.Size = new Size(75, 23);

@@ -36,7 +36,7 @@ namespace DragonIIDHA
 				: mode == InleineXorInt.Get(1840);
 			if (showSetup)
 			{
-				Application.Run(new SetupForm());
+				Application.Run(new global::A.MT());
 			}
 			// This reset runs whether or not the setup window was shown, and after it has closed.
 			Journal.Reset(InleineXorString.Get(391), InleineXorInt.Get(1848) != 0);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using UnknownPeakResult = A.UU;
 
 namespace DragonIIDHA
 {
@@ -226,7 +227,7 @@ namespace DragonIIDHA
 			double bpF = firstPeak.component.BP_F;
 			double bpC = firstPeak.component.BP_C;
 			string group = firstPeak.Group;
-			DhaComponent component = firstPeak.component;
+			A.AH component = firstPeak.component;
 			double thresholdArea = CommonMethods.ThresholdArea();
 
 			// Only peaks above the threshold area are summed.

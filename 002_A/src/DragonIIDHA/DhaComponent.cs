@@ -1,0 +1,56 @@
+using System;
+using A;
+
+namespace DragonIIDHA
+{
+    /// <summary>
+    /// Group and CAS rules used by the result calculators. The component records themselves are
+    /// A.AH; these helpers hand on to its group and CAS checks where it has them.
+    /// </summary>
+    public static class DhaComponent
+    {
+        /// <summary>
+        /// The carbon number a group carries, its first run of digits ("N-C7" gives 7). A negative
+        /// result means the group has none.
+        /// </summary>
+        public static int CarbonAtoms(string group)
+        {
+            return AH.UZ(group);
+        }
+
+        /// <summary>
+        /// True for a CAS number in the 1234-56-7 form.
+        /// </summary>
+        public static bool IsValidCAS(string casNumber)
+        {
+            return AH.LT(casNumber);
+        }
+
+        /// <summary>
+        /// True for the groups unidentified peaks are put in: a lumped plus group such as "A45+",
+        /// or "Unknown", the group left on peaks that no plus group could be found for.
+        /// </summary>
+        public static bool IsUnidentifiedGroup(string group)
+        {
+            if (string.IsNullOrEmpty(group)) return false;
+            if (AH.LE(group)) return true;
+            return group.ToUpper() == "UNKNOWN";
+        }
+
+        /// <summary>
+        /// Which groups the boiling-point distribution leaves out is not in this source.
+        /// </summary>
+        public static bool ComponentPresent(string group)
+        {
+            throw new NotSupportedException("The groups the boiling-point distribution leaves out are not in this source.");
+        }
+
+        /// <summary>
+        /// Which groups the bromine number leaves out is not in this source.
+        /// </summary>
+        public static bool ExcludeFromBromine(string group)
+        {
+            throw new NotSupportedException("The groups the bromine number leaves out are not in this source.");
+        }
+    }
+}
