@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using Dragon;
+using INISetting = A.IniFile;
 
 namespace Dragon
 {

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using GT = DragonIIDHA.GT;
 
 namespace Dragon
 {
@@ -401,7 +402,7 @@ namespace Dragon
             if (File.Exists(fileName) == false)
                 return;
 
-            List<ZB.VB> peaks =
+            List<ZB.HoldingPeak> peaks =
                 ZB.G(fileName, ref isError);
 
             if (isError == true)
@@ -415,7 +416,7 @@ namespace Dragon
             // First pass handles peaks whose group fails AH.AZ. Grouped peaks are skipped here and
             // assigned in the second pass, so every group entry is applied after all the plain
             // assignments.
-            foreach (ZB.VB p in peaks)
+            foreach (ZB.HoldingPeak p in peaks)
             {
                 UU selectPeak =
                     UE.FK(p.PeakRT);
@@ -442,7 +443,7 @@ namespace Dragon
 
             // Second pass covers only the peaks the first pass skipped. A peak named TSTD, in any
             // letter case, is given its group directly instead of a component lookup.
-            foreach (ZB.VB p in peaks)
+            foreach (ZB.HoldingPeak p in peaks)
             {
                 UU selectPeak =
                     UE.FK(p.PeakRT);
@@ -644,7 +645,7 @@ namespace Dragon
             if (File.Exists(fileName) == false)
                 return;
 
-            List<ZB.VB> peaks =
+            List<ZB.HoldingPeak> peaks =
                 ZB.G(fileName, ref isError);
 
             if (isError == true)
@@ -658,7 +659,7 @@ namespace Dragon
             // Same two-pass split as the XML loader, but here the component is looked up by name,
             // group and the retention time of the matched peak. Any group mismatch is counted as
             // groupMissing rather than componentMissing.
-            foreach (ZB.VB p in peaks)
+            foreach (ZB.HoldingPeak p in peaks)
             {
                 UU selectPeak =
                     UE.FK(p.PeakRT);
@@ -700,7 +701,7 @@ namespace Dragon
                 }
             }
 
-            foreach (ZB.VB p in peaks)
+            foreach (ZB.HoldingPeak p in peaks)
             {
                 UU selectPeak =
                     UE.FK(p.PeakRT);

@@ -4,10 +4,12 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
+using Peak = A.UU;
+using Component = A.AH;
 
 namespace ADragonApp.DI
 {
-    public sealed class DragonHoldingFileFunctions
+    public sealed partial class DragonHoldingFileFunctions
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static string _holdingFolderName = "Holding";
@@ -99,11 +101,10 @@ namespace ADragonApp.DI
                                              peak.component.ReferenceRI.ToString("F5")
                                          };
 
-                    // Each peak becomes one line of seven fields joined by STRING_DASH, in the
-                    // order name, group, retention time, RI, component name, component group,
-                    // reference RI. getHoldingPeaks splits lines on SEPERATE_COMMA_CHAR, so it
-                    // reads these lines back only when the two constants name the same character.
-                    string strPeak = string.Join(SharedConstants.STRING_DASH,
+                    // Each peak becomes one line of seven fields joined by SEPERATE_COMMA_CHAR, in
+                    // the order name, group, retention time, RI, component name, component group,
+                    // reference RI. getHoldingPeaks splits lines on the same character.
+                    string strPeak = string.Join(((char)SharedConstants.SEPERATE_COMMA_CHAR).ToString(),
                                                  strPeakData[0],
                                                  strPeakData[1],
                                                  strPeakData[2],

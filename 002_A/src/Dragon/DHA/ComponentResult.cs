@@ -1,4 +1,5 @@
 using System;
+using ComponentInfo = A.AH;
 
 namespace Dragon.DHA
 {

@@ -3,6 +3,11 @@ using System.IO;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
+using DHAResults = A.S;
+using RunInformation = A.P;
+using MainForm = A.XT;
+using UserSettings = A.UserSettings;
+using RawFileReader = DragonIIDHA.RawFileReader;
 
 namespace Dragon.DHA
 {

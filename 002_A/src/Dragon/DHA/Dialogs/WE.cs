@@ -10,6 +10,7 @@ using Dragon.DHA.Code;
 using Dragon.DHA.Controls.Properties;
 using Dragon.DHA.Dialogs.Properties;
 using System.Text;
+using A;
 
 namespace Dragon.DHA.Dialogs
 {
@@ -250,7 +251,7 @@ namespace Dragon.DHA.Dialogs
             this.pictureBox1.BackColor = System.Drawing.Color.White;
             this.pictureBox1.BorderStyle = BorderStyle.FixedSingle;
             this.pictureBox1.Dock = DockStyle.Fill;
-            this.pictureBox1.Image = (global::Dragon.DHA.Dialogs.Resources.Dragon2Flask);
+            this.pictureBox1.Image = (global::DragonIIDHA.Resources.Dragon2Flask);
             this.pictureBox1.Location = new System.Drawing.Point(3, 3);
             this.pictureBox1.Name = WC.E(13526);
             this.tableLayoutPanel1.SetRowSpan(this.pictureBox1, 4);

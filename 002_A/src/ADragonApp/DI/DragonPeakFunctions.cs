@@ -1,0 +1,16 @@
+using System.Collections.Generic;
+using Peak = A.UU;
+
+namespace ADragonApp.DI
+{
+    public static class DragonPeakFunctions
+    {
+        /// <summary>
+        /// The peaks of the loaded sample.
+        /// </summary>
+        public static List<Peak> getCurrentPeaks()
+        {
+            return global::A.UE.DK();
+        }
+    }
+}

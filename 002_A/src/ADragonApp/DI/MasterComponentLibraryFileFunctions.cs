@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using Component = A.AH;
+
+namespace ADragonApp.DI
+{
+    public static class MasterComponentLibraryFileFunctions
+    {
+        /// <summary>
+        /// The components of the master component library for the current standard (PU resolves
+        /// VD.WB.Null to it). Null when the library cannot be read; PU has shown why.
+        /// </summary>
+        public static List<Component> loadCurrentMasterLibrary()
+        {
+            string errors = string.Empty;
+            bool loadFailed = false;
+            List<Component> components = global::A.PU.loadComponents(GlobalParameters.MasterComponentLibraryPath, global::VD.WB.Null, false, ref errors, ref loadFailed);
+            if (loadFailed)
+                return null;
+
+            return components;
+        }
+    }
+}
