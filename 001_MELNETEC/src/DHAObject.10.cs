@@ -18,5 +18,15 @@ namespace MELNETEC
 			mD6730,
 			mD6729
 		}
+
+		/// <summary>
+		/// The unit of the reject-components amount (RejectComponentsUnit holds it as an int).
+		/// </summary>
+		public enum Units
+		{
+			Vol,
+			Wt,
+			Mol
+		}
 	}
 }
