@@ -11,7 +11,7 @@ namespace A
 	/// Every member is static. The public constructor exists only so that an instance can be made,
 	/// and an instance holds no state.
 	/// </summary>
-	public sealed class KB
+	public sealed partial class KB
     {
         /// <summary>
         /// This one message is shared by all callers and threads with no locking, so the last
@@ -107,7 +107,7 @@ namespace A
             {
                 // This blocks the calling thread until the user closes the dialog, and the result
                 // it returns is ignored.
-                DialogResult result = MessageBox.Show(message, title, buttons, icon);
+                DialogResult result = System.Windows.Forms.MessageBox.Show(message, title, buttons, icon);
             }
             else
             {
@@ -255,7 +255,7 @@ namespace A
         {
             // The dialog always uses RB.MessageBoxTitle, an OK button and the Information icon.
             // The title, button and icon that were passed in are not used.
-            DialogResult result = MessageBox.Show(message, RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
+            DialogResult result = System.Windows.Forms.MessageBox.Show(message, RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }//DisplayMessageBox
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace A
     /// Writes semicolon-separated text files into the debug directory, one file per call, and reads
     /// the on/off switches from the settings file.
     /// </summary>
-    public static class LD
+    public static partial class LD
     {
         /// <summary>
         /// Writes the normalized and non-normalized mass, volume and mol percentages for every

@@ -8,7 +8,7 @@ using System.Security.Permissions;
 
 namespace A
 {
-  internal sealed class WC
+  internal sealed partial class WC
   {
     internal readonly int Z;
 
