@@ -9,7 +9,7 @@ namespace A
     /// Column layout of one library row. Each member's ordinal is the field index after splitting
     /// on ';', so reordering or inserting members shifts every column read below.
     /// </summary>
-    public static class PU
+    public static partial class PU
     {
         enum XU
         {

@@ -9,7 +9,7 @@ namespace A
     /// plus the library component it is matched to. The static members build, search and reassign
     /// whole peak lists, and most of them expect those lists ordered by ascending retention time.
     /// </summary>
-    public sealed class UU
+    public sealed partial class UU
     {
         public UU()
         {

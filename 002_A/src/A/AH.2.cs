@@ -1,0 +1,53 @@
+using System;
+using System.Collections.Generic;
+
+namespace A
+{
+    /// <summary>
+    /// Members that PU.cs and the other callers use on AH under names AH.cs does not hold.
+    /// </summary>
+    public sealed partial class AH
+    {
+        /// <summary>
+        /// PU.cs asks these in the same order AH.G does with AZ and OT: a group with a fixed
+        /// reference index ("N40" to "N100") takes that index.
+        /// </summary>
+        public static bool hasReferenceDB(string group) { return AZ(group); }
+
+        public static double getReferenceDBValue(string group) { return OT(group); }
+
+        /// <summary>
+        /// The CAS number format check ("1234-56-7").
+        /// </summary>
+        public static bool isCASNumber(string casNumber) { return LT(casNumber); }
+
+        /// <summary>
+        /// Fills DBE like its neighbours JT to LL fill the other properties: a positive given value
+        /// is kept, else the library value is taken, and when the library has none the group-based
+        /// GZ, which has the same shape, gives the value.
+        /// </summary>
+        public static int JZ(string name, List<PU.OU> library, int value, string group)
+        {
+            int result = value;
+            if (result <= 0) result = PU.getComponentDBE(name, library);
+            if (result <= 0) result = GZ(name, library, value, group);
+            return result;
+        }
+
+        // The rules of the members below are not in this source.
+        public static int getUserStandardType(string casNumber) { throw NotInSource("getUserStandardType"); }
+        public static string FT(string name, string group) { throw NotInSource("FT"); }
+        public static AH IZ(string name, string group, double retentionTime) { throw NotInSource("IZ"); }
+        public static AH VZ(double retentionIndex, List<AH> components, bool rprDisregarded, bool dwDisregarded, bool propaneDisregarded) { throw NotInSource("VZ"); }
+        public static AH P(double retentionIndex, List<AH> components, bool rprDisregarded, bool dwDisregarded, bool propaneDisregarded) { throw NotInSource("P"); }
+        public static bool YE(string group, bool rprDisregarded, bool dwDisregarded, bool propaneDisregarded) { throw NotInSource("YE"); }
+        public static List<AH> GetCalConstants(VD.TI kind) { throw NotInSource("GetCalConstants"); }
+        public static List<AH> ProcessCalConstants(VD.TI kind) { throw NotInSource("ProcessCalConstants"); }
+        public static bool IsFinalInfusion(string group) { throw NotInSource("IsFinalInfusion"); }
+
+        private static NotSupportedException NotInSource(string name)
+        {
+            return new NotSupportedException("The rule of AH." + name + " is not in this source.");
+        }
+    }
+}

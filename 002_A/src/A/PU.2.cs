@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+
+namespace A
+{
+    /// <summary>
+    /// The short names the callers use for the library loaders and lookups of PU.cs.
+    /// </summary>
+    public static partial class PU
+    {
+        public static List<AH> Z(string filepath, VD.WB standardFile, bool loadFlaggedOnly, ref string errormsg, ref bool loadFailed)
+        {
+            return loadComponents(filepath, standardFile, loadFlaggedOnly, ref errormsg, ref loadFailed);
+        }
+
+        public static List<OU> B(string filepath, ref string errormsg, ref bool loadFailed)
+        {
+            return loadResponseFactors(filepath, ref errormsg, ref loadFailed);
+        }
+
+        public static Dictionary<string, string> I(ref string errors, ref bool loadFailed)
+        {
+            return loadMasterComponentLibrary(ref errors, ref loadFailed);
+        }
+
+        public static AH T(string compname, VD.WB userStandard)
+        {
+            return loadComponent(compname, userStandard);
+        }
+
+        public static int K(string compname, List<AH> components)
+        {
+            return foundComponentNameIndex(compname, components);
+        }
+
+        // Each AH filler (AH.JT, AT, PT, MT, VL, ZL, EL, TL, LL, UT, NT) takes its fallback from
+        // one of these, by the property it fills.
+        public static double N(string compname, List<OU> library) { return getComponentMolecularWeight(compname, library); }
+        public static double C(string compname, List<OU> library) { return getComponentRelativeDensity(compname, library); }
+        public static double O(string compname, List<OU> library) { return getComponentBP_C(compname, library); }
+        public static double X(string compname, List<OU> library) { return getComponentBP_F(compname, library); }
+        public static double W(string compname, List<OU> library) { return getComponentRON(compname, library); }
+        public static double G(string compname, List<OU> library) { return getComponentMON(compname, library); }
+        public static double J(string compname, List<OU> library) { return getComponentRVP(compname, library); }
+        public static double A(string compname, List<OU> library) { return getComponentVP443(compname, library); }
+        public static double M(string compname, List<OU> library) { return getComponentPMI(compname, library); }
+        public static string EZ(string compname, List<OU> library) { return getComponentCASNumber(compname, library); }
+        public static string TZ(string compname, List<OU> library) { return getComponentGroup(compname, library); }
+
+        /// <summary>
+        /// H and U give the response factor for the two methods (AH.G: MDM.clV and MDM.clW). The
+        /// library holds a D6729 and a D6730 factor; which method takes which is not shown.
+        /// </summary>
+        public static double H(string compname, List<OU> library) { throw new NotSupportedException("Which response factor PU.H reads is not in this source."); }
+        public static double U(string compname, List<OU> library) { throw new NotSupportedException("Which response factor PU.U reads is not in this source."); }
+
+        /// <summary>
+        /// AH.KZ looks a component up by a query; PU has a lookup by name and one by CAS number,
+        /// and which of them (or both) the query goes to is not shown.
+        /// </summary>
+        public static AH L(string query) { throw new NotSupportedException("How PU.L matches its query is not in this source."); }
+    }
+}
