@@ -6,7 +6,7 @@ namespace A
     /// <summary>
     /// This class defines GUI related colors.
     /// </summary>
-    public static class RB
+    public static partial class RB
     {
         /// <summary>
         /// This is the tool tip color for n-paraffins which have
