@@ -19,7 +19,7 @@ namespace A
         #region Main Form
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static XT MainForm { get; set; } = null;
+        public static global::A.XT MainForm { get; set; } = null;
 
         #endregion Main Form
 
