@@ -5,7 +5,7 @@ namespace A
     using System.Text.RegularExpressions;
     using System.IO;
 
-    public sealed class CL
+    public sealed partial class CL
     {
         private static string defaultTitle = "Схема данных";
         private static List<string> templateKeys = new List<string> { "ИмяРечФбр", "ИмяБаза", "ИмяBaseLib" };

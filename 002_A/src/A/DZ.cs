@@ -6,7 +6,7 @@ using DHA_Analysis;
 
 namespace A
 {
-    public sealed class DZ
+    public sealed partial class DZ
     {
         private readonly JF _viewModel;
 

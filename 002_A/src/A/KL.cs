@@ -7,7 +7,7 @@ namespace A
     /// Dialog that picks between two feature views for a WB value. Callers read Z and E after it
     /// closes.
     /// </summary>
-    public sealed class KL : Form
+    public sealed partial class KL : Form
     {
         // fields
         public VD.WB     V;

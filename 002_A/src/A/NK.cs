@@ -6,7 +6,7 @@ namespace A {
     /// <summary>
     /// Class for static access to report options.
     /// </summary>
-    public sealed class NK {
+    public sealed partial class NK {
         /// <summary>
         /// Report options section name.
         /// </summary>

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace A
 {
-    public sealed class O
+    public sealed partial class O
     {
         public O()
         {

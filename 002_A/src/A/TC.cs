@@ -12,7 +12,7 @@ namespace A
 	/// Static calculation routines for one run: per-peak percentages, their totals, normalisation
 	/// to a target, and sums by group and by carbon number.
 	/// </summary>
-	public sealed class TC
+	public sealed partial class TC
 	{
 		public TC() { }
 

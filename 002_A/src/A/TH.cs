@@ -6,7 +6,7 @@ namespace A
     /// A view over the shared settings in EH.ZH. Every instance reads and writes the same values,
     /// so changes through one TH are seen by all.
     /// </summary>
-    public sealed class TH {
+    public sealed partial class TH {
         /// <summary>
         /// With reset false, the constructor changes nothing and the object only exposes the
         /// current values. With reset true, it overwrites every shared setting with the defaults

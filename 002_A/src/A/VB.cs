@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace A
 {
-    public  sealed class TB
+    public  sealed partial class TB
     {
       
         private static int Index = 0;
@@ -528,7 +528,7 @@ namespace A
         #endregion
     }
 
-    public sealed class LB
+    public sealed partial class LB
     {
        
 
@@ -983,7 +983,7 @@ namespace A
     /// Collects a form and all its child controls at construction, so controls added later are not
     /// covered by Release.
     /// </summary>
-    public sealed class IB
+    public sealed partial class IB
     {
         private List<Control> _controllist;
 

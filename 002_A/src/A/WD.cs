@@ -6,7 +6,7 @@ namespace A
 	/// <summary>
 	/// Stores appearance settings in the settings file returned by ID.LZ.
 	/// </summary>
-	public  sealed class WD
+	public  sealed partial class WD
 	{
 		
 		 

@@ -1,0 +1,13 @@
+namespace A
+{
+    public sealed partial class O
+    {
+        /// <summary>
+        /// The numeric setting stored under this key (AH.DZ reads a group's PMI factor this way).
+        /// </summary>
+        public static double V(string key)
+        {
+            return ReadSettingValue(key);
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing.Printing;
+using Microsoft.Reporting.WinForms;
+
+namespace A
+{
+    /// <summary>
+    /// The short names NL, CD and RZ use for the report members of WL.cs, and the report values
+    /// that are not in this source.
+    /// </summary>
+    public sealed partial class WL
+    {
+        public static string KL() { return Printer_Name(); }
+
+        public static PageSettings NL() { return Page_Settings(); }
+
+        public static PaperSize CL(PaperKind kind) { return PaperSizeFromName(kind); }
+
+        // NL prepares its report with M, PZ, QL and then B, in the order Report_Run and
+        // Report_SaveFile use their named steps.
+        public static void M(LocalReport report) { Report_AddDataSources(report); }
+
+        public static void PZ(LocalReport report) { Report_SetRender(report); }
+
+        public static void QL(LocalReport report) { Report_AddQualityData(report); }
+
+        /// <summary>
+        /// Writes the report to the given file. It is WL's one public file writer, and its report
+        /// reads WN.FormulaResults, which CD fills just before it calls ZL.
+        /// </summary>
+        public static void ZL(string fileName) { Report_SaveFile(fileName); }
+
+        /// <summary>
+        /// The report parameters; their names are those of the report layout, which is not in this
+        /// source.
+        /// </summary>
+        public static IEnumerable<ReportParameter> B() { throw NotInSource("B"); }
+
+        public static void L(ref bool outputToFile) { throw NotInSource("L"); }
+
+        // Tool tips, a column header and number formats of XT's grids.
+        public static string IJ { get { throw NotInSource("IJ"); } }
+        public static string JJ { get { throw NotInSource("JJ"); } }
+        public static string CV { get { throw NotInSource("CV"); } }
+        public static string G { get { throw NotInSource("G"); } }
+        public static string H { get { throw NotInSource("H"); } }
+
+        private static NotSupportedException NotInSource(string name)
+        {
+            return new NotSupportedException("WL." + name + " is not in this source.");
+        }
+    }
+}
