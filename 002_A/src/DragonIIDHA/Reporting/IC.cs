@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using A;
+using GC = A.GC;
 
 namespace DragonIIDHA.Reporting
 {
