@@ -1,0 +1,102 @@
+using System.Collections.Generic;
+
+namespace A
+{
+    /// <summary>
+    /// The reference data object (NZ calls it the engine), under the name its callers use for
+    /// TertiaryDhaData: it keeps no state and reads and writes the shared store EH.MF, so a new QU
+    /// sees what an earlier one set and NZ.PT clears them all. Members as in NU.
+    /// </summary>
+    public sealed class QU : JF
+    {
+        private readonly TertiaryDhaData data = new TertiaryDhaData();
+
+        public QU()
+        {
+        }
+
+        public MELNETEC.DHAObject DHAObj
+        {
+            get { return this.data.DHAObj; }
+            set { this.data.DHAObj = value; }
+        }
+
+        public string Filename
+        {
+            get { return this.data.Filename; }
+            set { this.data.Filename = value; }
+        }
+
+        public string SampleName
+        {
+            get { return this.data.SampleName; }
+            set { this.data.SampleName = value; }
+        }
+
+        public int PeakCount
+        {
+            get { return this.data.PeakCount; }
+            set { this.data.PeakCount = value; }
+        }
+
+        public int PointCount
+        {
+            get { return this.data.PointCount; }
+            set { this.data.PointCount = value; }
+        }
+
+        public object RetentionTimes
+        {
+            get { return this.data.RetentionTimes; }
+            set { this.data.RetentionTimes = value; }
+        }
+
+        public object RawPointValues
+        {
+            get { return this.data.RawPointValues; }
+            set { this.data.RawPointValues = value; }
+        }
+
+        public netCDF_AX.Collection Peaks
+        {
+            get { return this.data.Peaks; }
+            set { this.data.Peaks = value; }
+        }
+
+        public double K
+        {
+            get { return this.data.Factor; }
+            set { this.data.Factor = value; }
+        }
+
+        public List<UU> Y
+        {
+            get { return this.data.FirstResults; }
+            set { this.data.FirstResults = value; }
+        }
+
+        public List<UU> F
+        {
+            get { return this.data.SecondResults; }
+            set { this.data.SecondResults = value; }
+        }
+
+        public List<UU> H
+        {
+            get { return this.data.ThirdResults; }
+            set { this.data.ThirdResults = value; }
+        }
+
+        public List<AH> U
+        {
+            get { return this.data.Annotations; }
+            set { this.data.Annotations = value; }
+        }
+
+        public string N
+        {
+            get { return this.data.Note; }
+            set { this.data.Note = value; }
+        }
+    }
+}
