@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace A
+{
+    /// <summary>
+    /// The result store of the analysis shown: the component results and the lists made from
+    /// them, the sample and blend file names, and the nitrogen (N) and carbon dioxide (C) values,
+    /// which stay NaN until they are known. Nothing in namespace A fills the store; G reads it.
+    /// </summary>
+    public sealed partial class S
+    {
+        public static List<BC> ComponentResults { get; set; }
+
+        public static List<BC> NormalParaffins { get; set; }
+
+        public static List<BC> Outliers { get; set; }
+
+        public static List<BC> CoelutingComponents { get; set; }
+
+        public static List<BC> ExcludedComponents { get; set; }
+
+        public static string SampleName { get; set; }
+
+        /// <summary>
+        /// The name of the file the results were read from (the "Blend File" of LD's export).
+        /// </summary>
+        public static string Q { get; set; }
+
+        /// <summary>
+        /// The name shown for the outliers row in place of a component name.
+        /// </summary>
+        public static string OutliersReportingName { get; set; }
+
+        public static double N { get; set; } = double.NaN;
+
+        public static double C { get; set; } = double.NaN;
+
+        /// <summary>
+        /// Recalculates the results before UE.B rebuilds the chromatogram from them (CD.PT). The
+        /// results come from the raw result file, whose reader is not in this source.
+        /// </summary>
+        public static void G()
+        {
+            throw new NotSupportedException("S.G: reading the results of a raw file is not in this source.");
+        }
+
+        /// <summary>
+        /// The outliers' mass, volume and mole percent totals: NaN when there is no outlier list,
+        /// 0 for an empty one. EE is the outliers' total in the report, by mass.
+        /// </summary>
+        public static double RE()
+        {
+            return Outliers == null ? double.NaN : Outliers.Sum(outlier => outlier.MassPercent);
+        }
+
+        public static double DE()
+        {
+            return Outliers == null ? double.NaN : Outliers.Sum(outlier => outlier.VolumePercent);
+        }
+
+        public static double KE()
+        {
+            return Outliers == null ? double.NaN : Outliers.Sum(outlier => outlier.MolePercent);
+        }
+
+        public static double EE()
+        {
+            return RE();
+        }
+    }
+}
