@@ -1,0 +1,222 @@
+using System;
+using System.Windows.Forms;
+
+namespace A
+{
+    /// <summary>
+    /// Run mode and run state: the mode V, the build, the trace switch and the arguments the
+    /// program was started with. An automated run (DHAAutoRun) passes five arguments: the
+    /// reference file or DEFAULT, the sample file, AUTO or MANUAL, the user program ID and the
+    /// printer.
+    /// </summary>
+    public static class ML
+    {
+        /// <summary>
+        /// The run mode. The code sets it from VD.XB values and compares it with values of other
+        /// enums and with numbers, so it is held as a Mode.
+        /// </summary>
+        public static Mode V;
+
+        /// <summary>
+        /// Set by the splash dialog DL.
+        /// </summary>
+        public static bool E;
+
+        public static BuildMode Build;
+
+        /// <summary>
+        /// The trace log (KB.LogMessage_TraceLog) is written only while this is set.
+        /// </summary>
+        public static bool Trace;
+
+        public static object Access_Com_Structure;
+
+        public enum BuildMode
+        {
+            Standard,
+            PractiSep_Normal,
+            PractiSep_Validation,
+            Host,
+            Worker,
+            Unknown
+        }
+
+        /// <summary>
+        /// The modes in which PK computes component results fresh.
+        /// </summary>
+        public enum T
+        {
+            LZ,
+            UZ
+        }
+
+        /// <summary>
+        /// A run-mode value. Values of the enums the code compares with the mode, and numbers,
+        /// convert to it by their number, and two modes are equal when their numbers are.
+        /// </summary>
+        public struct Mode : IEquatable<Mode>
+        {
+            private readonly int value;
+
+            private Mode(int value)
+            {
+                this.value = value;
+            }
+
+            public static implicit operator Mode(int value) => new Mode(value);
+            public static implicit operator Mode(VD.XB value) => new Mode((int)value);
+            public static implicit operator Mode(VD.AD value) => new Mode((int)value);
+            public static implicit operator Mode(VT.aj value) => new Mode((int)value);
+            public static implicit operator Mode(T value) => new Mode((int)value);
+            public static implicit operator Mode(mlYL value) => new Mode((int)value);
+            public static implicit operator Mode(MLKind value) => new Mode((int)value);
+            public static implicit operator Mode(SX value) => new Mode((int)value);
+            public static implicit operator Mode(ZP value) => new Mode((int)value);
+            public static explicit operator int(Mode mode) => mode.value;
+
+            public static bool operator ==(Mode left, Mode right) => left.value == right.value;
+            public static bool operator !=(Mode left, Mode right) => left.value != right.value;
+
+            public bool Equals(Mode other) => this.value == other.value;
+            public override bool Equals(object obj) => obj is Mode && this.Equals((Mode)obj);
+            public override int GetHashCode() => this.value;
+            public override string ToString() => this.value.ToString();
+        }
+
+        /// <summary>
+        /// The check whose failure the title marks with " ( T )"; while it passes, printing shows
+        /// no progress dialog and mode commands are ignored. The key it needs is read by nothing
+        /// in this source, so it never passes.
+        /// </summary>
+        public static bool H()
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// The serial number, the dongle and the licence description shown in the About box (WE).
+        /// No hardware key is read in this source, so there is none to show.
+        /// </summary>
+        public static string W()
+        {
+            return string.Empty;
+        }
+
+        public static string X()
+        {
+            return string.Empty;
+        }
+
+        public static string O()
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// True when the argument at the index (0 = reference file) was given.
+        /// </summary>
+        public static bool C(int index)
+        {
+            return !string.IsNullOrEmpty(Argument(index));
+        }
+
+        /// <summary>
+        /// G and LZ: the reference file argument; M and BZ: the sample file argument; DZ: the
+        /// printer argument. Each is empty when it was not given.
+        /// </summary>
+        public static bool G()
+        {
+            return C(0);
+        }
+
+        public static string LZ()
+        {
+            return Argument(0);
+        }
+
+        public static bool M()
+        {
+            return C(1);
+        }
+
+        public static string BZ()
+        {
+            return Argument(1);
+        }
+
+        public static string DZ()
+        {
+            return Argument(4);
+        }
+
+        private static string Argument(int index)
+        {
+            // The first entry is the program itself.
+            string[] arguments = Environment.GetCommandLineArgs();
+            if (index + 1 >= arguments.Length)
+                return string.Empty;
+            return arguments[index + 1];
+        }
+
+        /// <summary>
+        /// Called with each form at the end of its load. Nothing in this source shows a step it
+        /// takes on the form, so it takes none.
+        /// </summary>
+        public static void Y(Form form)
+        {
+        }
+
+        /// <summary>
+        /// The instrument model and injector for the system-information log. This program is not
+        /// told either, so both lines stay empty.
+        /// </summary>
+        public static string Model()
+        {
+            return string.Empty;
+        }
+
+        public static string Injector()
+        {
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// The shared-folder database checks of VB.BB, which nothing constructs. The database
+        /// layer they query is not in this source.
+        /// </summary>
+        public static MachineLearningModel.Status_Of_Dragon_Sharing_Folder CHECK_Primary_Database_Path
+        {
+            get { throw new NotSupportedException("ML.CHECK_Primary_Database_Path: the shared database layer is not in this source."); }
+        }
+
+        public static bool IsDataBaseOk()
+        {
+            throw new NotSupportedException("ML.IsDataBaseOk: the shared database layer is not in this source.");
+        }
+
+        public static void Extract_All_Dataases_Infos()
+        {
+            throw new NotSupportedException("ML.Extract_All_Dataases_Infos: the shared database layer is not in this source.");
+        }
+
+        public static void Fill_Database_tempering_Data()
+        {
+            throw new NotSupportedException("ML.Fill_Database_tempering_Data: the shared database layer is not in this source.");
+        }
+
+        public static bool Create_Database_Structures(bool withDefaultDatabase)
+        {
+            throw new NotSupportedException("ML.Create_Database_Structures: the shared database layer is not in this source.");
+        }
+
+        public static bool Check_Repertoire_From_Second_DAtabase_Before_MoveFile(MachineLearningModel.Privilege_Type privilege)
+        {
+            throw new NotSupportedException("ML.Check_Repertoire_From_Second_DAtabase_Before_MoveFile: the shared database layer is not in this source.");
+        }
+
+        public static string Get_Secondary_Database()
+        {
+            throw new NotSupportedException("ML.Get_Secondary_Database: the shared database layer is not in this source.");
+        }
+    }
+}
