@@ -1,0 +1,13 @@
+namespace A
+{
+    /// <summary>
+    /// A carbon-number component entry: AH.DZ builds a component from it for group "C" plus the
+    /// carbon number.
+    /// </summary>
+    public sealed class W
+    {
+        public int CarbonNumber { get; set; }
+
+        public string ComponentName { get; set; }
+    }
+}
