@@ -11,7 +11,7 @@ namespace A
 		/// </summary>
 		public static void V()
 		{
-			string exeFile = JD.get_B();
+			string exeFile = JD.B;
 			if (string.IsNullOrEmpty(exeFile))
 			{
 				return;
@@ -32,7 +32,7 @@ namespace A
 
 		public static void Z()
 		{
-			string resultCSVFile = JD.get_I();
+			string resultCSVFile = JD.I;
 			if (string.IsNullOrEmpty(resultCSVFile))
 			{
 				return;
@@ -57,7 +57,7 @@ namespace A
 		/// </summary>
 		public static void E()
 		{
-			string resultCSVFile = JD.get_I();
+			string resultCSVFile = JD.I;
 			if (string.IsNullOrEmpty(resultCSVFile))
 			{
 				return;

@@ -1113,7 +1113,7 @@ namespace A
                     // In both the carrier-omitted and the full method, a zero factor on one side
                     // selects the forward-error mode of the other gas. Both zero, or both
                     // non-zero, falls through to Mixed2GasModel.
-                    if (nitrogen.DHAObj.Method == TI.Nitrogen_CarrierOmitted)
+                    if (nitrogen.DHAObj.Method == MELNETEC.DHAObject.Methods.Nitrogen_CarrierOmitted)
                     {
                         if (heliumUTCD == 0 && hydrogenUTCD != 0)
                             return WB.Helium_ForwardErrorMode;
@@ -1124,7 +1124,7 @@ namespace A
                         return WB.Mixed2GasModel;
                     }
 
-                    if (nitrogen.DHAObj.Method == TI.Nitrogen_Hydrogen)
+                    if (nitrogen.DHAObj.Method == MELNETEC.DHAObject.Methods.Nitrogen_Hydrogen)
                     {
                         if (heliumUTCD != 0 && hydrogenUTCD == 0)
                             return WB.Hydrogen_ForwardErrorMode;
@@ -1144,7 +1144,7 @@ namespace A
                     // gives NoneGasAtAll.
                     if (helium.DHAObj != null)
                     {
-                        if (helium.DHAObj.Method == TI.Helium_CarrierOmitted)
+                        if (helium.DHAObj.Method == MELNETEC.DHAObject.Methods.Helium_CarrierOmitted)
                         {
                             if (heliumUTCD == 0 && hydrogenUTCD != 0)
                                 return WB.Helium_ForwardErrorMode;
@@ -1155,7 +1155,7 @@ namespace A
                             return WB.Mixed2GasModel;
                         }
 
-                        if (helium.DHAObj.Method == TI.Helium_Hydrogen)
+                        if (helium.DHAObj.Method == MELNETEC.DHAObject.Methods.Helium_Hydrogen)
                         {
                             if (heliumUTCD != 0 && hydrogenUTCD == 0)
                                 return WB.Hydrogen_ForwardErrorMode;

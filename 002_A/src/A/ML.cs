@@ -84,6 +84,20 @@ namespace A
         }
 
         /// <summary>
+        /// The modes TC.E compares ML.V with under the names T and E, names the code also gives
+        /// the nested enum T and the flag E. Their values are not in this source.
+        /// </summary>
+        public static Mode ModeT
+        {
+            get { throw new NotSupportedException("The mode value ML.T is not in this source."); }
+        }
+
+        public static Mode ModeE
+        {
+            get { throw new NotSupportedException("The mode value ML.E is not in this source."); }
+        }
+
+        /// <summary>
         /// The check whose failure the title marks with " ( T )"; while it passes, printing shows
         /// no progress dialog and mode commands are ignored. The key it needs is read by nothing
         /// in this source, so it never passes.

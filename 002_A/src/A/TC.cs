@@ -26,14 +26,14 @@ namespace A
 			// The flag from CD.JR is read together with the ML.V mode. Under ML.T it aborts with a
 			// warning, and under ML.E it only triggers CD.IR before continuing.
 			bool invalidParameters = CD.JR(secondSetting, firstSetting);
-			if ((invalidParameters || ML.V == ML.T) == true)
+			if ((invalidParameters || ML.V == ML.ModeT) == true)
 			{
 				KB.B("计算参数错误", RB.MessageBoxTitle,
 					MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
 				return;
 			}
 
-			if ((invalidParameters || ML.V == ML.E) == true)
+			if ((invalidParameters || ML.V == ML.ModeE) == true)
 			{
 				CD.IR();
 			}

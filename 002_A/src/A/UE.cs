@@ -2999,7 +2999,7 @@ namespace A
 			if (double.IsNaN(lastTime))
 				return null;
 			lastTime += 20.0;
-			int digits = global::A.ZK.get_PZ();
+			int digits = global::A.ZK.PZ;
 			double step = 0.1;
 			// Digits values outside 2 to 11 keep the 0.1 step, but Math.Round later still uses the
 			// raw digit count.
@@ -3057,7 +3057,7 @@ namespace A
 				return null;
 			}
 			List<double> values = new List<double>();
-			int digits = global::A.ZK.get_PZ();
+			int digits = global::A.ZK.PZ;
 			foreach (double current in retentionTimes)
 			{
 				double value = 0.0;
@@ -3075,7 +3075,7 @@ namespace A
 		/// </summary>
 		private static double GetDefaultWindowFraction()
 		{
-			double window = global::A.ZK.get_KZ();
+			double window = global::A.ZK.KZ;
 			if (double.IsNaN(window))
 			{
 				return 0.05;
@@ -3746,15 +3746,15 @@ namespace A
 				return null;
 			}
 			TH table = new TH(true);
-			if (table.get_BZ() == null)
+			if (table.BZ == null)
 			{
 				return null;
 			}
-			if (table.get_BZ().Count == 0)
+			if (table.BZ.Count == 0)
 			{
 				return null;
 			}
-			foreach (UU current in table.get_BZ())
+			foreach (UU current in table.BZ)
 			{
 				if (current.Group == group)
 				{
@@ -3824,7 +3824,7 @@ namespace A
 			{
 				return null;
 			}
-			double window = global::A.ZK.get_KZ();
+			double window = global::A.ZK.KZ;
 			List<UU> peaks = new List<UU>();
 			foreach (BC current in results)
 			{

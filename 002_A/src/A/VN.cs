@@ -51,7 +51,7 @@ namespace A
 			{
 				return;
 			}
-			string componentListPath = JD.get_R();
+			string componentListPath = JD.R;
 			List<string> componentList = ReadLines(componentListPath);
 			if (componentList == null)
 			{
@@ -354,7 +354,7 @@ namespace A
 			{
 				return unknown;
 			}
-			List<string> targetNameList = JD.get_K();
+			List<string> targetNameList = JD.K;
 			if (targetNameList == null)
 			{
 				return unknown;

@@ -32,6 +32,30 @@ namespace A
         {
 
         }
+        /// <summary>
+        /// Runs the formula batch: every formula of the open sample is worked out through
+        /// FormulaTools from the current component results, and the results replace
+        /// FormulaResults.
+        /// </summary>
+        public WN(VD.BI kind)
+        {
+            List<XN> results = new List<XN>();
+            MELNETEC.DHAObject sample = new NU().get_DHAObj();
+            if (sample != null && sample.Formulas != null)
+            {
+                for (int index = 1; index <= sample.Formulas.Get_Count(); index++)
+                {
+                    MELNETEC.FormulaItem formula = sample.Formulas.Get_Item(index);
+                    string outcome = string.Empty;
+                    XN result = new XN();
+                    result.FormulaName = formula.Name;
+                    result.Expression = global::DIIDHA.FormulaTools.GetFormulaExpression(formula.Name);
+                    result.Result = global::DIIDHA.FormulaTools.AttemptToCalculateFormula(formula.Name, S.ComponentResults, ref outcome);
+                    results.Add(result);
+                }
+            }
+            WN.FormulaResults = results;
+        }
         #endregion
         #region Methods
         public void L()

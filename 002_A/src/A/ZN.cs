@@ -20,13 +20,13 @@ namespace A
 			{
 				return;
 			}
-			string exePath = JD.get_B();
+			string exePath = JD.B;
 			if ((EnsureDirectory(exePath) ? 1 : 0) == GC.T(145560))
 			{
 				KB.I(WC.E(166435), GC.T(145564) != 0);
 				return;
 			}
-			string resultsCSVFile = JD.get_I();
+			string resultsCSVFile = JD.I;
 			if ((EnsureDirectory(resultsCSVFile) ? 1 : 0) == GC.T(145568))
 			{
 				KB.I(WC.E(166528), GC.T(145572) != 0);
@@ -51,7 +51,7 @@ namespace A
 		private static void RunCalculation(ref bool finished)
 		{
 			finished = GC.T(145584) != 0;
-			string execPath = JD.get_L();
+			string execPath = JD.L;
 			if (string.IsNullOrEmpty(execPath))
 			{
 				return;
@@ -68,8 +68,8 @@ namespace A
 			// The wait count is compared for equality, so a maximum that is already passed on the
 			// first step never stops the loop before the result file appears.
 			int waitCount = GC.T(145592);
-			int maxWaitCount = JD.get_Y();
-			string resultFile = JD.get_I();
+			int maxWaitCount = JD.Y;
+			string resultFile = JD.I;
 			Process m_Process = new Process();
 			ProcessStartInfo startInfo = new ProcessStartInfo
 			{
@@ -208,7 +208,7 @@ namespace A
 			{
 				return;
 			}
-			string exec_name = JD.get_D();
+			string exec_name = JD.D;
 			if (string.IsNullOrEmpty(exec_name))
 			{
 				return;
@@ -234,13 +234,13 @@ namespace A
 
 		public static bool R()
 		{
-			string resultFile = JD.get_I();
+			string resultFile = JD.I;
 			return File.Exists(resultFile);
 		}
 
 		public static bool D()
 		{
-			string exportFile = JD.get_B();
+			string exportFile = JD.B;
 			return File.Exists(exportFile);
 		}
 
@@ -272,7 +272,7 @@ namespace A
 		private static string BuildArguments()
 		{
 			string eaStringPath = string.Empty;
-			string execPath = JD.get_B();
+			string execPath = JD.B;
 			if (string.IsNullOrEmpty(execPath))
 			{
 				return eaStringPath;
@@ -281,7 +281,7 @@ namespace A
 			{
 				return eaStringPath;
 			}
-			string workingFolder = JD.get_I();
+			string workingFolder = JD.I;
 			if (string.IsNullOrEmpty(workingFolder))
 			{
 				return eaStringPath;
@@ -310,7 +310,7 @@ namespace A
 			{
 				return WC.E(167386);
 			}
-			if ((JD.get_N() ? 1 : 0) == GC.T(145760))
+			if ((JD.N ? 1 : 0) == GC.T(145760))
 			{
 				return WC.E(167386);
 			}

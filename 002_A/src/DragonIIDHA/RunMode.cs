@@ -13,7 +13,7 @@ namespace DragonIIDHA
         /// </summary>
         internal static VD.XB Current
         {
-            get { return ML.V; }
+            get { return (VD.XB)(int)ML.V; }
         }
     }
 }
