@@ -198,7 +198,7 @@ namespace A
     /// </summary>
     public static void FE()
     {
-      DT_SelectReferenceParafinFiles referenceFile = new DT_SelectReferenceParafinFiles();
+      global::A.JT referenceFile = new global::A.JT();
       referenceFile.StartPosition = FormStartPosition.CenterParent;
       referenceFile.ShowDialog();
       if (!referenceFile.ValidInputsEntered) return;
@@ -366,7 +366,7 @@ namespace A
       List<UU> paraffinsToAdd = null;
       //Show form to select peaks to add
       List<UU> referenceParaffins = RN();
-      DT_SelectPeaksToRemove ptr = new DT_SelectPeaksToRemove();
+      global::A.JE ptr = new global::A.JE();
       ptr.UINormalParaffins = referenceParaffins;
       ptr.AddNormalParaffins = true;
       ptr.IsNewReference = false;
@@ -471,7 +471,7 @@ namespace A
 
       List<string> paraffinsToRemove = null;
       //Show form to select peaks to remove
-      DT_SelectPeaksToRemove ptr = new DT_SelectPeaksToRemove();
+      global::A.JE ptr = new global::A.JE();
       ptr.UINormalParaffins = referenceParaffins;
       ptr.RemoveNormalParaffins = true;
       ptr.IsNewReference = false;
@@ -571,7 +571,7 @@ namespace A
       if (referenceParaffins == null) return;
       if (referenceParaffins.Count == 0) return;
 
-      DT_SelectPeaksToRemove ptr = new DT_SelectPeaksToRemove();
+      global::A.JE ptr = new global::A.JE();
       ptr.UINormalParaffins = referenceParaffins;
       ptr.EditNormalParaffins = true;
       ptr.IsNewReference = false;
@@ -939,7 +939,7 @@ namespace A
 
       bool positionChecked = false;
       VD.WB fileExtension = ID.HE();
-      string fileName = Config.DefaultLocationReferencesFolder + @"\" + fileExtension.ToString() + @"_iso_ref" + @"." + VD.OB.DHAReferenceFileExtension;
+      string fileName = global::A.YF.DefaultLocationReferencesFolder + @"\" + fileExtension.ToString() + @"_iso_ref" + @"." + VD.OB.DHAReferenceFileExtension;
       ID.R(ref fileName, ref positionChecked, Constants.H);
       // A true positionChecked from ID.R aborts the save.
       if (positionChecked == true)
@@ -999,7 +999,7 @@ namespace A
     }
 
     /// <summary>
-    /// Rebuilds the reference from a Common instance rather than NU. It recalculates through RZ
+    /// Rebuilds the reference from the NU component list. It recalculates through RZ
     /// where UE uses DZ.
     /// </summary>
     public static void ET(bool refreshChart = false)
@@ -1014,7 +1014,7 @@ namespace A
       //Reset the Chromatogram Frame type
       global::A.UE.J();
 
-      Common common = new Common();
+      NU common = new NU();
       global::A.UE.S(common.UIReferenceComponents);
       global::A.UE.G();
 

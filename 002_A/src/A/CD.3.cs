@@ -23,7 +23,7 @@ namespace A
             {
                 return;
             }
-            AE unassignForm = new AE();
+            DT_SelectPeaksToUnassign unassignForm = new DT_SelectPeaksToUnassign();
             unassignForm.StartPosition = (FormStartPosition)global::A.GC.T(114328);
             unassignForm.UserAssignedPeaks = assignedPeaks;
             DialogResult dialogResult = unassignForm.ShowDialog();

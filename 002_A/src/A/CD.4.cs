@@ -807,7 +807,7 @@ namespace A
 				}
 			}
 
-			IL theForm = new IL();
+			DragonIIDHA.History theForm = new DragonIIDHA.History();
 			theForm.ComponentTypeSelected = componentType;
 			theForm.CarbonNumber = carbonNumber;
 			theForm.ConcentrationUnits = concentrationUnits;

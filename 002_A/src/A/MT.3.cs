@@ -866,115 +866,115 @@ namespace A
         {
             // WK stores colours as Win32 integers, which ID.TE turns back into a Color. YP writes
             // them back with ColorTranslator.ToWin32, so both directions use the same format.
-            FB.BackColor = global::A.ID.TE(global::A.WK.get_B());
+            FB.BackColor = global::A.ID.TE(global::A.WK.B);
             FB.Tag = global::A.GC.T(67532);
         }
 
         private void FS( )
         {
-            KB.BackColor = global::A.ID.TE(global::A.WK.get_I());
+            KB.BackColor = global::A.ID.TE(global::A.WK.I);
             KB.Tag = global::A.GC.T(67536);
         }
 
         private void HS( )
         {
-            RB.BackColor = global::A.ID.TE(global::A.WK.get_R());
+            RB.BackColor = global::A.ID.TE(global::A.WK.R);
             RB.Tag = global::A.GC.T(67540);
         }
 
         private void US( )
         {
-            KI.BackColor = global::A.ID.TE(global::A.WK.get_D());
+            KI.BackColor = global::A.ID.TE(global::A.WK.D);
             KI.Tag = global::A.GC.T(67544);
         }
 
         private void NS( )
         {
-            II.BackColor = global::A.ID.TE(global::A.WK.get_K());
+            II.BackColor = global::A.ID.TE(global::A.WK.K);
             II.Tag = global::A.GC.T(67548);
         }
 
         private void CS( )
         {
-            LI.BackColor = global::A.ID.TE(global::A.WK.get_Y());
+            LI.BackColor = global::A.ID.TE(global::A.WK.Y);
             LI.Tag = global::A.GC.T(67552);
         }
 
         private void QS( )
         {
-            EI.BackColor = global::A.ID.TE(global::A.WK.get_H());
+            EI.BackColor = global::A.ID.TE(global::A.WK.H);
             EI.Tag = global::A.GC.T(67556);
         }
 
         private void OS( )
         {
-            VI.BackColor = global::A.ID.TE(global::A.WK.get_F());
+            VI.BackColor = global::A.ID.TE(global::A.WK.F);
             VI.Tag = global::A.GC.T(67560);
         }
 
         private void XS( )
         {
-            EB.BackColor = global::A.ID.TE(global::A.WK.get_U());
+            EB.BackColor = global::A.ID.TE(global::A.WK.U);
             EB.Tag = global::A.GC.T(67564);
         }
 
         private void WS( )
         {
-            JI.BackColor = global::A.ID.TE(global::A.WK.get_N());
+            JI.BackColor = global::A.ID.TE(global::A.WK.N);
             JI.Tag = global::A.GC.T(67568);
         }
 
         private void GS( )
         {
-            VB.BackColor = global::A.ID.TE(global::A.WK.get_C());
+            VB.BackColor = global::A.ID.TE(global::A.WK.C);
             VB.Tag = global::A.GC.T(67572);
         }
 
         private void JS( )
         {
-            PL.BackColor = global::A.ID.TE(global::A.WK.get_Q());
+            PL.BackColor = global::A.ID.TE(global::A.WK.Q);
             PL.Tag = global::A.GC.T(67576);
         }
 
         private void AS( )
         {
-            GB.BackColor = global::A.ID.TE(global::A.WK.get_O());
+            GB.BackColor = global::A.ID.TE(global::A.WK.O);
             GB.Tag = global::A.GC.T(67580);
         }
 
         private void SS( )
         {
-            WB.Checked = global::A.WK.get_A();
+            WB.Checked = global::A.WK.A;
             WB.Tag = global::A.GC.T(67584);
         }
 
         private void PS( )
         {
-            XB.Checked = global::A.WK.get_S();
+            XB.Checked = global::A.WK.S;
             XB.Tag = global::A.GC.T(67588);
         }
 
         private void MS( )
         {
-            HI.Checked = global::A.WK.get_J();
+            HI.Checked = global::A.WK.J;
             HI.Tag = global::A.GC.T(67592);
         }
 
         private void VP( )
         {
-            XI.Checked = global::A.WK.get_P();
+            XI.Checked = global::A.WK.P;
             XI.Tag = global::A.GC.T(67596);
         }
 
         private void ZP( )
         {
-            CI.Text = global::A.WK.get_X().ToString();
+            CI.Text = global::A.WK.X.ToString();
             CI.Tag = global::A.GC.T(67600);
         }
 
         private void EP( )
         {
-            NI.Text = global::A.WK.get_W().ToString();
+            NI.Text = global::A.WK.W.ToString();
             NI.Tag = global::A.GC.T(67604);
         }
 
@@ -982,7 +982,7 @@ namespace A
         {
             PB.Tag = global::A.GC.T(67608);
             PB.Items.Clear();
-            string fontName = global::A.WK.get_L();
+            string fontName = global::A.WK.L;
             // When no installed family matches the stored name, compared without regard to case,
             // the starting index from GC.T is used. The Tag is set before the items are filled so
             // that the selection change counts as loading.
@@ -1005,7 +1005,7 @@ namespace A
             AB.Tag = global::A.GC.T(67624);
             AB.Minimum = global::A.WK.MinimumFontSize;
             AB.Maximum = global::A.WK.MaximumFontSize;
-            int fontSize = global::A.WK.get_G();
+            int fontSize = global::A.WK.G;
             // A stored size outside the limits is replaced by DefaultFontSize. NumericUpDown.Value
             // throws ArgumentOutOfRangeException for a value outside Minimum to Maximum, which is
             // why Minimum and Maximum are set first.
@@ -1016,19 +1016,19 @@ namespace A
 
         private void BP( )
         {
-            QB.Checked = global::A.WK.get_M();
+            QB.Checked = global::A.WK.M;
             QB.Tag = global::A.GC.T(67632);
         }
 
         private void IP( )
         {
-            CB.Checked = global::A.WK.get_VZ();
+            CB.Checked = global::A.WK.VZ;
             CB.Tag = global::A.GC.T(67636);
         }
 
         private void RP( )
         {
-            NB.Checked = global::A.WK.get_ZZ();
+            NB.Checked = global::A.WK.ZZ;
             NB.Tag = global::A.GC.T(67640);
         }
 
@@ -1060,67 +1060,67 @@ namespace A
         {
             if ((int)FB.Tag == global::A.GC.T(67668))
             {
-                global::A.WK.set_B(System.Drawing.ColorTranslator.ToWin32(FB.BackColor));
+                global::A.WK.B = System.Drawing.ColorTranslator.ToWin32(FB.BackColor);
                 FB.Tag = global::A.GC.T(67672);
             }
             if ((int)KB.Tag == global::A.GC.T(67676))
             {
-                global::A.WK.set_I(System.Drawing.ColorTranslator.ToWin32(KB.BackColor));
+                global::A.WK.I = System.Drawing.ColorTranslator.ToWin32(KB.BackColor);
                 KB.Tag = global::A.GC.T(67680);
             }
             if ((int)RB.Tag == global::A.GC.T(67684))
             {
-                global::A.WK.set_R(System.Drawing.ColorTranslator.ToWin32(RB.BackColor));
+                global::A.WK.R = System.Drawing.ColorTranslator.ToWin32(RB.BackColor);
                 RB.Tag = global::A.GC.T(67688);
             }
             if ((int)KI.Tag == global::A.GC.T(67692))
             {
-                global::A.WK.set_D(System.Drawing.ColorTranslator.ToWin32(KI.BackColor));
+                global::A.WK.D = System.Drawing.ColorTranslator.ToWin32(KI.BackColor);
                 KI.Tag = global::A.GC.T(67696);
             }
             if ((int)II.Tag == global::A.GC.T(67700))
             {
-                global::A.WK.set_K(System.Drawing.ColorTranslator.ToWin32(II.BackColor));
+                global::A.WK.K = System.Drawing.ColorTranslator.ToWin32(II.BackColor);
                 II.Tag = global::A.GC.T(67704);
             }
             if ((int)LI.Tag == global::A.GC.T(67708))
             {
-                global::A.WK.set_Y(System.Drawing.ColorTranslator.ToWin32(LI.BackColor));
+                global::A.WK.Y = System.Drawing.ColorTranslator.ToWin32(LI.BackColor);
                 LI.Tag = global::A.GC.T(67712);
             }
             if ((int)EI.Tag == global::A.GC.T(67716))
             {
-                global::A.WK.set_H(System.Drawing.ColorTranslator.ToWin32(EI.BackColor));
+                global::A.WK.H = System.Drawing.ColorTranslator.ToWin32(EI.BackColor);
                 EI.Tag = global::A.GC.T(67720);
             }
             if ((int)VI.Tag == global::A.GC.T(67724))
             {
-                global::A.WK.set_F(System.Drawing.ColorTranslator.ToWin32(VI.BackColor));
+                global::A.WK.F = System.Drawing.ColorTranslator.ToWin32(VI.BackColor);
                 VI.Tag = global::A.GC.T(67728);
             }
             if ((int)EB.Tag == global::A.GC.T(67732))
             {
-                global::A.WK.set_U(System.Drawing.ColorTranslator.ToWin32(EB.BackColor));
+                global::A.WK.U = System.Drawing.ColorTranslator.ToWin32(EB.BackColor);
                 EB.Tag = global::A.GC.T(67736);
             }
             if ((int)JI.Tag == global::A.GC.T(67740))
             {
-                global::A.WK.set_N(System.Drawing.ColorTranslator.ToWin32(JI.BackColor));
+                global::A.WK.N = System.Drawing.ColorTranslator.ToWin32(JI.BackColor);
                 JI.Tag = global::A.GC.T(67744);
             }
             if ((int)VB.Tag == global::A.GC.T(67748))
             {
-                global::A.WK.set_C(System.Drawing.ColorTranslator.ToWin32(VB.BackColor));
+                global::A.WK.C = System.Drawing.ColorTranslator.ToWin32(VB.BackColor);
                 VB.Tag = global::A.GC.T(67752);
             }
             if ((int)PL.Tag == global::A.GC.T(67756))
             {
-                global::A.WK.set_Q(System.Drawing.ColorTranslator.ToWin32(PL.BackColor));
+                global::A.WK.Q = System.Drawing.ColorTranslator.ToWin32(PL.BackColor);
                 PL.Tag = global::A.GC.T(67760);
             }
             if ((int)GB.Tag == global::A.GC.T(67764))
             {
-                global::A.WK.set_O(System.Drawing.ColorTranslator.ToWin32(GB.BackColor));
+                global::A.WK.O = System.Drawing.ColorTranslator.ToWin32(GB.BackColor);
                 GB.Tag = global::A.GC.T(67768);
             }
         }
@@ -1162,7 +1162,7 @@ namespace A
                 // marker. Its text stays in the box.
                 if (int.TryParse(textBox.Text, out number))
                 {
-                    global::A.WK.set_X(number);
+                    global::A.WK.X = number;
                     textBox.Tag = global::A.GC.T(67784);
                     textBox.BackColor = global::A.RB.CleanColor;
                 }
@@ -1173,7 +1173,7 @@ namespace A
                 int number = 0;
                 if (int.TryParse(textBox.Text, out number))
                 {
-                    global::A.WK.set_W(number);
+                    global::A.WK.W = number;
                     textBox.Tag = global::A.GC.T(67792);
                     textBox.BackColor = global::A.RB.CleanColor;
                 }
@@ -1197,43 +1197,43 @@ namespace A
             System.Windows.Forms.CheckBox checkBox = HI;
             if ((int)checkBox.Tag == global::A.GC.T(67804))
             {
-                global::A.WK.set_J(checkBox.Checked);
+                global::A.WK.J = checkBox.Checked;
                 checkBox.Tag = global::A.GC.T(67808);
             }
             checkBox = XI;
             if ((int)checkBox.Tag == global::A.GC.T(67812))
             {
-                global::A.WK.set_P(checkBox.Checked);
+                global::A.WK.P = checkBox.Checked;
                 checkBox.Tag = global::A.GC.T(67816);
             }
             checkBox = WB;
             if ((int)checkBox.Tag == global::A.GC.T(67820))
             {
-                global::A.WK.set_A(checkBox.Checked);
+                global::A.WK.A = checkBox.Checked;
                 checkBox.Tag = global::A.GC.T(67824);
             }
             checkBox = XB;
             if ((int)checkBox.Tag == global::A.GC.T(67828))
             {
-                global::A.WK.set_S(checkBox.Checked);
+                global::A.WK.S = checkBox.Checked;
                 checkBox.Tag = global::A.GC.T(67832);
             }
             checkBox = QB;
             if ((int)checkBox.Tag == global::A.GC.T(67836))
             {
-                global::A.WK.set_M(checkBox.Checked);
+                global::A.WK.M = checkBox.Checked;
                 checkBox.Tag = global::A.GC.T(67840);
             }
             checkBox = CB;
             if ((int)checkBox.Tag == global::A.GC.T(67844))
             {
-                global::A.WK.set_VZ(checkBox.Checked);
+                global::A.WK.VZ = checkBox.Checked;
                 checkBox.Tag = global::A.GC.T(67848);
             }
             checkBox = NB;
             if ((int)checkBox.Tag == global::A.GC.T(67852))
             {
-                global::A.WK.set_ZZ(checkBox.Checked);
+                global::A.WK.ZZ = checkBox.Checked;
                 checkBox.Tag = global::A.GC.T(67856);
             }
         }
@@ -1255,7 +1255,7 @@ namespace A
             System.Windows.Forms.ComboBox comboBox = PB;
             if ((int)comboBox.Tag == global::A.GC.T(67868))
             {
-                global::A.WK.set_L(PB.Text);
+                global::A.WK.L = PB.Text;
             }
             comboBox.Tag = global::A.GC.T(67872);
         }

@@ -4,7 +4,7 @@ namespace A {
     /// <summary>
     /// Static class for persisting user settings.
     /// </summary>
-	public sealed class UserSettings {
+	public sealed partial class UserSettings {
         /// <summary>
         /// Constructor.
         /// </summary>

@@ -431,7 +431,7 @@ namespace A
             {
                 grid.Rows.Add();
                 grid.Rows[grid.RowCount - 1].Cells[0].Value = variable.Name;
-                grid.Rows[grid.RowCount - 1].Cells[1].Value = AK.I(variable.ValueType);
+                grid.Rows[grid.RowCount - 1].Cells[1].Value = ResultUnits.ToDisplayText(variable.ValueType);
                 grid.Rows[grid.RowCount - 1].Cells[2].Value = variable.Element;
             }
         }
@@ -440,7 +440,7 @@ namespace A
             DataGridView grid = this.C;
             grid.Rows.Add();
             grid.Rows[grid.RowCount - 1].Cells[0].Value = variable.Name;
-            grid.Rows[grid.RowCount - 1].Cells[1].Value = AK.I(variable.ValueType);
+            grid.Rows[grid.RowCount - 1].Cells[1].Value = ResultUnits.ToDisplayText(variable.ValueType);
             grid.Rows[grid.RowCount - 1].Cells[2].Value = variable.Element;
         }
         private void SaveNewFormula(string path, ref bool saved)
@@ -954,7 +954,7 @@ namespace A
         }
         private int SelectedInputType()
         {
-            AK inputTypes = new AK();
+            ResultUnits inputTypes = new ResultUnits();
             if (weightRadioButton.Checked) return inputTypes.WeightPercent;
             if (volumeRadioButton.Checked) return inputTypes.VolumePercent;
             if (moleRadioButton.Checked) return inputTypes.MolePercent;
@@ -974,9 +974,9 @@ namespace A
             {
                 LF variable = new LF();
                 variable.Name = row.Cells[0].Value.ToString();
-                // The input type cell holds the display text from AK.I, and AK.R maps it back to a
-                // value.
-                variable.ValueType = AK.R(row.Cells[1].Value.ToString());
+                // The input type cell holds the display text from ToDisplayText, and FromDisplayText
+                // maps it back to a value.
+                variable.ValueType = ResultUnits.FromDisplayText(row.Cells[1].Value.ToString());
                 variable.Element = row.Cells[2].Value.ToString();
                 variables.Add(variable);
             }

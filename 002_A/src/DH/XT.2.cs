@@ -493,7 +493,7 @@ namespace A
 
             // The format goes on column IL.H for mode J.S and on IL.O otherwise. IL.O is hidden
             // below unless it shares an index with a visible column.
-            if ((int)global::A.ML.V == J.S)
+            if (global::A.ML.V == J.S)
             {
                 dgv.Columns[global::A.IL.H].DefaultCellStyle.Format = global::A.WL.G;
 
