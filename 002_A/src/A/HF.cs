@@ -66,11 +66,11 @@ namespace A
         }
 
         /// <summary>
-        /// True for a non-empty text that does not start with the excluded prefix.
+        /// The check of a file extension typed by the user.
         /// </summary>
-        public static bool KZ(string text)
+        public static bool KZ(string extension)
         {
-            return DataFileNameExtensionLib.IsStringValidNumberBasedOnRegEx(text);
+            throw NotInSource(nameof(KZ));
         }
 
         public static string F()
