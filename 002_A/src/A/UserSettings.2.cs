@@ -1,43 +1,36 @@
-using System;
-using System.Windows.Forms;
-
-namespace A
-{
+namespace A {
     /// <summary>
-    /// The settings the raw-file pipeline (Dragon.DHA.DHAAnalysis) reads: the library search
-    /// kind and the raw file the user picks.
+    /// The two reference chart file name switches, stored like ShowFileNameOnSampleChart under the
+    /// key names that SettingKey already lists.
     /// </summary>
-    public sealed partial class UserSettings
-    {
-        private static string rawFileName;
-
-        public static Dragon.DHA.Enumerators.SearchLibraryEnum SearchLibrary { get; set; }
-
+	public sealed partial class UserSettings {
         /// <summary>
-        /// Lets the user pick the raw result file; true when one was picked.
+        /// Gets/sets the reference 1 chart file name visibility.
         /// </summary>
-        public static bool IsRawFileSelected()
-        {
-            using (OpenFileDialog dialog = new OpenFileDialog())
-            {
-                if (dialog.ShowDialog() != DialogResult.OK)
-                    return false;
-                rawFileName = dialog.FileName;
-                return true;
+        public static bool ShowFileNameOnReference1Chart {
+            get {
+                string root = ID.LZ();
+                // Only "1" reads as true.
+                return OK.T(root, UserSettings.registryKey, UserSettings.SettingKey.ShowFileNameOnReference1Chart.ToString()) == "1";
+            }
+            set {
+                string root = ID.LZ();
+                OK.E(root, UserSettings.registryKey, UserSettings.SettingKey.ShowFileNameOnReference1Chart.ToString(), value ? "1" : "0");
             }
         }
 
-        public static string GetRawFileName()
-        {
-            return rawFileName;
-        }
-
         /// <summary>
-        /// Which setting each index stands for is not shown in this source.
+        /// Gets/sets the reference 2 chart file name visibility.
         /// </summary>
-        public static bool IsSet(int index)
-        {
-            throw new NotSupportedException("UserSettings.IsSet: the settings behind the index are not in this source.");
+        public static bool ShowFileNameOnReference2Chart {
+            get {
+                string root = ID.LZ();
+                return OK.T(root, UserSettings.registryKey, UserSettings.SettingKey.ShowFileNameOnReference2Chart.ToString()) == "1";
+            }
+            set {
+                string root = ID.LZ();
+                OK.E(root, UserSettings.registryKey, UserSettings.SettingKey.ShowFileNameOnReference2Chart.ToString(), value ? "1" : "0");
+            }
         }
-    }
+	}
 }
