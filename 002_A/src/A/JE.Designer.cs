@@ -302,17 +302,17 @@ namespace A
                 string text = string.Empty;
                 if ((OF(ref text) ? 1 : 0) == GC.T(15132))
                 {
-                    MessageBox.Show(text, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(15136), (MessageBoxIcon)GC.T(15140));
+                    MessageBox.Show(text, global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(15136), (MessageBoxIcon)GC.T(15140));
                     return;
                 }
                 if ((XF(ref text) ? 1 : 0) == GC.T(15144))
                 {
-                    MessageBox.Show(text, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(15148), (MessageBoxIcon)GC.T(15152));
+                    MessageBox.Show(text, global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(15148), (MessageBoxIcon)GC.T(15152));
                     return;
                 }
                 if (WF(ref text))
                 {
-                    MessageBox.Show(text, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(15156), (MessageBoxIcon)GC.T(15160));
+                    MessageBox.Show(text, global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(15156), (MessageBoxIcon)GC.T(15160));
                     return;
                 }
                 ParaffinsToAdd = NF();
@@ -322,12 +322,12 @@ namespace A
                 string text2 = string.Empty;
                 if ((OF(ref text2) ? 1 : 0) == GC.T(15164))
                 {
-                    MessageBox.Show(text2, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(15168), (MessageBoxIcon)GC.T(15172));
+                    MessageBox.Show(text2, global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(15168), (MessageBoxIcon)GC.T(15172));
                     return;
                 }
                 if ((XF(ref text2) ? 1 : 0) == GC.T(15176))
                 {
-                    MessageBox.Show(text2, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(15180), (MessageBoxIcon)GC.T(15184));
+                    MessageBox.Show(text2, global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(15180), (MessageBoxIcon)GC.T(15184));
                     return;
                 }
                 ParaffinsEdited = CF();

@@ -109,7 +109,7 @@ namespace A
             if (string.IsNullOrEmpty(RZ.Text))
                 WE.Enabled = false;
             if (string.IsNullOrEmpty(BZ.Text))
-                global::A.XE.Enabled = false;
+                XE.Enabled = false;
             if (string.IsNullOrEmpty(TZ.Text))
                 OE.Enabled = false;
             if (string.IsNullOrEmpty(ZZ.Text))
@@ -127,16 +127,16 @@ namespace A
                 FE.Enabled = false;
             if (string.IsNullOrEmpty(C.Text))
                 YE.Enabled = false;
-            if (string.IsNullOrEmpty(global::A.ZT.Text))
+            if (string.IsNullOrEmpty(ZT.Text))
                 ET.Enabled = false;
             if (string.IsNullOrEmpty(YB.Text))
-                global::A.JT.Enabled = false;
+                JT.Enabled = false;
             if (string.IsNullOrEmpty(DB.Text))
                 GT.Enabled = false;
             if (string.IsNullOrEmpty(IB.Text))
                 WT.Enabled = false;
             if (string.IsNullOrEmpty(LB.Text))
-                global::A.XT.Enabled = false;
+                XT.Enabled = false;
             if (string.IsNullOrEmpty(EB.Text))
                 OT.Enabled = false;
             if (string.IsNullOrEmpty(VB.Text))
@@ -151,7 +151,7 @@ namespace A
                 HT.Enabled = false;
             if (string.IsNullOrEmpty(QL.Text))
                 FT.Enabled = false;
-            if (string.IsNullOrEmpty(global::A.NL.Text))
+            if (string.IsNullOrEmpty(NL.Text))
                 YT.Enabled = false;
             if (string.IsNullOrEmpty(HL.Text))
                 KT.Enabled = false;
@@ -174,7 +174,7 @@ namespace A
             if (string.IsNullOrEmpty(RZ.Text) == true)
                 WE.Enabled = false;
             if (string.IsNullOrEmpty(BZ.Text) == true)
-                global::A.XE.Enabled = false;
+                XE.Enabled = false;
             if (string.IsNullOrEmpty(TZ.Text) == true)
                 OE.Enabled = false;
             if (string.IsNullOrEmpty(ZZ.Text) == true)
@@ -192,16 +192,16 @@ namespace A
                 FE.Enabled = false;
             if (string.IsNullOrEmpty(C.Text) == true)
                 YE.Enabled = false;
-            if (string.IsNullOrEmpty(global::A.ZT.Text) == true)
+            if (string.IsNullOrEmpty(ZT.Text) == true)
                 ET.Enabled = false;
             if (string.IsNullOrEmpty(YB.Text) == true)
-                global::A.JT.Enabled = false;
+                JT.Enabled = false;
             if (string.IsNullOrEmpty(DB.Text) == true)
                 GT.Enabled = false;
             if (string.IsNullOrEmpty(IB.Text) == true)
                 WT.Enabled = false;
             if (string.IsNullOrEmpty(LB.Text) == true)
-                global::A.XT.Enabled = false;
+                XT.Enabled = false;
             if (string.IsNullOrEmpty(EB.Text) == true)
                 OT.Enabled = false;
             if (string.IsNullOrEmpty(VB.Text) == true)
@@ -216,7 +216,7 @@ namespace A
                 HT.Enabled = false;
             if (string.IsNullOrEmpty(QL.Text) == true)
                 FT.Enabled = false;
-            if (string.IsNullOrEmpty(global::A.NL.Text) == true)
+            if (string.IsNullOrEmpty(NL.Text) == true)
                 YT.Enabled = false;
             if (string.IsNullOrEmpty(HL.Text) == true)
                 KT.Enabled = false;
@@ -261,8 +261,8 @@ namespace A
                 O.Enabled = false;
             if (string.IsNullOrEmpty(C.Text) == true)
                 C.Enabled = false;
-            if (string.IsNullOrEmpty(global::A.ZT.Text) == true)
-                global::A.ZT.Enabled = false;
+            if (string.IsNullOrEmpty(ZT.Text) == true)
+                ZT.Enabled = false;
             if (string.IsNullOrEmpty(YB.Text) == true)
                 YB.Enabled = false;
             if (string.IsNullOrEmpty(DB.Text) == true)
@@ -285,8 +285,8 @@ namespace A
                 XL.Enabled = false;
             if (string.IsNullOrEmpty(QL.Text) == true)
                 QL.Enabled = false;
-            if (string.IsNullOrEmpty(global::A.NL.Text) == true)
-                global::A.NL.Enabled = false;
+            if (string.IsNullOrEmpty(NL.Text) == true)
+                NL.Enabled = false;
             if (string.IsNullOrEmpty(HL.Text) == true)
                 HL.Enabled = false;
             if (string.IsNullOrEmpty(YL.Text) == true)
@@ -317,48 +317,48 @@ namespace A
         {
             // If there is no settings path, or the file does not exist, every field keeps its
             // current text.
-            string S = ID.LZ();
+            string S = global::A.ID.LZ();
             if (string.IsNullOrEmpty(S))
                 return;
 
             if (File.Exists(S) == false)
                 return;
             // This reads the MW1Calibration section. Unlike BF, it does not load DistillationTime.
-            IE.Text = OK.T(S, "MW1Calibration", "Group1CalibrationValue");
-            BE.Text = OK.T(S, "MW1Calibration", "NaphthaHSize");
+            IE.Text = global::A.OK.T(S, "MW1Calibration", "Group1CalibrationValue");
+            BE.Text = global::A.OK.T(S, "MW1Calibration", "NaphthaHSize");
 
-            LE.Text = OK.T(S, "MW1Calibration", "NaphthaBPWeight");
+            LE.Text = global::A.OK.T(S, "MW1Calibration", "NaphthaBPWeight");
 
-            TE.Text = OK.T(S, "MW1Calibration", "LowSKWeight");
+            TE.Text = global::A.OK.T(S, "MW1Calibration", "LowSKWeight");
 
-            EE.Text = OK.T(S, "MW1Calibration", "HighSKWeight");
+            EE.Text = global::A.OK.T(S, "MW1Calibration", "HighSKWeight");
 
-            ZE.Text = OK.T(S, "MW1Calibration", "DieselBPWeight");
+            ZE.Text = global::A.OK.T(S, "MW1Calibration", "DieselBPWeight");
 
-            VE.Text = OK.T(S, "MW1Calibration", "DieselASTMBPWeight");
+            VE.Text = global::A.OK.T(S, "MW1Calibration", "DieselASTMBPWeight");
 
-            MZ.Text = OK.T(S, "MW1Calibration", "ShortCutBPWeight");
+            MZ.Text = global::A.OK.T(S, "MW1Calibration", "ShortCutBPWeight");
 
-            PZ.Text = OK.T(S, "MW1Calibration", "ParaffinsWeight");
+            PZ.Text = global::A.OK.T(S, "MW1Calibration", "ParaffinsWeight");
 
-            SZ.Text = OK.T(S, "MW1Calibration", "GroupBPWeight");
+            SZ.Text = global::A.OK.T(S, "MW1Calibration", "GroupBPWeight");
 
-            AZ.Text = OK.T(S, "MW1Calibration", "IndividualBPWeight");
+            AZ.Text = global::A.OK.T(S, "MW1Calibration", "IndividualBPWeight");
 
-            JZ.Text = OK.T(S, "MW1Calibration", "ParaffinsBPWeight");
+            JZ.Text = global::A.OK.T(S, "MW1Calibration", "ParaffinsBPWeight");
 
-            GZ.Text = OK.T(S, "MW1Calibration", "AsphalteneWeight");
+            GZ.Text = global::A.OK.T(S, "MW1Calibration", "AsphalteneWeight");
 
-            WZ.Text = OK.T(S, "MW1Calibration", "VGOWeight");
+            WZ.Text = global::A.OK.T(S, "MW1Calibration", "VGOWeight");
 
-            XZ.Text = OK.T(S, "MW1Calibration", "VRWeight");
+            XZ.Text = global::A.OK.T(S, "MW1Calibration", "VRWeight");
         }
 
 
         private void BF()
         {
 
-            string S = ID.LZ();
+            string S = global::A.ID.LZ();
             if (string.IsNullOrEmpty(S))
                 return;
 
@@ -366,49 +366,49 @@ namespace A
                 return;
             // This reads the same keys as LF but from MW2Calibration, and it also loads
             // DistillationTime into VT.
-            IE.Text = OK.T(S, "MW2Calibration", "Group1CalibrationValue");
-            BE.Text = OK.T(S, "MW2Calibration", "NaphthaHSize");
+            IE.Text = global::A.OK.T(S, "MW2Calibration", "Group1CalibrationValue");
+            BE.Text = global::A.OK.T(S, "MW2Calibration", "NaphthaHSize");
 
-            LE.Text = OK.T(S, "MW2Calibration", "NaphthaBPWeight");
+            LE.Text = global::A.OK.T(S, "MW2Calibration", "NaphthaBPWeight");
 
-            TE.Text = OK.T(S, "MW2Calibration", "LowSKWeight");
+            TE.Text = global::A.OK.T(S, "MW2Calibration", "LowSKWeight");
 
-            EE.Text = OK.T(S, "MW2Calibration", "HighSKWeight");
+            EE.Text = global::A.OK.T(S, "MW2Calibration", "HighSKWeight");
 
-            ZE.Text = OK.T(S, "MW2Calibration", "DieselBPWeight");
+            ZE.Text = global::A.OK.T(S, "MW2Calibration", "DieselBPWeight");
 
-            VE.Text = OK.T(S, "MW2Calibration", "DieselASTMBPWeight");
+            VE.Text = global::A.OK.T(S, "MW2Calibration", "DieselASTMBPWeight");
 
-            MZ.Text = OK.T(S, "MW2Calibration", "ShortCutBPWeight");
+            MZ.Text = global::A.OK.T(S, "MW2Calibration", "ShortCutBPWeight");
 
-            PZ.Text = OK.T(S, "MW2Calibration", "ParaffinsWeight");
+            PZ.Text = global::A.OK.T(S, "MW2Calibration", "ParaffinsWeight");
 
-            SZ.Text = OK.T(S, "MW2Calibration", "GroupBPWeight");
+            SZ.Text = global::A.OK.T(S, "MW2Calibration", "GroupBPWeight");
 
-            AZ.Text = OK.T(S, "MW2Calibration", "IndividualBPWeight");
+            AZ.Text = global::A.OK.T(S, "MW2Calibration", "IndividualBPWeight");
 
-            JZ.Text = OK.T(S, "MW2Calibration", "ParaffinsBPWeight");
+            JZ.Text = global::A.OK.T(S, "MW2Calibration", "ParaffinsBPWeight");
 
-            GZ.Text = OK.T(S, "MW2Calibration", "AsphalteneWeight");
+            GZ.Text = global::A.OK.T(S, "MW2Calibration", "AsphalteneWeight");
 
-            WZ.Text = OK.T(S, "MW2Calibration", "VGOWeight");
+            WZ.Text = global::A.OK.T(S, "MW2Calibration", "VGOWeight");
 
-            XZ.Text = OK.T(S, "MW2Calibration", "VRWeight");
+            XZ.Text = global::A.OK.T(S, "MW2Calibration", "VRWeight");
 
-            global::A.VT.Text = OK.T(S, "MW2Calibration", "DistillationTime");
+            VT.Text = global::A.OK.T(S, "MW2Calibration", "DistillationTime");
         }
 
 
         private void IF()
         {
-            string S = ID.LZ();
+            string S = global::A.ID.LZ();
             if (string.IsNullOrEmpty(S))
                 return;
 
             if (File.Exists(S) == false)
                 return;
             // The distillation time is always read from the MW2Calibration section.
-            string N = OK.T(S, "MW2Calibration", "DistillationTime");
+            string N = global::A.OK.T(S, "MW2Calibration", "DistillationTime");
             // TryParse always writes its out argument, so this 60 is replaced. On failure the
             // method returns before any field is written.
             double NResult = 60;
@@ -420,17 +420,17 @@ namespace A
             // Each field gets the distillation time plus an offset that rises in 0.1 steps. For
             // example, 60 gives 60.1, 60.2 and so on up to 61.4. The default ToString can print
             // binary rounding tails for sums like 60 + 0.3.
-            global::A.KL.Text = (NResult + 0.1).ToString();
-            global::A.DL.Text = (NResult + 0.2).ToString();
+            KL.Text = (NResult + 0.1).ToString();
+            DL.Text = (NResult + 0.2).ToString();
             RL.Text = (NResult + 0.3).ToString();
             IL.Text = (NResult + 0.4).ToString();
             BL.Text = (NResult + 0.5).ToString();
-            global::A.LL.Text = (NResult + 0.6).ToString();
-            global::A.TL.Text = (NResult + 0.7).ToString();
+            LL.Text = (NResult + 0.6).ToString();
+            TL.Text = (NResult + 0.7).ToString();
             EL.Text = (NResult + 0.8).ToString();
             ZL.Text = (NResult + 0.9).ToString();
-            global::A.VL.Text = (NResult + 1).ToString();
-            global::A.MT.Text = (NResult + 1.1).ToString();
+            VL.Text = (NResult + 1).ToString();
+            MT.Text = (NResult + 1.1).ToString();
             PT.Text = (NResult + 1.2).ToString();
             ST.Text = (NResult + 1.3).ToString();
             AT.Text = (NResult + 1.4).ToString();
@@ -453,7 +453,7 @@ namespace A
             string T = "Text is not valid!";
             // An error is shown when ID.M returns true. Empty text is never passed to ID.M and
             // always clears the error.
-            bool Isvalid = ID.M(S);
+            bool Isvalid = global::A.ID.M(S);
             if (Isvalid == true)
                 KE.SetError(TX, T);
             else
@@ -477,7 +477,7 @@ namespace A
             // This clears or sets the error from the empty-text check above, so only the later
             // result stays visible.
             string Format = TX.Text;
-            bool Isvalid = ID.M(Format);
+            bool Isvalid = global::A.ID.M(Format);
             if (Isvalid == true)
                 KE.SetError(TX, S);
             else
@@ -488,11 +488,11 @@ namespace A
 
             // Both bounds go through the string format at runtime, so the message always reports
             // the current limits.
-            S = string.Format("Window is not valid! Valid range {0} - {1}", DragonDHA.UU.MinimumPeakWindow.ToString(), DragonDHA.UU.MaximumPeakWindow);
+            S = string.Format("Window is not valid! Valid range {0} - {1}", UU.MinimumPeakWindow.ToString(), UU.MaximumPeakWindow);
             // This range check runs last and overwrites the outcomes of the empty-text check and
             // the ID.M check. When parsing fails, W is 0, so empty or unparsable text is flagged
             // only if 0 lies outside the allowed range.
-            if (W < DragonDHA.UU.MinimumPeakWindow || W > DragonDHA.UU.MaximumPeakWindow)
+            if (W < UU.MinimumPeakWindow || W > UU.MaximumPeakWindow)
                 KE.SetError(TX, S);
             else
                 KE.SetError(TX, string.Empty);
