@@ -645,7 +645,7 @@ namespace A
         global::A.UE.WZ(component.ComponentName);
       }
 
-      global::A.UE.XZ(normalParaffin, component.ComponentName, component.Group);
+      global::A.UE.XZ(normalParaffin, component.ComponentName, component.Group, false);
 
       if (handleGridEvent)
       {
@@ -1075,7 +1075,7 @@ namespace A
         global::A.UE.WZ(component.ComponentName);
       }
 
-      global::A.UE.XZ(normalParaffin, component.ComponentName, component.Group);
+      global::A.UE.XZ(normalParaffin, component.ComponentName, component.Group, false);
 
       if (handleGridEvent)
       {

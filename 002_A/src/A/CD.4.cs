@@ -334,7 +334,7 @@ namespace A
 
 			// ID.K may change both the file name and the selection flag through ref, so the checks
 			// after it must use their updated values.
-			ID.K(ref fileName, ref selected, RB.O);
+			ID.K(ref fileName, ref selected, global::A.RB.O);
 
 			if (selected == (GC.T(117820) != 0))
 				return;
@@ -404,7 +404,7 @@ namespace A
             }
             catch (Exception ex) {
 				string error = global::A.WC.E(155325) + ex.Message;
-				global::A.KB.B(error, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(117892), (MessageBoxIcon)GC.T(117896), GC.T(117900) != 0);
+				global::A.KB.B(error, global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(117892), (MessageBoxIcon)GC.T(117896), GC.T(117900) != 0);
             }
 
 		} // End method OpenPDF
@@ -423,7 +423,7 @@ namespace A
             catch (Exception ex) {
 
                 string myString = global::A.WC.E(155411) + ex.Message;
-                global::A.KB.B(myString, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(117908), (MessageBoxIcon)GC.T(117912), GC.T(117916) != 0);
+                global::A.KB.B(myString, global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(117908), (MessageBoxIcon)GC.T(117912), GC.T(117916) != 0);
             }
 
         }
@@ -442,7 +442,7 @@ namespace A
             catch (Exception ex) {
 
 				string myString = global::A.WC.E(155478) + ex.Message;
-                global::A.KB.B(myString, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(117924), (MessageBoxIcon)GC.T(117928), GC.T(117932) != 0);
+                global::A.KB.B(myString, global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(117924), (MessageBoxIcon)GC.T(117928), GC.T(117932) != 0);
 
             }
 
@@ -456,7 +456,7 @@ namespace A
 
 			bool specialFormulaIsDefined = IsSpecialFormulaDefined();
 			if (specialFormulaIsDefined == (GC.T(117940) != 0)) {
-				global::A.KB.B(global::A.KB.HZ(), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(117944), (MessageBoxIcon)GC.T(117948), GC.T(117952) != 0);
+				global::A.KB.B(global::A.KB.HZ(), global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(117944), (MessageBoxIcon)GC.T(117948), GC.T(117952) != 0);
 
 			} else {
 				ZT theForm = new ZT();
@@ -756,7 +756,7 @@ namespace A
 			global::A.FF.V(ref result);
 
 			if (result == (GC.T(118364) != 0)) {
-				global::A.KB.B(global::A.KB.IZ(), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(118368), (MessageBoxIcon)GC.T(118372), GC.T(118376) != 0);
+				global::A.KB.B(global::A.KB.IZ(), global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(118368), (MessageBoxIcon)GC.T(118372), GC.T(118376) != 0);
 			}
 		}
 
@@ -839,7 +839,7 @@ namespace A
                 errorCondition = GC.T(118444) != 0;
 
 			if (errorCondition) {
-				global::A.KB.B(messageString, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(118448), (MessageBoxIcon)GC.T(118452), GC.T(118456) != 0);
+				global::A.KB.B(messageString, global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(118448), (MessageBoxIcon)GC.T(118452), GC.T(118456) != 0);
 			} else {
 				System.Diagnostics.Process.Start(fileName);
 			} // End if { True }
@@ -858,7 +858,7 @@ namespace A
                 errorCondition = GC.T(118472) != 0;
 
             if (errorCondition) {
-				global::A.KB.B(messageString, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(118476), (MessageBoxIcon)GC.T(118480), GC.T(118484) != 0);
+				global::A.KB.B(messageString, global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(118476), (MessageBoxIcon)GC.T(118480), GC.T(118484) != 0);
 			} else System.Diagnostics.Process.Start(fileName);
 
         } // End method ViewMessageLogFile()
@@ -875,7 +875,7 @@ namespace A
 
             if (errorCondition) {
 
-				global::A.KB.B(messageString, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(118504), (MessageBoxIcon)GC.T(118508), GC.T(118512) != 0);
+				global::A.KB.B(messageString, global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(118504), (MessageBoxIcon)GC.T(118508), GC.T(118512) != 0);
 
             } else System.Diagnostics.Process.Start(fileName);
 

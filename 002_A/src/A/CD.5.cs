@@ -833,12 +833,12 @@ namespace A
 		}
 
 		/// <summary>
-		/// The result depends only on whether the BackColor of MainForm.FE equals RB.DirtyColor.
+		/// The result depends only on whether the BackColor of MainForm.FE equals global::A.RB.DirtyColor.
 		/// Any other colour gives the second result.
 		/// </summary>
 		public static bool TF()
 		{
-			if (MainForm.FE.BackColor == RB.DirtyColor)
+			if (MainForm.FE.BackColor == global::A.RB.DirtyColor)
 			{
 				return GC.T(119548) != 0;
 			}

@@ -1167,13 +1167,13 @@ namespace A
         /// <returns>A list of library names, or null if none exist.</returns>
         public static List<string> FN()
         {
-            // The initial empty list is immediately replaced by TB.U()'s result.
-            List<TB.EB> libraries = new List<TB.EB>();
-            libraries = TB.U();
+            // The initial empty list is immediately replaced by global::A.TB.U()'s result.
+            List<global::A.TB.EB> libraries = new List<global::A.TB.EB>();
+            libraries = global::A.TB.U();
             if (libraries == null) return null;
             else if (libraries.Count == GC.T(120744)) return null;
             List<string> names = new List<string>();
-            foreach (TB.EB library in libraries)
+            foreach (global::A.TB.EB library in libraries)
             {
                 // This null check is redundant with IsNullOrEmpty below; both skip nameless
                 // libraries.
@@ -1186,49 +1186,49 @@ namespace A
             return names;
         }
 
-        public static TB.EB HN(string name)
+        public static global::A.TB.EB HN(string name)
         {
-            return TB.L(name);
+            return global::A.TB.L(name);
         }
 
-        public static List<TB.EB> UN()
+        public static List<global::A.TB.EB> UN()
         {
-            return TB.U();
+            return global::A.TB.U();
         }
 
         public static int NN(string name)
         {
-            return TB.K(name);
+            return global::A.TB.K(name);
         }
 
         public static int CN()
         {
-            return TB.H();
+            return global::A.TB.H();
         }
 
         public static bool QN(string name)
         {
-            return TB.O(name);
+            return global::A.TB.O(name);
         }
 
-        public static bool ON(TB.EB library)
+        public static bool ON(global::A.TB.EB library)
         {
-            return TB.Q(library);
+            return global::A.TB.Q(library);
         }
 
         public static void XN(string name, ref string message, ref bool success)
         {
-            TB.E(name, ref message, ref success);
+            global::A.TB.E(name, ref message, ref success);
         }
 
         public static void WN(string name, string description, ref string message, ref bool success)
         {
-            TB.T(name, description, ref message, ref success);
+            global::A.TB.T(name, description, ref message, ref success);
         }
 
-        public static void GN(int id, TB.EB library, ref string message, ref bool success)
+        public static void GN(int id, global::A.TB.EB library, ref string message, ref bool success)
         {
-            TB.Z(id, library, ref message, ref success);
+            global::A.TB.Z(id, library, ref message, ref success);
         }
 
         public static List<string> JN()
@@ -1307,7 +1307,7 @@ namespace A
             if (global::A.UE.DB() == (GC.T(120748) != 0))
             {
                 message = global::A.WC.E(156075);
-                global::A.KB.B(message, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(120752), (MessageBoxIcon)GC.T(120756), GC.T(120760) != 0);
+                global::A.KB.B(message, global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(120752), (MessageBoxIcon)GC.T(120756), GC.T(120760) != 0);
             }
             else
             {
@@ -1328,7 +1328,7 @@ namespace A
             // While JY() holds, RZ.V is not called and only a message is shown.
             if (JY())
             {
-                global::A.KB.B(global::A.WC.E(156142), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(121568), (MessageBoxIcon)GC.T(121572), GC.T(121576) != 0);
+                global::A.KB.B(global::A.WC.E(156142), global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(121568), (MessageBoxIcon)GC.T(121572), GC.T(121576) != 0);
             }
             else global::A.RZ.V(index);
         }
@@ -1388,7 +1388,7 @@ namespace A
             // is shown and the library is never loaded.
             if ((global::A.NZ.Y() > GC.T(121736)) == (GC.T(121740) != 0))
             {
-                global::A.KB.B(global::A.WC.E(153508), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(121744), (MessageBoxIcon)GC.T(121748), GC.T(121752) != 0);
+                global::A.KB.B(global::A.WC.E(153508), global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(121744), (MessageBoxIcon)GC.T(121748), GC.T(121752) != 0);
             }
             else
             {
@@ -1397,7 +1397,7 @@ namespace A
                 // the previous state in place.
                 if ((global::A.UE.XB() > GC.T(121756)) == (GC.T(121760) != 0))
                 {
-                    global::A.KB.B(global::A.WC.E(153605), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(121764), (MessageBoxIcon)GC.T(121768), GC.T(121772) != 0);
+                    global::A.KB.B(global::A.WC.E(153605), global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(121764), (MessageBoxIcon)GC.T(121768), GC.T(121772) != 0);
                 }
                 else
                 {

@@ -54,7 +54,7 @@ namespace A
 		private static void D(string message)
 		{
 			string text = message + global::A.WC.E(141294);
-			global::A.KB.B(text, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112308), (MessageBoxIcon)GC.T(112312), GC.T(112316) != 0);
+			global::A.KB.B(text, global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112308), (MessageBoxIcon)GC.T(112312), GC.T(112316) != 0);
 		}
 
 		public static void K(bool value)
@@ -64,13 +64,13 @@ namespace A
 		public static void Y()
 		{
 			string message = global::A.WC.E(141500);
-			global::A.KB.B(message, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112320), (MessageBoxIcon)GC.T(112324), GC.T(112328) != 0);
+			global::A.KB.B(message, global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112320), (MessageBoxIcon)GC.T(112324), GC.T(112328) != 0);
 		}
 
 		private static void F(string message)
 		{
 			string text = message + global::A.WC.E(141601);
-			global::A.KB.B(text, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112332), (MessageBoxIcon)GC.T(112336), GC.T(112340) != 0);
+			global::A.KB.B(text, global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112332), (MessageBoxIcon)GC.T(112336), GC.T(112340) != 0);
 		}
 
 		/// <summary>
@@ -308,7 +308,7 @@ namespace A
 			{
 				string str = 
                     global::A.WC.E(141769) + component.ComponentName + global::A.WC.E(141790) + Environment.NewLine + global::A.WC.E(141952);
-				DialogResult dialogResult = MessageBox.Show(str, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112524), (MessageBoxIcon)GC.T(112528));
+				DialogResult dialogResult = MessageBox.Show(str, global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112524), (MessageBoxIcon)GC.T(112528));
 				if (dialogResult == (DialogResult)GC.T(112532))
 				{
 					return;
@@ -323,7 +323,7 @@ namespace A
 			string str = 
                 component.ComponentName + global::A.WC.E(142001) + Environment.NewLine + global::A.WC.E(141952);
 			DialogResult dialogResult = 
-                MessageBox.Show(str, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112544), (MessageBoxIcon)GC.T(112548));
+                MessageBox.Show(str, global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112544), (MessageBoxIcon)GC.T(112548));
 			if (dialogResult == (DialogResult)GC.T(112552))
 			{
 				return;
@@ -375,7 +375,7 @@ namespace A
             // A failed library load shows the loader's message and leaves the grid untouched.
             if ((flag ? 1 : 0) == GC.T(112596))
 			{
-                global::A.KB.B(empty, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112600), (MessageBoxIcon)GC.T(112604), GC.T(112608) != 0);
+                global::A.KB.B(empty, global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112600), (MessageBoxIcon)GC.T(112604), GC.T(112608) != 0);
 				return;
 			}
 
@@ -561,7 +561,7 @@ namespace A
 			string str = global::A.WC.E(142104) + 
                 Environment.NewLine + Environment.NewLine + global::A.WC.E(133925);
 			DialogResult dialogResult = 
-                MessageBox.Show(str, RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112756), (MessageBoxIcon)GC.T(112760));
+                MessageBox.Show(str, global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112756), (MessageBoxIcon)GC.T(112760));
 			if (dialogResult == (DialogResult)GC.T(112764))
 			{
 				return;
@@ -575,7 +575,7 @@ namespace A
 
             if ((flag ? 1 : 0) == GC.T(112776))
 			{
-                global::A.KB.B(errorMessage, RB.MessageBoxTitle, 
+                global::A.KB.B(errorMessage, global::A.RB.MessageBoxTitle, 
                     (MessageBoxButtons)GC.T(112780), (MessageBoxIcon)GC.T(112784), GC.T(112788) != 0);
 				return;
 			}
@@ -679,7 +679,7 @@ namespace A
 			// The log prompt is offered only when some rows went unmatched.
 			if (rowCount == updatedCount)
 			{
-				DialogResult dialogResult2 = MessageBox.Show(string.Format(global::A.WC.E(142462), updatedCount, rowCount), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112920), (MessageBoxIcon)GC.T(112924));
+				DialogResult dialogResult2 = MessageBox.Show(string.Format(global::A.WC.E(142462), updatedCount, rowCount), global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112920), (MessageBoxIcon)GC.T(112924));
 				return;
 			}
 
@@ -689,7 +689,7 @@ namespace A
 				Environment.NewLine,
 				Environment.NewLine,
 				global::A.WC.E(142750)
-			}), RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112928), (MessageBoxIcon)GC.T(112932));
+			}), global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(112928), (MessageBoxIcon)GC.T(112932));
 			if (dialogResult == (DialogResult)GC.T(112936))
 			{
 				return;

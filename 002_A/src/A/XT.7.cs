@@ -8,7 +8,7 @@ namespace A
     public sealed partial class XT : Form
     {
         /// <summary>
-        /// Fills the main component grid from IC.S(), one row per component, then appends a totals
+        /// Fills the main component grid from global::DragonIIDHA.Reporting.IC.S(), one row per component, then appends a totals
         /// row. If the list is null or empty, it returns before the totals row, so the grid is left
         /// without one.
         /// </summary>
@@ -20,7 +20,7 @@ namespace A
             {
                 dataGridView.Rows.Clear();
             }
-            System.Collections.Generic.List<IC> list = IC.S();
+            System.Collections.Generic.List<IC> list = global::DragonIIDHA.Reporting.IC.S();
             if (list == null)
             {
                 return;
@@ -55,12 +55,12 @@ namespace A
             // the grid cells, so editing cells never changes the totals.
             dataGridView.Rows.Add();
             dataGridView.Rows[dataGridView.RowCount - global::A.GC.T(40276)].Cells[global::A.GC.T(40280)].Value = global::A.WC.E(34926);
-            dataGridView.Rows[dataGridView.RowCount - global::A.GC.T(40284)].Cells[global::A.GC.T(40288)].Value = IC.P();
-            dataGridView.Rows[dataGridView.RowCount - global::A.GC.T(40292)].Cells[global::A.GC.T(40296)].Value = IC.M();
-            dataGridView.Rows[dataGridView.RowCount - global::A.GC.T(40300)].Cells[global::A.GC.T(40304)].Value = IC.VZ();
-            dataGridView.Rows[dataGridView.RowCount - global::A.GC.T(40308)].Cells[global::A.GC.T(40312)].Value = IC.ZZ();
-            dataGridView.Rows[dataGridView.RowCount - global::A.GC.T(40316)].Cells[global::A.GC.T(40320)].Value = IC.EZ();
-            dataGridView.Rows[dataGridView.RowCount - global::A.GC.T(40324)].Cells[global::A.GC.T(40328)].Value = IC.TZ();
+            dataGridView.Rows[dataGridView.RowCount - global::A.GC.T(40284)].Cells[global::A.GC.T(40288)].Value = global::DragonIIDHA.Reporting.IC.P();
+            dataGridView.Rows[dataGridView.RowCount - global::A.GC.T(40292)].Cells[global::A.GC.T(40296)].Value = global::DragonIIDHA.Reporting.IC.M();
+            dataGridView.Rows[dataGridView.RowCount - global::A.GC.T(40300)].Cells[global::A.GC.T(40304)].Value = global::DragonIIDHA.Reporting.IC.VZ();
+            dataGridView.Rows[dataGridView.RowCount - global::A.GC.T(40308)].Cells[global::A.GC.T(40312)].Value = global::DragonIIDHA.Reporting.IC.ZZ();
+            dataGridView.Rows[dataGridView.RowCount - global::A.GC.T(40316)].Cells[global::A.GC.T(40320)].Value = global::DragonIIDHA.Reporting.IC.EZ();
+            dataGridView.Rows[dataGridView.RowCount - global::A.GC.T(40324)].Cells[global::A.GC.T(40328)].Value = global::DragonIIDHA.Reporting.IC.TZ();
         }
 
         /// <summary>
