@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace DragonIIConfig
+namespace A
 {
     public sealed partial class MT : Form
     {
@@ -18,7 +18,7 @@ namespace DragonIIConfig
             BY.Checked = item.SavePDF;
             BU.Checked = item.CopyCSVorTXTtoLIMS;
             TU.Checked = item.RunAfterReport;
-            LY.Text = RZ.X(item.IDNumber);
+            LY.Text = global::A.RZ.X(item.IDNumber);
             if (item.Param1Type == "В") GY.Checked = true;
             if (item.Param1Type == "Д") WY.Checked = true;
             if (item.Param1Type == "Ж") XY.Checked = true;
@@ -234,7 +234,7 @@ namespace DragonIIConfig
         private void SLZ(CheckBox checkBox)
         {
             checkBox.Tag = 4;
-            MH.BackColor = RB.SaveChangesColor;
+            MH.BackColor = global::A.RB.SaveChangesColor;
             F = true;
             BQZ();
             GLZ();
@@ -246,7 +246,7 @@ namespace DragonIIConfig
         private void PLZ(RadioButton radioButton)
         {
             radioButton.Tag = 3;
-            MH.BackColor = RB.SaveChangesColor;
+            MH.BackColor = global::A.RB.SaveChangesColor;
             F = true;
             BQZ();
             GLZ();
@@ -260,7 +260,7 @@ namespace DragonIIConfig
         {
             LQZ(textBox);
             textBox.Tag = 2;
-            MH.BackColor = RB.SaveChangesColor;
+            MH.BackColor = global::A.RB.SaveChangesColor;
             F = true;
             BQZ();
             GLZ();
@@ -273,7 +273,7 @@ namespace DragonIIConfig
         private void VBZ(TextBox textBox, String message)
         {
             WZ.SetError(textBox, message);
-            textBox.BackColor = RB.BadTextBoxBackColor;
+            textBox.BackColor = global::A.RB.BadTextBoxBackColor;
             F = true;
             GLZ();
         }
@@ -353,7 +353,7 @@ namespace DragonIIConfig
                 message = message + errorCount.ToString() + ": " + WZ.GetError(textBox) + Environment.NewLine + Environment.NewLine;
             }
             if (errorCount == 0) return;
-            MessageBox.Show(message, RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show(message, global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         /// <summary>
@@ -366,61 +366,61 @@ namespace DragonIIConfig
             RadioButton radioButton = GY;
             // A button that is tagged 3 but no longer checked writes nothing, so only the checked
             // member of each group sets the field.
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.C = "В";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.C = "В";
             radioButton = WY;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.C = "Д";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.C = "Д";
             radioButton = XY;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.C = "Ж";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.C = "Ж";
             radioButton = OY;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.C = "З";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.C = "З";
             radioButton = UY;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.C = "Н";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.C = "Н";
             radioButton = QY;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.C = "Ъ";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.C = "Ъ";
             radioButton = CY;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.C = "Х";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.C = "Х";
             radioButton = KF;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.Q = "П";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.Q = "П";
             radioButton = DF;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.Q = "С";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.Q = "С";
             radioButton = IF;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.Q = "У";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.Q = "У";
             radioButton = BF;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.Q = "Ф";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.Q = "Ф";
             radioButton = ZF;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.Q = "Ь";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.Q = "Ь";
             radioButton = LF;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.Q = "Ю";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.Q = "Ю";
             radioButton = TF;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.Q = "Я";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.Q = "Я";
             radioButton = SF;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.O = "Р";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.O = "Р";
             radioButton = AF;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.O = "Т";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.O = "Т";
             radioButton = JF;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.O = "Ц";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.O = "Ц";
             radioButton = GF;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.O = "Ч";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.O = "Ч";
             radioButton = QF;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.O = "Ы";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.O = "Ы";
             radioButton = WF;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.O = "Э";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.O = "Э";
             radioButton = XF;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.O = "а";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.O = "а";
             radioButton = FH;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.X = "А";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.X = "А";
             radioButton = YH;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.X = "Б";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.X = "Б";
             radioButton = KH;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.X = "В";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.X = "В";
             radioButton = DH;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.X = "Г";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.X = "Г";
             radioButton = LH;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.X = "Е";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.X = "Е";
             radioButton = RH;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.X = "И";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.X = "И";
             radioButton = IH;
-            if ((int)radioButton.Tag == 3) if (radioButton.Checked) QK.X = "о";
+            if ((int)radioButton.Tag == 3) if (radioButton.Checked) global::A.QK.X = "о";
         }
 
         /// <summary>
@@ -435,89 +435,89 @@ namespace DragonIIConfig
             if ((int)textBox.Tag == 2)
             {
                 value = textBox.Text.Trim();
-                QK.T = value;
+                global::A.QK.T = value;
                 textBox.Tag = 0;
-                textBox.BackColor = RB.CleanColor;
+                textBox.BackColor = global::A.RB.CleanColor;
             }
             textBox = NH;
             if ((int)textBox.Tag == 2)
             {
                 value = textBox.Text.Trim();
-                QK.L = value;
+                global::A.QK.L = value;
                 textBox.Tag = 0;
-                textBox.BackColor = RB.CleanColor;
+                textBox.BackColor = global::A.RB.CleanColor;
             }
             textBox = HH;
             if ((int)textBox.Tag == 2)
             {
                 value = textBox.Text.Trim();
-                QK.B = value;
+                global::A.QK.B = value;
                 textBox.Tag = 0;
-                textBox.BackColor = RB.CleanColor;
+                textBox.BackColor = global::A.RB.CleanColor;
             }
             textBox = YY;
             if ((int)textBox.Tag == 2)
             {
                 value = textBox.Text.Trim();
-                QK.I = value;
+                global::A.QK.I = value;
                 textBox.Tag = 0;
-                textBox.BackColor = RB.CleanColor;
+                textBox.BackColor = global::A.RB.CleanColor;
             }
             textBox = NY;
             if ((int)textBox.Tag == 2)
             {
                 value = textBox.Text.Trim();
-                QK.Y = value;
+                global::A.QK.Y = value;
                 textBox.Tag = 0;
-                textBox.BackColor = RB.CleanColor;
+                textBox.BackColor = global::A.RB.CleanColor;
             }
             textBox = PY;
             if ((int)textBox.Tag == 2)
             {
                 value = textBox.Text.Trim();
-                QK.R = value;
+                global::A.QK.R = value;
                 textBox.Tag = 0;
-                textBox.BackColor = RB.CleanColor;
+                textBox.BackColor = global::A.RB.CleanColor;
             }
             textBox = EF;
             if ((int)textBox.Tag == 2)
             {
                 value = textBox.Text.Trim();
-                QK.F = value;
+                global::A.QK.F = value;
                 textBox.Tag = 0;
-                textBox.BackColor = RB.CleanColor;
+                textBox.BackColor = global::A.RB.CleanColor;
             }
             textBox = UF;
             if ((int)textBox.Tag == 2)
             {
                 value = textBox.Text.Trim();
-                QK.D = value;
+                global::A.QK.D = value;
                 textBox.Tag = 0;
-                textBox.BackColor = RB.CleanColor;
+                textBox.BackColor = global::A.RB.CleanColor;
             }
             textBox = OF;
             if ((int)textBox.Tag == 2)
             {
                 value = textBox.Text.Trim();
-                QK.H = value;
+                global::A.QK.H = value;
                 textBox.Tag = 0;
-                textBox.BackColor = RB.CleanColor;
+                textBox.BackColor = global::A.RB.CleanColor;
             }
             textBox = ZH;
             if ((int)textBox.Tag == 2)
             {
                 value = textBox.Text.Trim();
-                QK.K = value;
+                global::A.QK.K = value;
                 textBox.Tag = 0;
-                textBox.BackColor = RB.CleanColor;
+                textBox.BackColor = global::A.RB.CleanColor;
             }
             textBox = BH;
             if ((int)textBox.Tag == 2)
             {
                 value = textBox.Text.Trim();
-                QK.U = value;
+                global::A.QK.U = value;
                 textBox.Tag = 0;
-                textBox.BackColor = RB.CleanColor;
+                textBox.BackColor = global::A.RB.CleanColor;
             }
         }
 
@@ -530,25 +530,25 @@ namespace DragonIIConfig
             CheckBox checkBox = ZY;
             if ((int)checkBox.Tag == 4)
             {
-                QK.W = checkBox.Checked;
+                global::A.QK.W = checkBox.Checked;
                 checkBox.Tag = 0;
             }
             checkBox = BY;
             if ((int)checkBox.Tag == 4)
             {
-                QK.A = checkBox.Checked;
+                global::A.QK.A = checkBox.Checked;
                 checkBox.Tag = 0;
             }
             checkBox = TU;
             if ((int)checkBox.Tag == 4)
             {
-                QK.G = checkBox.Checked;
+                global::A.QK.G = checkBox.Checked;
                 checkBox.Tag = 0;
             }
             checkBox = BU;
             if ((int)checkBox.Tag == 4)
             {
-                QK.J = checkBox.Checked;
+                global::A.QK.J = checkBox.Checked;
                 checkBox.Tag = 0;
             }
         }
@@ -559,7 +559,7 @@ namespace DragonIIConfig
         /// </summary>
         private void DBZ()
         {
-            DialogResult result = MessageBox.Show(Messages.DeleteMainInfoMessage1 + VU.Text + Messages.DeleteMainInfoMessage2, RB.MessageBoxTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
+            DialogResult result = MessageBox.Show(Messages.DeleteMainInfoMessage1 + VU.Text + Messages.DeleteMainInfoMessage2, global::A.RB.MessageBoxTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
             if (result == DialogResult.Cancel)
             {
                 FBZ();
@@ -575,7 +575,7 @@ namespace DragonIIConfig
             T = false;
             // After the reset the form counts as unsaved-free: the default button color, F false
             // and white boxes.
-            MH.BackColor = RB.DefaultButtonColor;
+            MH.BackColor = global::A.RB.DefaultButtonColor;
             F = false;
             EBZ(Color.White);
             BQZ();
@@ -590,7 +590,7 @@ namespace DragonIIConfig
         {
             int idNumber = 0;
             int.TryParse(VU.Text, out idNumber);
-            List<ZZ> items = VZ.Z();
+            List<ZZ> items = global::A.VZ.Z();
             int index = 0;
             index = items.FindIndex(delegate(ZZ entry) { return entry.IDNumber == idNumber; });
             // No stored entry matches: the form is reset under T as in a delete, instead of
@@ -613,7 +613,7 @@ namespace DragonIIConfig
             }
             // Bolds the button for this entry's number. The font is copied from PH.
             WLZ(PH, idNumber);
-            MH.BackColor = RB.DefaultButtonColor;
+            MH.BackColor = global::A.RB.DefaultButtonColor;
             F = false;
             EBZ(Color.White);
             // Clears the error marks on the three main boxes left from the last entry.
@@ -630,13 +630,13 @@ namespace DragonIIConfig
             int section = 0;
             int.TryParse(VU.Text, out section);
             if (section < 1 || section > 6) return;
-            DialogResult result = MessageBox.Show(string.Format(Messages.ClearSection, section), RB.MessageBoxTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+            DialogResult result = MessageBox.Show(string.Format(Messages.ClearSection, section), global::A.RB.MessageBoxTitle, MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
             if (result == DialogResult.Cancel) return;
-            // QK is updated before the form is reset, and the section then read back from QK.N
+            // QK is updated before the form is reset, and the section then read back from global::A.QK.N
             // must be 0 to 6 or the form is left as is.
-            QK.E(section);
-            QK.Z(section);
-            section = QK.N;
+            global::A.QK.E(section);
+            global::A.QK.Z(section);
+            section = global::A.QK.N;
             if (section < 0 || section > 6) return;
             // The reset order here is CLZ, NLZ, XLZ, ULZ, unlike delete and load, and it runs with
             // T set.
@@ -647,8 +647,8 @@ namespace DragonIIConfig
             ULZ();
             T = false;
             HLZ();
-            CD.HC();
-            MH.BackColor = RB.DefaultButtonColor;
+            global::A.CD.HC();
+            MH.BackColor = global::A.RB.DefaultButtonColor;
             ZBZ();
             EBZ(Color.White);
             ALZ();
