@@ -8,7 +8,7 @@ namespace A
 {
     public sealed partial class XE : Form
     {
-        private VD.ZI _settings = null;
+        private VD.ZI _settings;
         private ListBox sourceListBox;
         private ListBox selectedListBox;
         private Button addButton;
