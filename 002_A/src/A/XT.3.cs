@@ -278,6 +278,8 @@ namespace A
 
         private void XA()
         {
+            EP();
+            QA();
         }
 
         public static int WA(Screen screen)
