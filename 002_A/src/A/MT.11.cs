@@ -14,7 +14,7 @@ namespace A
         private TextBox JE, MZ, EE, OZ, FE;
         private Button BZ;
         private ToolTip SE;
-        private TabControl DU;
+        private TabControl DU => tabControlOptions;
 
         /// <summary>
         /// T: controls are being loaded (handlers ignore events). The others mark pending changes
