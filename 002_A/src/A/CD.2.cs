@@ -198,7 +198,7 @@ namespace A
     /// </summary>
     public static void FE()
     {
-      DT_SelectReferenceParafinFiles referenceFile = new DT_SelectReferenceParafinFiles();
+      global::A.JT referenceFile = new global::A.JT();
       referenceFile.StartPosition = FormStartPosition.CenterParent;
       referenceFile.ShowDialog();
       if (!referenceFile.ValidInputsEntered) return;
@@ -366,7 +366,7 @@ namespace A
       List<UU> paraffinsToAdd = null;
       //Show form to select peaks to add
       List<UU> referenceParaffins = RN();
-      DT_SelectPeaksToRemove ptr = new DT_SelectPeaksToRemove();
+      global::A.JE ptr = new global::A.JE();
       ptr.UINormalParaffins = referenceParaffins;
       ptr.AddNormalParaffins = true;
       ptr.IsNewReference = false;
@@ -471,7 +471,7 @@ namespace A
 
       List<string> paraffinsToRemove = null;
       //Show form to select peaks to remove
-      DT_SelectPeaksToRemove ptr = new DT_SelectPeaksToRemove();
+      global::A.JE ptr = new global::A.JE();
       ptr.UINormalParaffins = referenceParaffins;
       ptr.RemoveNormalParaffins = true;
       ptr.IsNewReference = false;
@@ -571,7 +571,7 @@ namespace A
       if (referenceParaffins == null) return;
       if (referenceParaffins.Count == 0) return;
 
-      DT_SelectPeaksToRemove ptr = new DT_SelectPeaksToRemove();
+      global::A.JE ptr = new global::A.JE();
       ptr.UINormalParaffins = referenceParaffins;
       ptr.EditNormalParaffins = true;
       ptr.IsNewReference = false;
@@ -846,7 +846,7 @@ namespace A
       if (userAssignedPeaks == null) return;
       if (userAssignedPeaks.Count == 0) return;
 
-      DT_SelectPeaksToUnassign ptu = new DT_SelectPeaksToUnassign();
+      global::A.AE ptu = new global::A.AE();
       ptu.StartPosition = FormStartPosition.CenterParent;
       ptu.UserAssignedPeaks = userAssignedPeaks;
       ptu.ShowDialog();

@@ -638,6 +638,7 @@ namespace A {
 
         private void HQ(object sender, EventArgs e)
         {
+            global::A.CD.DC();
         }
         #endregion
 

@@ -523,7 +523,7 @@ namespace A
             this.DZ.Items.Add(this.OE);
             item5.Text = "Select All - 3 Traces";
             this.OE.DropDownItems.Add(item5);
-            item6.Text = "Select";
+            item6.Text = "Data Properties";
             this.OE.DropDownItems.Add(item6);
             this.CE.Text = "Tools";
             this.DZ.Items.Add(this.CE);

@@ -298,6 +298,7 @@ namespace A
 
         private void A_Shown(object sender, EventArgs e)
         {
+            new global::A.DL().ShowDialog(this);
         }
 
         /// <summary>
