@@ -645,7 +645,7 @@ namespace A
         global::A.UE.WZ(component.ComponentName);
       }
 
-      global::A.UE.XZ(normalParaffin, component.ComponentName, component.Group);
+      global::A.UE.XZ(normalParaffin, component.ComponentName, component.Group, false);
 
       if (handleGridEvent)
       {
@@ -846,7 +846,7 @@ namespace A
       if (userAssignedPeaks == null) return;
       if (userAssignedPeaks.Count == 0) return;
 
-      DT_SelectPeaksToUnassign ptu = new DT_SelectPeaksToUnassign();
+      global::A.AE ptu = new global::A.AE();
       ptu.StartPosition = FormStartPosition.CenterParent;
       ptu.UserAssignedPeaks = userAssignedPeaks;
       ptu.ShowDialog();
@@ -1075,7 +1075,7 @@ namespace A
         global::A.UE.WZ(component.ComponentName);
       }
 
-      global::A.UE.XZ(normalParaffin, component.ComponentName, component.Group);
+      global::A.UE.XZ(normalParaffin, component.ComponentName, component.Group, false);
 
       if (handleGridEvent)
       {
