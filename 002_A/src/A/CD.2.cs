@@ -846,7 +846,7 @@ namespace A
       if (userAssignedPeaks == null) return;
       if (userAssignedPeaks.Count == 0) return;
 
-      global::A.AE ptu = new global::A.AE();
+      DT_SelectPeaksToUnassign ptu = new DT_SelectPeaksToUnassign();
       ptu.StartPosition = FormStartPosition.CenterParent;
       ptu.UserAssignedPeaks = userAssignedPeaks;
       ptu.ShowDialog();

@@ -807,7 +807,7 @@ namespace A
 				}
 			}
 
-			DragonIIDHA.History theForm = new DragonIIDHA.History();
+			IL theForm = new IL();
 			theForm.ComponentTypeSelected = componentType;
 			theForm.CarbonNumber = carbonNumber;
 			theForm.ConcentrationUnits = concentrationUnits;

@@ -739,7 +739,7 @@ namespace A
 			return form.ComponentSelected;
         }
 
-		private static List<AH> DZ(List<AH> missingComponents)
+		internal static List<AH> DZ(List<AH> missingComponents)
 		{
 			TL form = new TL();
 			form.IsAddingMissingComponents = GC.T(112976) != 0;

@@ -118,7 +118,7 @@ namespace A
         /// </summary>
         public static void Delete_Data_Base(string section)
         {
-            global::Dragon.INISetting.Write(global::Dragon.MAIN.INIPath, section, null, null);
+            IniFile.Write(global::Dragon.MAIN.INIPath, section, null, null);
         }
 
         /// <summary>
@@ -143,7 +143,7 @@ namespace A
 
         private static void Write(string section, string key, string value)
         {
-            global::Dragon.INISetting.Write(global::Dragon.MAIN.INIPath, section, key, value);
+            IniFile.Write(global::Dragon.MAIN.INIPath, section, key, value);
         }
     }
 }

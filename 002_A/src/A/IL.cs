@@ -5,8 +5,9 @@ namespace A
     /// <summary>
     /// Column indexes of the component and fraction result grids. The grids' columns are made by
     /// a designer that is not in this source, so reading an index throws NotSupportedException.
+    /// The class is also the dialog that lists filtered component results (IL.2.cs).
     /// </summary>
-    public static class IL
+    public sealed partial class IL : System.Windows.Forms.Form
     {
         public static int B => throw NotInSource(nameof(B));
 

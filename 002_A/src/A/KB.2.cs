@@ -121,5 +121,13 @@ namespace A
         {
             return new NotSupportedException("KB." + name + " is not in this source.");
         }
+        /// <summary>
+        /// The system information block of the diagnostics report (the About box), as
+        /// GetSystemInformation gives it.
+        /// </summary>
+        public static System.Text.StringBuilder BE()
+        {
+            return GetSystemInformation();
+        }
     }
 }

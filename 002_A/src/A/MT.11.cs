@@ -13,6 +13,7 @@ namespace A
         private CheckBox XE, VE, TE;
         private TextBox JE, MZ, EE, OZ, FE;
         private Button BZ;
+        private Label JZ;
         private ToolTip SE;
         private TabControl DU => tabControlOptions;
 

@@ -33,6 +33,7 @@ namespace A
             this.QZ = new Button();
             this.textBoxLowerLimit = new TextBox();
             this.XZ = new Label();
+            this.JZ = new Label();
             this.GZ = new Button();
             this.labelSimulationChanged = new Label();
             this.AZ = new CheckBox();
@@ -538,6 +539,9 @@ namespace A
             this.TZ.Controls.Add(this.textBoxLowerLimit);
             this.textBoxLowerLimit.SetBounds(378, 244, 360, 24);
             this.TZ.Controls.Add(this.XZ);
+            this.TZ.Controls.Add(this.JZ);
+            this.JZ.SetBounds(8, 300, 360, 48);
+            this.JZ.Name = "JZ";
             this.XZ.SetBounds(8, 272, 360, 24);
             this.TZ.Controls.Add(this.GZ);
             this.GZ.SetBounds(378, 272, 360, 24);

@@ -15,6 +15,8 @@ namespace DragonIIDHA
 		double volDegF;
 
 		public List<double> ValidIncrements = new List<double>() { 0.1, 0.5, 1, 2, 2.5, 5, 10, 20, 25, 50 };
+		// The same list under the name the DHA program (A.RN) reads.
+		public List<double> B => ValidIncrements;
 
 		public BPResult()
 		{
