@@ -135,8 +135,8 @@ namespace A
         }
 
         /// <summary>
-        /// G and LZ: the reference file argument; M and BZ: the sample file argument; DZ: the
-        /// printer argument. Each is empty when it was not given.
+        /// G and LZ: the reference file argument (or DEFAULT); M and BZ: the sample file argument;
+        /// DZ: the printer argument. Each is empty when it was not given.
         /// </summary>
         public static bool G()
         {
@@ -163,13 +163,39 @@ namespace A
             return Argument(4);
         }
 
+        /// <summary>
+        /// The processing mode argument, AUTO or MANUAL as DHAAutoRun passes it. Which ML.V mode
+        /// each stands for is held only by hidden values, so V is not set from it.
+        /// </summary>
+        public static string ProcessingMode()
+        {
+            return Argument(2);
+        }
+
+        /// <summary>
+        /// The user program (RZ) ID argument; -1 when it was not given or is not a number.
+        /// </summary>
+        public static int UserAppID()
+        {
+            int id;
+            return int.TryParse(Argument(3), out id) ? id : -1;
+        }
+
+        /// <summary>
+        /// Takes the arguments of an automated run (DHAAutoRun passes five: the reference file or
+        /// DEFAULT, the sample file, AUTO or MANUAL, the user program ID and the printer). Any
+        /// other count is no automated run, and every argument then reads empty.
+        /// </summary>
+        public static void ReadArguments(string[] values)
+        {
+            arguments = values != null && values.Length == 5 ? (string[])values.Clone() : new string[0];
+        }
+
+        private static string[] arguments = new string[0];
+
         private static string Argument(int index)
         {
-            // The first entry is the program itself.
-            string[] arguments = Environment.GetCommandLineArgs();
-            if (index + 1 >= arguments.Length)
-                return string.Empty;
-            return arguments[index + 1];
+            return index < arguments.Length ? arguments[index] : string.Empty;
         }
 
         /// <summary>

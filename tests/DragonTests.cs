@@ -1,0 +1,121 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using A;
+using DragonIIDHA;
+using DragonIIDHA.Reporting;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The DHA program's own code, called as the program joins it, where no hidden-value table
+    /// stops it.
+    /// </summary>
+    public class DragonTests
+    {
+        static readonly string Data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data");
+
+        [Fact]
+        public void AutomatedRunArgumentsGoIntoTheRunState()
+        {
+            X.E();
+            RunMode.CommandLine = new[] { "Dragon.exe", "DEFAULT", "/data/run1.cdf", "AUTO", "3", "Office Printer" };
+            VD.XB mode = RunMode.Current;
+
+            Assert.True(ML.G());
+            Assert.Equal("DEFAULT", ML.LZ());
+            Assert.Equal("/data/run1.cdf", ML.BZ());
+            Assert.Equal("AUTO", ML.ProcessingMode());
+            Assert.Equal(3, ML.UserAppID());
+            Assert.Equal("Office Printer", ML.DZ());
+            Assert.Equal(new List<string> { "/data/run1.cdf" }, X.A());
+
+            X.E();
+            RunMode.CommandLine = new[] { "Dragon.exe", "DEFAULT", "/data/run1.cdf", "AUTO" };
+            mode = RunMode.Current;
+
+            Assert.False(ML.G());
+            Assert.False(ML.M());
+            Assert.Equal(string.Empty, ML.DZ());
+            Assert.Equal(-1, ML.UserAppID());
+            Assert.Empty(X.A());
+        }
+
+        [Fact]
+        public void OpeningASampleFillsTheStoreEverySampleViewReads()
+        {
+            new DZ(new NU()).Z(Path.Combine(Data, "sample.cdf"));
+
+            NU sample = new NU();
+            Assert.Equal("Gasoline A", sample.get_SampleName());
+            Assert.Equal(3, sample.get_PeakCount());
+            Assert.Equal(600, new PrimaryDhaData().PointCount);
+            Assert.Equal(3, sample.get_DHAObj().Peaks.Count);
+        }
+
+        [Fact]
+        public void FormulaExpressionsSubstituteLongerNamesFirst()
+        {
+            string outcome = string.Empty;
+            var values = new Dictionary<string, double> { { "C1", 1 }, { "C10", 10 } };
+
+            Assert.Equal(9, DIIDHA.FormulaTools.Evaluate("C10-C1", values, ref outcome));
+            Assert.Equal(DIIDHA.DIIDHAConstants.General.NullValue, DIIDHA.FormulaTools.Evaluate("C10*", values, ref outcome));
+        }
+
+        [Fact]
+        public void ComponentRulesClassifyByName()
+        {
+            Assert.True(ComponentRules.IsParaffin("n-Heptane") || ComponentRules.IsParaffin("N-C7"));
+            Assert.False(ComponentRules.IsOlefin("n-Heptane"));
+            Assert.True(ComponentRules.IsOlefin("1-Hexene"));
+            Assert.True(ComponentRules.IsNaphthene("Cyclohexane"));
+            Assert.Equal(7, ComponentRules.GetCarbonNumber("C7"));
+        }
+
+        [Fact]
+        public void GroupSumsRoundEachTermAwayFromZero()
+        {
+            var results = new List<BC>
+            {
+                new BC { MassPercent = 0.0625 },
+                new BC { MassPercent = 0.0625 },
+                new BC { MassPercent = double.NaN },
+            };
+
+            Assert.Equal(0.126, TC.Q(results, 2));
+            Assert.Equal(0, TC.Q(new List<BC>(), 2));
+        }
+
+        [Fact]
+        public void HoldingFilePeaksAreReadBetweenTheTags()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllLines(file, new[]
+            {
+                "[PEAKS]",
+                "Peak 1,P5,12.5,500,n-Pentane,P5,500",
+                "short,line",
+                "Peak 2,A6,30.1,x,Benzene,A6,652",
+                "Peak 3,A7,48.0,765.4,Toluene,A7,765",
+                "[END]",
+                "Peak 4,A8,60,800,Xylene,A8,800",
+            });
+            try
+            {
+                bool valid = false;
+                var peaks = ADragonApp.DI.DragonHoldingFileFunctions.getHoldingPeaks(file, ref valid);
+
+                Assert.True(valid);
+                Assert.Equal(new[] { "Peak 1", "Peak 3" }, peaks.ConvertAll(p => p.PeakName));
+                Assert.Equal(765.4, peaks[1].PeakRI);
+                Assert.Equal("Toluene", peaks[1].ComponentName);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+    }
+}
