@@ -692,8 +692,8 @@ namespace A
             Console.WriteLine(string.Format("Last y value in chart = {0}", xValuesArray.GetUpperBound(0)));
 
             chart.Series[0].Add(xValuesArray, yValuesArray);
-            chart.Series[0].XValues.RemoveAt(chart.Series[0].XValues.Count);
-            chart.Series[0].YValues.RemoveAt(chart.Series[0].YValues.Count);
+            chart.Series[0].XValues.RemoveAt(chart.Series[0].XValues.Count - 1);
+            chart.Series[0].YValues.RemoveAt(chart.Series[0].YValues.Count - 1);
             AdjustChartLeftAxisMaximum(chart);
             AdjustChartLeftAxisMinimum(chart);
             chart.Axes.Bottom.Minimum = 0;
