@@ -17,34 +17,7 @@ namespace A
         /// </summary>
         public static void EL(NU _pli)
         {
-            string message = string.Empty;
-            bool success = GC.T(143280) != 0;
-            List<PU.OU> library = PU.B(YF.MasterComponentLibraryPath, ref message, ref success);
-            foreach (UU current in _pli.get_F())
-            {
-                MELNETEC.PeakItem peakItem = new MELNETEC.PeakItem();
-                peakItem.Name = current.Name == WC.E(7893) ? null : current.Name;
-                peakItem.Area = current.Area;
-                peakItem.Time = current.RetentionTime;
-                peakItem.Width = current.Width;
-                peakItem.Window = current.Window;
-                peakItem.Component.Name = current.component.ComponentName;
-                peakItem.Component.Group = current.component.Group;
-                peakItem.Component.Response_Factor = current.component.ResponseFactor;
-                peakItem.Component.Retention_Index = current.component.AverageRI;
-                peakItem.Component.Molecular_Weight = AH.JT(current.Name, library, current.component.MolecularWeight);
-                peakItem.Component.Relative_Density = AH.AT(current.Name, library, current.component.RelativeDensity);
-                peakItem.Component.Boil_Point_C = AH.PT(current.Name, library, current.component.BP_C);
-                peakItem.Component.Boil_Point_F = AH.MT(current.Name, library, current.component.BP_F, peakItem.Component.Boil_Point_C);
-                peakItem.Component.RON = AH.VL(current.Name, library, current.component.RON);
-                peakItem.Component.MON = AH.ZL(current.Name, library, current.component.MON);
-                peakItem.Component.RVP = AH.EL(current.Name, library, current.component.RVP);
-                peakItem.Component.VP_443 = AH.TL(current.Name, library, current.component.VaporPressure);
-                peakItem.Component.DBE = AH.JZ(current.Name, library, current.component.DBE, current.Group);
-                peakItem.Component.PMI = AH.LL(current.Name, library, current.component.PMI_Factor, peakItem.Component.VP_443, peakItem.Component.DBE);
-                peakItem.Component.CASNUM = AH.UT(current.Name, library, current.component.CASNumber);
-                _pli.get_DHAObj().Peaks.Add(peakItem, null, null);
-            }
+            AddPeaksToDHAObject(_pli.get_F(), _pli.get_DHAObj());
         }
 
         /// <summary>

@@ -3016,10 +3016,15 @@ namespace A
         /// </summary>
         public static void OT(QU _pli)
         {
+            AddPeaksToDHAObject(_pli.F, _pli.DHAObj);
+        }
+
+        private static void AddPeaksToDHAObject(List<UU> peaks, MELNETEC.DHAObject dhaObject)
+        {
             string message = string.Empty;
             bool success = GC.T(143280) != 0;
             List<PU.OU> library = PU.B(YF.MasterComponentLibraryPath, ref message, ref success);
-            foreach (UU uu in _pli.F)
+            foreach (UU uu in peaks)
             {
                 UU current = uu;
                 MELNETEC.PeakItem peakItem = new MELNETEC.PeakItem();
@@ -3056,7 +3061,7 @@ namespace A
                 // order of these lines matters.
                 peakItem.Component.PMI = AH.LL(current.Name, library, current.component.PMI_Factor, peakItem.Component.VP_443, peakItem.Component.DBE);
                 peakItem.Component.CASNUM = AH.UT(current.Name, library, current.component.CASNumber);
-                _pli.DHAObj.Peaks.Add(peakItem, null, null);
+                dhaObject.Peaks.Add(peakItem, null, null);
             }
         }
 
