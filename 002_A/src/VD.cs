@@ -386,9 +386,11 @@ public static class VD
         Forward,
         D,
         E,
-        F,
-        H,
-        Peak,
+        // The Y zoom buttons (XT.UX, XT.NX) pass these on to CalculateLeftZoomOut, which knows
+        // only Forward (in) and Backward (out).
+        F = Forward,
+        H = Backward,
+        Peak = 5,
         Library
     }
 

@@ -8,7 +8,7 @@ namespace A
 {
     /// <summary>
     /// The short names the callers use for the chart members of FB.cs, the members FB.cs itself
-    /// calls but does not hold (DL, TR), and the chart actions the code does not tell apart.
+    /// calls but does not hold (DL, TR), and the peak lookup under the mouse (NI).
     /// </summary>
     public static partial class FB
     {
@@ -107,59 +107,93 @@ namespace A
             remove { ActiveChartEvent -= value; }
         }
 
-        // XT handles these; FB has one chart-show event and eight label events of this shape, but
-        // nothing shown tells which raises which, so none is raised here.
-        public static event EventHandler<bool> HE, CE, QE, OE, XE, WE, GE, JE, AE;
+        // XT handles these: the sample chart's show toggle and the eight peak-label toggles, in the
+        // order FB.cs declares them (XT colours the button of each: GZ, then PE, SE, GE, JE, AE,
+        // WE, XE, XI).
+        public static event EventHandler<bool> HE { add { ShowSampleChartToggledEvent += value; } remove { ShowSampleChartToggledEvent -= value; } }
+        public static event EventHandler<bool> CE { add { ShowParaffinsLabelsToggledEvent += value; } remove { ShowParaffinsLabelsToggledEvent -= value; } }
+        public static event EventHandler<bool> QE { add { ShowIsoParaffinsLabelsToggledEvent += value; } remove { ShowIsoParaffinsLabelsToggledEvent -= value; } }
+        public static event EventHandler<bool> OE { add { ShowAromaticsLabelsToggledEvent += value; } remove { ShowAromaticsLabelsToggledEvent -= value; } }
+        public static event EventHandler<bool> XE { add { ShowNaphthenesLabelsToggledEvent += value; } remove { ShowNaphthenesLabelsToggledEvent -= value; } }
+        public static event EventHandler<bool> WE { add { ShowOlefinsLabelsToggledEvent += value; } remove { ShowOlefinsLabelsToggledEvent -= value; } }
+        public static event EventHandler<bool> GE { add { ShowOxygenatesLabelsToggledEvent += value; } remove { ShowOxygenatesLabelsToggledEvent -= value; } }
+        public static event EventHandler<bool> JE { add { ShowUnknownsLabelsToggledEvent += value; } remove { ShowUnknownsLabelsToggledEvent -= value; } }
+        public static event EventHandler<bool> AE { add { ShowPlusComponentLabelsToggledEvent += value; } remove { ShowPlusComponentLabelsToggledEvent -= value; } }
 
-        // Colours of the result groups that XT paints its labels with.
-        public static Color PE { get { throw NotShown("PE"); } }
-        public static Color VT { get { throw NotShown("VT"); } }
-        public static Color ZT { get { throw NotShown("ZT"); } }
-        public static Color ME { get { throw NotShown("ME"); } }
+        // Series colours: the sample (also its header), negative values, reference #1 and #2.
+        public static Color PE { get { return SampleSeriesColor; } }
+        public static Color ME { get { return NegativeSeriesColor; } }
+        public static Color VT { get { return Reference1SeriesColor; } }
+        public static Color ZT { get { return Reference2SeriesColor; } }
 
-        // FB.cs holds several members of each of these shapes; which one each name stands for is
-        // not shown, and the remaining ones have no counterpart.
-        public static void TT(TChart chart, VD.GB chartID, string sampleName) { throw NotShown("TT"); }
-        public static void GB(TChart chart) { throw NotShown("GB"); }
-        public static void LT(TChart chart) { throw NotShown("LT"); }
-        public static void UT(TChart chart) { throw NotShown("UT"); }
-        public static void JT(TChart chart) { throw NotShown("JT"); }
-        public static void ST(TChart chart) { throw NotShown("ST"); }
-        public static void KT(TChart chart) { throw NotShown("KT"); }
-        public static void AT(TChart chart) { throw NotShown("AT"); }
-        public static void GT(TChart chart) { throw NotShown("GT"); }
-        public static void DT(TChart chart, VD.GB channel) { throw NotShown("DT"); }
-        public static void SL(bool value) { throw NotShown("SL"); }
-        public static void JL(bool value) { throw NotShown("JL"); }
-        public static void ML(bool value) { throw NotShown("ML"); }
-        public static void ZB(bool value) { throw NotShown("ZB"); }
-        public static void OL(TChart chart, VD.JB direction) { throw NotShown("OL"); }
-        public static void NL(TChart chart, VD.JB direction) { throw NotShown("NL"); }
-        public static void CL(TChart chart, VD.JB direction) { throw NotShown("CL"); }
-        public static void QL(TChart chart, VD.JB direction) { throw NotShown("QL"); }
-        public static void EL(TChart chart, double retentionTime) { throw NotShown("EL"); }
-        public static void TL(TChart chart, double retentionTime) { throw NotShown("TL"); }
-        public static void XB(TChart chart, UU peak) { throw NotShown("XB"); }
-        public static void OB(TChart chart, UU peak) { throw NotShown("OB"); }
-        public static bool NI(TChart chart, int x, ref UU component) { throw NotShown("NI"); }
-        public static bool TI() { throw NotShown("TI"); }
-        public static void WT() { throw NotShown("WT"); }
-        public static void SB() { throw NotShown("SB"); }
-        public static void IL() { throw NotShown("IL"); }
-        public static void GL() { throw NotShown("GL"); }
-        public static void AL() { throw NotShown("AL"); }
-        public static void EB() { throw NotShown("EB"); }
-        public static void TB() { throw NotShown("TB"); }
-        public static void IB() { throw NotShown("IB"); }
-        public static void BB() { throw NotShown("BB"); }
-        public static void LB() { throw NotShown("LB"); }
-        public static void RB() { throw NotShown("RB"); }
-        public static void DB() { throw NotShown("DB"); }
-        public static void KB() { throw NotShown("KB"); }
+        /// <summary>
+        /// The new reference built from paraffin files (CD.FE) is drawn from the sample store.
+        /// </summary>
+        public static void TT(TChart chart, VD.GB chartID, string sampleName) { InitializeCharts(chart, chartID, sampleName, VD.AB.DhaChart); }
+        public static void GB(TChart chart) { RemoveChartSelectedPeak(chart); }
+        public static void LT(TChart chart) { ReDrawChart(chart); }
+        public static void UT(TChart chart) { InitializeChartBasicValues(chart); }
+        public static void JT(TChart chart) { InitializeLeftAxes(chart); }
+        public static void ST(TChart chart) { PerformChartLeftCorrection(chart); }
+        public static void KT(TChart chart) { DoCommonSettings(chart); }
+        public static void AT(TChart chart) { AdjustChartRangeYMinimumMaximumYValues(chart); }
+        public static void GT(TChart chart) { InitializeChartProperties(chart); }
+        public static void DT(TChart chart, VD.GB channel) { BuildSeriesColor(chart, channel); }
+        public static void SL(bool value) { ShowSampleChart(value); }
+        public static void JL(bool value) { ChartsAreLocked(value); }
+        public static void ML(bool value) { ShowReference1Chart(value); }
+        public static void ZB(bool value) { ShowReference2Chart(value); }
+        public static void OL(TChart chart, VD.JB direction) { ComputeZoomOut(chart, direction); }
+        public static void NL(TChart chart, VD.JB direction) { IncrementChartLocation(chart, direction); }
+        public static void CL(TChart chart, VD.JB direction) { IncrementChartMovement(chart, direction); }
+        public static void QL(TChart chart, VD.JB direction) { CalculateLeftZoomOut(chart, direction); }
+        public static void EL(TChart chart, double retentionTime) { CenterChartOnRetentionTime(chart, retentionTime); }
+        public static void TL(TChart chart, double retentionTime) { CenterChartOnPeakWindow(chart, retentionTime); }
+        public static void XB(TChart chart, UU peak) { DrawChartSelectedPeakRectangle(chart, peak); }
+        public static void OB(TChart chart, UU peak) { DrawSampleSelectedPeakSelectedLine(chart, peak); }
 
-        private static NotSupportedException NotShown(string name)
+        /// <summary>
+        /// The chart's peak under pixel column x: of the peaks whose window spans x, the one whose
+        /// retention time lies closest to it. False when there is none.
+        /// </summary>
+        public static bool NI(TChart chart, int x, ref UU component)
         {
-            return new NotSupportedException("What FB." + name + " does is not in this source.");
+            List<UU> peaks = null;
+            if (chart == SampleChart) peaks = global::A.UE.DK();
+            if (chart == Reference1Chart) peaks = global::A.NZ.UT();
+            if (chart == Reference2Chart) peaks = global::A.XZ.P();
+            if (peaks == null) return false;
+
+            UU found = null;
+            int distance = int.MaxValue;
+            foreach (UU peak in peaks)
+            {
+                if (peak.RejectPeak) continue;
+                if (x < chart.Axes.Bottom.CalcXPosValue(peak.RetentionTime - peak.Window)) continue;
+                if (x > chart.Axes.Bottom.CalcXPosValue(peak.RetentionTime + peak.Window)) continue;
+                int d = Math.Abs(chart.Axes.Bottom.CalcXPosValue(peak.RetentionTime) - x);
+                if (d >= distance) continue;
+                distance = d;
+                found = peak;
+            }
+            if (found == null) return false;
+            component = found;
+            return true;
         }
+
+        public static bool TI() { return AreChartsLocked(); }
+        public static void WT() { SynchronizeChartLayout(); }
+        public static void SB() { BuildColorsPeaks(); }
+        public static void IL() { InitializeAll(); }
+        public static void GL() { ChartsAreLocked(); }
+        public static void AL() { ShowSampleChart(); }
+        public static void EB() { ShowParaffinsPeakLabels(); }
+        public static void TB() { ShowIsoParaffinsPeakLabels(); }
+        public static void LB() { ShowAromaticsPeakLabels(); }
+        public static void BB() { ShowNaphthenesPeakLabels(); }
+        public static void IB() { ShowOlefinsPeakLabels(); }
+        public static void RB() { ShowOxygenatesPeakLabels(); }
+        public static void DB() { ShowUnknownsPeakLabels(); }
+        public static void KB() { ShowPlusPeakLabels(); }
     }
 }

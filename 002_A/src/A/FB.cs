@@ -1409,6 +1409,7 @@ namespace A
             {
                 ShowSample = true;
             }
+            ShowSampleChartToggledEvent?.Invoke(null, ShowSample);
         }
 
         public static void ShowSampleChart(bool show)
