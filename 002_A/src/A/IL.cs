@@ -3,31 +3,27 @@ using System;
 namespace A
 {
     /// <summary>
-    /// Column indexes of the component and fraction result grids. The grids' columns are made by
-    /// a designer that is not in this source, so reading an index throws NotSupportedException.
-    /// The class is also the dialog that lists filtered component results (IL.2.cs).
+    /// Column indexes of the component results grid FB (XT.Designer.cs): K the group, B..Y the
+    /// six result columns 1-6, column 7 shown without a header, O the hidden colour-key column 8
+    /// (DH/XT.2.cs FormatFractionsGrid). The class is also the dialog that lists filtered
+    /// component results (IL.2.cs).
     /// </summary>
     public sealed partial class IL : System.Windows.Forms.Form
     {
-        public static int B => throw NotInSource(nameof(B));
+        public static int B => 1;
 
-        public static int T => throw NotInSource(nameof(T));
+        public static int T => 3;
 
-        public static int R => throw NotInSource(nameof(R));
+        public static int R => 2;
 
-        public static int H => throw NotInSource(nameof(H));
+        public static int H => 4;
 
-        public static int L => throw NotInSource(nameof(L));
+        public static int L => 5;
 
-        public static int Y => throw NotInSource(nameof(Y));
+        public static int Y => 6;
 
-        public static int O => throw NotInSource(nameof(O));
+        public static int O => 8;
 
-        public static int K => throw NotInSource(nameof(K));
-
-        private static NotSupportedException NotInSource(string name)
-        {
-            return new NotSupportedException("The value of IL." + name + " is not in this source.");
-        }
+        public static int K => 0;
     }
 }

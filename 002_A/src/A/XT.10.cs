@@ -210,18 +210,22 @@ namespace A
         }
 
         /// <summary>
-        /// Fills the component results grid from the results; auto-generated columns follow BC.
-        /// The colour-key column HLZ reads is added empty, so rows take the default colour.
+        /// Fills the component results grid from the results into the designer's columns (the
+        /// IL indexes); its colour-key column RetentionTimeWindow, which HLZ reads, holds each
+        /// row's group.
         /// </summary>
         public void DLZ(List<BC> results)
         {
-            FB.AutoGenerateColumns = true;
+            FB.AutoGenerateColumns = false;
             FB.DataSource = new BindingSource { DataSource = results };
-            if (!FB.Columns.Contains("RetentionTimeWindow"))
-                FB.Columns.Add("RetentionTimeWindow", string.Empty);
         }
 
         public void YLZ(DataGridView grid) => FormatFractionsGrid(grid);
+
+        /// <summary>
+        /// The filter button opens the filter menu JT under itself (FW takes form coordinates).
+        /// </summary>
+        private void ELZ(object sender, EventArgs e) => FW(PointToClient(EL.Parent.PointToScreen(new Point(EL.Left, EL.Bottom))));
 
         /// <summary>
         /// Re-applies the group filter to freshly bound results.

@@ -609,7 +609,10 @@ namespace A
             this.CE.DropDownItems.Add(this.YN);
             this.AT.Text = "Option 1";
             this.ST.Text = "Option 2";
-            this.JT.Items.AddRange(new ToolStripItem[] { this.AT, this.ST });
+            this.AT.Name = global::A.WC.E(28299);
+            this.ST.Name = global::A.WC.E(28366);
+            this.JT.Items.AddRange(new ToolStripItem[] { this.AT, this.ST,
+                new ToolStripMenuItem { Name = global::A.WC.E(28425), Text = "Option 3" }, new ToolStripMenuItem { Name = global::A.WC.E(28490), Text = "Option 4" } });
 
             // Layout
             this.Controls.Add(this.KZ);
@@ -829,13 +832,13 @@ namespace A
             this.OZ.Text = "Open";
             this.OZ.SetBounds(606, 4, 82, 26);
             this.XZ.Name = "XZ";
-            this.XZ.Text = "Lock";
+            this.XZ.Text = "Reset Zoom";
             this.XZ.SetBounds(348, 4, 82, 26);
             this.WZ.Name = "WZ";
-            this.WZ.Text = "Move";
+            this.WZ.Text = "Lock";
             this.WZ.SetBounds(434, 4, 82, 26);
             this.GZ.Name = "GZ";
-            this.GZ.Text = "Select All";
+            this.GZ.Text = "Sample";
             this.GZ.SetBounds(520, 4, 82, 26);
             this.JZ.Name = "JZ";
             this.JZ.Text = "Reference 1";
@@ -891,34 +894,36 @@ namespace A
             this.UE.Text = "Peak Details";
             this.UE.SetBounds(4, 760, 136, 24);
             this.XE.Name = "XE";
-            this.XE.Text = "Trace 1";
+            this.XE.Text = "Unknowns";
             this.XE.SetBounds(4, 1012, 136, 24);
             this.WE.Name = "WE";
-            this.WE.Text = "Trace 2";
+            this.WE.Text = "Oxygenates";
             this.WE.SetBounds(4, 1040, 136, 24);
             this.GE.Name = "GE";
-            this.GE.Text = "Trace 3";
+            this.GE.Text = "Aromatics";
             this.GE.SetBounds(4, 1068, 136, 24);
             this.JE.Name = "JE";
-            this.JE.Text = "Trace 4";
+            this.JE.Text = "Naphthenes";
             this.JE.SetBounds(4, 1096, 136, 24);
             this.AE.Name = "AE";
-            this.AE.Text = "Trace 5";
+            this.AE.Text = "Olefins";
             this.AE.SetBounds(4, 1124, 136, 24);
             this.SE.Name = "SE";
-            this.SE.Text = "Trace 6";
+            this.SE.Text = "Iso-Paraffins";
             this.SE.SetBounds(4, 1152, 136, 24);
             this.PE.Name = "PE";
-            this.PE.Text = "Trace 7";
+            this.PE.Text = "Paraffins";
             this.PE.SetBounds(4, 1180, 136, 24);
             this.ME.Name = "ME";
             this.ME.Dock = DockStyle.Fill;
             this.ME.ColumnCount = 1;
-            this.ME.RowCount = 3;
+            this.ME.RowCount = 4;
             this.ME.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));
-            this.ME.RowStyles.Add(new RowStyle(SizeType.Percent, 33.33F));
-            this.ME.RowStyles.Add(new RowStyle(SizeType.Percent, 33.33F));
-            this.ME.RowStyles.Add(new RowStyle(SizeType.Percent, 33.33F));
+            // FB.SynchronizeChartLayout sets the heights of four rows.
+            this.ME.RowStyles.Add(new RowStyle(SizeType.Percent, 35F));
+            this.ME.RowStyles.Add(new RowStyle(SizeType.Percent, 35F));
+            this.ME.RowStyles.Add(new RowStyle(SizeType.Percent, 15F));
+            this.ME.RowStyles.Add(new RowStyle(SizeType.Percent, 15F));
             this.cd.Dock = DockStyle.Fill;
             this.cd.Name = "cd";
             this.ce.Dock = DockStyle.Fill;
@@ -1105,7 +1110,7 @@ namespace A
             this.OI.Name = "OI";
             this.OI.Dock = DockStyle.Bottom;
             this.XI.Name = "XI";
-            this.XI.Text = "Trace 8";
+            this.XI.Text = "Plus";
             this.XI.SetBounds(4, 1208, 136, 24);
             this.WI.Name = "WI";
             this.WI.Dock = DockStyle.Bottom;
@@ -1588,6 +1593,16 @@ namespace A
             this.AL.Columns.Add("Index_UD", "Index_UD");
             this.AL.Columns.Add("ColorRI0", "ColorRI0");
             this.AL.Columns.Add("NValue", "NValue");
+            this.FB.Columns.Add(new DataGridViewTextBoxColumn { Name = "Group", HeaderText = "Group", DataPropertyName = "Group" });
+            this.FB.Columns.Add(new DataGridViewTextBoxColumn { Name = "Name", HeaderText = "Name", DataPropertyName = "Name" });
+            this.FB.Columns.Add(new DataGridViewTextBoxColumn { Name = "MassPercent", HeaderText = "MassPercent", DataPropertyName = "MassPercent" });
+            this.FB.Columns.Add(new DataGridViewTextBoxColumn { Name = "RetentionTime", HeaderText = "RetentionTime", DataPropertyName = "RetentionTime" });
+            this.FB.Columns.Add(new DataGridViewTextBoxColumn { Name = "VolumePercent", HeaderText = "VolumePercent", DataPropertyName = "VolumePercent" });
+            this.FB.Columns.Add(new DataGridViewTextBoxColumn { Name = "BP_C", HeaderText = "BP_C", DataPropertyName = "BP_C" });
+            this.FB.Columns.Add(new DataGridViewTextBoxColumn { Name = "AccumulatedMassPercent", HeaderText = "AccumulatedMassPercent", DataPropertyName = "AccumulatedMassPercent" });
+            this.FB.Columns.Add(new DataGridViewTextBoxColumn { Name = "AccumulatedVolumePercent", HeaderText = "AccumulatedVolumePercent", DataPropertyName = "AccumulatedVolumePercent" });
+            // HLZ colours each row by the group name in this column.
+            this.FB.Columns.Add(new DataGridViewTextBoxColumn { Name = "RetentionTimeWindow", HeaderText = "RetentionTimeWindow", DataPropertyName = "Group" });
             this.OL.Columns.Add(new DataGridViewTextBoxColumn { Name = "ComponentName", HeaderText = "ComponentName", DataPropertyName = "ComponentName" });
             this.OL.Columns.Add(new DataGridViewTextBoxColumn { Name = "Group", HeaderText = "Group", DataPropertyName = "Group" });
             this.OL.Columns.Add(new DataGridViewTextBoxColumn { Name = "AverageRI", HeaderText = "AverageRI", DataPropertyName = "AverageRI" });
@@ -1751,6 +1766,20 @@ namespace A
             this.FormClosing += new FormClosingEventHandler(this.A_FormClosing);
             this.KeyDown += new KeyEventHandler(this.A_KeyDown);
             this.JZ.Click += new EventHandler(this.FO);
+            // The buttons whose colour FB's events set (XT.Methods HW, UW, QW ... SW) toggle
+            // the state those events report.
+            this.WZ.Click += new EventHandler(this.YX);
+            this.GZ.Click += new EventHandler(this.YO);
+            this.PE.Click += new EventHandler(this.JO);
+            this.SE.Click += new EventHandler(this.AO);
+            this.GE.Click += new EventHandler(this.MO);
+            this.JE.Click += new EventHandler(this.PO);
+            this.AE.Click += new EventHandler(this.SO);
+            this.WE.Click += new EventHandler(this.VX);
+            this.XE.Click += new EventHandler(this.ZX);
+            this.XI.Click += new EventHandler(this.EX);
+            this.XZ.Click += new EventHandler(this.KX);
+            this.EL.Click += new EventHandler(this.ELZ);
             this.AZ.Click += new EventHandler(this.HO);
             this.PH.Click += new EventHandler(this.EW);
             this.PZ.Click += new EventHandler(this.VJ);

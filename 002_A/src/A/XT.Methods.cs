@@ -556,6 +556,13 @@ namespace A
 		/// </summary>
 		private void YG(object sender, EventArgs e)
 		{
+			// FB's peak lookup below reads the mouse-up position; nothing else records it.
+			MouseEventArgs mouse = e as MouseEventArgs;
+			if (mouse != null)
+			{
+				global::A.FB.Reference1ChartMouseUpX = mouse.X;
+				global::A.FB.Reference1ChartMouseUpY = mouse.Y;
+			}
 			if (global::A.FB.IsFirstClickOnInActiveReference1Chart)
 				return;
 
@@ -635,6 +642,13 @@ namespace A
 		/// </summary>
 		private void XG(object sender, EventArgs e)
 		{
+			// FB's peak lookup below reads the mouse-up position; nothing else records it.
+			MouseEventArgs mouse = e as MouseEventArgs;
+			if (mouse != null)
+			{
+				global::A.FB.Reference2ChartMouseUpX = mouse.X;
+				global::A.FB.Reference2ChartMouseUpY = mouse.Y;
+			}
 			if (global::A.FB.IsFirstClickOnInActiveReference2Chart)
 				return;
 
