@@ -952,10 +952,10 @@ namespace A
             this.co.Text = "Peak Labels";
             this.co.SetBounds(4, 32, 136, 24);
             this.WT.Name = "WT";
-            this.WT.Text = "Zoom Window";
+            this.WT.Text = "Reset Zoom";
             this.WT.SetBounds(4, 144, 136, 24);
             this.GT.Name = "GT";
-            this.GT.Text = "Reset Zoom";
+            this.GT.Text = "Lock Charts";
             this.GT.SetBounds(4, 172, 136, 24);
             this.PT.Name = "PT";
             this.PT.Text = "Active Trace";
