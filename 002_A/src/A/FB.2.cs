@@ -60,9 +60,7 @@ namespace A
         /// </summary>
         public static void cv(Graphics3D graphics, TChart chart) { MarkSampleChartPeaks(graphics, chart); }
 
-        // After each draw XT calls YB then WB; they are the two remaining graphics handlers, the
-        // peak labels and the selected-peak box. The code does not show which name is which; the
-        // two only differ in which is painted over the other.
+        // After each draw XT calls YB (the peak labels) then WB (the selected-peak box).
         public static void YB(Graphics3D graphics, TChart chart) { MarkChartPeaks(graphics, chart); }
 
         public static void WB(Graphics3D graphics, TChart chart) { chart_Paint(graphics, chart); }
