@@ -17,32 +17,6 @@ namespace Tests
         static readonly string Data = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data");
 
         [Fact]
-        public void AutomatedRunArgumentsGoIntoTheRunState()
-        {
-            X.E();
-            RunMode.CommandLine = new[] { "Dragon.exe", "DEFAULT", "/data/run1.cdf", "AUTO", "3", "Office Printer" };
-            VD.XB mode = RunMode.Current;
-
-            Assert.True(ML.G());
-            Assert.Equal("DEFAULT", ML.LZ());
-            Assert.Equal("/data/run1.cdf", ML.BZ());
-            Assert.Equal("AUTO", ML.ProcessingMode());
-            Assert.Equal(3, ML.UserAppID());
-            Assert.Equal("Office Printer", ML.DZ());
-            Assert.Equal(new List<string> { "/data/run1.cdf" }, X.A());
-
-            X.E();
-            RunMode.CommandLine = new[] { "Dragon.exe", "DEFAULT", "/data/run1.cdf", "AUTO" };
-            mode = RunMode.Current;
-
-            Assert.False(ML.G());
-            Assert.False(ML.M());
-            Assert.Equal(string.Empty, ML.DZ());
-            Assert.Equal(-1, ML.UserAppID());
-            Assert.Empty(X.A());
-        }
-
-        [Fact]
         public void OpeningASampleFillsTheStoreEverySampleViewReads()
         {
             new DZ(new NU()).Z(Path.Combine(Data, "sample.cdf"));

@@ -474,12 +474,22 @@ namespace A
         }
 
         /// <summary>
-        /// Automatic run of one sample: loads the reference named on the command line, then
-        /// processes and saves the batch.
+        /// Automatic run of one sample: loads the reference named on the command line as WC does
+        /// (DEFAULT stands for TK.F), then processes and saves the batch. A reference that is not
+        /// there or does not load stops the run, with WC's message for the latter.
         /// </summary>
         public static void XC()
         {
-            IL();
+            bool isValid = false;
+            string referencePath = GetProgramPath(ref isValid);
+            if (string.IsNullOrEmpty(referencePath))
+                return;
+            DL(referencePath, GC.T(121732) != 0);
+            if ((global::A.NZ.Y() > GC.T(121736)) == (GC.T(121740) != 0))
+            {
+                global::A.KB.B(global::A.WC.E(153508), global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(121744), (MessageBoxIcon)GC.T(121748), GC.T(121752) != 0);
+                return;
+            }
             ProcessBatchAndSave();
         }
     }

@@ -164,27 +164,11 @@ namespace A
         }
 
         /// <summary>
-        /// The processing mode argument, AUTO or MANUAL as DHAAutoRun passes it. Which ML.V mode
-        /// each stands for is held only by hidden values, so V is not set from it.
-        /// </summary>
-        public static string ProcessingMode()
-        {
-            return Argument(2);
-        }
-
-        /// <summary>
-        /// The user program (RZ) ID argument; -1 when it was not given or is not a number.
-        /// </summary>
-        public static int UserAppID()
-        {
-            int id;
-            return int.TryParse(Argument(3), out id) ? id : -1;
-        }
-
-        /// <summary>
         /// Takes the arguments of an automated run (DHAAutoRun passes five: the reference file or
         /// DEFAULT, the sample file, AUTO or MANUAL, the user program ID and the printer). Any
-        /// other count is no automated run, and every argument then reads empty.
+        /// other count is no automated run, and every argument then reads empty. No code here reads
+        /// the processing mode or the user program ID beyond C, which tells whether one was given;
+        /// the ML.V mode that AUTO or MANUAL stands for is held only by hidden values.
         /// </summary>
         public static void ReadArguments(string[] values)
         {

@@ -296,9 +296,14 @@ namespace A
                 global::A.JK.V(this, KRZ());
         }
 
+        /// <summary>
+        /// Once the window is up (after the splash), GA takes the step of the run mode: the
+        /// automated run's loads, or the auto-load of the reference.
+        /// </summary>
         private void A_Shown(object sender, EventArgs e)
         {
             new global::A.DL().ShowDialog(this);
+            GA();
         }
 
         /// <summary>

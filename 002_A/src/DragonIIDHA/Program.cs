@@ -6,7 +6,7 @@ namespace DragonIIDHA
 	internal static class Program
 	{
 		[STAThread]
-		private static void Main()
+		private static void Main(string[] args)
 		{
 			// Bootstrap runs before any Windows Forms setup, so it must not create controls or
 			// windows.
@@ -23,7 +23,7 @@ namespace DragonIIDHA
 			{
 				return;
 			}
-			int mode = (int)RunMode.Current;
+			int mode = (int)RunMode.Read(args);
 			if (mode == InleineXorInt.Get(1824))
 			{
 				// In this mode the journal is reset and then initialized under the same name; keep

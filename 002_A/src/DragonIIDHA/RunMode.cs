@@ -1,5 +1,3 @@
-using System;
-using System.Linq;
 using A;
 
 namespace DragonIIDHA
@@ -10,25 +8,17 @@ namespace DragonIIDHA
     internal static class RunMode
     {
         /// <summary>
-        /// The command line the mode is read from (the program path first).
+        /// Reads the arguments Main was started with into the run state (ML: reference, sample,
+        /// processing mode, user program ID and printer; the sample also becomes the batch file
+        /// list X that CD processes) and gives the run mode, ML.V. The number of ML.V that an
+        /// automated run stands for is held only by hidden values, so V itself is left as it is.
         /// </summary>
-        internal static string[] CommandLine = Environment.GetCommandLineArgs();
-
-        /// <summary>
-        /// Reads the arguments of an automated run into the run state (ML: reference, sample,
-        /// mode, user program ID and printer; the sample also becomes the batch file list X that
-        /// CD processes) and gives the run mode, ML.V. The number of ML.V that an automated run
-        /// stands for is held only by hidden values, so V itself is left as it is.
-        /// </summary>
-        internal static VD.XB Current
+        internal static VD.XB Read(string[] arguments)
         {
-            get
-            {
-                ML.ReadArguments(CommandLine.Skip(1).ToArray());
-                if (ML.M())
-                    X.N(ML.BZ());
-                return (VD.XB)(int)ML.V;
-            }
+            ML.ReadArguments(arguments);
+            if (ML.M())
+                X.N(ML.BZ());
+            return (VD.XB)(int)ML.V;
         }
     }
 }
