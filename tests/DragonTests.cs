@@ -67,7 +67,10 @@ namespace Tests
         [Fact]
         public void ComponentRulesClassifyByName()
         {
-            Assert.True(ComponentRules.IsParaffin("n-Heptane") || ComponentRules.IsParaffin("N-C7"));
+            Assert.True(ComponentRules.IsParaffin("n-Heptane"));
+            Assert.True(ComponentRules.IsParaffin("n-Pentane"));
+            Assert.True(ComponentRules.IsParaffin("N-C7"));
+            Assert.True(ComponentRules.IsIsoParaffin("2-Methylpentane"));
             Assert.False(ComponentRules.IsOlefin("n-Heptane"));
             Assert.True(ComponentRules.IsOlefin("1-Hexene"));
             Assert.True(ComponentRules.IsNaphthene("Cyclohexane"));

@@ -55,9 +55,8 @@ namespace A
         public static double U(string compname, List<OU> library) { throw new NotSupportedException("Which response factor PU.U reads is not in this source."); }
 
         /// <summary>
-        /// AH.KZ looks a component up by a query; PU has a lookup by name and one by CAS number,
-        /// and which of them (or both) the query goes to is not shown.
+        /// AH.KZ's lookup: the master library component of that name, else of that CAS number.
         /// </summary>
-        public static AH L(string query) { throw new NotSupportedException("How PU.L matches its query is not in this source."); }
+        public static AH L(string query) { return loadComponent(query, VD.WB.Null) ?? loadCASNumber(query); }
     }
 }

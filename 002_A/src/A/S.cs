@@ -7,7 +7,7 @@ namespace A
     /// <summary>
     /// The result store of the analysis shown: the component results and the lists made from
     /// them, the sample and blend file names, and the nitrogen (N) and carbon dioxide (C) values,
-    /// which stay NaN until they are known. Nothing in namespace A fills the store; G reads it.
+    /// which stay NaN until they are known. G fills the component results from the sample.
     /// </summary>
     public sealed partial class S
     {
@@ -38,12 +38,15 @@ namespace A
         public static double C { get; set; } = double.NaN;
 
         /// <summary>
-        /// Recalculates the results before UE.B rebuilds the chromatogram from them (CD.PT). The
-        /// results come from the raw result file, whose reader is not in this source.
+        /// Recalculates the results before UE.B rebuilds the chromatogram from them (CD.PT): the
+        /// sample's component percentages are worked out again (TC.V), and the component results
+        /// are the yield structure of its accepted peaks.
         /// </summary>
         public static void G()
         {
-            throw new NotSupportedException("S.G: reading the results of a raw file is not in this source.");
+            TC.V();
+            SampleName = new NU().get_SampleName();
+            ComponentResults = new YN(true, false, false).ComponentResults;
         }
 
         /// <summary>

@@ -170,7 +170,7 @@ namespace A
 			int massIndex = 0;
 			int volumeIndex = 0;
 			int moleIndex = 0;
-			int index = 0;
+			int index = -1;
 
 			double maxMass = 0;
 			double maxVolume = 0;
@@ -268,7 +268,7 @@ namespace A
 		private static void NormalizeByDensity(ref NU peakData, double target, double massTotal)
 		{
 			int massIndex = 0;
-			int index = 0;
+			int index = -1;
 
 			double maxMass = 0;
 

@@ -33,24 +33,24 @@ namespace A
 
         }
         /// <summary>
-        /// Runs the formula batch: every formula of the open sample is worked out through
-        /// FormulaTools from the current component results, and the results replace
-        /// FormulaResults.
+        /// Runs the formula batch of this kind (VD.BI.Ca, the one kind there is): every formula
+        /// of the batch list (CD.PR, the list the callers size their progress message by) is
+        /// worked out through FormulaTools from the current component results, and the results
+        /// replace FormulaResults.
         /// </summary>
         public WN(VD.BI kind)
         {
             List<XN> results = new List<XN>();
-            MELNETEC.DHAObject sample = new NU().get_DHAObj();
-            if (sample != null && sample.Formulas != null)
+            List<string> names = CD.PR();
+            if (names != null)
             {
-                for (int index = 1; index <= sample.Formulas.Get_Count(); index++)
+                foreach (string name in names)
                 {
-                    MELNETEC.FormulaItem formula = sample.Formulas.Get_Item(index);
                     string outcome = string.Empty;
                     XN result = new XN();
-                    result.FormulaName = formula.Name;
-                    result.Expression = global::DIIDHA.FormulaTools.GetFormulaExpression(formula.Name);
-                    result.Result = global::DIIDHA.FormulaTools.AttemptToCalculateFormula(formula.Name, S.ComponentResults, ref outcome);
+                    result.FormulaName = name;
+                    result.Expression = global::DIIDHA.FormulaTools.GetFormulaExpression(name);
+                    result.Result = global::DIIDHA.FormulaTools.AttemptToCalculateFormula(name, S.ComponentResults, ref outcome);
                     results.Add(result);
                 }
             }

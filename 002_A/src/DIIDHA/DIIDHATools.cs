@@ -12,9 +12,10 @@ namespace DIIDHA
     {
         #region Enums
         /// <summary>
-        /// The int value is what a formula file stores as a variable's value type.
+        /// The int value is what a formula file stores as a variable's value type: the unit codes
+        /// 0 to 5 the formula editor saves (A.ResultUnits). None (-1) is no unit code.
         /// </summary>
-        public enum VariableValueType { None, Mass, Volume, Mole, Area, Formula, Value }
+        public enum VariableValueType { None = -1, Mass, Volume, Mole, Area, Formula, Value }
 
         public enum DistillationPoint { Ibp, Percent5, Percent10, Percent15, Percent20, Percent25, Percent30, Percent35, Percent40, Percent45, Percent50, Percent55, Percent60, Percent65, Percent70, Percent75, Percent80, Percent85, Percent90, Percent95, Fbp }
 

@@ -1,17 +1,18 @@
-using System;
 using System.Collections.Generic;
+using A;
 
 namespace DIIDHA
 {
     public static class InertGasSum
     {
         /// <summary>
-        /// Which components are inert gases is not in this source: no group, name or table of the
-        /// program marks them.
+        /// The inert gases the result store knows: nitrogen (S.N) and carbon dioxide (S.C). An
+        /// unknown (NaN) value adds nothing; NullValue when neither is known.
         /// </summary>
         public static double Calculate(List<BC> results)
         {
-            throw new NotSupportedException("The inert gas components of InertGasSum are not in this source.");
+            if (double.IsNaN(S.N) && double.IsNaN(S.C)) return DIIDHAConstants.General.NullValue;
+            return (double.IsNaN(S.N) ? 0 : S.N) + (double.IsNaN(S.C) ? 0 : S.C);
         }
     }
 }

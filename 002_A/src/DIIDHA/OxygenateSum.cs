@@ -1,17 +1,17 @@
-using System;
 using System.Collections.Generic;
+using A;
 
 namespace DIIDHA
 {
     public static class OxygenateSum
     {
         /// <summary>
-        /// The oxygenate group name is held only by the hidden string table (the program reads
-        /// it through StringTable.Get), so the components to sum are not in this source.
+        /// The mass percent of the oxygenates (the group the result views test with AH.VE), summed
+        /// as TC.C sums a group for the group-type totals.
         /// </summary>
         public static double Calculate(List<BC> results)
         {
-            throw new NotSupportedException("The oxygenate group of OxygenateSum is not in this source.");
+            return TC.Q(results.FindAll(result => AH.VE(result.Group)), ID.A());
         }
     }
 }

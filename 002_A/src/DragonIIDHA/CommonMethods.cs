@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using A;
 
 namespace DragonIIDHA
@@ -8,12 +9,12 @@ namespace DragonIIDHA
     public static class CommonMethods
     {
         /// <summary>
-        /// True for an aromatics-only analysis, whose percentages are kept non-normalized. This
-        /// program has no such analysis, so it is false.
+        /// True when the results are kept non-normalized: the sample has no normalization factor
+        /// (UE.TD gives its below-zero sentinel), so TC.V leaves the percentages as calculated.
         /// </summary>
         public static bool IsAromatics()
         {
-            return false;
+            return UE.TD() <= 0;
         }
 
         /// <summary>
@@ -33,11 +34,14 @@ namespace DragonIIDHA
         }
 
         /// <summary>
-        /// The user's peak overrides. Nothing in this program records any, so there are none.
+        /// The user's peak overrides: the sample's peaks the user has assigned by hand. Null when
+        /// no sample is loaded.
         /// </summary>
         public static PeakOverrideList GetPeakOverrides()
         {
-            return null;
+            List<UU> peaks = new NU().get_F();
+            if (peaks == null) return null;
+            return new PeakOverrideList { Overrides = peaks.FindAll(peak => peak.IsUserAssigned) };
         }
     }
 }

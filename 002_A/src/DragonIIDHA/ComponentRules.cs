@@ -86,7 +86,7 @@ namespace DragonIIDHA
 
         /// <summary>
         /// One class per name, tested from the most specific wording to the least: normal paraffin
-        /// ("C7", "N-C7", "NC7"), oxygenate (ethers, alcohols), aromatic, olefin ("-ene", "="),
+        /// ("C7", "N-C7", "NC7", "n-Heptane"), oxygenate (ethers, alcohols), aromatic, olefin ("-ene", "="),
         /// naphthene ("cyclo-"), and any other alkane ("-ane", "methyl", "iso", "IC7") as an
         /// iso-paraffin. A name matching none of them has no class.
         /// </summary>
@@ -94,7 +94,7 @@ namespace DragonIIDHA
         {
             if (string.IsNullOrWhiteSpace(name)) return NameClass.None;
             string text = name.Trim().ToUpperInvariant();
-            if (Regex.IsMatch(text, @"^N?-?C\d+$")) return NameClass.Paraffin;
+            if (Regex.IsMatch(text, @"^N?-?C\d+$|^N-(?!.*CYCLO)[A-Z]+ANE$")) return NameClass.Paraffin;
             if (Contains(text, oxygenateWords) || text.EndsWith("OL") || text == "TBA") return NameClass.Oxygenate;
             if (Contains(text, aromaticWords)) return NameClass.Aromatic;
             if (text.Contains("ENE") || text.Contains("=")) return NameClass.Olefin;

@@ -1,4 +1,3 @@
-using System;
 using A;
 
 namespace DragonIIDHA
@@ -38,19 +37,22 @@ namespace DragonIIDHA
         }
 
         /// <summary>
-        /// Which groups the boiling-point distribution leaves out is not in this source.
+        /// True when the group is in the result store's list of components to exclude, which the
+        /// boiling-point distribution then leaves out.
         /// </summary>
         public static bool ComponentPresent(string group)
         {
-            throw new NotSupportedException("The groups the boiling-point distribution leaves out are not in this source.");
+            if (string.IsNullOrEmpty(group) || S.UIComponentsToExclude == null) return false;
+            return S.UIComponentsToExclude.Contains(group);
         }
 
         /// <summary>
-        /// Which groups the bromine number leaves out is not in this source.
+        /// Bromine adds only to olefinic double bonds, so every group but the olefins (the group
+        /// the result views test with AH.EE) is left out of the bromine number.
         /// </summary>
         public static bool ExcludeFromBromine(string group)
         {
-            throw new NotSupportedException("The groups the bromine number leaves out are not in this source.");
+            return !AH.EE(group);
         }
     }
 }
