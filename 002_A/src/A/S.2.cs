@@ -20,8 +20,8 @@ namespace A
         public static List<string> UIComponentsNotToExclude { get; set; } = new List<string>();
 
         /// <summary>
-        /// Reads the component results of a raw result file. Where they stand in the file is held
-        /// only by hidden values, so this ends in G.
+        /// The component results after a raw result file was read (RawFileReader, whose layout
+        /// only hidden values hold): they are worked out as G works them out.
         /// </summary>
         public S(string rawFileName)
         {

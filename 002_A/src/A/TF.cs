@@ -7,8 +7,8 @@ namespace A
 {
     /// <summary>
     /// A formula file as the formula editor uses it: its name, expression and variables, with the
-    /// file reads, writes and the test calculation handed on to FormulaTools. The measure
-    /// categories and the name format are not in this source and throw NotSupportedException.
+    /// file reads, writes and the test calculation handed on to FormulaTools, and the measure
+    /// kinds by FormulaTools' variable categories.
     /// </summary>
     public sealed class TF
     {
@@ -65,44 +65,68 @@ namespace A
             result = string.IsNullOrEmpty(outcome) ? report : string.Empty;
         }
 
+        /// <summary>
+        /// The formula name stored in the formula file of this file name (a path or a bare code);
+        /// empty when there is no such file.
+        /// </summary>
         public static string VZ(string name)
         {
-            throw NotInSource(nameof(VZ));
+            string path = FormulaTools.GetFormulaFilePath(System.IO.Path.GetFileNameWithoutExtension(name));
+            if (Formula.FormulaExists(path) == false) return string.Empty;
+            return new FormulaTools(path).FormulaName;
         }
 
+        /// <summary>
+        /// The measure kinds of the formula editor (VT.UpdateInputTypes), by the variable category
+        /// FormulaTools works the measure out as. EZ: group and carbon-number group totals and
+        /// dienes, which take a mass, volume or mole basis.
+        /// </summary>
         public static bool EZ(string measure)
         {
-            throw NotInSource(nameof(EZ));
+            return FormulaTools.CheckIfVariableIsAGroupType(measure) || FormulaTools.CheckIfVariableIsACarbonNumberGroupType(measure)
+                || FormulaTools.CheckIfVariableIsADiene(measure);
         }
 
+        /// <summary>
+        /// The vapour pressures.
+        /// </summary>
         public static bool TZ(string measure)
         {
-            throw NotInSource(nameof(TZ));
+            return FormulaTools.CheckIfVariableIsAVaporPressure(measure);
         }
 
+        /// <summary>
+        /// The values worked out from mass percents alone: elemental composition, bromine and the
+        /// inert gas and oxygenate sums.
+        /// </summary>
         public static bool IZ(string measure)
         {
-            throw NotInSource(nameof(IZ));
+            return FormulaTools.CheckIfVariableIsAnElementalComposition(measure) || FormulaTools.CheckIfVariableIsABromine(measure)
+                || FormulaTools.CheckIfVariableIsAnInertGasSum(measure) || FormulaTools.CheckIfVariableIsAnOxygenateSum(measure);
         }
 
+        /// <summary>
+        /// The octane numbers, measured and calculated, which blend by volume.
+        /// </summary>
         public static bool YZ(string measure)
         {
-            throw NotInSource(nameof(YZ));
+            return FormulaTools.CheckIfVariableIsAnOctaneNumber(measure) || FormulaTools.CheckIfVariableIsACalculatedOctane(measure);
         }
 
+        /// <summary>
+        /// The distillation points, which have a mass and a volume basis only.
+        /// </summary>
         public static bool LZ(string measure)
         {
-            throw NotInSource(nameof(LZ));
+            return FormulaTools.CheckIfVariableIsADistillation(measure);
         }
 
+        /// <summary>
+        /// A component of the current results, which has no Value basis.
+        /// </summary>
         public static bool CZ(string measure)
         {
-            throw NotInSource(nameof(CZ));
-        }
-
-        private static NotSupportedException NotInSource(string name)
-        {
-            return new NotSupportedException("TF." + name + " is not in this source.");
+            return FormulaTools.CheckIfVariableIsACompoundChar(measure, S.ComponentResults);
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using A;
 
@@ -6,12 +7,12 @@ namespace DIIDHA
     public static class OxygenateSum
     {
         /// <summary>
-        /// The mass percent of the oxygenates (the group the result views test with AH.VE), summed
-        /// as TC.C sums a group for the group-type totals.
+        /// The oxygenates' mass percent, as the group-type totals (LC) give it: TC.C's sum for the
+        /// oxygenate category, rounded to the report's decimal places.
         /// </summary>
         public static double Calculate(List<BC> results)
         {
-            return TC.Q(results.FindAll(result => AH.VE(result.Group)), ID.A());
+            return Math.Round(TC.C(VD.EI.LIGHTOXYGENATECOMPCATEGORY, VD.LI.MASS), ID.A());
         }
     }
 }

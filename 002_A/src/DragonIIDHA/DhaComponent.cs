@@ -47,12 +47,13 @@ namespace DragonIIDHA
         }
 
         /// <summary>
-        /// Bromine adds only to olefinic double bonds, so every group but the olefins (the group
-        /// the result views test with AH.EE) is left out of the bromine number.
+        /// Bromine adds only to olefinic double bonds, so the saturated and aromatic groups are
+        /// left out of the bromine number: the A, P and N groups (AH.VE), ISO (AH.ZE) and NAPH
+        /// (AH.EE).
         /// </summary>
         public static bool ExcludeFromBromine(string group)
         {
-            return !AH.EE(group);
+            return AH.VE(group) || AH.ZE(group) || AH.EE(group);
         }
     }
 }

@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using A;
+using DIIDHA;
+using DragonIIDHA;
+using DragonIIDHA.Reporting;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The result rules the calculate job and the result panels rest on, over component results.
+    /// </summary>
+    public class CalculationTests
+    {
+        static BC Row(string name, string group, double mass, double volume, int dbe, double molecularWeight)
+        {
+            return new BC { Name = name, Group = group, MassPercent = mass, VolumePercent = volume, component = new AH { DBE = dbe, MolecularWeight = molecularWeight } };
+        }
+
+        [Fact]
+        public void FormulaVariablesReadTheValueTypeTheEditorSaves()
+        {
+            var results = new List<BC> { Row("Toluene", "A70", 12.5, 10, 4, 92.14) };
+            var variables = new List<LF>
+            {
+                new LF { Name = "M", Element = "Toluene", ValueType = ResultUnits.FromDisplayText("Weight %") },
+                new LF { Name = "V", Element = "Toluene", ValueType = ResultUnits.FromDisplayText("Vol. %") },
+            };
+            string outcome = string.Empty;
+            string report = string.Empty;
+
+            Assert.Equal(22.5, FormulaTools.PerformTestCalculation("M+V", ref outcome, ref report, variables, results));
+        }
+
+        [Fact]
+        public void MultiRingAromaticsTotalTheRowsOfTwoOrMoreRings()
+        {
+            var results = new List<BC>
+            {
+                Row("Toluene", "A70", 12.5, 10, 4, 92.14),
+                Row("Naphthalene", "A100", 0.4, 0.3, 7, 128.17),
+                Row("2-Methylnaphthalene", "A100", 0.25, 0.2, 7, 142.2),
+            };
+
+            JN aromatics = new JN(results);
+
+            Assert.Equal(0.65, aromatics.MultiSubstitutedAromaticsMass);
+            Assert.Equal(0.5, aromatics.MultiSubstitutedAromaticsVolume);
+        }
+
+        [Fact]
+        public void BromineNumberCountsOnlyTheOlefins()
+        {
+            var results = new List<BC>
+            {
+                Row("1-Hexene", "O60", 2, 2, 1, 84.16),
+                Row("Toluene", "A70", 12.5, 10, 4, 92.14),
+                Row("n-Hexane", "P60", 5, 5, 0, 86.18),
+            };
+
+            Assert.Equal(3.8, new BromineNumberCalculation(results).BromineNumber);
+        }
+    }
+}
