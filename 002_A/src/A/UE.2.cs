@@ -6,12 +6,19 @@ namespace A
 	public sealed partial class UE
 	{
 		/// <summary>
-		/// A step UE.T and UE.B run on the rebuilt trace just before the peak shapes are drawn;
-		/// its rule is not in this source.
+		/// Puts each peak on the rebuilt time axis before its shape is drawn: BuildRawPointValues
+		/// put the peak's area at its time rounded to ZK.PZ digits, and BuildPeakShapes looks the
+		/// apex up by the peak's own time, so the peak takes that rounded time when the axis holds
+		/// it.
 		/// </summary>
 		private static void ZB(List<double> retentionTimes, List<double> values, List<UU> peaks, double pointsPerSecond)
 		{
-			throw new NotSupportedException("The rule of UE.ZB is not in this source.");
+			int digits = global::A.ZK.PZ;
+			foreach (UU peak in peaks)
+			{
+				double time = Math.Round(peak.RetentionTime, digits);
+				if (retentionTimes.Contains(time)) peak.RetentionTime = time;
+			}
 		}
 	}
 }
