@@ -1,17 +1,18 @@
 using System;
 using System.Collections.Generic;
+using A;
 
 namespace DIIDHA
 {
     public static class OxygenateSum
     {
         /// <summary>
-        /// The oxygenate group name is held only by the hidden string table (the program reads
-        /// it through StringTable.Get), so the components to sum are not in this source.
+        /// The oxygenates' mass percent, as the group-type totals (LC) give it: TC.C's sum for the
+        /// oxygenate category, rounded to the report's decimal places.
         /// </summary>
         public static double Calculate(List<BC> results)
         {
-            throw new NotSupportedException("The oxygenate group of OxygenateSum is not in this source.");
+            return Math.Round(TC.C(VD.EI.LIGHTOXYGENATECOMPCATEGORY, VD.LI.MASS), ID.A());
         }
     }
 }
