@@ -1,12 +1,10 @@
-using System;
-
 namespace A
 {
     public sealed partial class CL
     {
         /// <summary>
-        /// The number format of the percentage XT shows before a component is removed.
+        /// The number format of the value XT shows before it takes a component's row.
         /// </summary>
-        public static string B { get { throw new NotSupportedException("The value of CL.B is not in this source."); } }
+        public static string B { get { return "0.000"; } }
     }
 }

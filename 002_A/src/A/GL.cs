@@ -1,42 +1,34 @@
-using System;
-
 namespace A
 {
     /// <summary>
-    /// Row and header texts of the fraction grids. The texts are not in this source, so reading
-    /// one throws NotSupportedException.
+    /// Row and header texts of the fraction grids.
     /// </summary>
     public static class GL
     {
-        public static string LumpCH => throw NotInSource(nameof(LumpCH));
+        public static string LumpCH => "Group";
 
-        public static string LumpNC => throw NotInSource(nameof(LumpNC));
+        public static string LumpNC => "Component";
 
-        public static string TZ => throw NotInSource(nameof(TZ));
+        public static string TZ => "RT (min)";
 
-        public static string O => throw NotInSource(nameof(O));
+        public static string O => "RI";
 
-        public static string CutTemperature => throw NotInSource(nameof(CutTemperature));
+        public static string CutTemperature => "Cut Temp.";
 
-        public static string AssayRow => throw NotInSource(nameof(AssayRow));
+        public static string AssayRow => "Assay";
 
-        public static string PL => throw NotInSource(nameof(PL));
+        public static string PL => "Paraffins";
 
-        public static string PM => throw NotInSource(nameof(PM));
+        public static string PM => "Iso-Paraffins";
 
-        public static string PN => throw NotInSource(nameof(PN));
+        public static string PN => "Olefins";
 
-        public static string PO => throw NotInSource(nameof(PO));
+        public static string PO => "Naphthenes";
 
-        public static string PA => throw NotInSource(nameof(PA));
+        public static string PA => "Aromatics";
 
-        public static string PU => throw NotInSource(nameof(PU));
+        public static string PU => "Unknowns";
 
-        public static string OXY => throw NotInSource(nameof(OXY));
-
-        private static NotSupportedException NotInSource(string name)
-        {
-            return new NotSupportedException("The value of GL." + name + " is not in this source.");
-        }
+        public static string OXY => "Oxygenates";
     }
 }

@@ -4,9 +4,9 @@ using DragonIIDHA;
 namespace A
 {
     /// <summary>
-    /// File name rules and path builders under their short names. Those that DataFileNameExtensionLib
-    /// holds hand on to it; the file kind checks and the paths it has no counterpart for throw
-    /// NotSupportedException, since their extensions and rules are not in this source.
+    /// File name rules and path builders under their short names, handed on to
+    /// DataFileNameExtensionLib. The file kind checks it has no counterpart for throw
+    /// NotSupportedException, since their extensions are not in this source.
     /// </summary>
     public static class HF
     {
@@ -44,9 +44,12 @@ namespace A
             return DataFileNameExtensionLib.GetResultFileNameIMP(sample, reference);
         }
 
+        /// <summary>
+        /// The holding file path of the sample in the reference's holding folder.
+        /// </summary>
         public static string R(NU sample, QU reference)
         {
-            throw NotInSource(nameof(R));
+            return DataFileNameExtensionLib.GetHoldingFileNameIMP(sample, reference);
         }
 
         /// <summary>
@@ -66,51 +69,78 @@ namespace A
         }
 
         /// <summary>
-        /// The check of a file extension typed by the user.
+        /// The check of a file extension typed by the user: not empty and no invalid file name
+        /// characters, as RZ.
         /// </summary>
         public static bool KZ(string extension)
         {
-            throw NotInSource(nameof(KZ));
+            return DataFileNameExtensionLib.IsStringValidFileName(extension);
         }
 
+        /// <summary>
+        /// The default form file path in the reports folder.
+        /// </summary>
         public static string F()
         {
-            throw NotInSource(nameof(F));
+            return DataFileNameExtensionLib.GetDefaultFormFilePathMyIMP();
         }
 
+        /// <summary>
+        /// The value-pair (summary) file path.
+        /// </summary>
         public static string S()
         {
-            throw NotInSource(nameof(S));
+            return DataFileNameExtensionLib.GetDefaultValuePairFileName();
         }
 
+        /// <summary>
+        /// The default direct-print file path of the sample in the results folder.
+        /// </summary>
         public static string W(NU sample)
         {
-            throw NotInSource(nameof(W));
+            return DataFileNameExtensionLib.GetDefaultDirectPrintFilePathMyIMP(sample);
         }
 
+        /// <summary>
+        /// The direct-print file path of the sample in the results folder.
+        /// </summary>
         public static string G(NU sample)
         {
-            throw NotInSource(nameof(G));
+            return DataFileNameExtensionLib.GetDirectPrintFilePathMyIMP(sample);
         }
 
+        /// <summary>
+        /// The holding file a user program is given.
+        /// </summary>
         public static string B(NU sample, QU reference)
         {
-            throw NotInSource(nameof(B));
+            return DataFileNameExtensionLib.GetHoldingFileNameIMP(sample, reference);
         }
 
+        /// <summary>
+        /// The file of the given kind for the sample: the holding file for GC8, otherwise the
+        /// result file, as ID.GetOutputFileType pairs kinds and extensions.
+        /// </summary>
         public static string C(NU sample, QU reference, VD.ZI kind)
         {
-            throw NotInSource(nameof(C));
+            if (kind == VD.ZI.GC8) return DataFileNameExtensionLib.GetHoldingFileNameIMP(sample, reference);
+            return DataFileNameExtensionLib.GetResultFileNameIMP(sample, reference);
         }
 
+        /// <summary>
+        /// True for a result file name (ID.GetOutputFileType: GC3).
+        /// </summary>
         public static bool P(string fileName)
         {
-            throw NotInSource(nameof(P));
+            return DataFileNameExtensionLib.IsThisStringIsValidResultFileName(fileName);
         }
 
+        /// <summary>
+        /// True for a formula file name (ID.GetOutputFileType: GC8).
+        /// </summary>
         public static bool VZ(string fileName)
         {
-            throw NotInSource(nameof(VZ));
+            return DataFileNameExtensionLib.IsThisStringIsValidFormulaFileName(fileName);
         }
 
         public static bool ZZ(string fileName)

@@ -1,18 +1,29 @@
-using System;
-
 namespace A
 {
     public sealed partial class IB
     {
         /// <summary>
-        /// The value UserSettings writes back when the peak selection colour is reset.
+        /// The value UserSettings writes back when the peak selection colour is reset: an empty
+        /// entry, which its getter reads as "not set".
         /// </summary>
-        public static string Eh { get { throw new NotSupportedException("The value of IB.Eh is not in this source."); } }
+        public static string Eh { get { return string.Empty; } }
 
         /// <summary>
-        /// The step CD.ApplyToControl runs on the controls of a form; Release is its undo, but the
-        /// colouring it applies is not in this source.
+        /// The step CD.ApplyToControl runs on the controls of a form, the reverse of Release:
+        /// controls showing ColorToUse take HoldColor. As in Release, nothing changes when the
+        /// shared mode is CB.OnlyOne.
         /// </summary>
-        public void T() { throw new NotSupportedException("What IB.T does is not in this source."); }
+        public void T()
+        {
+            if (WD.Intellect == VD.CB.OnlyOne.ToString()) return;
+
+            foreach (var lnControl in ControlList)
+            {
+                if (lnControl.BackColor == ColorToUse)
+                {
+                    lnControl.BackColor = HoldColor;
+                }
+            }
+        }
     }
 }

@@ -93,29 +93,90 @@ namespace A
             }
         }
 
-        // Settings files, formats, fonts, texts and rules that only tables outside this source
-        // hold.
-        public static string LZ() { throw NotInSource("LZ"); }
-        public static string IZ() { throw NotInSource("IZ"); }
-        public static string BZ() { throw NotInSource("BZ"); }
-        public static string RZ() { throw NotInSource("RZ"); }
-        public static string CZ() { throw NotInSource("CZ"); }
-        public static string GZ() { throw NotInSource("GZ"); }
-        public static int A() { throw NotInSource("A"); }
-        public static bool TZ() { throw NotInSource("TZ"); }
-        public static bool ZZ(string str) { throw NotInSource("ZZ"); }
-        public static Font BE { get { throw NotInSource("BE"); } }
-        public static Font IE { get { throw NotInSource("IE"); } }
-        public static string IsoLanguage() { throw NotInSource("IsoLanguage"); }
-        public static string GasLanguage() { throw NotInSource("GasLanguage"); }
-        public static string BuildLanguage() { throw NotInSource("BuildLanguage"); }
-        public static string OZ(string value) { throw NotInSource("OZ"); }
-        public static double RE(double boilingPointC) { throw NotInSource("RE"); }
-        public static VD.EI VE(string name) { throw NotInSource("VE"); }
-        public static VD.WB HE() { throw NotInSource("HE"); }
-        public static VD.WB UE(VD.TI kind) { throw NotInSource("UE"); }
+        // The settings files: LZ the program's own, IZ the D8612 one, BZ the VUV one, RZ the
+        // PMI factors O reads.
+        public static string LZ() { return GetAppSettingFilePath(); }
+        public static string IZ() { return GetD8612AppSettingFilePath(); }
+        public static string BZ() { return GetVUVAppSettingFilePath(); }
+        public static string RZ() { return GetAppVHAPMIConfigFilePath(); }
+
+        /// <summary>
+        /// The number format of result percentages: fixed point with the result decimal places.
+        /// </summary>
+        public static string CZ() { return "F" + A().ToString(); }
+
+        /// <summary>
+        /// The version line of the About boxes.
+        /// </summary>
+        public static string GZ() { return GetAssemblyVersion(); }
+
+        /// <summary>
+        /// The decimal places of results, read on each call.
+        /// </summary>
+        public static int A() { return CD.BU(); }
+
+        public static bool TZ() { return IsDHAConfigFile(); }
+
+        /// <summary>
+        /// The callers check that a column holds a whole number of 0 or more.
+        /// </summary>
+        public static bool ZZ(string str) { return IsNumeric(str); }
+
+        /// <summary>
+        /// The grid font and the chart label font: the user's font name and size.
+        /// </summary>
+        public static Font BE { get { return MasterFont; } }
+        public static Font IE { get { return MasterFont; } }
+
+        // The culture lines of the log header: the user's UI culture, the culture numbers are
+        // read and written in, and the culture the program was built for.
+        public static string IsoLanguage() { return System.Globalization.CultureInfo.CurrentUICulture.Name; }
+        public static string GasLanguage() { return System.Globalization.CultureInfo.CurrentCulture.Name; }
+        public static string BuildLanguage() { return System.Globalization.CultureInfo.InstalledUICulture.Name; }
+
+        /// <summary>
+        /// The file name part of a path, empty for none.
+        /// </summary>
+        public static string OZ(string value) { return GetFileName(value); }
+
+        /// <summary>
+        /// Degrees Celsius to degrees Fahrenheit.
+        /// </summary>
+        public static double RE(double boilingPointC) { return boilingPointC * 9.0 / 5.0 + 32.0; }
+
+        /// <summary>
+        /// The hydrocarbon class of a component name, by the same naming rules as
+        /// GetComponentGroup.
+        /// </summary>
+        public static VD.EI VE(string name)
+        {
+            switch (GetComponentGroup(name))
+            {
+                case DragonIIDHA.DHEnums.ComponentGroup.Paraffin: return VD.EI.Paraffin;
+                case DragonIIDHA.DHEnums.ComponentGroup.IsoParaffin: return VD.EI.Iso;
+                case DragonIIDHA.DHEnums.ComponentGroup.Aromatic: return VD.EI.Aromatic;
+                case DragonIIDHA.DHEnums.ComponentGroup.Naphthene: return VD.EI.Naphthene;
+                case DragonIIDHA.DHEnums.ComponentGroup.Olefin: return VD.EI.Olefin;
+                case DragonIIDHA.DHEnums.ComponentGroup.Oxygenate: return VD.EI.Oxygenate;
+                default: return VD.EI.Unknown;
+            }
+        }
+
+        public static VD.WB HE() { return GetGasType(); }
+        public static VD.WB UE(VD.TI kind) { return GetGasType(kind); }
         public static VD.ZI NE(string sampleName) { throw NotInSource("NE"); }
-        public static void O(string fileName, ref bool cancelled) { throw NotInSource("O"); }
+
+        /// <summary>
+        /// Asks whether an existing file may be overwritten; a No answer sets cancelled. A file
+        /// that does not exist is not asked about.
+        /// </summary>
+        public static void O(string fileName, ref bool cancelled)
+        {
+            cancelled = false;
+            if (string.IsNullOrEmpty(fileName) || File.Exists(fileName) == false) return;
+            DialogResult answer = MessageBox.Show("The file " + fileName + " already exists. Do you want to replace it?", RB.MessageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            cancelled = answer == DialogResult.No;
+        }
 
         private static NotSupportedException NotInSource(string name)
         {

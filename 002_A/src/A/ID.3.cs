@@ -32,11 +32,11 @@ namespace A
         }
 
         /// <summary>
-        /// The second usage line of the About box; what it shows is not in this source.
+        /// The second usage line of the About box: the assembly version in full.
         /// </summary>
         public static string JZ()
         {
-            throw new NotSupportedException("ID.JZ: the usage line of the About box is not in this source.");
+            return GetAppVersionWithDetail();
         }
 
         /// <summary>

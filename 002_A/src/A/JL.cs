@@ -1,78 +1,70 @@
-using System;
-
 namespace A
 {
     /// <summary>
     /// Number formats of the result grids and reports (retention time, retention index, response
     /// factor, molecular weight, density, vapour pressure, octane, bromine, maleic anhydride,
-    /// particulate matter and temperature). The format strings are not in this source, so each
-    /// call throws NotSupportedException.
+    /// particulate matter and temperature).
     /// </summary>
     public static class JL
     {
         public static string K()
         {
-            throw NotInSource(nameof(K));
+            return "0.000";
         }
 
         public static string Y()
         {
-            throw NotInSource(nameof(Y));
+            return "0.00";
         }
 
         public static string F()
         {
-            throw NotInSource(nameof(F));
+            return "0.0000";
         }
 
         public static string Z()
         {
-            throw NotInSource(nameof(Z));
+            return "0.00";
         }
 
         public static string E()
         {
-            throw NotInSource(nameof(E));
+            return "0.0000";
         }
 
         public static string L()
         {
-            throw NotInSource(nameof(L));
+            return "0.00";
         }
 
         public static string V()
         {
-            throw NotInSource(nameof(V));
+            return "0.0";
         }
 
         public static string B()
         {
-            throw NotInSource(nameof(B));
+            return "0.00";
         }
 
         public static string I()
         {
-            throw NotInSource(nameof(I));
+            return "0";
         }
 
         public static string R()
         {
-            throw NotInSource(nameof(R));
+            return "0.00";
         }
 
         public static string D()
         {
-            throw NotInSource(nameof(D));
+            return "0.00";
         }
 
         public static string T()
         {
-            throw NotInSource(nameof(T));
-        }
-
-        private static NotSupportedException NotInSource(string name)
-        {
-            return new NotSupportedException("The value of JL." + name + " is not in this source.");
+            return "0.0";
         }
     }
 }

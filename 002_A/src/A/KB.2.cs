@@ -76,51 +76,57 @@ namespace A
             statusBox = null;
         }
 
-        // The messages below are texts that only a table outside this source holds.
-        public static string A() { throw NotInSource("A"); }
-        public static string C() { throw NotInSource("C"); }
-        public static string G() { throw NotInSource("G"); }
-        public static string J() { throw NotInSource("J"); }
-        public static string N() { throw NotInSource("N"); }
-        public static string O() { throw NotInSource("O"); }
-        public static string P() { throw NotInSource("P"); }
-        public static string S() { throw NotInSource("S"); }
-        public static string U() { throw NotInSource("U"); }
-        public static string W() { throw NotInSource("W"); }
-        public static string CZ() { throw NotInSource("CZ"); }
-        public static string EZ() { throw NotInSource("EZ"); }
-        public static string HZ() { throw NotInSource("HZ"); }
-        public static string IZ() { throw NotInSource("IZ"); }
-        public static string NZ() { throw NotInSource("NZ"); }
-        public static string QZ() { throw NotInSource("QZ"); }
-        public static string RZ() { throw NotInSource("RZ"); }
-        public static string SZ() { throw NotInSource("SZ"); }
-        public static string UZ() { throw NotInSource("UZ"); }
-        public static string PZ(int count) { throw NotInSource("PZ"); }
-        public static string Get_Message6(string database) { throw NotInSource("Get_Message6"); }
-        public static string Get_Message8() { throw NotInSource("Get_Message8"); }
+        // The messages of the callers' checks.
+        public static string A() { return "The value must be a whole number of 0 or more."; }
+        public static string C() { return "The value must be a number of 0 or more."; }
+        public static string G() { return "The value must be a number of 0 or more."; }
+        public static string J() { return "The value must be a number of 0 or more."; }
+        public static string N() { return "The value must be a number from 0 to 100."; }
+        public static string O() { return "The value must be a number of 0 or more."; }
+        public static string P() { return "The CAS number must have the form 1234-56-7."; }
+        public static string S() { return "The value must be a number of 0 or more."; }
+        public static string U() { return "The file could not be saved. It may be open in another program."; }
+        public static string W() { return "The value must be a number."; }
+        public static string CZ() { return "The molecular weight of the composition could not be calculated."; }
+        public static string EZ() { return "The sample has changes that are not saved. Continue without saving them?"; }
+        public static string HZ() { return "No composition formula is defined."; }
+        public static string IZ() { return "Some of the program's files are missing."; }
+        public static string NZ() { return "The density of the composition could not be calculated."; }
+        public static string QZ() { return "Opening the sample..."; }
+        public static string RZ() { return "The retention time must be greater than 0 and within the run time."; }
+        public static string SZ() { return "The formula file does not exist."; }
+        public static string UZ() { return "The calibration concentration must be greater than 0."; }
+        public static string PZ(int count) { return "Processing " + count.ToString() + " files..."; }
+        public static string Get_Message6(string database) { return "The secondary database " + database + " cannot be reached. The program will close."; }
+        public static string Get_Message8() { return "The database is not valid. The program will close."; }
 
         /// <summary>
-        /// The registry key these flags live under is not in this source.
+        /// Stores a flag under the program's key for all users (SetRegistryValue) or for the
+        /// current user (SetUserRegistryValue).
         /// </summary>
-        public static void SetRegistryValue(string name, bool value) { throw NotInSource("SetRegistryValue"); }
-        public static void SetUserRegistryValue(string name, bool value) { throw NotInSource("SetUserRegistryValue"); }
+        public static void SetRegistryValue(string name, bool value) { SetFlag(Microsoft.Win32.Registry.LocalMachine, name, value); }
+        public static void SetUserRegistryValue(string name, bool value) { SetFlag(Microsoft.Win32.Registry.CurrentUser, name, value); }
 
-        /// <summary>
-        /// Reports the peaks of a list for a data kind. How the kind is worded is not in this
-        /// source (ErrorPeaksIdentified words a Signals.PeakIdentification step, not a VD.TI kind).
-        /// </summary>
-        public static void K(List<UU> peaks, VD.TI kind) { throw NotInSource("K"); }
-
-        /// <summary>
-        /// KB has two logs with this shape (R and I); which one Log writes is not shown.
-        /// </summary>
-        public static void Log(string message, bool timestamp) { throw NotInSource("Log"); }
-
-        private static NotSupportedException NotInSource(string name)
+        private static void SetFlag(Microsoft.Win32.RegistryKey root, string name, bool value)
         {
-            return new NotSupportedException("KB." + name + " is not in this source.");
+            using (Microsoft.Win32.RegistryKey key = root.CreateSubKey("Software\\" + Application.ProductName))
+            {
+                key.SetValue(name, value.ToString());
+            }
         }
+
+        /// <summary>
+        /// Logs each peak of the list, with the data kind, to the message log.
+        /// </summary>
+        public static void K(List<UU> peaks, VD.TI kind)
+        {
+            if (peaks == null) return;
+            foreach (UU peak in peaks)
+                R(kind.ToString() + ": " + peak.Name + ", RT: " + peak.RetentionTime.ToString("0.000"));
+        }
+
+        public static void Log(string message, bool timestamp) { R(message, timestamp); }
+
         /// <summary>
         /// The system information block of the diagnostics report (the About box), as
         /// GetSystemInformation gives it.

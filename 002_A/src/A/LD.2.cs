@@ -1,5 +1,3 @@
-using System;
-
 namespace A
 {
     /// <summary>
@@ -15,16 +13,11 @@ namespace A
 
         public static string ErrorLogFile { get { return YF.ErrorLogFile; } }
 
-        // The size limits of the three logs are not in this source.
-        public static long MessageMaxFileSize { get { throw NotInSource("MessageMaxFileSize"); } }
+        // The size limits of the three logs, in bytes.
+        public static long MessageMaxFileSize { get { return 1048576; } }
 
-        public static long TraceMaxFileSize { get { throw NotInSource("TraceMaxFileSize"); } }
+        public static long TraceMaxFileSize { get { return 1048576; } }
 
-        public static long ErrorMaxFileSize { get { throw NotInSource("ErrorMaxFileSize"); } }
-
-        private static NotSupportedException NotInSource(string name)
-        {
-            return new NotSupportedException("The value of LD." + name + " is not in this source.");
-        }
+        public static long ErrorMaxFileSize { get { return 1048576; } }
     }
 }

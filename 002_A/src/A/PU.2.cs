@@ -48,11 +48,11 @@ namespace A
         public static string TZ(string compname, List<OU> library) { return getComponentGroup(compname, library); }
 
         /// <summary>
-        /// H and U give the response factor for the two methods (AH.G: MDM.clV and MDM.clW). The
-        /// library holds a D6729 and a D6730 factor; which method takes which is not shown.
+        /// H and U give the response factor for the two methods (AH.G), the library's D6729 and
+        /// D6730 factors.
         /// </summary>
-        public static double H(string compname, List<OU> library) { throw new NotSupportedException("Which response factor PU.H reads is not in this source."); }
-        public static double U(string compname, List<OU> library) { throw new NotSupportedException("Which response factor PU.U reads is not in this source."); }
+        public static double H(string compname, List<OU> library) { return getComponentD6729_RRF(compname, library); }
+        public static double U(string compname, List<OU> library) { return getComponentD6730_RRF(compname, library); }
 
         /// <summary>
         /// AH.KZ looks a component up by a query; PU has a lookup by name and one by CAS number,

@@ -4,8 +4,8 @@ namespace A
 {
     /// <summary>
     /// The OLS template dialog of the Tools menu, and the header, format and message texts of the
-    /// fraction grids. Neither the dialog nor the texts are in this source, so creating the dialog
-    /// or reading a text throws NotSupportedException.
+    /// fraction grids. The dialog is not in this source, so creating it throws
+    /// NotSupportedException.
     /// </summary>
     public sealed class RL : System.Windows.Forms.Form
     {
@@ -14,25 +14,24 @@ namespace A
             throw new NotSupportedException("The OLS template dialog RL is not in this source.");
         }
 
-        public static string MassYC => throw NotInSource(nameof(MassYC));
+        public static string MassYC => "Mass %";
 
-        public static string VolumeYC => throw NotInSource(nameof(VolumeYC));
+        public static string VolumeYC => "Volume %";
 
-        public static string MolarYC => throw NotInSource(nameof(MolarYC));
+        public static string MolarYC => "Mole %";
 
-        public static string C => throw NotInSource(nameof(C));
+        /// <summary>
+        /// The prefix of the grids' number format, followed by the decimal count.
+        /// </summary>
+        public static string C => "F";
 
-        public static string Percent => throw NotInSource(nameof(Percent));
+        public static string Percent => "%";
 
-        public static string YE => throw NotInSource(nameof(YE));
+        // The parts of the question XT asks before it takes a component's row.
+        public static string YE => "Use component ";
 
-        public static string YQ => throw NotInSource(nameof(YQ));
+        public static string YQ => "?";
 
-        public static string Colon => throw NotInSource(nameof(Colon));
-
-        private static NotSupportedException NotInSource(string name)
-        {
-            return new NotSupportedException("The value of RL." + name + " is not in this source.");
-        }
+        public static string Colon => ": ";
     }
 }

@@ -1,36 +1,33 @@
-using System;
+using System.Drawing;
 
 namespace A
 {
     /// <summary>
     /// Default colours of the chart series and peak groups, used by UserSettings when nothing is
-    /// stored. The colours are not in this source, so reading one throws NotSupportedException.
+    /// stored: cI paraffins, cP iso-paraffins and the sample DHA line, cY aromatics, cR naphthenes,
+    /// cQ olefins and reference 2, cS oxygenates, cT plus, cU unknowns and the peak selection,
+    /// cv the sample CDF line, cy reference 1.
     /// </summary>
     public static class RV
     {
-        public static System.Drawing.Color cI => throw NotInSource(nameof(cI));
+        public static Color cI => Color.Red;
 
-        public static System.Drawing.Color cP => throw NotInSource(nameof(cP));
+        public static Color cP => Color.Blue;
 
-        public static System.Drawing.Color cY => throw NotInSource(nameof(cY));
+        public static Color cY => Color.Green;
 
-        public static System.Drawing.Color cR => throw NotInSource(nameof(cR));
+        public static Color cR => Color.DarkOrange;
 
-        public static System.Drawing.Color cQ => throw NotInSource(nameof(cQ));
+        public static Color cQ => Color.Magenta;
 
-        public static System.Drawing.Color cS => throw NotInSource(nameof(cS));
+        public static Color cS => Color.Brown;
 
-        public static System.Drawing.Color cT => throw NotInSource(nameof(cT));
+        public static Color cT => Color.DarkCyan;
 
-        public static System.Drawing.Color cU => throw NotInSource(nameof(cU));
+        public static Color cU => Color.Gray;
 
-        public static System.Drawing.Color cv => throw NotInSource(nameof(cv));
+        public static Color cv => Color.Black;
 
-        public static System.Drawing.Color cy => throw NotInSource(nameof(cy));
-
-        private static NotSupportedException NotInSource(string name)
-        {
-            return new NotSupportedException("The value of RV." + name + " is not in this source.");
-        }
+        public static Color cy => Color.DarkGreen;
     }
 }

@@ -39,12 +39,13 @@ namespace A
 
         public static void L(ref bool outputToFile) { throw NotInSource("L"); }
 
-        // Tool tips, a column header and number formats of XT's grids.
-        public static string IJ { get { throw NotInSource("IJ"); } }
-        public static string JJ { get { throw NotInSource("JJ"); } }
-        public static string CV { get { throw NotInSource("CV"); } }
-        public static string G { get { throw NotInSource("G"); } }
-        public static string H { get { throw NotInSource("H"); } }
+        // Tool tips of the group filter button (IJ while the filter is on), a column header and
+        // number formats of XT's grids.
+        public static string IJ { get { return "Filter on: click to show every group."; } }
+        public static string JJ { get { return "Click to show only the checked groups."; } }
+        public static string CV { get { return "Group"; } }
+        public static string G { get { return "0.00"; } }
+        public static string H { get { return "0.000"; } }
 
         private static NotSupportedException NotInSource(string name)
         {

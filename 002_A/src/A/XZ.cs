@@ -1,12 +1,10 @@
-using System;
 using System.Collections.Generic;
 
 namespace A
 {
     /// <summary>
     /// The reference 2 data under the short names its callers use, the counterpart of NZ for
-    /// reference 1. Members that DragonAPI.XZ already provides hand on to it; the others have no
-    /// counterpart in this source and throw NotSupportedException.
+    /// reference 1. Each hands on to DragonAPI.XZ.
     /// </summary>
     public static class XZ
     {
@@ -40,32 +38,32 @@ namespace A
 
         public static bool B()
         {
-            throw NotInSource(nameof(B));
+            return global::DragonAPI.XZ.IsDHAProcessed();
         }
 
         public static List<UU> TZ()
         {
-            throw NotInSource(nameof(TZ));
+            return global::DragonAPI.XZ.GetAnalytePeaksFromDHA();
         }
 
         public static List<UU> S()
         {
-            throw NotInSource(nameof(S));
+            return global::DragonAPI.XZ.GetAnalytePeaksOnFinish();
         }
 
         public static List<UU> LZ()
         {
-            throw NotInSource(nameof(LZ));
+            return global::DragonAPI.XZ.GetAnalytePeaksOnLoad();
         }
 
         public static List<AH> J()
         {
-            throw NotInSource(nameof(J));
+            return global::DragonAPI.XZ.GetCalConstants();
         }
 
         public static List<AH> G()
         {
-            throw NotInSource(nameof(G));
+            return global::DragonAPI.XZ.GetFinalInfusions();
         }
 
         /// <summary>
@@ -73,7 +71,7 @@ namespace A
         /// </summary>
         public static void V(string fileName)
         {
-            throw NotInSource(nameof(V));
+            global::DragonAPI.XZ.OpenSamplex(fileName);
         }
 
         /// <summary>
@@ -81,17 +79,17 @@ namespace A
         /// </summary>
         public static int I()
         {
-            throw NotInSource(nameof(I));
+            return global::DragonAPI.XZ.GetPointCount();
         }
 
         public static void E()
         {
-            throw NotInSource(nameof(E));
+            global::DragonAPI.XZ.ResetPeakPassFail();
         }
 
         public static void T()
         {
-            throw NotInSource(nameof(T));
+            global::DragonAPI.XZ.CheckPeakAreas();
         }
 
         /// <summary>
@@ -99,7 +97,7 @@ namespace A
         /// </summary>
         public static void Z()
         {
-            throw NotInSource(nameof(Z));
+            global::DragonAPI.XZ.ResetGlobals();
         }
 
         /// <summary>
@@ -107,20 +105,15 @@ namespace A
         /// </summary>
         public static UU EZ(string componentName)
         {
-            throw NotInSource(nameof(EZ));
+            return global::DragonAPI.XZ.GetPeakByGroup(componentName);
         }
 
         /// <summary>
-        /// The retention time of the named component in reference 2, or NaN.
+        /// The retention time of the named component in reference 2, or -1.
         /// </summary>
         public static double U(string componentName)
         {
-            throw NotInSource(nameof(U));
-        }
-
-        private static NotSupportedException NotInSource(string name)
-        {
-            return new NotSupportedException("The reference 2 member XZ." + name + " is not in this source.");
+            return global::DragonAPI.XZ.RetentionTimeByName(componentName);
         }
     }
 }
