@@ -74,7 +74,8 @@ namespace A
         /// </summary>
         public static bool KZ(string extension)
         {
-            return DataFileNameExtensionLib.IsStringValidFileName(extension);
+            if (string.IsNullOrEmpty(extension)) return false;
+            return extension.IndexOfAny(System.IO.Path.GetInvalidFileNameChars()) < 0;
         }
 
         /// <summary>
