@@ -10,7 +10,7 @@ namespace A
 {
     /// <summary>
     /// The short names the callers use for the helpers of ID.cs, the save dialog that four of
-    /// them share, and the values and rules that are not in this source.
+    /// them share, and the values and rules written from their callers.
     /// </summary>
     public static partial class ID
     {

@@ -7,7 +7,7 @@ namespace A
 
     /// <summary>
     /// The short names the callers use for the members of KB.cs, the status box that KB.Z opens
-    /// and KB.E closes, and the messages whose text is not in this source.
+    /// and KB.E closes, the messages of the callers' checks and the program's registry flags.
     /// </summary>
     public sealed partial class KB
     {
