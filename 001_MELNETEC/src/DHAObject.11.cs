@@ -11,7 +11,7 @@ namespace MELNETEC
         /// Puts this object's settings, peaks, components, references, formulas, ID ranges and
         /// report into the netCDF data under the names OpenFile and the loaders read, so that the
         /// saved file opens again with the same values. Text goes into rows of _64_byte_string;
-        /// flags are stored as 1 or 0 and the method as 1 for D6729. Peak times are stored in the
+        /// flags are stored as 1 or 0 and the method as its member's number (1 for D6729). Peak times are stored in the
         /// file's retention units, and each peak with an assigned component gives one
         /// dha_comp_id_dist row. A table with no rows is left out of the written file.
         /// </summary>
@@ -22,7 +22,7 @@ namespace MELNETEC
                 "sample_name", _sampleName, "operator", _operator, "referencefolder", _referenceFolder,
                 "firmwarerev", _firmwareRev, "instrumentid", _instrumentID,
                 "orig_sample_file_name", _sampleFileName, "csv_bp_precision", _csvBPPrecision,
-                "area_reject_amount", _areaReject, "method", _method == Methods.mD6729, "i_thresh", _iThresh,
+                "area_reject_amount", _areaReject, "method", (int)_method, "i_thresh", _iThresh,
                 "a_thresh", _aThresh, "n_thresh", _nThresh, "o_thresh", _oThresh, "x_thresh", _xThresh,
                 "dha_analysis_date", _analysisDate, "csv_file_folder", _csvFolderName,
                 "process_file_folder", _processFolderName, "process_file_name", _processFileName,

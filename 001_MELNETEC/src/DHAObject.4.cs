@@ -68,9 +68,10 @@ namespace MELNETEC
       if (att != null) _areaReject = ((dynamic[])(att.Value))[0];
       _method = Methods.mD6730;
       att = _cdfRawData.Get_AttByName("method", Constants.nc_global.ToString());
-      // Only a stored value of exactly 1 selects D6729. A missing attribute or any other value
-      // keeps D6730.
+      // A stored value of 1 selects D6729; a missing attribute keeps D6730. A higher value is the
+      // number of the method member this library saved (see DHAData2CDF).
       if ((att != null) && (((dynamic[])(att.Value))[0] == 1)) _method = Methods.mD6729;
+      else if ((att != null) && (((dynamic[])(att.Value))[0] > 1)) _method = (Methods)(int)((dynamic[])(att.Value))[0];
       _iThresh = 0;
       att = _cdfRawData.Get_AttByName("i_thresh", Constants.nc_global.ToString());
       if (att != null) _iThresh = ((dynamic[])(att.Value))[0];

@@ -28,11 +28,11 @@ namespace A
                 return;
             var ranges = new List<OF>();
             var index = 0;
-            // Copies every stored range in index order, from 0 through count - 1, so V keeps the
+            // Copies every stored range in index order (the Collection counts from 1), so V keeps the
             // object's order.
             while (index <= count - 1)
             {
-                MELNETEC.IDRangeItem item = dhaObject.IDRanges.Get_Item(index);
+                MELNETEC.IDRangeItem item = dhaObject.IDRanges.Get_Item(index + 1);
                 var range = new OF();
                 range.IDGroup = item.IDGroup;
                 range.IDStart = item.IDStart;
@@ -144,7 +144,7 @@ namespace A
             var index = 0;
             while (index <= count - 1)
             {
-                MELNETEC.IDRangeItem item = dhaObject.IDRanges.Get_Item(index);
+                MELNETEC.IDRangeItem item = dhaObject.IDRanges.Get_Item(index + 1);
                 if (item != null)
                 {
                     var line = I(item.IDStart, item.IDEnd, item.IDGroup);
@@ -305,7 +305,7 @@ namespace A
         }
 
         /// <summary>
-        /// Clears all ranges by removing index 0 again and again. The count is read again after
+        /// Clears all ranges by removing the first one (the Collection counts from 1) again and again. The count is read again after
         /// each pass, so the loop stops once the collection is empty. An unknown kind or a missing
         /// object does nothing.
         /// </summary>
@@ -326,11 +326,11 @@ namespace A
             MELNETEC.IDRangeItem item = null;
             do
             {
-                item = dhaObject.IDRanges.Get_Item(0);
+                item = dhaObject.IDRanges.Get_Item(1);
                 if (item != null)
                 {
                     item = null;
-                    dhaObject.IDRanges.Remove(0);
+                    dhaObject.IDRanges.Remove(1);
                 }
 
                 // Reading the count after each removal keeps the loop in step with the live

@@ -324,18 +324,27 @@ namespace A
         }
 
         /// <summary>
-        /// Opens a sample file: the given file, else the one chosen in the file dialog (which XT
-        /// skips for a file named by TI).
+        /// Opens a sample into the sample store (UE, through CT): the given file, else the file a
+        /// menu item names, else one chosen in the file dialog, which starts in the folder the
+        /// item names (see ItemFolder). Sample Open and Reference 2's Append and Save As items
+        /// call it (XT.2.cs).
         /// </summary>
-        public static void ZB(string fileName, string folder, bool flag)
+        public static void ZB(string fileName, string item, bool flag)
         {
+            if (string.IsNullOrEmpty(fileName) && File.Exists(item))
+                fileName = item;
             if (!string.IsNullOrEmpty(fileName))
                 TI(fileName, flag);
             else
+            {
+                folderToOpen = ItemFolder(item, false);
                 CT(null, null);
+            }
         }
 
         private static string fileToOpen;
+
+        private static string folderToOpen;
 
         public static void TI(string fileName, bool flag)
         {
@@ -343,6 +352,12 @@ namespace A
             CT(null, null);
         }
 
+        /// <summary>
+        /// The file CT opens: the one TI names, else one chosen in the open dialog. A menu item's
+        /// text that CT gets in the filter's place (Reference 2 Open) names a file, folder or
+        /// database entry, not a dialog filter: a file is opened, else the dialog starts in the
+        /// folder it names.
+        /// </summary>
         private static string XT(string title, string filter, string folder)
         {
             if (fileToOpen != null)
@@ -350,6 +365,18 @@ namespace A
                 string fileName = fileToOpen;
                 fileToOpen = null;
                 return fileName;
+            }
+            if (!string.IsNullOrEmpty(filter) && !filter.Contains("|"))
+            {
+                if (File.Exists(filter))
+                    return filter;
+                folder = ItemFolder(filter, true) ?? folder;
+                filter = null;
+            }
+            if (folderToOpen != null)
+            {
+                folder = folderToOpen;
+                folderToOpen = null;
             }
             using (OpenFileDialog dialog = new OpenFileDialog())
             {
@@ -363,12 +390,40 @@ namespace A
         }
 
         /// <summary>
-        /// Opens Reference 1 from the given file or the one chosen in the file dialog.
+        /// The folder a menu item's text names: a file's folder, a folder, or the CDF (sample) or
+        /// reference folder of the database entry of that name (the menus list entries, CD.FN,
+        /// and recent files).
         /// </summary>
-        public static void VB(string fileName, string folder)
+        private static string ItemFolder(string item, bool reference)
         {
+            if (string.IsNullOrEmpty(item))
+                return null;
+            if (File.Exists(item))
+                return Path.GetDirectoryName(item);
+            if (Directory.Exists(item))
+                return item;
+            global::A.TB.EB entry = global::A.TB.L(item);
+            return reference ? entry.ReferenceFolder : entry.CDFFolder;
+        }
+
+        /// <summary>
+        /// Loads a file into the sample store, as ZB does: CD.WC loads the program through DL and
+        /// then hands the library file to VB, judging the load by UE.XB(). Reference 1's Append
+        /// and Save As items call it too (XT.2.cs).
+        /// </summary>
+        public static void VB(string fileName, string item) => ZB(fileName, item, false);
+
+        /// <summary>
+        /// Opens Reference 1 (NZ, through DL): the given file, else the file a menu item names,
+        /// else one chosen in the file dialog, which starts in the reference folder the item
+        /// names. With neither argument (the Open button, Sample Clear) the dialog is shown.
+        /// </summary>
+        public static void AL(string fileName, string item)
+        {
+            if (string.IsNullOrEmpty(fileName) && File.Exists(item))
+                fileName = item;
             if (string.IsNullOrEmpty(fileName))
-                fileName = XT(null, null, string.IsNullOrEmpty(folder) ? E : folder);
+                fileName = XT(null, null, ItemFolder(item, true) ?? E);
             if (string.IsNullOrEmpty(fileName))
                 return;
             if (File.Exists(fileName))
@@ -377,24 +432,14 @@ namespace A
         }
 
         /// <summary>
-        /// With neither argument closes Reference 1; otherwise opens it (see VB).
+        /// Saves the sample (UE): under the given name, else to its own file, else (with a menu
+        /// item) under a name chosen in the save dialog, which starts in the folder the item
+        /// names.
         /// </summary>
-        public static void AL(string fileName, string folder)
-        {
-            if (fileName == null && folder == null)
-                HE();
-            else
-                VB(fileName, folder);
-        }
-
-        /// <summary>
-        /// Saves the sample: under the given name, else to its own file, else (with a folder)
-        /// under a name chosen in the save dialog.
-        /// </summary>
-        public static void RL(string fileName, string folder)
+        public static void RL(string fileName, string item)
         {
             if (string.IsNullOrEmpty(fileName))
-                fileName = folder == null ? global::A.UE.CD() : SaveName(folder, null);
+                fileName = item == null ? global::A.UE.CD() : SaveName(ItemFolder(item, false), null);
             if (string.IsNullOrEmpty(fileName))
                 return;
             bool saved = false;
@@ -402,9 +447,13 @@ namespace A
         }
 
         /// <summary>
-        /// Saves the edited Reference 1 back to its file.
+        /// Saves the edited Reference 1 (NZ) back to its file.
         /// </summary>
-        public static void XL() => RL(global::A.NZ.VT(), null);
+        public static void XL()
+        {
+            bool saved = false;
+            global::A.NZ.QL(global::A.NZ.VT(), ref saved);
+        }
 
         private static string SaveName(string folder, string filter)
         {

@@ -16,9 +16,15 @@ namespace A
     {
         public static void B(DataGridView dgv) { ExportGridToClipboard(dgv); }
 
-        public static void I(VD.ZI fileType, ref string fileName, ref bool succeed, string directory = null)
+        /// <summary>
+        /// The open dialog of HandleOpenFileDialog; the flag comes back as its callers read it
+        /// (CD.FE, VT): true when the dialog was cancelled.
+        /// </summary>
+        public static void I(VD.ZI fileType, ref string fileName, ref bool cancelled, string directory = null)
         {
-            HandleOpenFileDialog(fileType, ref fileName, ref succeed, directory);
+            bool succeeded = false;
+            HandleOpenFileDialog(fileType, ref fileName, ref succeeded, directory);
+            cancelled = !succeeded;
         }
 
         public static void F(Form self, bool on, string msg = null) { HandleCursor(self, on, msg); }

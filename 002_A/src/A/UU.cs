@@ -3813,7 +3813,7 @@ namespace A
                 if (flag3)
                 {
                     peakItem = null;
-                    _dhaObject.Peaks.Remove(0);
+                    _dhaObject.Peaks.Remove(1);
                 }
             }
             while (_dhaObject.Peaks.Count > 0);

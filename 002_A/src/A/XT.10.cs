@@ -278,13 +278,15 @@ namespace A
         private void MS(global::VD.AB mode) => menuMode = mode;
 
         /// <summary>
-        /// Closes the open sample, asking first when it has unsaved changes.
+        /// New Reference 1 / 2: creates a new reference from the chosen paraffin files, as CD.FE
+        /// does, asking first when the sample has unsaved changes.
         /// </summary>
         private void LS()
         {
             if (SampleIsDirty && MessageBox.Show(global::A.KB.EZ(), global::A.RB.MessageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 return;
-            global::A.CD.ST();
+            EditReference = false;
+            global::A.CD.FE();
             DP();
         }
 
