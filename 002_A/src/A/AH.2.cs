@@ -34,10 +34,22 @@ namespace A
             return result;
         }
 
+        /// <summary>
+        /// The group-aware twin of BZ(name, retention time): the Reference 1 library component of
+        /// that name and group (both case-insensitive), else BZ's lookup by name alone.
+        /// </summary>
+        public static AH IZ(string name, string group, double retentionTime)
+        {
+            List<AH> library = global::A.NZ.FT();
+            if (library == null || library.Count == 0 || name == null || group == null)
+                return BZ(name, retentionTime);
+            int position = library.FindIndex(candidate => candidate.ComponentName.ToUpper() == name.ToUpper() && candidate.Group != null && candidate.Group.ToUpper() == group.ToUpper());
+            return position < 0 ? BZ(name, retentionTime) : library[position];
+        }
+
         // The rules of the members below are not in this source.
         public static int getUserStandardType(string casNumber) { throw NotInSource("getUserStandardType"); }
         public static string FT(string name, string group) { throw NotInSource("FT"); }
-        public static AH IZ(string name, string group, double retentionTime) { throw NotInSource("IZ"); }
         public static AH VZ(double retentionIndex, List<AH> components, bool rprDisregarded, bool dwDisregarded, bool propaneDisregarded) { throw NotInSource("VZ"); }
         public static AH P(double retentionIndex, List<AH> components, bool rprDisregarded, bool dwDisregarded, bool propaneDisregarded) { throw NotInSource("P"); }
         public static bool YE(string group, bool rprDisregarded, bool dwDisregarded, bool propaneDisregarded) { throw NotInSource("YE"); }

@@ -799,7 +799,7 @@ namespace A
     {
       if (!IsReferenceChart()) return;
 
-      List<AH> uISelectedComponents = EN();
+      List<AH> uISelectedComponents = SelectedComponents();
       List<AH> uISelectedValidComponents = NZ(uISelectedComponents);
       //No valid peaks selected from the Component gGrid
       if (uISelectedValidComponents.Count == 0)

@@ -211,6 +211,18 @@ namespace A
         private static AH SelectedComponent() => MainForm.OL.CurrentRow == null ? null : MainForm.OL.CurrentRow.DataBoundItem as AH;
 
         /// <summary>
+        /// The components of the rows selected in the component grid (JE hides these).
+        /// </summary>
+        private static List<AH> SelectedComponents()
+        {
+            List<AH> components = new List<AH>();
+            foreach (DataGridViewRow row in MainForm.OL.SelectedRows)
+                if (row.DataBoundItem is AH component)
+                    components.Add(component);
+            return components;
+        }
+
+        /// <summary>
         /// Assigns the sample peak selected on the chart to the reference peak clicked on a
         /// reference chart, then refreshes the paraffin grid, the results and the sample chart.
         /// </summary>

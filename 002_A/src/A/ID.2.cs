@@ -118,7 +118,7 @@ namespace A
         public static string OZ(string value) { throw NotInSource("OZ"); }
         public static double RE(double boilingPointC) { throw NotInSource("RE"); }
         public static VD.EI VE(string name) { throw NotInSource("VE"); }
-        public static VD.WB HE() { throw NotInSource("HE"); }
+        public static VD.WB HE() { return GetGasType(); }
         public static VD.WB UE(VD.TI kind) { throw NotInSource("UE"); }
         public static VD.ZI NE(string sampleName) { throw NotInSource("NE"); }
         public static void O(string fileName, ref bool cancelled) { throw NotInSource("O"); }

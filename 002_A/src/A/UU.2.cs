@@ -65,11 +65,81 @@ namespace A
             return peaks.Where(p => p.RetentionTime > peak.RetentionTime).OrderByDescending(p => p.Area).FirstOrDefault();
         }
 
+        /// <summary>
+        /// Merges the given peaks (the paraffins UE.A and UE.S hand on) into the peak list: the
+        /// peak whose window holds each one's retention time (YZ) takes its name and group as a
+        /// user assignment, with the group-aware component (FL).
+        /// </summary>
+        public static void IT(List<UU> _list, List<UU> _peaks)
+        {
+            foreach (UU peak in _peaks)
+            {
+                UU found = YZ(_list, peak.RetentionTime);
+                if (found != null)
+                    FL(ref found, peak.Name, peak.Group, true, true);
+            }
+        }
+
+        /// <summary>
+        /// Assigns the identities of the reference peaks (Reference 1's list) to the peaks, as NT
+        /// does; with _overwrite the user-assigned peaks are assigned again too.
+        /// </summary>
+        public static void KT(List<UU> _list, List<UU> _libResults, bool _overwrite)
+        {
+            if (_overwrite)
+                foreach (UU peak in _list)
+                    peak.IsUserAssigned = false;
+            NT(_list, _libResults);
+        }
+
+        /// <summary>
+        /// The first peak list of a store (TI.I the sample, F Reference 1, J Reference 2), read from
+        /// the peaks of its data object: the reverse of AddPeaksToDHAObject. A peak saved with no
+        /// name is unidentified (IL); a named one takes its component, the master library filling
+        /// what the file leaves unset (RL); a library that cannot be read is reported by PU.B.
+        /// </summary>
+        public static List<UU> IZ(VD.TI _CT, ref string _errors)
+        {
+            MELNETEC.DHAObject dhaObject = null;
+            if (_CT == VD.TI.I)
+                dhaObject = global::A.UE.LB();
+            if (_CT == VD.TI.F)
+                dhaObject = NZ.Z();
+            if (_CT == VD.TI.J)
+                dhaObject = global::A.XZ.L();
+            if (dhaObject == null || dhaObject.Peaks == null)
+                return null;
+            string message = string.Empty;
+            bool failed = false;
+            List<PU.OU> library = PU.B(YF.MasterComponentLibraryPath, ref message, ref failed);
+            VD.WB method = ID.HE();
+            List<UU> list = new List<UU>();
+            for (int i = 1; i <= dhaObject.Peaks.Get_Count(); i++)
+            {
+                MELNETEC.PeakItem peak = dhaObject.Peaks.Get_Item(i);
+                UU item = new UU();
+                if (peak.Name == null)
+                    IL(ref item, peak);
+                else
+                    RL(ref item, peak, library, method);
+                list.Add(item);
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// The last peak of the list whose group has a fixed reference index (AH.AZ): EZ's
+        /// backward scan over the given list; null when there is none.
+        /// </summary>
+        public static UU M(List<UU> _list)
+        {
+            for (int i = _list.Count - 1; i >= 0; i--)
+                if (_list[i].Group != null && AH.AZ(_list[i].Group))
+                    return _list[i];
+            return null;
+        }
+
         // The rules of the steps below are not in this source.
-        public static void IT(List<UU> _list, List<UU> _peaks) { throw NotInSource("IT"); }
-        public static void KT(List<UU> _list, List<UU> _libResults, bool _overwrite) { throw NotInSource("KT"); }
-        public static List<UU> IZ(VD.TI _CT, ref string _errors) { throw NotInSource("IZ"); }
-        public static UU M(List<UU> _list) { throw NotInSource("M"); }
         public static List<UU> GetFinalPeaks(VD.TI _CT) { throw NotInSource("GetFinalPeaks"); }
         public static List<UU> FinalPeakVals(VD.TI _CT, ref string result) { throw NotInSource("FinalPeakVals"); }
         public static List<UU> ProcessPeakVals(VD.TI _CT) { throw NotInSource("ProcessPeakVals"); }
