@@ -47,11 +47,27 @@ namespace A
             return position < 0 ? BZ(name, retentionTime) : library[position];
         }
 
+        /// <summary>
+        /// The component nearest the retention index within TZ's tolerance, among those whose group
+        /// the three disregard flags (UE.YB, FB, HB) do not drop (YE); null when none is near.
+        /// UU.MT and VL look up by RI through P, UU.CT through VZ: the same lookup.
+        /// </summary>
+        public static AH P(double retentionIndex, List<AH> components, bool rprDisregarded, bool dwDisregarded, bool propaneDisregarded)
+        {
+            List<AH> candidates = components;
+            if (rprDisregarded || dwDisregarded || propaneDisregarded)
+                candidates = components.FindAll(component => !YE(component.Group, rprDisregarded, dwDisregarded, propaneDisregarded));
+            return candidates.Count == 0 ? null : TZ(retentionIndex, candidates);
+        }
+
+        public static AH VZ(double retentionIndex, List<AH> components, bool rprDisregarded, bool dwDisregarded, bool propaneDisregarded)
+        {
+            return P(retentionIndex, components, rprDisregarded, dwDisregarded, propaneDisregarded);
+        }
+
         // The rules of the members below are not in this source.
         public static int getUserStandardType(string casNumber) { throw NotInSource("getUserStandardType"); }
         public static string FT(string name, string group) { throw NotInSource("FT"); }
-        public static AH VZ(double retentionIndex, List<AH> components, bool rprDisregarded, bool dwDisregarded, bool propaneDisregarded) { throw NotInSource("VZ"); }
-        public static AH P(double retentionIndex, List<AH> components, bool rprDisregarded, bool dwDisregarded, bool propaneDisregarded) { throw NotInSource("P"); }
         public static bool YE(string group, bool rprDisregarded, bool dwDisregarded, bool propaneDisregarded) { throw NotInSource("YE"); }
         public static List<AH> GetCalConstants(VD.TI kind) { throw NotInSource("GetCalConstants"); }
         public static List<AH> ProcessCalConstants(VD.TI kind) { throw NotInSource("ProcessCalConstants"); }
