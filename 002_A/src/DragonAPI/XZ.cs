@@ -303,7 +303,7 @@ namespace DragonAPI
             var analyticalPeaks = GetDHAObject().Peaks;
             int analytesCount = analyticalPeaks.Get_Count();
             for (int i = 0; i < analytesCount; i++) {
-                MELNETEC.PeakItem analyteItem = analyticalPeaks.Get_Item(i);
+                MELNETEC.PeakItem analyteItem = analyticalPeaks.Get_Item(i + 1);
                 UU analyte = new UU();
                 analyte.Name = analyteItem.Name;
                 analyte.Group = analyteItem.Component.Group;
