@@ -284,13 +284,13 @@ namespace A
     }
 
     /// <summary>
-    /// Closes the current reference (Reference 1, NZ). Its chart ce is cleared first, the
-    /// reference lists and the new-reference flag are reset next, and the grids are emptied last.
+    /// Closes the current reference. The chart is cleared first, the reference lists and the
+    /// new-reference flag are reset next, and the grids are emptied last.
     /// </summary>
     public static void HE()
     {
-      global::A.FB.UT(MainForm.ce);
-      global::A.NZ.PT();
+      VT(MainForm.ChartSampleMethod);
+      global::A.UE.I();
       MainForm.UIReferenceNormalParaffins = null;
       MainForm.UIReferenceComponents = null;
       MainForm.IsNewReference = false;

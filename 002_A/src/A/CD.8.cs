@@ -426,12 +426,18 @@ namespace A
         public static void VB(string fileName, string item) => ZB(fileName, item, false);
 
         /// <summary>
-        /// Opens Reference 1 (NZ, through DL): the given file, else the file a menu item names,
-        /// else one chosen in the file dialog, which starts in the reference folder the item
-        /// names. With neither argument (the Open button, Sample Clear) the dialog is shown.
+        /// With neither argument (Sample Clear, the Clear button) closes the current reference
+        /// (HE). Otherwise opens Reference 1 (NZ, through DL): the given file, else the file a
+        /// menu item names, else one chosen in the file dialog, which starts in the reference
+        /// folder the item names.
         /// </summary>
         public static void AL(string fileName, string item)
         {
+            if (fileName == null && item == null)
+            {
+                HE();
+                return;
+            }
             if (string.IsNullOrEmpty(fileName) && File.Exists(item))
                 fileName = item;
             if (string.IsNullOrEmpty(fileName))

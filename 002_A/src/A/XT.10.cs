@@ -282,15 +282,14 @@ namespace A
         private void MS(global::VD.AB mode) => menuMode = mode;
 
         /// <summary>
-        /// New Reference 1 / 2: creates a new reference from the chosen paraffin files, as CD.FE
-        /// does, asking first when the sample has unsaved changes.
+        /// Closes the open sample, asking first when it has unsaved changes (the command branch
+        /// of XT.3 and NO close with it; New Reference 1 / 2 start from the closed sample).
         /// </summary>
         private void LS()
         {
             if (SampleIsDirty && MessageBox.Show(global::A.KB.EZ(), global::A.RB.MessageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 return;
-            EditReference = false;
-            global::A.CD.FE();
+            global::A.CD.ST();
             DP();
         }
 

@@ -829,7 +829,7 @@ namespace A
             this.QZ.Text = "Peak Form";
             this.QZ.SetBounds(1208, 4, 82, 26);
             this.OZ.Name = "OZ";
-            this.OZ.Text = "Open";
+            this.OZ.Text = "Clear";
             this.OZ.SetBounds(606, 4, 82, 26);
             this.XZ.Name = "XZ";
             this.XZ.Text = "Reset Zoom";
