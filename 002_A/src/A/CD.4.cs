@@ -245,7 +245,12 @@ namespace A
 
 		} // End method ProcessAllData
 
-		public static void ProcessBatch2() {}
+		/// <summary>
+		/// Runs the batch and writes the result files the settings ask for.
+		/// </summary>
+		public static void ProcessBatch2() {
+			PostCalculateData();
+		}
 
 		static public void PostCalculateData() {
 

@@ -453,7 +453,14 @@ namespace A
                 global::Dragon.MainFormProcesses.ExportSampleDataGenerateResults(fileName);
         }
 
-        public static void YT() => global::A.WL.Report_Run();
+        /// <summary>
+        /// Prints the report, then runs the user programs that ask to run after a report.
+        /// </summary>
+        public static void YT()
+        {
+            global::A.WL.Report_Run();
+            NC();
+        }
 
         /// <summary>
         /// Prints the active chart on one page.
@@ -463,6 +470,9 @@ namespace A
             using (Bitmap image = ChartImage())
             using (PrintDocument document = new PrintDocument())
             {
+                string printerName = global::A.WL.Printer_Name();
+                if (!string.IsNullOrEmpty(printerName))
+                    document.PrinterSettings.PrinterName = printerName;
                 document.PrintPage += (sender, e) =>
                 {
                     Rectangle bounds = e.MarginBounds;

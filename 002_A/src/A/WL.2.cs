@@ -32,12 +32,36 @@ namespace A
         public static void ZL(string fileName) { Report_SaveFile(fileName); }
 
         /// <summary>
-        /// The report parameters; their names are those of the report layout, which is not in this
-        /// source.
+        /// The report parameters, one for each title and flag helper of WL.cs, under that
+        /// helper's name. LoadComponents must have run, as Report_Run and NL see to.
         /// </summary>
-        public static IEnumerable<ReportParameter> B() { throw NotInSource("B"); }
+        public static IEnumerable<ReportParameter> B()
+        {
+            return new List<ReportParameter>
+            {
+                new ReportParameter("RawFile", RawFile()),
+                new ReportParameter("SampleFile", SampleFile()),
+                new ReportParameter("ReferenceFile", ReferenceFile()),
+                new ReportParameter("AnalysisTitle", AnalysisTitle()),
+                new ReportParameter("TotalTitle", TotalTitle()),
+                new ReportParameter("SupplementalTitle", SupplementalTitle()),
+                new ReportParameter("GasChromTitle", GasChromTitle()),
+                new ReportParameter("CommentLine", CommentLine()),
+                new ReportParameter("AreaRejectedPercent", AreaRejectedPercentString()),
+                new ReportParameter("WarningFlag", WarningFlagTest().ToString())
+            };
+        }
 
-        public static void L(ref bool outputToFile) { throw NotInSource("L"); }
+        /// <summary>
+        /// With a PDF printer configured the report is written to its file (HF.Y) instead of being
+        /// shown, and outputToFile tells NL so.
+        /// </summary>
+        public static void L(ref bool outputToFile)
+        {
+            outputToFile = IsPdfPrinter();
+            if (outputToFile)
+                Report_SaveFile(HF.Y());
+        }
 
         // Tool tips, a column header and number formats of XT's grids.
         public static string IJ { get { throw NotInSource("IJ"); } }

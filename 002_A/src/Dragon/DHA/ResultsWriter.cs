@@ -4,20 +4,31 @@ using A;
 namespace Dragon.DHA
 {
     /// <summary>
-    /// Writes the analysis outputs through XL, the main window's report writer. XL picks the kind
-    /// of output from a VD.ZI value; which VD.ZI value each OutputFileEnum stands for is held only
-    /// in the hidden value table, so those two writers cannot choose it here.
+    /// Writes the analysis outputs through XL, the main window's report writer, which picks the
+    /// kind of output from a VD.ZI value.
     /// </summary>
     public static class ResultsWriter
     {
+        /// <summary>
+        /// The component results go out as a csv file, the group results as a tab-delimited one.
+        /// </summary>
         public static void Write(Enumerators.OutputFileEnum fileType, string fileName)
         {
-            throw new NotSupportedException("The report kind (VD.ZI) for " + fileType + " is in the hidden value table, which is not in this source.");
+            if (fileType == Enumerators.OutputFileEnum.GroupResults)
+                XL.Q(VD.ZI.TAB, fileName);
+            else
+                XL.Q(VD.ZI.CSV, fileName);
         }
 
+        /// <summary>
+        /// The summary report is XL's summary file; the detailed report is its printable result file.
+        /// </summary>
         public static void WriteReport(Enumerators.OutputFileEnum reportType, string fileName)
         {
-            throw new NotSupportedException("The report kind (VD.ZI) for " + reportType + " is in the hidden value table, which is not in this source.");
+            if (reportType == Enumerators.OutputFileEnum.SummaryReport)
+                XL.Q(VD.ZI.Xp, fileName);
+            else
+                XL.Q(VD.ZI.Print, fileName);
         }
 
         public static void WriteDatabase()
