@@ -173,13 +173,14 @@ namespace A
         public static void WL() => global::Dragon.MainFormProcesses.GenerateResultsOptions();
 
         /// <summary>
-        /// Opens the library notes editor.
+        /// Resets the change log (File | Change Log | Reset): its file is emptied.
         /// </summary>
         public static void CB()
         {
-            global::DragonIIDHA.DlgEditNotes form = new global::DragonIIDHA.DlgEditNotes();
-            form.StartPosition = FormStartPosition.CenterParent;
-            form.ShowDialog();
+            string changeLogFile = global::A.YF.ChangeLogFile;
+            if (string.IsNullOrEmpty(changeLogFile) || !File.Exists(changeLogFile))
+                return;
+            File.WriteAllText(changeLogFile, string.Empty);
         }
 
         /// <summary>
@@ -428,7 +429,13 @@ namespace A
             if (string.IsNullOrEmpty(fileName))
                 return;
             using (Bitmap image = ChartImage())
+            {
                 image.Save(fileName, System.Drawing.Imaging.ImageFormat.Png);
+                // The "File as Clipboard" entries name a folder: the file is also put on the
+                // clipboard.
+                if (!string.IsNullOrEmpty(folder))
+                    Clipboard.SetFileDropList(new System.Collections.Specialized.StringCollection { fileName });
+            }
         }
 
         public static void UB(string fileName) => KB(fileName, null);

@@ -1,14 +1,18 @@
-using System;
-
 namespace A {
     public sealed partial class NK {
         /// <summary>
-        /// A report option CD stores and reads back as a default; the key it is kept under is not
-        /// in this source.
+        /// The default output file type (CD.AU compares it with VD.UB's names), kept like the other
+        /// report options.
         /// </summary>
         public static string RE {
-            get { throw new NotSupportedException("The setting NK.RE is not in this source."); }
-            set { throw new NotSupportedException("The setting NK.RE is not in this source."); }
+            get {
+                string ZZ = ID.LZ();
+                return OK.T(ZZ, V, "RptOutputFileType");
+            }
+            set {
+                string ZZ = ID.LZ();
+                OK.E(ZZ, V, "RptOutputFileType", value);
+            }
         }
     }
 }

@@ -1,17 +1,34 @@
-using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace A
 {
     /// <summary>
-    /// The dialog opened by CD.VL from the main window. Its contents are not in this source, so
-    /// creating it throws NotSupportedException.
+    /// The peak form CD.VL opens from the main window: the peaks of the loaded sample, one row
+    /// each, with name, group, retention time and retention index.
     /// </summary>
     public sealed class QE : Form
     {
         public QE()
         {
-            throw new NotSupportedException("The QE dialog is not in this source.");
+            Text = "Peak Form";
+            Width = 640;
+            Height = 480;
+            DataGridView grid = new DataGridView();
+            grid.Dock = DockStyle.Fill;
+            grid.ReadOnly = true;
+            grid.AllowUserToAddRows = false;
+            grid.Columns.Add("Name", "Name");
+            grid.Columns.Add("Group", "Group");
+            grid.Columns.Add("RetentionTime", "Retention Time");
+            grid.Columns.Add("RI", "RI");
+            List<UU> peaks = new NU().get_F();
+            if (peaks != null)
+            {
+                foreach (UU peak in peaks)
+                    grid.Rows.Add(peak.Name, peak.Group, peak.RetentionTime, peak.RI);
+            }
+            Controls.Add(grid);
         }
     }
 }

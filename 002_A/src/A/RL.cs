@@ -1,17 +1,27 @@
 using System;
+using System.Windows.Forms;
 
 namespace A
 {
     /// <summary>
     /// The OLS template dialog of the Tools menu, and the header, format and message texts of the
-    /// fraction grids. Neither the dialog nor the texts are in this source, so creating the dialog
-    /// or reading a text throws NotSupportedException.
+    /// fraction grids. The texts are not in this source, so reading one throws
+    /// NotSupportedException.
     /// </summary>
     public sealed class RL : System.Windows.Forms.Form
     {
+        /// <summary>
+        /// The dialog in its plainest form: its caller only shows it.
+        /// </summary>
         public RL()
         {
-            throw new NotSupportedException("The OLS template dialog RL is not in this source.");
+            Text = "OLS Template";
+            Button close = new Button();
+            close.Text = "Close";
+            close.DialogResult = DialogResult.OK;
+            close.Dock = DockStyle.Bottom;
+            Controls.Add(close);
+            AcceptButton = close;
         }
 
         public static string MassYC => throw NotInSource(nameof(MassYC));

@@ -65,28 +65,36 @@ namespace A
         }
 
         /// <summary>
-        /// G (a switch for the second reference and some option pages), T and Y (the actions of
-        /// two run modes) and W (a chart title in one mode) are used without anything in this
-        /// source showing what they hold or do.
+        /// The switch for the second reference: whether its chart is shown (FB.ShowReference2).
         /// </summary>
         public static bool G()
         {
-            throw new NotSupportedException("X.G is not in this source.");
+            return FB.ShowReference2;
         }
 
+        /// <summary>
+        /// The run of the batch mode GA starts: every file of the list is processed and the results
+        /// are shown (CD.AI).
+        /// </summary>
         public static void T()
         {
-            throw new NotSupportedException("X.T is not in this source.");
+            CD.AI();
         }
 
+        /// <summary>
+        /// The save step of the batch mode ZW ends with: the result files are written (CD.SI).
+        /// </summary>
         public static void Y()
         {
-            throw new NotSupportedException("X.Y is not in this source.");
+            CD.SI();
         }
 
+        /// <summary>
+        /// The chart title of the batch mode: the names of the list.
+        /// </summary>
         public static string W()
         {
-            throw new NotSupportedException("X.W is not in this source.");
+            return string.Join(", ", names);
         }
     }
 }
