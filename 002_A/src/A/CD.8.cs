@@ -454,10 +454,16 @@ namespace A
         /// </summary>
         public static void FB(string fileName, string folder)
         {
-            if (string.IsNullOrEmpty(fileName))
+            // Only "Save As" names the file; the "File as Clipboard" entries choose it here and
+            // also put it on the clipboard.
+            bool asClipboard = string.IsNullOrEmpty(fileName);
+            if (asClipboard)
                 fileName = SaveName(folder, "Text file (*.txt)|*.txt");
-            if (!string.IsNullOrEmpty(fileName))
-                global::Dragon.MainFormProcesses.ExportSampleDataGenerateResults(fileName);
+            if (string.IsNullOrEmpty(fileName))
+                return;
+            global::Dragon.MainFormProcesses.ExportSampleDataGenerateResults(fileName);
+            if (asClipboard && File.Exists(fileName))
+                Clipboard.SetFileDropList(new System.Collections.Specialized.StringCollection { fileName });
         }
 
         /// <summary>
