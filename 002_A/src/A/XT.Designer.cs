@@ -1715,7 +1715,7 @@ namespace A
             item5.Click += new System.EventHandler(this.UQ);
             item6.Click += new System.EventHandler(this.HQ);
             this.YF.DropDownItemClicked += new ToolStripItemClickedEventHandler(this.NQ);
-            this.YF.DropDownOpening += (sender, e) => this.HM();
+            this.CE.DropDownOpening += (sender, e) => this.HM();
             item7.Click += new System.EventHandler(this.CQ);
             item8.Click += new System.EventHandler(this.QQ);
             item10.Click += new System.EventHandler(this.OQ);
