@@ -350,6 +350,7 @@ namespace A
 				new WN((VD.BI)GC.T(117828));
 
 			global::A.WL.ZL(fileName);
+			NC();
 
 			global::A.KB.R(global::A.WC.E(155131), GC.T(117832) != 0);
 
