@@ -245,7 +245,12 @@ namespace A
 
 		} // End method ProcessAllData
 
-		public static void ProcessBatch2() {}
+		/// <summary>
+		/// Runs the batch and writes the result files the settings ask for.
+		/// </summary>
+		public static void ProcessBatch2() {
+			PostCalculateData();
+		}
 
 		static public void PostCalculateData() {
 
@@ -345,6 +350,7 @@ namespace A
 				new WN((VD.BI)GC.T(117828));
 
 			global::A.WL.ZL(fileName);
+			NC();
 
 			global::A.KB.R(global::A.WC.E(155131), GC.T(117832) != 0);
 

@@ -173,13 +173,14 @@ namespace A
         public static void WL() => global::Dragon.MainFormProcesses.GenerateResultsOptions();
 
         /// <summary>
-        /// Opens the library notes editor.
+        /// Resets the change log (File | Change Log | Reset): its file is emptied.
         /// </summary>
         public static void CB()
         {
-            global::DragonIIDHA.DlgEditNotes form = new global::DragonIIDHA.DlgEditNotes();
-            form.StartPosition = FormStartPosition.CenterParent;
-            form.ShowDialog();
+            string changeLogFile = global::A.YF.ChangeLogFile;
+            if (string.IsNullOrEmpty(changeLogFile) || !File.Exists(changeLogFile))
+                return;
+            File.WriteAllText(changeLogFile, string.Empty);
         }
 
         /// <summary>
@@ -495,7 +496,13 @@ namespace A
             if (string.IsNullOrEmpty(fileName))
                 return;
             using (Bitmap image = ChartImage())
+            {
                 image.Save(fileName, System.Drawing.Imaging.ImageFormat.Png);
+                // The "File as Clipboard" entries name a folder: the file is also put on the
+                // clipboard.
+                if (!string.IsNullOrEmpty(folder))
+                    Clipboard.SetFileDropList(new System.Collections.Specialized.StringCollection { fileName });
+            }
         }
 
         public static void UB(string fileName) => KB(fileName, null);
@@ -514,13 +521,26 @@ namespace A
         /// </summary>
         public static void FB(string fileName, string folder)
         {
-            if (string.IsNullOrEmpty(fileName))
+            // Only "Save As" names the file; the "File as Clipboard" entries choose it here and
+            // also put it on the clipboard.
+            bool asClipboard = string.IsNullOrEmpty(fileName);
+            if (asClipboard)
                 fileName = SaveName(folder, "Text file (*.txt)|*.txt");
-            if (!string.IsNullOrEmpty(fileName))
-                global::Dragon.MainFormProcesses.ExportSampleDataGenerateResults(fileName);
+            if (string.IsNullOrEmpty(fileName))
+                return;
+            global::Dragon.MainFormProcesses.ExportSampleDataGenerateResults(fileName);
+            if (asClipboard && File.Exists(fileName))
+                Clipboard.SetFileDropList(new System.Collections.Specialized.StringCollection { fileName });
         }
 
-        public static void YT() => global::A.WL.Report_Run();
+        /// <summary>
+        /// Prints the report, then runs the user programs that ask to run after a report.
+        /// </summary>
+        public static void YT()
+        {
+            global::A.WL.Report_Run();
+            NC();
+        }
 
         /// <summary>
         /// Prints the active chart on one page.
@@ -530,6 +550,9 @@ namespace A
             using (Bitmap image = ChartImage())
             using (PrintDocument document = new PrintDocument())
             {
+                string printerName = global::A.WL.Printer_Name();
+                if (!string.IsNullOrEmpty(printerName))
+                    document.PrinterSettings.PrinterName = printerName;
                 document.PrintPage += (sender, e) =>
                 {
                     Rectangle bounds = e.MarginBounds;
