@@ -16,10 +16,6 @@ namespace Tests
         [Fact]
         public void OpenedSamplesListNewestFirstWithoutRepeats()
         {
-            // The ini-file stand-in goes beside Dragon.exe as the runner loads it (a shadow copy).
-            string so = Path.Combine(Path.GetDirectoryName(typeof(CD).Assembly.Location), "libkernel32.so");
-            if (File.Exists(so) == false)
-                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libkernel32.so"), so);
             string folder = Path.Combine(Path.GetTempPath(), "w11b-recent");
             Directory.CreateDirectory(folder);
             string first = Path.Combine(folder, "first.cdf");
