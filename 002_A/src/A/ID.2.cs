@@ -164,7 +164,19 @@ namespace A
 
         public static VD.WB HE() { return GetGasType(); }
         public static VD.WB UE(VD.TI kind) { return GetGasType(kind); }
-        public static VD.ZI NE(string sampleName) { throw NotInSource("NE"); }
+
+        /// <summary>
+        /// How the sample chart is coloured for the sample file: a DHA file (its extension
+        /// ".DHA" in any case, as DHAObject.IsDHAFile tells) in the sample DHA line colour
+        /// (ValuesLessThanZero, FB.NegativeSeriesColor), any other sample file in the sample CDF
+        /// line colour (ValuesGreaterThanZero, FB.SampleSeriesColor); no name leaves the colour.
+        /// </summary>
+        public static VD.ZI NE(string sampleName)
+        {
+            if (string.IsNullOrEmpty(sampleName)) return VD.ZI.NoColoring;
+            if (sampleName.ToUpper().EndsWith(".DHA")) return VD.ZI.ValuesLessThanZero;
+            return VD.ZI.ValuesGreaterThanZero;
+        }
 
         /// <summary>
         /// Asks whether an existing file may be overwritten; a No answer sets cancelled. A file
@@ -176,11 +188,6 @@ namespace A
             if (string.IsNullOrEmpty(fileName) || File.Exists(fileName) == false) return;
             DialogResult answer = MessageBox.Show("The file " + fileName + " already exists. Do you want to replace it?", RB.MessageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             cancelled = answer == DialogResult.No;
-        }
-
-        private static NotSupportedException NotInSource(string name)
-        {
-            return new NotSupportedException("ID." + name + " is not in this source.");
         }
     }
 }

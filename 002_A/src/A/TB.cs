@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 
 namespace A
@@ -32,9 +31,9 @@ namespace A
         public static void T(string name, string newName, ref string message, ref bool renamed) { Rename_Data_Base(name, newName, ref message, ref renamed); }
 
         /// <summary>
-        /// One of the three index queries of TB (smallest, biggest, first not reserved); which one
-        /// is not shown.
+        /// The id a new entry takes (CD.CN, beside CD.GN which creates an entry under an id): the
+        /// first one not reserved.
         /// </summary>
-        public static int H() { throw new NotSupportedException("Which index TB.H gives is not in this source."); }
+        public static int H() { return Get_First_Database_Not_Reserved_Index(); }
     }
 }

@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 
 namespace A
@@ -33,11 +32,12 @@ namespace A
         }
 
         /// <summary>
-        /// Which setting each index stands for is not shown in this source.
+        /// True when the on/off setting with this SettingKey number is on: stored as "1", as the
+        /// switch getters read it.
         /// </summary>
         public static bool IsSet(int index)
         {
-            throw new NotSupportedException("UserSettings.IsSet: the settings behind the index are not in this source.");
+            return OK.T(ID.LZ(), registryKey, ((SettingKey)index).ToString()) == "1";
         }
     }
 }
