@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using static VD;
 
 namespace A
 {
@@ -65,13 +66,55 @@ namespace A
             return P(retentionIndex, components, rprDisregarded, dwDisregarded, propaneDisregarded);
         }
 
-        // The rules of the members below are not in this source.
+        /// <summary>
+        /// Whether the disregard flags drop the group: UU.MT reads them as UE.YB (exclude olefins),
+        /// UE.FB (exclude oxygenates) and UE.HB (exclude aromatics); the group's class is ID.VE's, as
+        /// FB labels it.
+        /// </summary>
+        public static bool YE(string group, bool rprDisregarded, bool dwDisregarded, bool propaneDisregarded)
+        {
+            if (string.IsNullOrEmpty(group)) return false;
+            EI kind = ID.VE(group);
+            return (rprDisregarded && kind == EI.Olefin) || (dwDisregarded && kind == EI.Oxygenate) || (propaneDisregarded && kind == EI.Aromatic);
+        }
+
+        /// <summary>
+        /// The reference name of a group, the inverse of YT ("60P" gives "IBP60", "N45" gives
+        /// "N45"); with no group, that of the name's group in the master library, a name YT already
+        /// knows staying as it is. A group with no reference name gives "", a name with none
+        /// comes back unchanged, so the callers keep what they had.
+        /// </summary>
+        public static string FT(string name, string group)
+        {
+            if (string.IsNullOrEmpty(group) && !string.IsNullOrEmpty(name))
+            {
+                if (YT(name) != "") return name;
+                AH component = PU.T(name, WB.Null);
+                group = component == null ? null : component.Group;
+            }
+            if (string.IsNullOrEmpty(group)) return name ?? "";
+            string reference = group.EndsWith("P") ? "IBP" + group.Substring(0, group.Length - 1) : group;
+            return YT(reference) == group ? reference : (name ?? "");
+        }
+
+        /// <summary>
+        /// DragonAPI.XZ's kinds (FinalInfusion, Info) name Reference 2, G's GAB store. Its
+        /// components with their response factors are the calibration constants; ProcessCalConstants
+        /// gives fresh copies of them (J), as NZ.FT and UE.VY do for the other stores.
+        /// </summary>
+        public static List<AH> GetCalConstants(TI kind) { return G(kind == TI.FinalInfusion || kind == TI.Info ? TI.GAB : kind); }
+
+        public static List<AH> ProcessCalConstants(TI kind) { return J(kind == TI.FinalInfusion || kind == TI.Info ? TI.GAB : kind); }
+
+        /// <summary>
+        /// The peaks CheckPeakAreas never rejects for area: NZ.FL, its Reference 1 twin, spares the
+        /// groups AZ accepts.
+        /// </summary>
+        public static bool IsFinalInfusion(string group) { return AZ(group); }
+
+        // Which CAS number stands for which standard type is not in this source; only
+        // PU.getLibraryStandardFileType, which nothing calls, asks it.
         public static int getUserStandardType(string casNumber) { throw NotInSource("getUserStandardType"); }
-        public static string FT(string name, string group) { throw NotInSource("FT"); }
-        public static bool YE(string group, bool rprDisregarded, bool dwDisregarded, bool propaneDisregarded) { throw NotInSource("YE"); }
-        public static List<AH> GetCalConstants(VD.TI kind) { throw NotInSource("GetCalConstants"); }
-        public static List<AH> ProcessCalConstants(VD.TI kind) { throw NotInSource("ProcessCalConstants"); }
-        public static bool IsFinalInfusion(string group) { throw NotInSource("IsFinalInfusion"); }
 
         private static NotSupportedException NotInSource(string name)
         {

@@ -6,8 +6,8 @@ namespace A
 {
     /// <summary>
     /// Peak-list members the callers use on UU that UU.cs does not hold: the sample twin of OT,
-    /// the finders that DragonAPI calls by descriptive names, and the steps whose rules are not
-    /// in this source.
+    /// the finders and Reference 2 steps that DragonAPI calls by descriptive names, and the rules
+    /// the callers use under short names.
     /// </summary>
     public sealed partial class UU
     {
@@ -139,16 +139,18 @@ namespace A
             return null;
         }
 
-        // The rules of the steps below are not in this source.
-        public static List<UU> GetFinalPeaks(VD.TI _CT) { throw NotInSource("GetFinalPeaks"); }
-        public static List<UU> FinalPeakVals(VD.TI _CT, ref string result) { throw NotInSource("FinalPeakVals"); }
-        public static List<UU> ProcessPeakVals(VD.TI _CT) { throw NotInSource("ProcessPeakVals"); }
-        public static List<UU> PeakPairFinalize(VD.TI _CT) { throw NotInSource("PeakPairFinalize"); }
-        public static void RecalculateMR(List<UU> peaks, List<UU> peakPairs) { throw NotInSource("RecalculateMR"); }
-
-        private static NotSupportedException NotInSource(string name)
-        {
-            return new NotSupportedException("The rule of UU." + name + " is not in this source.");
-        }
+        /// <summary>
+        /// The Reference 2 steps DragonAPI.XZ.OpenSamplex runs, as UE.Z (R, D, G) and NZ.V (MT, VL,
+        /// LL, BL) run them for the sample and Reference 1. DragonAPI's kind (Info) names the
+        /// Reference 2 store, TI.J here. FinalPeakVals reads the store's peaks from its file (IZ);
+        /// GetFinalPeaks is that list, which ProcessPeakVals gives its windows (TZ); PeakPairFinalize
+        /// builds the paraffin marker table from the windowed peaks (A); RecalculateMR computes
+        /// each peak's retention index between the bracketing markers (TL).
+        /// </summary>
+        public static List<UU> GetFinalPeaks(VD.TI _CT) { return new CU().mBarcodeAcqPeakList; }
+        public static List<UU> FinalPeakVals(VD.TI _CT, ref string result) { return IZ(VD.TI.J, ref result); }
+        public static List<UU> ProcessPeakVals(VD.TI _CT) { return TZ(VD.TI.J); }
+        public static List<UU> PeakPairFinalize(VD.TI _CT) { return A(VD.TI.J); }
+        public static void RecalculateMR(List<UU> peaks, List<UU> peakPairs) { TL(peaks, peakPairs); }
     }
 }
