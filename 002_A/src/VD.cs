@@ -200,7 +200,6 @@ public static class VD
         OxygenatesLight,
         PlusColorLight,
         Miscellaneous,
-        Unknowns,
         Aliphatics,
         LIGHTPARAFFINCOMPCATEGORY,
         LIGHTISOPARAFFINCOMPCATEGORY,
@@ -223,19 +222,22 @@ public static class VD
         NAPH,
         ARO,
         ISO,
-        Paraffin,
-        Iso,
-        Aromatic,
-        Naphthene,
-        Olefin,
-        Oxygenate,
         Pro,
         Aro,
         Nap,
         Ole,
         Oxy,
         Una,
-        PluCar
+        PluCar,
+        // The group names the name and group rules give (ID.VE) are the groups the filter
+        // buttons and label toggles compare with.
+        Unknowns = Unknown,
+        Paraffin = Paraffins,
+        Iso = IsoParaffins,
+        Aromatic = Aromatics,
+        Naphthene = Naphthenes,
+        Olefin = Olefins,
+        Oxygenate = Oxygenates
     }
 
     public enum ER
