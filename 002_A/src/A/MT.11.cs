@@ -101,7 +101,9 @@ namespace A
         private void DZZ(string filesetName, ref bool created)
         {
             string message = string.Empty;
-            global::A.CD.XN(filesetName, ref message, ref created);
+            global::A.TB.EB entry = new global::A.TB.EB();
+            entry.Name = filesetName;
+            global::A.CD.GN(global::A.CD.CN(), entry, ref message, ref created);
             if (!created && !string.IsNullOrEmpty(message))
                 MessageBox.Show(message, global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
