@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using DragonIIDHA;
 
 namespace A
 {
@@ -14,7 +15,7 @@ namespace A
         /// </summary>
         public static bool U(string fileName)
         {
-            return File.Exists(fileName);
+            return FileSystem.DoesFileExistsMS(fileName);
         }
 
         /// <summary>
@@ -54,23 +55,21 @@ namespace A
         }
 
         /// <summary>
-        /// Copies a report file into the LIMS output folder of the reference (NZ.LT). Nothing is
-        /// copied when that folder is not set or does not exist.
+        /// Copies a report file to the LIMS place of the loaded sample: its folder, where the
+        /// LIMS parameter of a user program (RZ.GetLIMSParam, UE.CD) points.
         /// </summary>
         public static void Y(string fileName)
         {
-            if (string.IsNullOrEmpty(fileName) || !File.Exists(fileName)) return;
-            string folder = NZ.LT();
-            if (string.IsNullOrEmpty(folder) || !Directory.Exists(folder)) return;
-            File.Copy(fileName, Path.Combine(folder, Path.GetFileName(fileName)), true);
+            FileSystem.CopyFileToUsereDesktopIMP(fileName);
         }
 
         /// <summary>
-        /// Prepares the chart image files of an image set. What it does is not in this source.
+        /// Prepares the chart image files of an image set: the files of the temp folder whose
+        /// name holds the set's number (HF.U) are deleted before UL writes the set.
         /// </summary>
         public static void E(int imageSetId)
         {
-            throw new NotSupportedException("FF.E is not in this source.");
+            FileSystem.DeleteByUserIDMyIMP(imageSetId);
         }
 
         /// <summary>
