@@ -529,8 +529,11 @@ namespace A
             if (string.IsNullOrEmpty(fileName))
                 return;
             global::Dragon.MainFormProcesses.ExportSampleDataGenerateResults(fileName);
-            if (asClipboard && File.Exists(fileName))
-                Clipboard.SetFileDropList(new System.Collections.Specialized.StringCollection { fileName });
+            // The export writes its XML under the text file name with ".txt" replaced, as
+            // ExportSampleDataGenerateResults does; that file goes on the clipboard.
+            string exportedFileName = fileName.Replace(".txt", ".xml");
+            if (asClipboard && File.Exists(exportedFileName))
+                Clipboard.SetFileDropList(new System.Collections.Specialized.StringCollection { exportedFileName });
         }
 
         /// <summary>
