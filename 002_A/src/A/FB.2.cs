@@ -82,14 +82,18 @@ namespace A
         }
 
         /// <summary>
-        /// The label drawn over a peak: its name, or nothing while the labels of its group are
-        /// switched off.
+        /// The label drawn over a peak: its name, followed by its retention time and index while
+        /// the Peak RT and Peak RI tools (XT.IX, XT.RX) are on, in the formats of the reports
+        /// (JL.K, JL.Y); nothing while the labels of its group are switched off.
         /// </summary>
         public static string TR(VD.EI group, UU component, TChart chart)
         {
             string label = component.Name;
             Color color = Color.Black;
             AdjustComponentNameColor(group, ref label, ref color);
+            if (string.IsNullOrEmpty(label)) return label;
+            if (MainForm.ShowPeakRTs) label += " " + component.RetentionTime.ToString(global::A.JL.K());
+            if (MainForm.ShowPeakRIs) label += " " + component.RI.ToString(global::A.JL.Y());
             return label;
         }
 

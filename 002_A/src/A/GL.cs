@@ -11,7 +11,7 @@ namespace A
 
         public static string TZ => "RT (min)";
 
-        public static string O => "RI";
+        public static string O => "Volume %";
 
         public static string CutTemperature => "Cut Temp.";
 

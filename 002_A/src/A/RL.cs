@@ -34,7 +34,7 @@ namespace A
         /// </summary>
         public static string C => "F";
 
-        public static string Percent => "%";
+        public static string Percent => "Mass %";
 
         // The parts of the question XT asks before it takes a component's row.
         public static string YE => "Use component ";

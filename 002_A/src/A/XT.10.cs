@@ -81,7 +81,7 @@ namespace A
 
         public void RefreshReferencePlot() => ((Control)cd).Refresh();
 
-        public void RestoreMinMaxXValues() => global::A.FB.GL();
+        public void RestoreMinMaxXValues() => global::A.FB.IL();
 
         public void SaveReferenceMethod(global::VD.AB fileType) => global::A.FB.GB(cd);
 

@@ -961,13 +961,13 @@ namespace A
             this.PT.Text = "Active Trace";
             this.PT.SetBounds(4, 200, 136, 24);
             this.MT.Name = "MT";
-            this.MT.Text = "Print Tracechart";
+            this.MT.Text = "Zoom In Y";
             this.MT.SetBounds(4, 228, 136, 24);
             this.VL.Name = "VL";
             this.VL.Text = "Peak RI";
             this.VL.SetBounds(4, 88, 136, 24);
             this.ZL.Name = "ZL";
-            this.ZL.Text = "Print Highlights";
+            this.ZL.Text = "Zoom Out Y";
             this.ZL.SetBounds(4, 256, 136, 24);
             this.EL.Name = "EL";
             this.EL.Text = "Filter";
