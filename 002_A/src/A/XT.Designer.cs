@@ -984,6 +984,9 @@ namespace A
             this.IL.SetBounds(4, 424, 136, 24);
             this.RL.Name = "RL";
             this.RL.SetBounds(4, 312, 136, 21);
+            // The three RT match choices FX and KP compare the selection with.
+            this.RL.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.RL.Items.AddRange(new object[] { global::A.WC.E(14373), global::A.WC.E(28281), global::A.WC.E(28286) });
             this.DL.Name = "DL";
             this.DL.Text = "To";
             this.DL.SetBounds(4, 452, 136, 24);
