@@ -12,8 +12,8 @@ namespace MELNETEC
 	{
 		/// <summary>
 		/// Selects the calculation method; the member names carry the standard's designation.
-		/// The members after mD6729 are the names the DHA program sets and tests; which standard,
-		/// if any, each stands for is not shown in this source, so each is a value of its own.
+		/// Most members after mD6729 are names the DHA program sets and tests; which standard, if
+		/// any, each stands for is not shown in this source, so each is a value of its own.
 		/// </summary>
 		public enum Methods
 		{
@@ -21,14 +21,16 @@ namespace MELNETEC
 			mD6729,
 			Reference,
 			Relative,
-			Method1,
-			Method2,
 			clV,
 			clW,
 			Nitrogen_Hydrogen,
 			Nitrogen_CarrierOmitted,
 			Helium_Hydrogen,
-			Helium_CarrierOmitted
+			Helium_CarrierOmitted,
+			// The two methods the DHA program's Update sample stores (UE.N) are these two
+			// standards, in the order its response-factor read (AH.G through MDM) pairs them.
+			Method1 = mD6729,
+			Method2 = mD6730
 		}
 
 		/// <summary>

@@ -178,15 +178,7 @@ public static class VD
         Oxygenates,
         Plus,
         Error,
-        V,
-        Z,
-        E,
-        L,
-        B,
-        T,
-        D,
         I,
-        R,
         P,
         CLEAN,
         Sample,
@@ -201,14 +193,6 @@ public static class VD
         PlusColorLight,
         Miscellaneous,
         Aliphatics,
-        LIGHTPARAFFINCOMPCATEGORY,
-        LIGHTISOPARAFFINCOMPCATEGORY,
-        LIGHTAROMATICCOMPCATEGORY,
-        LIGHTNAPHTHENECOMPCATEGORY,
-        LIGHTOLEFINCOMPCATEGORY,
-        LIGHTOXYGENATECOMPCATEGORY,
-        PLUSCOMPONENTASCATEGORY,
-        LIGHTUNKNOWNCATEGORY,
         AD,
         A,
         HB,
@@ -222,13 +206,6 @@ public static class VD
         NAPH,
         ARO,
         ISO,
-        Pro,
-        Aro,
-        Nap,
-        Ole,
-        Oxy,
-        Una,
-        PluCar,
         // The group names the name and group rules give (ID.VE) are the groups the filter
         // buttons and label toggles compare with.
         Unknowns = Unknown,
@@ -237,7 +214,33 @@ public static class VD
         Aromatic = Aromatics,
         Naphthene = Naphthenes,
         Olefin = Olefins,
-        Oxygenate = Oxygenates
+        Oxygenate = Oxygenates,
+        // The groups TC sums and Q totals (V paraffins ... T oxygenates, D unknowns, R plus) are
+        // the same classes, as are the categories the group totals (LC) and the carbon-number
+        // rows (ZC) ask TC for.
+        V = Paraffins,
+        Z = IsoParaffins,
+        E = Aromatics,
+        L = Naphthenes,
+        B = Olefins,
+        T = Oxygenates,
+        D = Unknown,
+        R = Plus,
+        LIGHTPARAFFINCOMPCATEGORY = Paraffins,
+        LIGHTISOPARAFFINCOMPCATEGORY = IsoParaffins,
+        LIGHTAROMATICCOMPCATEGORY = Aromatics,
+        LIGHTNAPHTHENECOMPCATEGORY = Naphthenes,
+        LIGHTOLEFINCOMPCATEGORY = Olefins,
+        LIGHTOXYGENATECOMPCATEGORY = Oxygenates,
+        PLUSCOMPONENTASCATEGORY = Plus,
+        LIGHTUNKNOWNCATEGORY = Unknown,
+        Pro = Paraffins,
+        Aro = Aromatics,
+        Nap = Naphthenes,
+        Ole = Olefins,
+        Oxy = Oxygenates,
+        Una = Unknown,
+        PluCar = Plus
     }
 
     public enum ER
@@ -447,9 +450,11 @@ public static class VD
         Sample,
         Reference1,
         Reference2,
-        MASS,
-        VOLUME,
-        MOLE
+        // The bases TC sums by (V mass, Z volume, E mole, as FormulaTools asks for them) under
+        // the names the group totals (LC) use.
+        MASS = V,
+        VOLUME = Z,
+        MOLE = E
     }
 
     public enum LR

@@ -114,11 +114,8 @@ namespace A
             // for both.
             if (count == 0) return null; 
             System.Collections.Generic.List<string> names = new System.Collections.Generic.List<string>();
-            // This loop starts at 0 and runs 20 past count, unlike the one-based loops in Z and I,
-            // so Get_Item is being asked for indices outside 1..count. Whatever it returns for
-            // those indices decides whether this listing completes, and any null item here is
-            // dereferenced without a check.
-            for (int index = 0; index < (count + 20); index++)
+            // The collection is one-based, as in Z and I.
+            for (int index = 1; index <= count; index++)
             {
                 MELNETEC.FormulaItem item = (MELNETEC.FormulaItem)owner.Formulas.Get_Item(index);
                 if (string.IsNullOrEmpty(item.Name) == false)

@@ -1,13 +1,13 @@
 namespace DragonIIDHA
 {
     /// <summary>
-    /// The low and high percent-off cutpoints of the boiling-point distribution. They are NaN
-    /// until set, and a NaN cutpoint is never kept in the table nor used as its end.
+    /// The low and high percent-off cutpoints of the boiling-point distribution. Nothing in the
+    /// program changes them, so the distribution spans the whole range, 0 to 100 percent off.
     /// </summary>
     public static class CutpointSettings
     {
-        public static double CutpointLow { get; set; } = double.NaN;
+        public static double CutpointLow { get; set; } = 0;
 
-        public static double CutpointHigh { get; set; } = double.NaN;
+        public static double CutpointHigh { get; set; } = 100;
     }
 }
