@@ -447,14 +447,15 @@ public static class VD
         Iu,
         Ie,
         Ce,
-        Sample,
-        Reference1,
-        Reference2,
         // The bases TC sums by (V mass, Z volume, E mole, as FormulaTools asks for them) under
-        // the names the group totals (LC) use.
+        // the names the group totals (LC) use, and under those the results refresh fills the
+        // three carbon-number grids with (PB, VI, TI, the grids CD.JT fills by three kinds).
         MASS = V,
         VOLUME = Z,
-        MOLE = E
+        MOLE = E,
+        Sample = V,
+        Reference1 = Z,
+        Reference2 = E
     }
 
     public enum LR
