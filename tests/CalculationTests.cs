@@ -49,6 +49,21 @@ namespace Tests
         }
 
         [Fact]
+        public void BoilingPointDistributionRunsToTheHighCutpoint()
+        {
+            new DZ(new NU()).Z(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "data", "sample.cdf"));
+            var results = new List<BC>
+            {
+                new BC { Group = "P50", MassPercent = 50, AccumulatedMassPercent = 50, VolumePercent = 50, AccumulatedVolumePercent = 50, component = new AH { BP_C = 36, BP_F = 96.8 } },
+                new BC { Group = "A70", MassPercent = 50, AccumulatedMassPercent = 100, VolumePercent = 50, AccumulatedVolumePercent = 100, component = new AH { BP_C = 110, BP_F = 230 } },
+            };
+
+            List<BPResult> points = new BoilingPointDistribution(results, 10, false).BPDistribution;
+
+            Assert.Equal(110, points.Find(point => point.PercentOff == 100).MassDegC);
+        }
+
+        [Fact]
         public void BromineNumberCountsOnlyTheOlefins()
         {
             var results = new List<BC>
