@@ -205,7 +205,7 @@ namespace A
 
       //Create the DHA method file and sample file to use based
       //on the reference paraffin input files selected by the user
-      TH id = new TH(true);
+      TH id = new TH(false);
 
       //Get the selected DHA file extension
       VD.WB fileExtension = id.SelectedFileExtension;
@@ -949,8 +949,10 @@ namespace A
         return;
       }
 
-      bool fileLockedError = false;
-      global::A.UE.N(fileName, ref fileLockedError);
+      // UE.N reports whether it wrote the file; one it could not write is the locked-file error.
+      bool saved = false;
+      global::A.UE.N(fileName, ref saved);
+      bool fileLockedError = !saved;
 
       // The cursor is not restored on this path, unlike the other early returns.
       if (fileLockedError == true)

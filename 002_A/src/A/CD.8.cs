@@ -140,9 +140,16 @@ namespace A
 
         public static void ZR() => ProcessBatchAndSave();
 
+        /// <summary>
+        /// Hands a file to the program the system opens it with (the change log, a help
+        /// document). The recent samples open through ZB.
+        /// </summary>
         public static void BR(string fileName) => OpenFile(fileName);
 
-        public static void ER(string fileName) => OpenReference(fileName);
+        /// <summary>
+        /// Opens a recent Reference 1 file as Reference 1 (AL).
+        /// </summary>
+        public static void ER(string fileName) => AL(fileName, null);
 
         public static void LI(double retentionTime) => global::Dragon.MainFormProcesses.SampleChart_MoveChartToPeakRT(retentionTime);
 

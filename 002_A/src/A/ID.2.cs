@@ -16,10 +16,19 @@ namespace A
     {
         public static void B(DataGridView dgv) { ExportGridToClipboard(dgv); }
 
-        public static void I(VD.ZI fileType, ref string fileName, ref bool succeed, string directory = null)
+        /// <summary>
+        /// The open dialog of HandleOpenFileDialog; the flag comes back as its callers read it
+        /// (CD.FE, VT): true when no file was taken. For the file types it checks, succeeded
+        /// tells whether the chosen file passed; for the others a chosen file is taken.
+        /// </summary>
+        public static void I(VD.ZI fileType, ref string fileName, ref bool cancelled, string directory = null)
         {
-            HandleOpenFileDialog(fileType, ref fileName, ref succeed, directory);
+            bool succeeded = false;
+            HandleOpenFileDialog(fileType, ref fileName, ref succeeded, directory);
+            cancelled = !succeeded && (string.IsNullOrEmpty(fileName) || Array.IndexOf(CheckedFileTypes, fileType) >= 0);
         }
+
+        private static readonly VD.ZI[] CheckedFileTypes = { VD.ZI.GC3, VD.ZI.GC8, VD.ZI.GC12, VD.ZI.ASTM3606, VD.ZI.ASTM5134, VD.ZI.ASTM6729, VD.ZI.USBCard, VD.ZI.CSMode, VD.ZI.DHAScript };
 
         public static void F(Form self, bool on, string msg = null) { HandleCursor(self, on, msg); }
 

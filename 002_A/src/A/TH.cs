@@ -344,8 +344,8 @@ namespace A
         /// the shared list. It returns null when there is no stored list or the list is empty.
         /// </summary>
         public static List<UU> IZ() {
-            // Passing true to the constructor runs the reset above before BZ is read.
-            TH settings = new TH(true);
+            // Read without the reset above, which would drop the list before it is read.
+            TH settings = new TH(false);
             if (settings.BZ == null) {
                 return null;
             }

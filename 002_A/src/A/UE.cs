@@ -3745,7 +3745,7 @@ namespace A
 			{
 				return null;
 			}
-			TH table = new TH(true);
+			TH table = new TH(false);
 			if (table.BZ == null)
 			{
 				return null;
