@@ -88,7 +88,11 @@ namespace A
 
         public static void DD(VD.EI componentType, int carbonNumber, VD.LI concentrationUnits) => ShowFilteredComponentResults(componentType, carbonNumber, concentrationUnits);
 
-        public static void KD(bool isDirty) => MarkSampleDirty(isDirty);
+        /// <summary>
+        /// Its one caller, UE.N, passes true once the sample's file is written: the sample is then
+        /// clean (as SuccessfullySavedFile leaves it), not dirty.
+        /// </summary>
+        public static void KD(bool saved) => MarkSampleDirty(!saved);
 
         public static void YD(Control control) => ApplyToControl(control);
 
@@ -458,14 +462,15 @@ namespace A
         }
 
         /// <summary>
-        /// Saves the sample (UE): under the given name, else to its own file, else (with a menu
-        /// item) under a name chosen in the save dialog, which starts in the folder the item
-        /// names.
+        /// Saves the sample (UE): under the given name, else to the file it was opened from or
+        /// last saved to (UE.XD; UE.CD is the original sample file a DHA file names), else (with
+        /// a menu item) under a name chosen in the save dialog, which starts in the folder the
+        /// item names.
         /// </summary>
         public static void RL(string fileName, string item)
         {
             if (string.IsNullOrEmpty(fileName))
-                fileName = item == null ? global::A.UE.CD() : SaveName(ItemFolder(item, false), null);
+                fileName = item == null ? global::A.UE.XD() : SaveName(ItemFolder(item, false), null);
             if (string.IsNullOrEmpty(fileName))
                 return;
             bool saved = false;
