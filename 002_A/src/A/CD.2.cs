@@ -280,6 +280,10 @@ namespace A
       //a screen flickering            
       MainForm.SetGridColumnWidths();
 
+      // The main form's new-reference state (IsNewReference), which the paraffin, peak and save
+      // commands branch on and HE resets; nothing else sets it.
+      MainForm.IS();
+
       System.Windows.Forms.Cursor.Current = prevCursor;
     }
 
