@@ -1099,10 +1099,11 @@ namespace A
         /// <returns>A list of normal paraffins, or null if the list is empty.</returns>
         public static List<UU> RN()
         {
-            // Unlike LN, there is no null check on the source list, so a null
-            // UIReferenceNormalParaffins throws here.
+            // No paraffins give null, as for an empty list: the callers (UE.N, the paraffin
+            // dialogs) test the result for null.
             List<UU> copies = new List<UU>();
             List<UU> paraffins = MainForm.UIReferenceNormalParaffins;
+            if (paraffins == null) return null;
             foreach (UU paraffin in paraffins)
             {
                 UU copy = new UU();
