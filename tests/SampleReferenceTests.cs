@@ -55,6 +55,19 @@ namespace Tests
         }
 
         [Fact]
+        public void Reference1IsLoadedOnlyWhileItsStoreHoldsAChromatogram()
+        {
+            NZ.PT();
+            Assert.False(Dragon.MainFormProcesses.Reference1Loaded());
+
+            new DZ(new QU()).Z(Path.Combine(Data, "sample.dha"));
+            Assert.True(Dragon.MainFormProcesses.Reference1Loaded());
+
+            NZ.PT();
+            Assert.False(Dragon.MainFormProcesses.Reference1Loaded());
+        }
+
+        [Fact]
         public void PeakIdentificationAndReference2Rules()
         {
             // UU.MT passes UE.YB/FB/HB (olefins, oxygenates, aromatics) to YE as rpr, dw, propane.

@@ -24,15 +24,20 @@ namespace Dragon
             get => YF.DefaultLocationReferencesFolder;
         }
 
-        // The same tests the main window draws its sample, Reference 1 and Reference 2 charts by
+        // The same tests the main window draws its sample and Reference 2 charts by
         public static bool ValidateSample()
         {
             return CD.QY();
         }
 
+        /// <summary>
+        /// Reference 1 holds a chromatogram, as the callers read it (its peaks, its chart, its
+        /// file): more than the single point of an FIDSTART file, for which NZ.E (and CD.OY) is
+        /// true, as for an empty store.
+        /// </summary>
         public static bool Reference1Loaded()
         {
-            return CD.OY();
+            return NZ.E() == false;
         }
 
         public static bool Reference2Loaded()
