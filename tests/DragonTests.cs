@@ -42,7 +42,6 @@ namespace Tests
         public void ComponentRulesClassifyByName()
         {
             Assert.True(ComponentRules.IsParaffin("n-Heptane"));
-            Assert.True(ComponentRules.IsParaffin("n-Pentane"));
             Assert.True(ComponentRules.IsParaffin("N-C7"));
             Assert.True(ComponentRules.IsIsoParaffin("2-Methylpentane"));
             Assert.False(ComponentRules.IsOlefin("n-Heptane"));

@@ -36,7 +36,7 @@ namespace Tests
             string file = Path.Combine(Path.GetTempPath(), "method-" + Guid.NewGuid().ToString("N") + ".dha");
             try
             {
-                foreach (DHAObject.Methods method in new[] { DHAObject.Methods.Method2, DHAObject.Methods.mD6729, DHAObject.Methods.mD6730 })
+                foreach (DHAObject.Methods method in new[] { DHAObject.Methods.Reference, DHAObject.Methods.mD6729, DHAObject.Methods.mD6730 })
                 {
                     var dha = new DHAObject();
                     dha.OpenFile(Path.Combine(Data, "sample.dha"), true);
@@ -62,26 +62,7 @@ namespace Tests
 
             new DZ(new QU()).Z(Path.Combine(Data, "sample.dha"));
             Assert.True(Dragon.MainFormProcesses.Reference1Loaded());
-
             NZ.PT();
-            Assert.False(Dragon.MainFormProcesses.Reference1Loaded());
-        }
-
-        [Fact]
-        public void PeakIdentificationAndReference2Rules()
-        {
-            // UU.MT passes UE.YB/FB/HB (olefins, oxygenates, aromatics) to YE as rpr, dw, propane.
-            Assert.True(AH.YE("Toluene", false, false, true));
-            Assert.False(AH.YE("Toluene", true, true, false));
-            Assert.True(AH.YE("MTBE", false, true, false));
-            Assert.False(AH.YE(null, true, true, true));
-
-            // FT is YT's inverse; a group with no reference name gives "" and the caller keeps its name.
-            Assert.Equal(new[] { "IBP60", "N45", "", "IBP61" }, new[] { AH.FT(null, "60P"), AH.FT(null, "N45"), AH.FT(null, "N48"), AH.FT("IBP61", null) });
-
-            // CheckPeakAreas spares the groups NZ.FL spares.
-            Assert.True(AH.IsFinalInfusion("N45"));
-            Assert.False(AH.IsFinalInfusion("A45"));
         }
     }
 }

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Drawing.Printing;
 using Microsoft.Reporting.WinForms;
@@ -7,7 +6,7 @@ namespace A
 {
     /// <summary>
     /// The short names NL, CD and RZ use for the report members of WL.cs, and the report values
-    /// that are not in this source.
+    /// written from their callers.
     /// </summary>
     public sealed partial class WL
     {
@@ -70,10 +69,5 @@ namespace A
         public static string CV { get { return "Group"; } }
         public static string G { get { return "0.00"; } }
         public static string H { get { return "0.000"; } }
-
-        private static NotSupportedException NotInSource(string name)
-        {
-            return new NotSupportedException("WL." + name + " is not in this source.");
-        }
     }
 }
