@@ -3,22 +3,12 @@ using System.Collections.Generic;
 namespace A
 {
     /// <summary>
-    /// The six recent-file lists, each a row of numbered slots (slot 0 is the newest). The section
-    /// and key names these lists had in the settings file are not in this source, so the lists
-    /// are kept in memory for the session only.
+    /// The six recent-file lists, each a row of numbered slots (slot 0 is the newest), kept in the
+    /// application settings file as TK keeps its options: list n in section FKn, one key per slot
+    /// under its number. A cleared list is a removed section.
     /// </summary>
     public static class FK
     {
-        private static readonly SortedDictionary<int, string>[] lists =
-        {
-            null,
-            new SortedDictionary<int, string>(),
-            new SortedDictionary<int, string>(),
-            new SortedDictionary<int, string>(),
-            new SortedDictionary<int, string>(),
-            new SortedDictionary<int, string>(),
-            new SortedDictionary<int, string>()
-        };
 
         public static List<string> Get_CDF_Path_Files(int count)
         {
@@ -32,7 +22,7 @@ namespace A
 
         public static void CLEAN_INI_FILES()
         {
-            lists[1].Clear();
+            Clear(1);
         }
 
         public static void SAVE_FILE_IN_INI(int index, string file)
@@ -52,7 +42,7 @@ namespace A
 
         public static void CLEAN_INI_FILES2()
         {
-            lists[2].Clear();
+            Clear(2);
         }
 
         public static void SAVE_FILE_IN_INI_2(int index, string file)
@@ -72,7 +62,7 @@ namespace A
 
         public static void CLEAN_INI_FILES3()
         {
-            lists[3].Clear();
+            Clear(3);
         }
 
         public static void SAVE_FILE_IN_INI_3(int index, string file)
@@ -92,7 +82,7 @@ namespace A
 
         public static void CLEAN_INI_FILES4()
         {
-            lists[4].Clear();
+            Clear(4);
         }
 
         public static void SAVE_FILE_IN_INI_4(int index, string file)
@@ -112,7 +102,7 @@ namespace A
 
         public static void CLEAN_INI_FILES5()
         {
-            lists[5].Clear();
+            Clear(5);
         }
 
         public static void SAVE_FILE_IN_INI_5(int index, string file)
@@ -132,7 +122,7 @@ namespace A
 
         public static void CLEAN_INI_FILES6()
         {
-            lists[6].Clear();
+            Clear(6);
         }
 
         public static void SAVE_FILE_IN_INI6(int index, string file)
@@ -141,23 +131,29 @@ namespace A
         }
 
         /// <summary>
-        /// The non-empty slots 0 to count in slot order; a slot left empty is skipped.
+        /// The non-empty slots 0 to count in slot order; a slot left empty is skipped. No slot past
+        /// the recent-file limit (IK.Max_Files_Number) is ever written.
         /// </summary>
         private static List<string> Files(int list, int count)
         {
             List<string> files = new List<string>();
-            foreach (KeyValuePair<int, string> slot in lists[list])
+            int last = System.Math.Min(count, IK.Max_Files_Number);
+            for (int slot = 0; slot <= last; slot++)
             {
-                if (slot.Key > count) break;
-                if (string.IsNullOrEmpty(slot.Value)) continue;
-                files.Add(slot.Value);
+                string file = OK.T(YF.AppIniPath, "FK" + list, slot.ToString());
+                if (!string.IsNullOrEmpty(file)) files.Add(file);
             }
             return files;
         }
 
+        private static void Clear(int list)
+        {
+            OK.E(YF.AppIniPath, "FK" + list, null, null);
+        }
+
         private static void Save(int list, int index, string file)
         {
-            lists[list][index] = file;
+            OK.E(YF.AppIniPath, "FK" + list, index.ToString(), file);
         }
     }
 }

@@ -1,7 +1,8 @@
 namespace A
 {
     /// <summary>
-    /// The log settings KB reads: the log files of YF and the "Disable Logging" switch of R.
+    /// The log settings KB reads: the log files of YF, the "Disable Logging" switch of R and the
+    /// log size limits of the diagnostic settings.
     /// </summary>
     public static partial class LD
     {
@@ -13,11 +14,11 @@ namespace A
 
         public static string ErrorLogFile { get { return YF.ErrorLogFile; } }
 
-        // The size limits of the three logs, in bytes.
-        public static long MessageMaxFileSize { get { return 1048576; } }
+        // The size limits of the three logs, in bytes: the diagnostic settings (DIA) give them in KB.
+        public static long MessageMaxFileSize { get { return global::Dragon.Settings.DIA.MesageLogMax * 1024; } }
 
-        public static long TraceMaxFileSize { get { return 1048576; } }
+        public static long TraceMaxFileSize { get { return global::Dragon.Settings.DIA.TraceLogMax * 1024; } }
 
-        public static long ErrorMaxFileSize { get { return 1048576; } }
+        public static long ErrorMaxFileSize { get { return global::Dragon.Settings.DIA.ErrorLogMax * 1024; } }
     }
 }

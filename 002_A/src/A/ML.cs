@@ -25,9 +25,14 @@ namespace A
         public static BuildMode Build;
 
         /// <summary>
-        /// The trace log (KB.LogMessage_TraceLog) is written only while this is set.
+        /// The trace log (KB.LogMessage_TraceLog) is written only while this is set: the
+        /// diagnostic setting EnableTraceLog (DIA.TraceLog).
         /// </summary>
-        public static bool Trace;
+        public static bool Trace
+        {
+            get { return global::Dragon.Settings.DIA.TraceLog; }
+            set { global::Dragon.Settings.DIA.TraceLog = value; }
+        }
 
         public static object Access_Com_Structure;
 
@@ -183,20 +188,22 @@ namespace A
         }
 
         /// <summary>
-        /// Called with each form at the end of its load. Nothing in this source shows a step it
-        /// takes on the form, so it takes none.
+        /// Called with each form at the end of its load, once its title and labels are set: while
+        /// the check H fails, the title carries the " ( T )" mark, as UE.WD gives the main title.
         /// </summary>
         public static void Y(Form form)
         {
+            if (!H() && !form.Text.EndsWith(" ( T )")) form.Text += " ( T )";
         }
 
         /// <summary>
-        /// The instrument model and injector for the system-information log. This program is not
-        /// told either, so both lines stay empty.
+        /// The model (the build: the message boxes name Host/Worker and Unknown builds models) and
+        /// the injector for the system-information log. No injector is named anywhere in this
+        /// program, so that line stays empty.
         /// </summary>
         public static string Model()
         {
-            return string.Empty;
+            return Build.ToString();
         }
 
         public static string Injector()
