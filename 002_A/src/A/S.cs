@@ -29,9 +29,10 @@ namespace A
         public static string Q { get; set; }
 
         /// <summary>
-        /// The name shown for the outliers row in place of a component name.
+        /// The name shown for the outliers row in place of a component name: the plus component's
+        /// name, which LC gives the same row (CD.FU).
         /// </summary>
-        public static string OutliersReportingName { get; set; }
+        public static string OutliersReportingName => CD.FU();
 
         public static double N { get; set; } = double.NaN;
 
