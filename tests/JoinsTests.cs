@@ -14,19 +14,20 @@ namespace Tests
     public class JoinsTests
     {
         [Fact]
-        public void OpenedSamplesListNewestFirstWithoutRepeats()
+        public void SavedPdfReportsListNewestFirstInTheRecentFileMenu()
         {
+            // WL adds each PDF report it saves (CD.RC); the recent-file menu GM lists them (CD.IC).
             string folder = Path.Combine(Path.GetTempPath(), "w11b-recent");
             Directory.CreateDirectory(folder);
-            string first = Path.Combine(folder, "first.cdf");
-            string second = Path.Combine(folder, "second.cdf");
+            string first = Path.Combine(folder, "first.pdf");
+            string second = Path.Combine(folder, "second.pdf");
             File.WriteAllText(first, "");
             File.WriteAllText(second, "");
 
-            CD.ZC(first);
-            CD.ZC(second);
-            CD.ZC(first);
-            CD.ZC(Path.Combine(folder, "missing.cdf"));
+            CD.RC(first);
+            CD.RC(second);
+            CD.RC(first);
+            CD.RC(Path.Combine(folder, "missing.pdf"));
 
             List<string> recent = CD.IC();
             Assert.Equal(first, recent[0]);

@@ -146,14 +146,14 @@ namespace A
 
         /// <summary>
         /// Hands a file to the program the system opens it with (the change log, a help
-        /// document). The recent samples open through ZB.
+        /// document, a recent PDF report).
         /// </summary>
         public static void BR(string fileName) => OpenFile(fileName);
 
         /// <summary>
-        /// Opens a recent Reference 1 file as Reference 1 (AL).
+        /// Opens a recent text report (LB's list 5) in the program CD.4 starts for it.
         /// </summary>
-        public static void ER(string fileName) => AL(fileName, null);
+        public static void ER(string fileName) => OpenReference(fileName);
 
         public static void LI(double retentionTime) => global::Dragon.MainFormProcesses.SampleChart_MoveChartToPeakRT(retentionTime);
 

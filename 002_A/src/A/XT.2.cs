@@ -612,7 +612,7 @@ namespace A {
         private void KQ(object sender, ToolStripItemClickedEventArgs e)  // File | Recent-File1 | Sample
         {
             NE.DropDown.Close();
-            global::A.CD.ZB(e.ClickedItem.Text, null, false);
+            global::A.CD.BR(e.ClickedItem.Text);
         }
         #endregion 
         
