@@ -102,22 +102,23 @@ namespace A
             }
         }
 
-        // The settings files: LZ the program's own, IZ the D8612 one, BZ the VUV one, RZ the
-        // PMI factors O reads.
+        // The settings files, in ID.cs's declaration order (LZ BZ IZ RZ): LZ the program's own,
+        // BZ the D8612 one, IZ the VUV one, RZ the PMI factors O reads.
         public static string LZ() { return GetAppSettingFilePath(); }
-        public static string IZ() { return GetD8612AppSettingFilePath(); }
-        public static string BZ() { return GetVUVAppSettingFilePath(); }
+        public static string BZ() { return GetD8612AppSettingFilePath(); }
+        public static string IZ() { return GetVUVAppSettingFilePath(); }
         public static string RZ() { return GetAppVHAPMIConfigFilePath(); }
 
         /// <summary>
-        /// The number format of result percentages: fixed point with the result decimal places.
+        /// The number format of result percentages: the format prefix and the result decimal
+        /// places (GetGCVersion, CZ in ID.cs's declaration order).
         /// </summary>
-        public static string CZ() { return "F" + A().ToString(); }
+        public static string CZ() { return GetGCVersion(); }
 
         /// <summary>
-        /// The version line of the About boxes.
+        /// The version line of the About boxes (GZ in ID.cs's declaration order).
         /// </summary>
-        public static string GZ() { return GetAssemblyVersion(); }
+        public static string GZ() { return GetAppVersionWithDetail(); }
 
         /// <summary>
         /// The decimal places of results, read on each call.
@@ -132,10 +133,11 @@ namespace A
         public static bool ZZ(string str) { return IsNumeric(str); }
 
         /// <summary>
-        /// The grid font and the chart label font: the user's font name and size.
+        /// The grid font and the chart label font, ID.cs's SmallFont and RedFont (BE, IE in its
+        /// declaration order).
         /// </summary>
-        public static Font BE { get { return MasterFont; } }
-        public static Font IE { get { return MasterFont; } }
+        public static Font BE { get { return SmallFont; } }
+        public static Font IE { get { return RedFont; } }
 
         // The culture lines of the log header: the user's UI culture, the culture numbers are
         // read and written in, and the culture the program was built for.
@@ -149,9 +151,9 @@ namespace A
         public static string OZ(string value) { return GetFileName(value); }
 
         /// <summary>
-        /// Degrees Celsius to degrees Fahrenheit.
+        /// ConvertFromWattoDaltons, RE in ID.cs's declaration order.
         /// </summary>
-        public static double RE(double boilingPointC) { return boilingPointC * 9.0 / 5.0 + 32.0; }
+        public static double RE(double value) { return ConvertFromWattoDaltons(value); }
 
         /// <summary>
         /// The hydrocarbon class of a component name, by the same naming rules as

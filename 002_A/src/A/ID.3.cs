@@ -32,11 +32,12 @@ namespace A
         }
 
         /// <summary>
-        /// The second usage line of the About box: the assembly version in full.
+        /// The second usage line of the About box: the process file version (JZ in ID.cs's
+        /// declaration order).
         /// </summary>
         public static string JZ()
         {
-            return GetAppVersionWithDetail();
+            return GetProcessVersion();
         }
 
         /// <summary>

@@ -55,8 +55,9 @@ namespace A
         public static double U(string compname, List<OU> library) { return getComponentD6730_RRF(compname, library); }
 
         /// <summary>
-        /// AH.KZ's lookup: the master library component of that name, else of that CAS number.
+        /// AH.KZ's lookup: the master library component of that CAS number (loadCASNumber, L in
+        /// PU.cs's declaration order after the two loadComponent).
         /// </summary>
-        public static AH L(string query) { return loadComponent(query, VD.WB.Null) ?? loadCASNumber(query); }
+        public static AH L(string query) { return loadCASNumber(query); }
     }
 }

@@ -4,7 +4,12 @@ namespace A
 {
     /// <summary>
     /// The reference 2 data under the short names its callers use, the counterpart of NZ for
-    /// reference 1. Each hands on to DragonAPI.XZ.
+    /// reference 1. Each hands on to the DragonAPI.XZ member that stands at its place in that
+    /// class's declaration order (the two _OBSOLETE members left out): V Z E T L B I R D, then O
+    /// GetAnalyteInfFileName, G GetCalConstants, J GetFinalInfusions,
+    /// S GetAnalytePeaksOnLoad, P GetPeaks, EZ GetPeakByGroup, TZ GetPeakPairs, LZ
+    /// GetAnalytePeaksOnFinish, as NZ's counterparts (YT, FT, JT) for reference 1 also run. U
+    /// (by that order RetentionTimeByGroup) stays by name, as NZ.DE for reference 1.
     /// </summary>
     public static class XZ
     {
@@ -14,11 +19,11 @@ namespace A
         }
 
         /// <summary>
-        /// The file name of the reference 2 chromatogram.
+        /// The analyte information file name of reference 2.
         /// </summary>
         public static string O()
         {
-            return global::DragonAPI.XZ.GetFileName();
+            return global::DragonAPI.XZ.GetAnalyteInfFileName();
         }
 
         public static List<UU> P()
@@ -43,27 +48,27 @@ namespace A
 
         public static List<UU> TZ()
         {
-            return global::DragonAPI.XZ.GetAnalytePeaksFromDHA();
+            return global::DragonAPI.XZ.GetPeakPairs();
         }
 
         public static List<UU> S()
         {
-            return global::DragonAPI.XZ.GetAnalytePeaksOnFinish();
+            return global::DragonAPI.XZ.GetAnalytePeaksOnLoad();
         }
 
         public static List<UU> LZ()
         {
-            return global::DragonAPI.XZ.GetAnalytePeaksOnLoad();
+            return global::DragonAPI.XZ.GetAnalytePeaksOnFinish();
         }
 
         public static List<AH> J()
         {
-            return global::DragonAPI.XZ.GetCalConstants();
+            return global::DragonAPI.XZ.GetFinalInfusions();
         }
 
         public static List<AH> G()
         {
-            return global::DragonAPI.XZ.GetFinalInfusions();
+            return global::DragonAPI.XZ.GetCalConstants();
         }
 
         /// <summary>
