@@ -6,7 +6,10 @@ using DragonIIDHA;
 namespace A
 {
     /// <summary>
-    /// File helpers under their short names: existence, copy, text writes and the LIMS copy.
+    /// File helpers under their short names: FileSystem's members in its declaration order (V
+    /// CreateSessionLogDirectories, E DeleteByUserIDMyIMP, R the BOM text write, D the append, Y
+    /// MoveFileToUsersDesktopMyIMP, F CopyFileProMyIMP, H WriteCommonLogFileIMP, U
+    /// DoesFileExistsMS).
     /// </summary>
     public static class FF
     {
@@ -18,49 +21,47 @@ namespace A
             return FileSystem.DoesFileExistsMS(fileName);
         }
 
-        /// <summary>
-        /// Copies a file, replacing the target.
-        /// </summary>
         public static void F(string sourceFileName, string targetFileName)
         {
-            File.Copy(sourceFileName, targetFileName, true);
+            FileSystem.CopyFileProMyIMP(sourceFileName, targetFileName);
         }
 
         /// <summary>
         /// Writes the text to the file, replacing it. error is false after a write and true when
-        /// the file could not be written.
+        /// the file was not written, as the callers (XL) read it.
         /// </summary>
         public static void R(string fileName, StringBuilder text, ref bool error)
         {
-            error = !Write(fileName, text);
+            bool succeeded = false;
+            FileSystem.CreateAndWriteTextFileInMyMachineWithBOMIMP(fileName, text, ref succeeded);
+            error = !succeeded;
         }
 
         /// <summary>
-        /// Writes the text to the file, replacing it; a file that cannot be written is left
-        /// missing, which the caller checks.
+        /// Appends the text to the file (the callers delete it first); a file that cannot be
+        /// written is left missing, which the caller checks.
         /// </summary>
         public static void D(string fileName, StringBuilder text)
         {
-            Write(fileName, text);
+            FileSystem.AppendTextToExistingTextFileInMyMachineIMP(fileName, text);
         }
 
         /// <summary>
-        /// Writes the text to the common log file. error is true when there is no log file path
-        /// or the file could not be written.
+        /// Writes the common log file; error as in R (CD reads a failure from it).
         /// </summary>
         public static void H(StringBuilder text, ref bool error)
         {
-            string fileName = YF.CommonLogFile;
-            error = string.IsNullOrEmpty(fileName) || !Write(fileName, text);
+            bool succeeded = false;
+            FileSystem.WriteCommonLogFileIMP(text, ref succeeded);
+            error = !succeeded;
         }
 
         /// <summary>
-        /// Copies a report file to the LIMS place of the loaded sample: its folder, where the
-        /// LIMS parameter of a user program (RZ.GetLIMSParam, UE.CD) points.
+        /// Copies a report file to the LIMS folder (CD.SU).
         /// </summary>
         public static void Y(string fileName)
         {
-            FileSystem.CopyFileToUsereDesktopIMP(fileName);
+            FileSystem.MoveFileToUsersDesktopMyIMP(fileName);
         }
 
         /// <summary>
@@ -73,29 +74,12 @@ namespace A
         }
 
         /// <summary>
-        /// Checks the program's files. Which files it checks is not in this source.
+        /// Checks the program's folders: creates the session folders; result is true when one of
+        /// them is there.
         /// </summary>
         public static void V(ref bool result)
         {
-            throw new NotSupportedException("FF.V is not in this source.");
-        }
-
-        private static bool Write(string fileName, StringBuilder text)
-        {
-            if (string.IsNullOrEmpty(fileName) || text == null) return false;
-            try
-            {
-                File.WriteAllText(fileName, text.ToString());
-                return true;
-            }
-            catch (IOException)
-            {
-                return false;
-            }
-            catch (UnauthorizedAccessException)
-            {
-                return false;
-            }
+            FileSystem.CreateSessionLogDirectories(ref result);
         }
     }
 }

@@ -151,9 +151,10 @@ namespace A
         public static string OZ(string value) { return GetFileName(value); }
 
         /// <summary>
-        /// ConvertFromWattoDaltons, RE in ID.cs's declaration order.
+        /// Degrees Celsius to degrees Fahrenheit. (ID.cs's declaration order would give
+        /// ConvertFromWattoDaltons, but AH.MT fills a Fahrenheit boiling point with it.)
         /// </summary>
-        public static double RE(double value) { return ConvertFromWattoDaltons(value); }
+        public static double RE(double boilingPointC) { return boilingPointC * 9.0 / 5.0 + 32.0; }
 
         /// <summary>
         /// The hydrocarbon class of a component name, by the same naming rules as
