@@ -6,13 +6,16 @@ namespace A
     using System.Windows.Forms;
 
     /// <summary>
-    /// The short names the callers use for the members of KB.cs, in its declaration order (Z
-    /// Error_DialogBox, E ClearLastMessage, B ShowMessageBox, I the message log, R the trace log,
-    /// the texts from H GetLogFileHeader on, PZ GetSecondsRemaining, BE GetSystemInformation),
-    /// and the program's registry flags.
+    /// The short names the callers use for the members of KB.cs, the status box that KB.Z opens
+    /// and KB.E closes, the messages of the callers' checks and the program's registry flags.
     /// </summary>
     public sealed partial class KB
     {
+        /// <summary>
+        /// The box KB.Z shows. It stays open, and is reused, until KB.E closes it.
+        /// </summary>
+        private static Form statusBox;
+
         public static void B(string message, string title = null, MessageBoxButtons buttons = MessageBoxButtons.OK, MessageBoxIcon icon = MessageBoxIcon.Asterisk, bool writeToScreen = false)
         {
             ShowMessageBox(message, title, buttons, icon, writeToScreen);
@@ -30,37 +33,70 @@ namespace A
 
         public static void R(string message, bool timestamp = false)
         {
-            LogMessage_TraceLog(message, timestamp);
+            LogMessage_MessageLog(message, timestamp);
         }
 
         public static void I(string message, bool timestamp)
         {
-            LogMessage_MessageLog(message, timestamp);
+            LogMessage_TraceLog(message, timestamp);
         }
 
-        public static void Z(string message) { Error_DialogBox(message); }
-        public static void E() { ClearLastMessage(); }
+        /// <summary>
+        /// Shows the message in a modeless status box on top of the other windows, or replaces the
+        /// text of the box that is already open. The callers pump messages after this call so that
+        /// the box paints before their long work starts.
+        /// </summary>
+        public static void Z(string message)
+        {
+            if (statusBox == null || statusBox.IsDisposed)
+            {
+                statusBox = new Form();
+                statusBox.Text = RB.MessageBoxTitle;
+                statusBox.FormBorderStyle = FormBorderStyle.FixedDialog;
+                statusBox.ControlBox = false;
+                statusBox.ShowInTaskbar = false;
+                statusBox.TopMost = true;
+                statusBox.StartPosition = FormStartPosition.CenterScreen;
+                statusBox.Size = new Size(420, 120);
+                statusBox.Controls.Add(new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter });
+                statusBox.Show();
+            }
+            statusBox.Controls[0].Text = message;
+            statusBox.Refresh();
+        }
 
-        public static string U() { return GetResponseSentMessage(); }
-        public static string N() { return GetResponseMessage(); }
-        public static string C() { return GetUpdateMessage(); }
-        public static string O() { return GetStartMessage(); }
-        public static string W() { return GetPauseMessage(); }
-        public static string G() { return GetConnectMessage(); }
-        public static string J() { return GetFilterInformation(); }
-        public static string A() { return GetBaselineInformation(); }
-        public static string S() { return GetPeakIdentificationInformation(); }
-        public static string P() { return GetIsoIdentificationInformation(); }
-        public static string EZ() { return GetGasStatus(); }
-        public static string IZ() { return GetInfoText4(); }
-        public static string RZ() { return GetInfoText5(); }
-        public static string HZ() { return GetAverageRetentionTimeShift(); }
-        public static string UZ() { return GetRetentionTimeWindow(); }
-        public static string NZ() { return GetInfoText7(); }
-        public static string CZ() { return GetInfoText8(); }
-        public static string QZ() { return GetInfoText9(); }
-        public static string SZ() { return GetInfoText16(); }
-        public static string PZ(int secondsRemaining) { return GetSecondsRemaining(secondsRemaining); }
+        /// <summary>
+        /// Closes the status box of KB.Z; does nothing when none is open.
+        /// </summary>
+        public static void E()
+        {
+            if (statusBox == null) return;
+            statusBox.Close();
+            statusBox.Dispose();
+            statusBox = null;
+        }
+
+        // The messages of the callers' checks.
+        public static string A() { return "The value must be a whole number of 0 or more."; }
+        public static string C() { return "The value must be a number of 0 or more."; }
+        public static string G() { return "The value must be a number of 0 or more."; }
+        public static string J() { return "The value must be a number of 0 or more."; }
+        public static string N() { return "The value must be a number from 0 to 100."; }
+        public static string O() { return "The value must be a number of 0 or more."; }
+        public static string P() { return "The CAS number must have the form 1234-56-7."; }
+        public static string S() { return "The value must be a number of 0 or more."; }
+        public static string U() { return "The file could not be saved. It may be open in another program."; }
+        public static string W() { return "The value must be a number."; }
+        public static string CZ() { return "The molecular weight of the composition could not be calculated."; }
+        public static string EZ() { return "The sample has changes that are not saved. Continue without saving them?"; }
+        public static string HZ() { return "No composition formula is defined."; }
+        public static string IZ() { return "Some of the program's files are missing."; }
+        public static string NZ() { return "The density of the composition could not be calculated."; }
+        public static string QZ() { return "Opening the sample..."; }
+        public static string RZ() { return "The retention time must be greater than 0 and within the run time."; }
+        public static string SZ() { return "The formula file does not exist."; }
+        public static string UZ() { return "The calibration concentration must be greater than 0."; }
+        public static string PZ(int count) { return "Processing " + count.ToString() + " files..."; }
         public static string Get_Message6(string database) { return "The secondary database " + database + " cannot be reached. The program will close."; }
         public static string Get_Message8() { return "The database is not valid. The program will close."; }
 
@@ -86,10 +122,10 @@ namespace A
         {
             if (peaks == null) return;
             foreach (UU peak in peaks)
-                I(kind.ToString() + ": " + peak.Name + ", RT: " + peak.RetentionTime.ToString("0.000"), false);
+                R(kind.ToString() + ": " + peak.Name + ", RT: " + peak.RetentionTime.ToString("0.000"));
         }
 
-        public static void Log(string message, bool timestamp) { I(message, timestamp); }
+        public static void Log(string message, bool timestamp) { R(message, timestamp); }
 
         /// <summary>
         /// The system information block of the diagnostics report (the About box), as
