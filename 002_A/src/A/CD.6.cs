@@ -1367,6 +1367,21 @@ namespace A
         }
 
         /// <summary>
+        /// Loads the program file through DL. The NZ.Y() result after DL decides whether the
+        /// program loaded; on failure a message is shown and false is returned.
+        /// </summary>
+        private static bool LoadProgramFile(string programPath)
+        {
+            DL(programPath, GC.T(121732) != 0);
+            if ((global::A.NZ.Y() > GC.T(121736)) == (GC.T(121740) != 0))
+            {
+                global::A.KB.B(global::A.WC.E(153508), global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(121744), (MessageBoxIcon)GC.T(121748), GC.T(121752) != 0);
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
         /// The order matters: the program path is validated, then the library path, then the
         /// program is loaded through DL, then the library through VB. Each stage stops on failure,
         /// and ML.V is set only after both loads report success.
@@ -1384,14 +1399,8 @@ namespace A
             string libraryPath = GetLibraryPath(ref isValid);
             if (isValid == (GC.T(121728) != 0))
                 return;
-            DL(programPath, GC.T(121732) != 0);
-            // The NZ.Y() result after DL decides whether the program loaded. On failure a message
-            // is shown and the library is never loaded.
-            if ((global::A.NZ.Y() > GC.T(121736)) == (GC.T(121740) != 0))
-            {
-                global::A.KB.B(global::A.WC.E(153508), global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(121744), (MessageBoxIcon)GC.T(121748), GC.T(121752) != 0);
-            }
-            else
+            // On failure to load the program the library is never loaded.
+            if (LoadProgramFile(programPath))
             {
                 VB(libraryPath, null);
                 // ML.V changes state only on this success path, so a failed library load leaves

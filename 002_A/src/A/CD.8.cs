@@ -589,13 +589,8 @@ namespace A
             string referencePath = GetProgramPath(ref isValid);
             if (string.IsNullOrEmpty(referencePath))
                 return;
-            DL(referencePath, GC.T(121732) != 0);
-            if ((global::A.NZ.Y() > GC.T(121736)) == (GC.T(121740) != 0))
-            {
-                global::A.KB.B(global::A.WC.E(153508), global::A.RB.MessageBoxTitle, (MessageBoxButtons)GC.T(121744), (MessageBoxIcon)GC.T(121748), GC.T(121752) != 0);
-                return;
-            }
-            ProcessBatchAndSave();
+            if (LoadProgramFile(referencePath))
+                ProcessBatchAndSave();
         }
     }
 }
