@@ -64,5 +64,15 @@ namespace Tests
             Assert.True(Dragon.MainFormProcesses.Reference1Loaded());
             NZ.PT();
         }
+
+        [Fact]
+        public void ClosingReference2EmptiesItsStore()
+        {
+            new DZ(new CU()).Z(Path.Combine(Data, "sample.dha"));
+            Assert.True(Dragon.MainFormProcesses.Reference2Loaded());
+
+            XZ.Z();
+            Assert.False(Dragon.MainFormProcesses.Reference2Loaded());
+        }
     }
 }

@@ -223,13 +223,14 @@ namespace A
         private static AH SelectedComponent() => MainForm.OL.CurrentRow == null ? null : MainForm.OL.CurrentRow.DataBoundItem as AH;
 
         /// <summary>
-        /// The components of the rows selected in the component grid (JE hides these).
+        /// The components of the rows selected in the component grid (JE hides these). A click
+        /// selects cells, not rows (the grid shows no row headers), so each selected cell's row counts.
         /// </summary>
         private static List<AH> SelectedComponents()
         {
             List<AH> components = new List<AH>();
-            foreach (DataGridViewRow row in MainForm.OL.SelectedRows)
-                if (row.DataBoundItem is AH component)
+            foreach (DataGridViewCell cell in MainForm.OL.SelectedCells)
+                if (cell.OwningRow.DataBoundItem is AH component && !components.Contains(component))
                     components.Add(component);
             return components;
         }

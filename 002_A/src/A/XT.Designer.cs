@@ -1622,9 +1622,6 @@ namespace A
             this.OL.Columns.Add(new DataGridViewTextBoxColumn { Name = "DBE", HeaderText = "DBE", DataPropertyName = "DBE" });
             this.OL.Columns.Add(new DataGridViewTextBoxColumn { Name = "PMI_Factor", HeaderText = "PMI_Factor", DataPropertyName = "PMI_Factor" });
             this.OL.Columns.Add(new DataGridViewTextBoxColumn { Name = "CASNumber", HeaderText = "CASNumber", DataPropertyName = "CASNumber" });
-            this.OL.Columns.Add("FullFileName", "FullFileName");
-            this.OL.Columns.Add("ChromatogramTag", "ChromatogramTag");
-            this.OL.Columns.Add("ChromatogramType", "ChromatogramType");
 
             // Chart series
             this.cd.Series.Add(this.MI);
@@ -1866,10 +1863,6 @@ namespace A
             this.AL.CellValidating += new DataGridViewCellValidatingEventHandler(this.VVZ);
             this.AL.CellEndEdit += new DataGridViewCellEventHandler(this.ZVZ);
             this.AL.DataError += new DataGridViewDataErrorEventHandler(this.EVZ);
-            this.OL.SelectionChanged += new EventHandler(this.WZZ);
-            this.OL.CellClick += new DataGridViewCellEventHandler(this.GZZ);
-            this.OL.CellDoubleClick += new DataGridViewCellEventHandler(this.JZZ);
-            this.OL.CellBeginEdit += new DataGridViewCellCancelEventHandler(this.AZZ);
             this.OL.DataError += new DataGridViewDataErrorEventHandler(this.SZZ);
             this.OL.CellValidating += new DataGridViewCellValidatingEventHandler(this.PZZ);
             this.OL.CellEndEdit += new DataGridViewCellEventHandler(this.MZZ);

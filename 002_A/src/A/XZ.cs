@@ -98,11 +98,26 @@ namespace A
         }
 
         /// <summary>
-        /// Clears reference 2.
+        /// Clears reference 2: the shared globals, then its own store, as NZ.PT does for
+        /// reference 1, so that B and I no longer report it loaded.
         /// </summary>
         public static void Z()
         {
             global::DragonAPI.XZ.ResetGlobals();
+            EH.VH.Z = null;
+            EH.VH.E = null;
+            EH.VH.L = 0;
+            EH.VH.T = 0;
+            EH.VH.B = 0.0;
+            EH.VH.R = null;
+            EH.VH.I = null;
+            EH.VH.D = null;
+            EH.VH.K = null;
+            EH.VH.Y = null;
+            EH.VH.F = null;
+            EH.VH.H = null;
+            EH.VH.U = null;
+            EH.VH.V = null;
         }
 
         /// <summary>
