@@ -102,16 +102,21 @@ namespace MELNETEC
       _csvUserExtension = String.Empty;
       att = _cdfRawData.Get_AttByName("csv_user_extension", Constants.nc_global.ToString());
       if (att != null) _csvUserExtension = ((dynamic[])(att.Value))[0];
-      // Location, sample ID, sample comment and the internal standard fields get no reset, so a
-      // file that lacks them keeps the values left by the previous load.
+      // Location, sample ID, sample comment and the internal standard fields are reset as well, so
+      // a file that lacks them does not keep the values left by the previous load.
+      _location = String.Empty;
       att = _cdfRawData.Get_AttByName("location", Constants.nc_global.ToString());
       if (att != null) _location = ((dynamic[])(att.Value))[0];
+      _sampleID = String.Empty;
       att = _cdfRawData.Get_AttByName("sample_id", Constants.nc_global.ToString());
       if (att != null) _sampleID = ((dynamic[])(att.Value))[0];
+      _sampleIDComment = String.Empty;
       att = _cdfRawData.Get_AttByName("sample_id_comments", Constants.nc_global.ToString());
       if (att != null) _sampleIDComment = ((dynamic[])(att.Value))[0];
+      _internalStandardName = "NONE";
       att = _cdfRawData.Get_AttByName("internalstd_name", Constants.nc_global.ToString());
       if (att != null) _internalStandardName = ((dynamic[])(att.Value))[0];
+      _internalStandardAmount = 0;
       att = _cdfRawData.Get_AttByName("internalstd_amount", Constants.nc_global.ToString());
       if (att != null) _internalStandardAmount = ((dynamic[])(att.Value))[0];
       // Both attribute names are read. When a file carries both, internal_standard_amount is read
