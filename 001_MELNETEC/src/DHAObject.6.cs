@@ -20,7 +20,7 @@ namespace MELNETEC
             // variable below.
             netCDF_AX.CDF_VarRec[] varm = new netCDF_AX.CDF_VarRec[17] { null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null, null };
             Double lIActualSampIntTime = 0;
-            Double dblActualSampIntTime = 1;
+            Double dblActualSampIntTime = 0;
             Double sampleRate = 0;
             Double dRetTimeMult = 0;
             string sRTUnits = string.Empty;
