@@ -704,8 +704,8 @@ namespace MELNETEC
 
 		/// <summary>
 		/// The setters for these four collections replace the reference without emptying the old
-		/// collection, and null is accepted. After a null is set, Clear would fail on Get_Count,
-		/// while Dispose skips it.
+		/// collection, and null is accepted. After a null is set, Clear would fail on Get_Count
+		/// for any list except VolBPDist, while Dispose skips it.
 		/// </summary>
 		public Collection BPDist
 		{
@@ -805,8 +805,8 @@ namespace MELNETEC
 		}
 
 		/// <summary>
-		/// Empties the weight boiling-point, carbon and component lists and zeroes the totals so
-		/// the instance can be refilled. VolBPDist and the diene and RON-contribution fields are
+		/// Empties the weight and volume boiling-point, carbon and component lists and zeroes the
+		/// totals so the instance can be refilled. The diene and RON-contribution fields are
 		/// left as they are.
 		/// </summary>
 		public void Clear()
@@ -831,6 +831,7 @@ namespace MELNETEC
 			{
 				_compIdList.Remove(i);
 			}
+			ClearCollection(_volBpDist);
 			_paraffinTotWt = 0.0;
 			_paraffinTotVol = 0.0;
 			_paraffinTotMol = 0.0;
