@@ -344,35 +344,35 @@ namespace A
                 upperBound = retentionIndex + tolerance;
             }
             // Adjust tolerance to +- 10 if index blw 200 and 299
-            else if (retentionIndex > 200 && retentionIndex <= 299.0)
+            else if (retentionIndex > 199.0 && retentionIndex <= 299.0)
             {
                 tolerance = 10.0;
                 lowerBound = retentionIndex - tolerance;
                 upperBound = retentionIndex + tolerance;
             }
             // Adjust tolerance to +- 50 if index blw 300 and 900
-            else if (retentionIndex > 300 && retentionIndex <= 900.0)
+            else if (retentionIndex > 299.0 && retentionIndex <= 900.0)
             {
                 tolerance = 50.0;
                 lowerBound = retentionIndex - tolerance;
                 upperBound = retentionIndex + tolerance;
             }
             // Adjust tolerance to +- 100 if index blw 901 and 1900
-            else if (retentionIndex > 901 && retentionIndex <= 1900.0)
+            else if (retentionIndex > 900.0 && retentionIndex <= 1900.0)
             {
                 tolerance = 100.0;
                 lowerBound = retentionIndex - tolerance;
                 upperBound = retentionIndex + tolerance;
             }
             // Adjust tolerance to +- 500 if index blw 1901 and 15000
-            else if (retentionIndex > 1901 && retentionIndex <= 15000.0)
+            else if (retentionIndex > 1900.0 && retentionIndex <= 15000.0)
             {
                 tolerance = 500.0;
                 lowerBound = retentionIndex - tolerance;
                 upperBound = retentionIndex + tolerance;
             }
             // Adjust tolerance to +- 1000 if index over 15001
-            else if (retentionIndex > 15001.0)
+            else if (retentionIndex > 15000.0)
             {
                 tolerance = 1000.0;
                 lowerBound = retentionIndex - tolerance;
@@ -955,7 +955,7 @@ namespace A
         public static bool FE(List<A.AH> components, string name)
         {
             if (components == null) return false;
-            if (components.Count == 0) return false;
+            if (components.Count == 0) return !string.IsNullOrEmpty(name);
             if (string.IsNullOrEmpty(name)) return false;
             int position = components.FindIndex((A.AH candidate) => candidate.ComponentName.ToUpper() == name.ToUpper());  // Use lambda with FindIndex
             if (position >= 0)
@@ -995,6 +995,7 @@ namespace A
             string firstChar = text.Substring(0, 1);
             if (allowedFirst.IndexOf(firstChar) < 0) return false;
             string digits = "123456789";
+            if (text.Length < 2) return false;
             string secondChar = text.Substring(1, 1);
             if (digits.IndexOf(secondChar) < 0) return false;
             if (text.Length == 3)
@@ -1044,7 +1045,7 @@ namespace A
             if (text.Substring(0, 1).ToUpper() != "N") return false;
             for (int index = 1; index < text.Length; index += 2)
             {
-                string pair = text.Substring(index, 2);
+                string pair = text.Substring(index, Math.Min(2, text.Length - index));
                 if (ID.VZ(pair) == true) return false;
             }
             return true;
@@ -1075,7 +1076,7 @@ namespace A
             if (text.StartsWith("P") == false) return false;
             for (int index = 1; index < text.Length; index += 2)
             {
-                string pair = text.Substring(index, 2);
+                string pair = text.Substring(index, Math.Min(2, text.Length - index));
                 if (ID.VZ(pair) == true) return false;
             }
             return true;
