@@ -381,9 +381,8 @@ namespace A
 
 			foreach (DataGridViewRow dataGridViewRow in CD.MainForm.OL.Rows)
 			{
-				// Value.ToString() throws on an empty cell, so every row needs a non-null name
-				// value.
-				string name = dataGridViewRow.Cells[GC.T(112612)].Value.ToString();
+				// An empty cell gives an empty name, so that row is skipped.
+				string name = Convert.ToString(dataGridViewRow.Cells[GC.T(112612)].Value);
 				if (!string.IsNullOrEmpty(name))
 				{
                     int index = global::A.PU.K(name, masterComponentList);
@@ -441,8 +440,8 @@ namespace A
             foreach (DataGridViewRow dataGridViewRow in CD.MainForm.OL.Rows)
             {
                 var value = GC.I(112664);
-                if (!string.IsNullOrEmpty(dataGridViewRow.Cells[GC.T(112672)].Value.ToString()) &&
-                    (ID.M(dataGridViewRow.Cells[GC.T(112676)].Value.ToString()) ? 1 : 0) != GC.T(112680))
+                if (!string.IsNullOrEmpty(Convert.ToString(dataGridViewRow.Cells[GC.T(112672)].Value)) &&
+                    (ID.M(Convert.ToString(dataGridViewRow.Cells[GC.T(112676)].Value)) ? 1 : 0) != GC.T(112680))
                 {
                     // Direct cast; the cell must already hold a boxed double, or this throws.
                     value = (double)dataGridViewRow.Cells[GC.T(112684)].Value;
@@ -473,9 +472,9 @@ namespace A
 			{
 				double activityIndex = GC.I(112696);
 				string text = string.Empty;
-				if ((string.IsNullOrEmpty(dataGridViewRow.Cells[GC.T(112704)].Value.ToString()) ? 1 : 0) == GC.T(112708))
+				if ((string.IsNullOrEmpty(Convert.ToString(dataGridViewRow.Cells[GC.T(112704)].Value)) ? 1 : 0) == GC.T(112708))
 				{
-					text = dataGridViewRow.Cells[GC.T(112712)].Value.ToString();
+					text = Convert.ToString(dataGridViewRow.Cells[GC.T(112712)].Value);
 				}
 				if (text.ToUpper() == global::A.WC.E(142094))
 				{
@@ -591,7 +590,7 @@ namespace A
             ID.F(MainForm, isBusy, null);
 			foreach (DataGridViewRow dataGridViewRow in CD.MainForm.OL.Rows)
 			{
-				string text = dataGridViewRow.Cells[GC.T(112800)].Value.ToString();
+				string text = Convert.ToString(dataGridViewRow.Cells[GC.T(112800)].Value);
 				if (!string.IsNullOrEmpty(text))
 				{
                     int index = global::A.PU.K(text, masterComponentList);
