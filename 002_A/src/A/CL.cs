@@ -25,20 +25,20 @@ namespace A
             if (L.Count == 0) return UT;
             foreach (string item in L)
             {
-                // Keys are upper-cased before comparison, so only keys written with no lower-case
-                // letters can match; the replacement still looks for the exact braced key.
-                if (item.ToUpper() == templateKeys[0])
+                // Both sides are upper-cased before comparison, so the match ignores case; the
+                // replacement still looks for the exact braced key.
+                if (item.ToUpper() == templateKeys[0].ToUpper())
                 {
                     string File = GetFilterName();
                     UT = UT.Replace(@"{" + templateKeys[0] + @"}", File);
                 }
-                if (item.ToUpper() == templateKeys[1])
+                if (item.ToUpper() == templateKeys[1].ToUpper())
                 {
                     string BZ = CD.XU();
                     string BZName = Path.GetFileNameWithoutExtension(BZ);
                     UT = UT.Replace(@"{" + templateKeys[1] + @"}", BZName);
                 }
-                if (item.ToUpper() == templateKeys[2])
+                if (item.ToUpper() == templateKeys[2].ToUpper())
                 {
                     string BL = CD.CU();
                     UT = UT.Replace(@"{" + templateKeys[2] + @"}", BL);
