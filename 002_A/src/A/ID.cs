@@ -661,8 +661,7 @@ namespace A
 
 
         /// <summary>
-        /// Leading characters are removed one at a time until the name no longer ends with the
-        /// suffix.
+        /// Leading folder parts are removed one at a time until no path separator remains.
         /// </summary>
         public static string GetAppVHAFileName(string fullName)
         {
@@ -672,9 +671,9 @@ namespace A
             string filePath = fullName;
             while (true)
             {
-                filePath = filePath.Substring(1, filePath.Length - 1);
+                filePath = filePath.Substring(filePath.IndexOfAny(new[] { '\\', '/' }) + 1);
 
-                if (filePath.EndsWith(WC.E(24435)) == false)
+                if (filePath.IndexOfAny(new[] { '\\', '/' }) < 0)
                 {
                     return filePath;
                 }
