@@ -241,8 +241,8 @@ namespace A
             }
             else
             {
-                // Sixteen peaks are built from the seventeen boxes. Which box is left out is
-                // decided by GetPeakEnergy's index mapping.
+                // Sixteen peaks are built in Atoms mode and fifteen in Peaks mode. Which box is
+                // left out is decided by GetPeakEnergy's index mapping.
                 Int32 peakCount = 16;
 
                 List<UU> peaks = new List<UU>();
@@ -259,7 +259,7 @@ namespace A
                 {
                     this.calibration.V = VD.WB.Z;
 
-                    peakCount = 16;
+                    peakCount = 15;
                 }
 
                 String errorMessage = String.Empty;
