@@ -146,7 +146,7 @@ namespace A
             this.btnView.Text = "OK";
             this.btnView.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.btnView.UseVisualStyleBackColor = false;
-            this.btnView.Click += new System.EventHandler(this.btnClose_Click);
+            this.btnView.Click += new System.EventHandler(this.btnView_Click);
             // 
             // btnClose
             // 
@@ -161,7 +161,7 @@ namespace A
             this.btnClose.Text = "block";
             this.btnClose.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.btnClose.UseVisualStyleBackColor = false;
-            this.btnClose.Click += new System.EventHandler(this.btnView_Click);
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // dlgTreeView
             // 
