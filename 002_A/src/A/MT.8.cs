@@ -98,7 +98,16 @@ namespace A
                 // On .NET Framework, GetDirectoryName throws ArgumentException if the path
                 // contains invalid characters. Text typed here reaches it unfiltered once it is
                 // non-empty.
-                string directory = System.IO.Path.GetDirectoryName(path);
+                string directory;
+                try
+                {
+                    directory = System.IO.Path.GetDirectoryName(path);
+                }
+                catch (ArgumentException)
+                {
+                    JFZ(textBox, folderMessage);
+                    return;
+                }
                 if ((System.IO.Directory.Exists(directory) ? 1 : 0) == global::A.GC.T(73664))
                 {
                     JFZ(textBox, folderMessage);
@@ -145,7 +154,16 @@ namespace A
             }
             else
             {
-                string directory = System.IO.Path.GetDirectoryName(path);
+                string directory;
+                try
+                {
+                    directory = System.IO.Path.GetDirectoryName(path);
+                }
+                catch (ArgumentException)
+                {
+                    JFZ(textBox, folderMessage);
+                    return;
+                }
                 if ((System.IO.Directory.Exists(directory) ? 1 : 0) == global::A.GC.T(73672))
                 {
                     JFZ(textBox, folderMessage);
@@ -191,7 +209,16 @@ namespace A
             }
             else
             {
-                string directory = System.IO.Path.GetDirectoryName(path);
+                string directory;
+                try
+                {
+                    directory = System.IO.Path.GetDirectoryName(path);
+                }
+                catch (ArgumentException)
+                {
+                    JFZ(textBox, folderMessage);
+                    return;
+                }
                 if ((System.IO.Directory.Exists(directory) ? 1 : 0) == global::A.GC.T(73680))
                 {
                     JFZ(textBox, folderMessage);
