@@ -1108,7 +1108,7 @@ namespace A
 				return 0.0;
 
 			int lastIndex = retentionTimes.Count - 1;
-			double lastTime = retentionTimes[lastIndex - 1];
+			double lastTime = retentionTimes[lastIndex];
 			double rate = lastIndex / (lastTime * 60);
 
 			return rate;
@@ -1898,7 +1898,7 @@ namespace A
 				if (Double.IsNaN(peak.Window))
 					peak.Window = 0.2;
 				if (peak.Window > 1.0)
-					peak.Window = 10.0;
+					peak.Window = 1.0;
 
 				peak.RI = AH.OT(peak.Group);
 
@@ -2095,6 +2095,8 @@ namespace A
 			}
 			else
 			{
+				if (engine.get_H() == null)
+					return;
 				if (engine.get_H().Count == 0)
 					return;
 				UU.TL(engine.get_F(), engine.get_H());
@@ -2409,8 +2411,8 @@ namespace A
 			}
 			else if (engine.get_U().Count == 1)
 			{
-				// insert after the found group if "AverageRIValue" is greater than found group's "AverageRIValue"
-				if (group.AverageRI > engine.get_U()[0].AverageRI)
+				// insert after the found group if "AverageRIValue" is greater than or equal to found group's "AverageRIValue"
+				if (group.AverageRI >= engine.get_U()[0].AverageRI)
 					engine.get_U().Add(group);
 
 				// insert before the found group if "AverageRIValue" is smaller than found groups "AverageRIValue"
