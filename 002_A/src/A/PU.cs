@@ -113,8 +113,8 @@ namespace A
                 StandardFile = CD.YN();
 
             // The first line is the header, not a component, and getLibraryPINAFilePath returns it
-            // separately. loadStandardLines has already rejected a file of exactly one line, so
-            // this removal leaves at least one row in that case.
+            // separately. loadStandardLines has already rejected a file of fewer than two lines, so
+            // this removal always leaves at least one row.
             lines.RemoveAt(0);
 
             var Components = new List<AH>();
@@ -655,7 +655,7 @@ namespace A
                 return defaultType;
 
             var Standard = AH.getUserStandardType(casnum);
-            loadFailed = true;
+            loadFailed = false;
 
             return Standard;
         }
@@ -882,7 +882,7 @@ namespace A
                 return null;
             }
 
-            if (sampReader.Count == 1)
+            if (sampReader.Count <= 1)
             {
                 errormsg = ER.GetSTR(3206);
 
