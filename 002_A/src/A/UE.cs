@@ -1249,6 +1249,7 @@ namespace A
 			if (library.get_U().Count == 0) return;
 			foreach (UU current in data.get_F())
 			{
+				if (current.component == null) continue;
 				string componentName = current.component.ComponentName;
 				if (string.IsNullOrEmpty(componentName)) continue;
 				if (componentName.ToUpper() == "UNKNOWN") continue;
@@ -1304,9 +1305,8 @@ namespace A
 			if (data.get_F().Count == 0) return;
 			string standardName = JD();
 			if (string.IsNullOrEmpty(standardName)) return;
-			// The index is searched in get_Y but used on get_F. This is correct only while both
-			// lists hold the same peaks in the same order.
-			int index = data.get_Y().FindIndex(item => item.Name.ToUpper() == standardName.ToUpper());
+			// The index is searched in get_F, the same list it is used on.
+			int index = data.get_F().FindIndex(item => item.Name.ToUpper() == standardName.ToUpper());
 			if (index == -1) return;
 			data.get_F()[index].MassPercentNonNormalized = 0.0;
 			data.get_F()[index].MassPercentNormalized = 0.0;
