@@ -39,7 +39,10 @@ namespace A
             Visible = true; // to prepare bitmap;
             bool isRealtime = CD.RH();
             if (isRealtime)
+            {
                 Close();
+                return;
+            }
             templateStream = new System.IO.MemoryStream();
             // The source chart's look is copied through a template stream; the position must be
             // rewound to 0 before loading or the load reads from the end.
@@ -160,8 +163,8 @@ namespace A
             {
                 // The bytes are re-read from the saved file, so they match what was written to
                 // disk.
-                Bitmap bmp = new Bitmap(fileName);
-                bmp.Save(stream, bmp.RawFormat);
+                using (Bitmap bmp = new Bitmap(fileName))
+                    bmp.Save(stream, bmp.RawFormat);
                 bytes = stream.ToArray();
             }
             imagePath = fileName;
