@@ -277,10 +277,10 @@ namespace A
 
             // With no entries the result is 0, the same as when DB0 exists; callers cannot tell
             // the two apart from this value.
-            if (results.Count == 0) return 0;
+            if (results == null || results.Count == 0) return 0;
 
             // Starts at 100, one past the highest index that is read, so any listed id is smaller.
-            // Throws if the entry list is null.
+            // A null entry list gives 0, as an empty one does.
             int result = 100;
 
             foreach (EB res in results)
@@ -296,7 +296,7 @@ namespace A
 
             results = Extract_All_dataBases_Infos();
 
-            if (results.Count == 0) return 0;
+            if (results == null || results.Count == 0) return 0;
 
             // Starts at 0, so an empty list and a list holding only DB0 both give 0.
             int result = 0;
@@ -318,14 +318,12 @@ namespace A
 
             // A positive smallest index means slot 0 is unused, so 0 is handed out first.
             if (smallest_index > 0) return 0; //la première base des données est libre
-            // A smallest index of 0 means either no entries at all or an entry at DB0. In both
-            // cases 100 is returned, which Extract_All_dataBases_Infos never reads back.
-            if (smallest_index == 0) return 100; //indice ramener à 100 car 0 indique qu'il n'existe aucune base actuellement
+            // A smallest index of 0 means either no entries at all or an entry at DB0. Both
+            // cases go on to the scan below.
 
 
 
-            // Only reached when the smallest index is negative. The scan then returns the first
-            // unused id from 0 up to the biggest index.
+            // The scan returns the first unused id from 0 up to the biggest index.
             int biggest_index = Get_Biggest_Database_index();
 
             for (int i = 0; i < biggest_index + 1; i++)
@@ -466,7 +464,8 @@ namespace A
 
             results = Extract_All_dataBases_Infos();
 
-            // Throws when Extract_All_dataBases_Infos returns null.
+            // A null list from Extract_All_dataBases_Infos holds no id.
+            if (results == null) return false;
             foreach (EB res in results)
             {
                 if (res.id == id) return true;
