@@ -333,7 +333,7 @@ namespace A
                 weightRadioButton.Enabled = false;
                 volumeRadioButton.Enabled = false;
                 moleRadioButton.Enabled = true;
-                if (!weightRadioButton.Checked && !volumeRadioButton.Checked && moleRadioButton.Checked == false) weightRadioButton.Checked = true;
+                moleRadioButton.Checked = true;
                 return;
             }
             if (TF.IZ(measure))
@@ -347,14 +347,14 @@ namespace A
                 weightRadioButton.Enabled = false;
                 volumeRadioButton.Enabled = true;
                 moleRadioButton.Enabled = true;
-                if (!weightRadioButton.Checked && !volumeRadioButton.Checked && moleRadioButton.Checked == false) weightRadioButton.Checked = true;
+                if (!weightRadioButton.Checked && !volumeRadioButton.Checked && moleRadioButton.Checked == false) volumeRadioButton.Checked = true;
                 return;
             }
             if (TF.LZ(measure))
             {
                 weightRadioButton.Enabled = false;
                 volumeRadioButton.Enabled = true;
-                if (weightRadioButton.Checked == false && volumeRadioButton.Checked == false) weightRadioButton.Checked = true;
+                if (weightRadioButton.Checked == false && volumeRadioButton.Checked == false) volumeRadioButton.Checked = true;
                 return;
             }
             // In this measure the Value type is switched off and unchecked; the other types stay
@@ -393,10 +393,12 @@ namespace A
                 isLoading = false;
                 return;
             }
-            // With no variables the quantity grid keeps its previous rows and the Apply Changes
-            // colour is not reset.
+            // With no variables the quantity grid is emptied and the Apply Changes colour is
+            // reset.
             if (formula.Variables.Count == 0)
             {
+                this.C.Rows.Clear();
+                MarkSaved();
                 isLoading = false;
                 return;
             }
@@ -410,11 +412,9 @@ namespace A
         {
             PK provider = new PK();
             IEnumerable<SK> measures = provider.CZ();
-            // With no measures from the provider the combo box stays empty, and ClearForm's
-            // SelectedIndex = 0 would then be out of range.
-            if (measures.Count() == 0) return;
             measureComboBox.Items.Add("None");
             measureComboBox.Items.Add("User Data");
+            // With no measures from the provider the combo box holds only "None" and "User Data".
             foreach (SK measure in measures)
             {
                 measureComboBox.Items.Add(measure.Name);
@@ -894,7 +894,8 @@ namespace A
             var hasProblems = false;
             // Each failed check raises problemCount; from the second problem on, " and" and then
             // "," are appended so the text reads as a list, for example one name problem plus an
-            // empty expression gives "an already existing formula name and".
+            // empty expression gives "an already existing formula name and an empty algebraic
+            // expression".
             if (FormulaExists(formulaNameTextBox.Text) == true)
             {
                 problems = "an already existing formula name";
@@ -907,6 +908,7 @@ namespace A
             {
                 if (problemCount == 1) problems += " and";
                 if (problemCount > 1) problems += ",";
+                problems += (problemCount == 0 ? "" : " ") + "no component quantities";
                 problemCount = problemCount + 1;
                 hasProblems = true;
             }
@@ -914,6 +916,7 @@ namespace A
             {
                 if (problemCount == 1) problems += " and";
                 if (problemCount > 1) problems += ",";
+                problems += (problemCount == 0 ? "" : " ") + "an empty algebraic expression";
                 problemCount = problemCount + 1;
                 hasProblems = true;
             }
