@@ -161,7 +161,7 @@ namespace A
 
                 if (option == 1)
                 {
-                    skuCheckBox.Checked = true;
+                    skuCheckBox.Checked = false;
                 }
             }
         }
