@@ -430,14 +430,16 @@ namespace A
         /// </summary>
         private void PVZ(DataGridView dataGridView, string name)
         {
-            foreach(DataGridViewRow row in dataGridView.Rows)
+            for (int i = dataGridView.Rows.Count - 1; i >= 0; i--)
             {
+                DataGridViewRow row = dataGridView.Rows[i];
+
                 string n = row.Cells["Name"].Value.ToString();
 
                 if (n.ToUpper() == name.ToUpper())
                 {
-                    // Removing from Rows while enumerating it in a foreach changes the collection
-                    // being walked, so every row whose name matches must come from this one pass.
+                    // Rows are walked from the end, so removing one does not shift the rows still
+                    // to be checked, and every row whose name matches is removed in this one pass.
                     dataGridView.Rows.RemoveAt(row.Index);
                 }
             }
@@ -458,7 +460,7 @@ namespace A
                 UIReferenceNormalParaffins.Add(normalParaffin);
             else if (UIReferenceNormalParaffins.Count == 1)
             {
-                if (normalParaffin.RetentionTime > UIReferenceNormalParaffins[0].RetentionTime)
+                if (normalParaffin.RetentionTime >= UIReferenceNormalParaffins[0].RetentionTime)
                     UIReferenceNormalParaffins.Add(normalParaffin);
 
                 if (normalParaffin.RetentionTime < UIReferenceNormalParaffins[0].RetentionTime)
