@@ -24,7 +24,7 @@ namespace A
                 cellValue = 0.0d;
                 // This parses the stored value, not the edited one; the AH check below reads
                 // EditedFormattedValue.
-                var value= double.TryParse(dgReferenceComponents[columnIndex, rowIndex].Value.ToString(), out cellValue);
+                var value= double.TryParse(Convert.ToString(dgReferenceComponents[columnIndex, rowIndex].Value), out cellValue);
                 if (global::A.AH.UE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
                     global::A.KB.B(global::A.KB.N(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
@@ -575,7 +575,7 @@ namespace A
             }
             if (UIReferenceComponents.Count == 1)
             {
-                if (forReference.AverageRI > UIReferenceComponents[0].AverageRI) UIReferenceComponents.Add(forReference);
+                if (forReference.AverageRI >= UIReferenceComponents[0].AverageRI) UIReferenceComponents.Add(forReference);
                 if (forReference.AverageRI < UIReferenceComponents[0].AverageRI) UIReferenceComponents.Insert(0, forReference);
                 return; 
             }
