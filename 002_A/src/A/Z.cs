@@ -560,14 +560,13 @@ namespace A
             for (int index = 0; index < maxCarbonNumber + 1; index += 1)
             {
                 ZC item = new ZC();
-                // The label is one-based ("C" prefix plus index + 1) but the value passed to H
-                // below is the zero-based index, so the row labelled C1 holds the totals for
-                // carbon number 0.
+                // The label is one-based ("C" prefix plus index + 1) and the value passed to H
+                // below is the same one-based number, so the row labelled C1 holds the totals for
+                // carbon number 1.
                 string label = CArbonNUMb.CarbonNumber + (index + 1);
-                // This is the same loop that builds label index + 1, so label and lookup are
-                // always one apart. Changing either side shifts every row's totals against its
-                // label.
-                int number = index + 0;
+                // This is the same loop that builds label index + 1, so label and lookup always
+                // match. Changing either side shifts every row's totals against its label.
+                int number = index + 1;
                 item.CarbonNumber = label;
                 item.ParaffinTotal = ZC.H(number, EI.Pro, concentration);
                 item.IsoParaffinTotal = ZC.H(number, EI.Iso, concentration);
