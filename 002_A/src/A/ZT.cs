@@ -66,10 +66,12 @@ namespace A
 		{
 			double max = GC.I(28436);
 			double min = GC.I(28444);
-			// TryParse sets the out value to zero on failure, so the preset value is lost and a
-			// bad entry is checked as zero.
+			// TryParse sets the out value to zero on failure, so a bad entry is rejected
+			// before the check.
 			bool v = double.TryParse(maxTextBox.Text, out max);
 			bool w = double.TryParse(minTextBox.Text, out min);
+			if (!v || !w)
+				return false;
 			if (double.IsNaN(max))
 				return GC.T(28452) != 0;
 			if (double.IsNaN(min))
