@@ -10,36 +10,33 @@ namespace A
     {
         /// <summary>
         /// Returns the IL.B cell of the first selected row, or an empty string when that cell is
-        /// null. SelectedRows[0] is read without checking the count, so with nothing selected the
-        /// indexer throws rather than returning empty.
+        /// null. With nothing selected it returns an empty string.
         /// </summary>
         public string GetSelectedComponentText()
         {
             int WB;
-            // A selected row's index is never negative, so this guard does not cover an empty
-            // selection.
-            if (OL.SelectedRows[0].Index < 0) return string.Empty;
+            // The count check covers an empty selection; a selected row's index is never negative.
+            if (OL.SelectedRows.Count == 0 || OL.SelectedRows[0].Index < 0) return string.Empty;
             else if (OL.Rows[OL.SelectedRows[0].Index].Cells[global::A.IL.B].Value == null) return string.Empty;
             WB = OL.SelectedRows[0].Index;
             return OL.Rows[WB].Cells[global::A.IL.B].Value.ToString();
         }
 
         /// <summary>
-        /// Same as GetSelectedComponentText but reads column 0. It has the same requirement that at
-        /// least one row be selected.
+        /// Same as GetSelectedComponentText but reads column 0. It also returns an empty string when
+        /// nothing is selected.
         /// </summary>
         public string GetSelectedRowName()
         {
             int WB;
-            if (OL.SelectedRows[0].Index < 0) return string.Empty;
+            if (OL.SelectedRows.Count == 0 || OL.SelectedRows[0].Index < 0) return string.Empty;
             else if (OL.Rows[OL.SelectedRows[0].Index].Cells[0].Value == null) return string.Empty;
             WB = OL.SelectedRows[0].Index;
             return OL.Rows[WB].Cells[0].Value.ToString();
         }
 
         /// <summary>
-        /// This is the only selection accessor that checks the count first, and it returns -1 when
-        /// nothing is selected.
+        /// This accessor checks the count first, and it returns -1 when nothing is selected.
         /// </summary>
         public int GetSelectedRowIndex()
         {
