@@ -5,10 +5,12 @@ using MSScriptControl;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Runtime.CompilerServices;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 // Classes of this program that stand under other names. ZC.F takes the basis that TC.G reads:
@@ -54,6 +56,9 @@ namespace DIIDHA
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private List<Variable> mVariables = null;
         public List<Variable> Variables { get => mVariables; set => mVariables = value; }
+
+        [ThreadStatic]
+        private static HashSet<string> mFormulasInProgress;
         #endregion
 
         #region Constructors
@@ -299,10 +304,21 @@ namespace DIIDHA
                     string nestedReturn = String.Empty;
 
                     // A nested formula variable stores the code of the other formula in its Name,
-                    // and that formula is evaluated with the same results. Nothing here tracks
-                    // depth, so a formula that refers to itself, directly or through a chain,
-                    // recurses until the stack overflows.
-                    valueReturned = FormulaTools.AttemptToCalculateFormula(nameThis, results, ref nestedReturn);
+                    // and that formula is evaluated with the same results. A nested formula that is
+                    // already being evaluated further up the chain resolves to NullValue.
+                    HashSet<string> inProgress = mFormulasInProgress ?? (mFormulasInProgress = new HashSet<string>());
+
+                    if (inProgress.Add(nameThis))
+                    {
+                        try
+                        {
+                            valueReturned = FormulaTools.AttemptToCalculateFormula(nameThis, results, ref nestedReturn);
+                        }
+                        finally
+                        {
+                            inProgress.Remove(nameThis);
+                        }
+                    }
 
                     // A non-empty outcome from the nested evaluation means its script failed, so
                     // the value is forced to NullValue instead of whatever came back.
@@ -494,9 +510,9 @@ namespace DIIDHA
 
             outcome = String.Empty;
 
-            // Uppercasing the whole expression makes variable substitution case-insensitive, but
-            // it also uppercases any JScript function or member names the expression uses.
-            string newString = expression.ToUpper();
+            // Variable substitution is case-insensitive, and the rest of the expression, including
+            // any JScript function or member names, keeps its case.
+            string newString = expression;
 
             // Parameters are substituted in the order ExpressionTools.OrderParameters gives. The
             // replace is plain text, so a name that is a substring of another, such as "C1" inside
@@ -507,11 +523,10 @@ namespace DIIDHA
             {
                 double temp = pair.Value;
 
-                // double.ToString uses the current culture. Under a culture with a comma decimal
-                // separator, 1.5 becomes "1,5", which JScript reads as a comma operator rather
-                // than a number. A NullValue result is substituted as its numeric text, so it
-                // takes part in the arithmetic like any other number.
-                newString = newString.Replace(pair.Key.ToUpper(), temp.ToString());
+                // Values are written with the invariant culture, so the decimal separator is always
+                // a point, which JScript reads as a number. A NullValue result is substituted as its
+                // numeric text, so it takes part in the arithmetic like any other number.
+                newString = Regex.Replace(newString, Regex.Escape(pair.Key), temp.ToString(CultureInfo.InvariantCulture), RegexOptions.IgnoreCase);
             }
 
             int roundTo = DIIDHAConstants.FormulaRepository.DecimalRounding;
@@ -523,7 +538,7 @@ namespace DIIDHA
             {
                 double d = DIIDHAConstants.General.ZeroValue;
 
-                bool ret = Double.TryParse(newString, out d);
+                bool ret = Double.TryParse(newString, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out d);
 
                 return Math.Round(d, roundTo);
             }
