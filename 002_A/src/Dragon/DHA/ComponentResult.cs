@@ -41,16 +41,15 @@ namespace Dragon.DHA
 
             string[]
             fields = line.Split(separators.ToCharArray());
-            // Fields 6 to 11 are read for any row with six or more fields. Every row shorter than
-            // twelve fields therefore throws IndexOutOfRangeException, including those that the
-            // mole-percent and PMI flags allow for.
+            // Fields 6 to 11 are read only when the row contains them; missing fields keep their
+            // defaults.
             if (fields.Length < 6)
                 return;
 
-            if (fields.Length < 8)
+            if (fields.Length < 13)
                 hasMolePercent = false;
 
-            if (fields.Length < 10)
+            if (fields.Length < 14)
                 hasPMI = false;
 
             value = 0.00;
@@ -82,40 +81,40 @@ namespace Dragon.DHA
 
             value = 0.00;
 
-            if (double.TryParse(fields[6].Trim(), out value))
+            if (fields.Length > 6 && double.TryParse(fields[6].Trim(), out value))
             {
                 RI = value;
             }
 
             value = 0.00;
 
-            if (double.TryParse(fields[7].Trim(), out value))
+            if (fields.Length > 7 && double.TryParse(fields[7].Trim(), out value))
             {
                 RF = value;
             }
 
             value = 0.00;
 
-            if (double.TryParse(fields[8].Trim(), out value))
+            if (fields.Length > 8 && double.TryParse(fields[8].Trim(), out value))
             {
                 Density = value;
             }
 
             value = 0.00;
 
-            if (double.TryParse(fields[9].Trim(), out value))
+            if (fields.Length > 9 && double.TryParse(fields[9].Trim(), out value))
             {
                 Area = value;
             }
 
             value = 0.00;
-            if (double.TryParse(fields[10].Trim(), out value))
+            if (fields.Length > 10 && double.TryParse(fields[10].Trim(), out value))
             {
                 MassPercent = value;
             }
 
             value = 0.00;
-            if (double.TryParse(fields[11].Trim(), out value))
+            if (fields.Length > 11 && double.TryParse(fields[11].Trim(), out value))
             {
                 VolumePercent = value;
             }
@@ -123,8 +122,8 @@ namespace Dragon.DHA
             value = 0.00;
             if (hasMolePercent == true)
             {
-                // Mole percent is read only from rows with eight or more fields, and PMI only from
-                // rows with ten or more.
+                // Mole percent is read only from rows with thirteen or more fields, and PMI only from
+                // rows with fourteen or more.
                 if (double.TryParse(fields[12].Trim(), out value))
                 {
                     MolePercent = value;
