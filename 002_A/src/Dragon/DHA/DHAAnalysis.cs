@@ -279,7 +279,7 @@ namespace Dragon.DHA
                 if (showProgress == true)
                 {
                     List<string> spectra = GetSpectraList();
-                    UIUtilities.ShowProgress(UIUtilities.PercentageMaxSpectraToAnalysize(spectra.Count));
+                    UIUtilities.ShowProgress(UIUtilities.PercentageMaxSpectraToAnalysize(spectra == null ? 0 : spectra.Count));
                     // DoEvents lets the form repaint the progress bar before the blocking search
                     // begins, and again after it is hidden.
                     Application.DoEvents();
