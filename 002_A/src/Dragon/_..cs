@@ -450,7 +450,7 @@ namespace Dragon
 
                 if (selectPeak != null)
                 {
-                    if (AH.AZ(p.PeakGroup))
+                    if (AH.AZ(p.PeakGroup) == false)
                         continue;
 
                     groupSame = true;
@@ -708,7 +708,7 @@ namespace Dragon
 
                 if (selectPeak != null)
                 {
-                    if (AH.AZ(p.PeakGroup))
+                    if (AH.AZ(p.PeakGroup) == false)
                         continue;
 
                     groupSame = true;
