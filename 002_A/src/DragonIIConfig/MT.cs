@@ -121,8 +121,8 @@ namespace A
         }
 
         /// <summary>
-        /// Parses VU as a number: 0 disables all six buttons, 1 to 5 enable all six. A failed parse
-        /// gives 0, and 6 or any other value matches no case and leaves the Enabled state as it
+        /// Parses VU as a number: 0 disables all six buttons, 1 to 6 enable all six. A failed parse
+        /// gives 0, and any other value matches no case and leaves the Enabled state as it
         /// was.
         /// </summary>
         private void GLZ()
@@ -172,6 +172,7 @@ namespace A
                     WH.Enabled = true;
                     break;
                 case 5:
+                case 6:
                     PH.Enabled = true;
                     SH.Enabled = true;
                     AH.Enabled = true;
