@@ -74,6 +74,7 @@ namespace DragonIIDHA
 				if (string.IsNullOrEmpty(tmpComp.Group)) { continue; }
 				if (DhaComponent.ExcludeFromBromine(tmpComp.Group)) { continue; }
 				if (double.IsNaN(tmpComp.MassPercent)) { continue; }
+				if (tmpComp.component == null) { continue; }
 				if (double.IsNaN(tmpComp.component.MolecularWeight)) { continue; }
 				// DBE writes back into the shared component, so a NaN or 0 stays at 1 for later
 				// users of that component.
