@@ -34,10 +34,10 @@ namespace DragonIIDHA
             if (string.IsNullOrEmpty(tempValue))
             {
                 var tempQuestion = Messages.NotesMessageQuestion;
-                // For an empty note the question is shown, but whatever the answer, nothing is
+                // For an empty note the question is shown; unless the answer is Yes, nothing is
                 // saved and the save colour is left unchanged.
                 DialogResult result = MessageBox.Show(tempQuestion, global.MessageBoxTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                return;
+                if (result != DialogResult.Yes) return;
             }
             LibraryData.SaveNotes(tempValue);
             // Resetting the save colour marks the note as saved; TxrbMessageTextChanged sets it

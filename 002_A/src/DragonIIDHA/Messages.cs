@@ -5,7 +5,7 @@ namespace DragonIIDHA
     /// </summary>
     public static class Messages
     {
-        public const string NotesMessageQuestion = "The note is empty and is not saved. Keep the note as it was?";
+        public const string NotesMessageQuestion = "The note is empty. Save it and clear the earlier note?";
         public const string LibraryEditNotesMessageSaved = "The library notes have been saved.";
         public const string ButtonClose = "Close";
         public const string FormHistoryTitle = "History";
