@@ -204,8 +204,8 @@ namespace DragonIIDHA
 
         }
         /// <summary>
-        /// Even with this name, the method copies the file with overwrite, in the same way as the
-        /// copy method above, and deletes nothing.
+        /// Deletes the file of the same name from the desktop folder chosen in the same way as the
+        /// copy method above.
         /// </summary>
         public static void DeleteFileFromUsereDesktopIMP(string sFileFullPath)
         {
@@ -227,7 +227,14 @@ namespace DragonIIDHA
 
             string DestinationFilePath = Path.Combine(DesktopDirectory, sFileName);
 
-            CopyFileProMyIMP(sFileFullPath, DestinationFilePath);
+            try
+            {
+                if (File.Exists(DestinationFilePath)) File.Delete(DestinationFilePath);
+            }
+            catch (Exception exp)
+            {
+                Console.WriteLine(exp);
+            }
 
         }
         public static void CreateAndWriteTextFileInMyMachineIMP(string sFilePath, StringBuilder sText)
