@@ -1560,7 +1560,7 @@ namespace DragonIIDHA
             // only when it occurs twice or more. The match ignores case.
             foreach (DataGridViewRow gridViewRow in this.componentGridView.Rows)
             {
-                if (gridViewRow.Cells[(Int32)GridColumnPositions.ComponentName].Value.ToString().ToUpper() == cellValue.ToUpper()) 
+                if (Convert.ToString(gridViewRow.Cells[(Int32)GridColumnPositions.ComponentName].Value).ToUpper() == cellValue.ToUpper()) 
                 {
                     occursIn = occursIn + 1;
                 }
@@ -1582,7 +1582,7 @@ namespace DragonIIDHA
             {
                 // The match is on the text form of the value, so 600 and 600.0 count as different
                 // values.
-                if (gridViewRow.Cells[(Int32)GridColumnPositions.AverageRI].Value.ToString() == cellValue) 
+                if (Convert.ToString(gridViewRow.Cells[(Int32)GridColumnPositions.AverageRI].Value) == cellValue) 
                 {
                     if (gridViewRow.Cells[(Int32)GridColumnPositions.Active].Value.ToString().ToUpper() == WC.String_176_Write()) 
                         occursIn = occursIn + 1;
