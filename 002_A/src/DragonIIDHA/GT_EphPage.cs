@@ -189,7 +189,7 @@ namespace DragonIIDHA
             this.DeleteOptionButton.Name = "RestorePrivateDataButton";
             this.DeleteOptionButton.Size = new Size(124, 46);
             this.DeleteOptionButton.TabIndex = 6;
-            this.DeleteOptionButton.Text = "Restore";
+            this.DeleteOptionButton.Text = "Delete";
             this.DeleteOptionButton.TextImageRelation = TextImageRelation.ImageBeforeText;
             this.DeleteOptionButton.UseVisualStyleBackColor = false;
             this.DeleteOptionButton.Click += new EventHandler(this.DeleteOptionButton_Click);
