@@ -140,11 +140,11 @@ namespace DragonIIDHA
                 // With oxy, peaks stop after the oxygenate peak, so that peak is still included.
                 if (oxy && (indexOfLastIdentifiedPeak > -1))
                 {
-                    if (indexOfPeak == indexOfLastIdentifiedPeak + 1) { break; }
+                    if (indexOfPeak > indexOfLastIdentifiedPeak) { break; }
                 }
 
                 // With pip alone, peaks stop before the first unidentified peak.
-                if (pip && (!oxy) && (indexOfPeak == indexOfLastIdentifiedPeak)) { break; }
+                if (pip && (!oxy) && (indexOfLastIdentifiedPeak > -1) && (indexOfPeak >= indexOfLastIdentifiedPeak)) { break; }
 
                 BasicComponentResult collectComponent = new BasicComponentResult();
 
@@ -295,7 +295,7 @@ namespace DragonIIDHA
 		{
 			int index = -1;
 			ChromatogramResults chromatogramResults = new ChromatogramResults();
-			if (chromatogramResults.Chromatogram.Count == 0) { return index; }
+			if ((chromatogramResults.Chromatogram == null) || (chromatogramResults.Chromatogram.Count == 0)) { return index; }
 
 			int peakIndex = -1;
 			foreach (UnknownPeakResult peak in chromatogramResults.Chromatogram)
@@ -330,7 +330,7 @@ namespace DragonIIDHA
 		{
 			int index = -1;
 			ChromatogramResults chromatogramResults = new ChromatogramResults();
-			if (chromatogramResults.Chromatogram.Count == 0) { return index; }
+			if ((chromatogramResults.Chromatogram == null) || (chromatogramResults.Chromatogram.Count == 0)) { return index; }
 
 			index = chromatogramResults.Chromatogram.FindIndex(p => p.Group.ToUpper() == StringTable.Get(15033));
 			return index;
