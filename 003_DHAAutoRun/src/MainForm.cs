@@ -335,19 +335,20 @@ namespace DHAAutoRun
                                     {
                                         // Copy does not overwrite, so a file with the same name
                                         // already in today's folder makes this throw. The catch
-                                        // only logs it, and the folder deletion below still runs.
+                                        // logs it and returns, so the source folder is kept.
                                         File.Copy(sampleCdf, destFile);
                                     }
                                     catch (Exception)
                                     {
                                         Messages.WriteToLog("An error was encountered while attempting to copy file: " + sampleCdf + " to file: " + destFile, false);
+                                        return;
                                     }
 
                                     // after copying the CDF file delete all of the folder and files in the AIA\DAD1_A folder
                                     try
                                     {
                                         // The whole input folder goes, including every other file
-                                        // in it, whether or not the copy above succeeded.
+                                        // in it, once the copy above has succeeded.
                                         Directory.Delete(inputFolder, true);
                                     }
                                     catch (Exception)
