@@ -2777,9 +2777,8 @@ namespace A
         }
 
         /// <summary>
-        /// Inserts a peak into the current H list so that it stays ordered by retention time. In
-        /// the single-entry case, a peak with a time equal to the existing entry is neither
-        /// inserted nor appended, so it is silently dropped.
+        /// Inserts a peak into the current H list so that it stays ordered by retention time. A
+        /// peak with a time equal to an existing entry goes after it.
         /// </summary>
         public static void FT(UU _pkitem)
         {
@@ -2797,7 +2796,7 @@ namespace A
                     bool flag4 = mZ.H.Count == 1;
                     if (flag4)
                     {
-                        bool flag5 = _pkitem.RetentionTime > mZ.H[0].RetentionTime;
+                        bool flag5 = _pkitem.RetentionTime >= mZ.H[0].RetentionTime;
                         if (flag5)
                         {
                             mZ.H.Add(_pkitem);
@@ -3066,8 +3065,7 @@ namespace A
         }
 
         /// <summary>
-        /// Ordered insertion into the QU H list, with the same rules as FT, including a silent drop
-        /// of a peak whose time equals a single existing entry.
+        /// Ordered insertion into the QU H list, with the same rules as FT.
         /// </summary>
         public static void XT(UU _pkitem)
         {
@@ -3082,7 +3080,7 @@ namespace A
             }
             else if (qu.H.Count == 1)
             {
-                if (_pkitem.RetentionTime > qu.H[0].RetentionTime)
+                if (_pkitem.RetentionTime >= qu.H[0].RetentionTime)
                 {
                     qu.H.Add(_pkitem);
                 }
