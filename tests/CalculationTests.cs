@@ -71,6 +71,7 @@ namespace Tests
                 Row("1-Hexene", "O60", 2, 2, 1, 84.16),
                 Row("Toluene", "A70", 12.5, 10, 4, 92.14),
                 Row("n-Hexane", "P60", 5, 5, 0, 86.18),
+                new BC { Name = "Unassigned", Group = "O70", MassPercent = 1 },
             };
 
             Assert.Equal(3.8, new BromineNumberCalculation(results).BromineNumber);

@@ -101,6 +101,14 @@ namespace Tests
             Assert.False(Directory.Exists(_data));
             // The program joins the dated folder with a backslash, as on Windows.
             Assert.Equal(new[] { "DEFAULT", copy, "AUTO", "2", "Office Printer" }, Array.ConvertAll(DhaArgs, a => a.Replace('\\', '/')));
+
+            // A second run of the same name today cannot be archived: its folder is kept and DHA is not started.
+            File.Delete(_argsFile);
+            Directory.CreateDirectory(_data);
+            Cdf("run.cdf", DateTime.Now);
+            Run("\"" + _data + "\"");
+            Assert.True(File.Exists(Path.Combine(_data, "run.cdf")));
+            Assert.Null(DhaArgs);
         }
 
         [Fact]

@@ -36,6 +36,18 @@ namespace Tests
 
             Assert.Equal(9, DIIDHA.FormulaTools.Evaluate("C10-C1", values, ref outcome));
             Assert.Equal(DIIDHA.DIIDHAConstants.General.NullValue, DIIDHA.FormulaTools.Evaluate("C10*", values, ref outcome));
+
+            // Script names keep their case, and values keep a point under a comma culture.
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                Assert.Equal(3, DIIDHA.FormulaTools.Evaluate("Math.max(c1, 0.5) * 2", new Dictionary<string, double> { { "C1", 1.5 } }, ref outcome));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
 
         [Fact]

@@ -75,6 +75,13 @@ namespace Tests
             Assert.Equal("-1", dha.Output_LegacyFormat);
             Assert.Equal("NONE", dha.InternalStd_Name);
             Assert.Equal(0, dha.Components.Get_Count());
+
+            // A reload resets what the earlier file or the user set.
+            dha.InternalStd_Name = "Toluene";
+            dha.Location = "Lab 2";
+            Assert.Equal(S_OK, dha.OpenFile(Data("sample.cdf"), true));
+            Assert.Equal("NONE", dha.InternalStd_Name);
+            Assert.Equal("", dha.Location);
         }
 
         [Fact]

@@ -62,6 +62,7 @@ namespace Tests
 
             new DZ(new QU()).Z(Path.Combine(Data, "sample.dha"));
             Assert.True(Dragon.MainFormProcesses.Reference1Loaded());
+            Assert.Equal(10, NZ.IE(), 3); // 600 points 0.1 s apart
             NZ.PT();
         }
 
