@@ -79,18 +79,15 @@ namespace A
             List<UU> list2 = null;
             // Only one of these three comparisons is expected to match. If none matches, list2
             // stays null and the overlay loop below throws on list2.Count.
-            bool flag = (int)_CT == GC.T(139076);
-            if (flag)
+            if ((int)_CT == GC.T(139076))
             {
                 list2 = NZ.UT();
             }
-            bool flag2 = (int)_CT == GC.T(139080);
-            if (flag2)
+            if ((int)_CT == GC.T(139080))
             {
                 list2 = global::A.XZ.P();
             }
-            bool flag3 = (int)_CT == GC.T(139084);
-            if (flag3)
+            if ((int)_CT == GC.T(139084))
             {
                 list2 = global::A.UE.DK();
             }
@@ -431,13 +428,11 @@ namespace A
             // is overwritten.
             for (int i = 0; i < list2.Count; i++)
             {
-                bool flag4 = list2[i].Group != null && list2[i].Group.StartsWith(WC.E(2755));
-                if (flag4)
+                if (list2[i].Group != null && list2[i].Group.StartsWith(WC.E(2755)))
                 {
                     foreach (UU item57 in list)
                     {
-                        bool flag5 = item57.Group == list2[i].Group;
-                        if (flag5)
+                        if (item57.Group == list2[i].Group)
                         {
                             item57.Name = list2[i].Name;
                             item57.RetentionTime = list2[i].RetentionTime;
@@ -457,8 +452,7 @@ namespace A
             // area, and only those whose area is NaN are dropped.
             for (int j = list.Count - 1; j >= 0; j--)
             {
-                bool flag6 = double.IsNaN(list[j].Area);
-                if (flag6)
+                if (double.IsNaN(list[j].Area))
                 {
                     list.RemoveAt(j);
                 }
@@ -809,18 +803,15 @@ namespace A
         public static List<UU> RZ(VD.TI _CT)
         {
             List<UU> list = null;
-            bool flag = (int)_CT == GC.T(140740);
-            if (flag)
+            if ((int)_CT == GC.T(140740))
             {
                 list = global::A.UE.DK();
             }
-            bool flag2 = (int)_CT == GC.T(140744);
-            if (flag2)
+            if ((int)_CT == GC.T(140744))
             {
                 list = NZ.UT();
             }
-            bool flag3 = (int)_CT == GC.T(140748);
-            if (flag3)
+            if ((int)_CT == GC.T(140748))
             {
                 list = global::A.XZ.P();
             }
@@ -832,8 +823,7 @@ namespace A
             }
             else
             {
-                bool flag5 = list.Count < GC.T(140752);
-                if (flag5)
+                if (list.Count < GC.T(140752))
                 {
                     result = null;
                 }
@@ -842,11 +832,9 @@ namespace A
                     List<string> list2 = new List<string>();
                     foreach (UU uu in list)
                     {
-                        bool flag7 = uu.Name.ToUpper() == WC.E(2914);
-                        if (!flag7)
+                        if (uu.Name.ToUpper() != WC.E(2914))
                         {
-                            bool flag8 = AH.LE(uu.Group);
-                            if (!flag8)
+                            if (!AH.LE(uu.Group))
                             {
                                 int num = 0;
                                 foreach (UU uu2 in list)
@@ -855,17 +843,14 @@ namespace A
                                     // collection loop below matches names exactly. A duplicate
                                     // that differs only in case is counted here but is not
                                     // returned.
-                                    bool flag9 = uu.Name.ToUpper() == uu2.Name.ToUpper();
-                                    if (flag9)
+                                    if (uu.Name.ToUpper() == uu2.Name.ToUpper())
                                     {
                                         num++;
-                                        bool flag10 = num > GC.T(140764);
-                                        if (flag10)
+                                        if (num > GC.T(140764))
                                         {
                                             // This check keeps each duplicated name in list2 only
                                             // once, however many extra occurrences it has.
-                                            bool flag11 = list2.Contains(uu.Name);
-                                            if (flag11)
+                                            if (list2.Contains(uu.Name))
                                             {
                                                 continue;
                                             }
@@ -876,8 +861,7 @@ namespace A
                             }
                         }
                     }
-                    bool flag13 = list2.Count == 0;
-                    if (flag13)
+                    if (list2.Count == 0)
                     {
                         result = null;
                     }
@@ -891,8 +875,7 @@ namespace A
                             string name = item;
                             foreach (UU uu3 in list)
                             {
-                                bool flag14 = uu3.Name == name;
-                                if (flag14)
+                                if (uu3.Name == name)
                                 {
                                     list3.Add(uu3);
                                 }
@@ -914,8 +897,7 @@ namespace A
             for (int i = 1; i < _list.Count; i++)
             {
                 UU result = _list[i - 1];
-                bool flag = _list[i] == _Current;
-                if (flag)
+                if (_list[i] == _Current)
                 {
                     return result;
                 }
@@ -932,8 +914,7 @@ namespace A
             for (int i = 0; i < _list.Count - 1; i++)
             {
                 UU result = _list[i + 1];
-                bool flag = _list[i] == _Current;
-                if (flag)
+                if (_list[i] == _Current)
                 {
                     return result;
                 }
@@ -960,8 +941,7 @@ namespace A
             }
             else
             {
-                bool flag2 = _targetTime >= uu.RetentionTime - uu.Window && _targetTime <= uu.RetentionTime + uu.Window;
-                if (flag2)
+                if (_targetTime >= uu.RetentionTime - uu.Window && _targetTime <= uu.RetentionTime + uu.Window)
                 {
                     result = uu;
                 }
@@ -992,8 +972,7 @@ namespace A
             }
             else
             {
-                bool flag2 = uu.RetentionTime >= num && uu.RetentionTime <= num2;
-                if (flag2)
+                if (uu.RetentionTime >= num && uu.RetentionTime <= num2)
                 {
                     result = uu;
                 }
@@ -1017,19 +996,16 @@ namespace A
             for (int i = 0; i < _list.Count; i++)
             {
                 UU uu = _list[i];
-                bool flag = uu.RetentionTime >= min && uu.RetentionTime <= max;
-                if (flag)
+                if (uu.RetentionTime >= min && uu.RetentionTime <= max)
                 {
-                    bool flag2 = uu.Area > _min;
-                    if (flag2)
+                    if (uu.Area > _min)
                     {
                         list.Add(uu);
                     }
                 }
                 // Stopping at the first peak past the window assumes the list is sorted by
                 // ascending retention time. On an unsorted list, later matches are missed.
-                bool flag3 = uu.RetentionTime > max;
-                if (flag3)
+                if (uu.RetentionTime > max)
                 {
                     break;
                 }
@@ -1042,8 +1018,7 @@ namespace A
             }
             else
             {
-                bool flag5 = list.Count == 1;
-                if (flag5)
+                if (list.Count == 1)
                 {
                     result2 = list[0];
                 }
@@ -1055,8 +1030,7 @@ namespace A
                     double num = GC.I(140844);
                     foreach (UU uu3 in list)
                     {
-                        bool flag6 = uu3.Area > num;
-                        if (flag6)
+                        if (uu3.Area > num)
                         {
                             uu2 = uu3;
                             num = uu3.Area;
@@ -1081,8 +1055,7 @@ namespace A
             double _max = GC.I(140868);
             // The first band is closed at both ends and the later bands are open at the bottom, so
             // a value on a shared boundary belongs to the lower band.
-            bool flag = _RI2 >= GC.I(140876) && _RI2 <= GC.I(140884);
-            if (flag)
+            if (_RI2 >= GC.I(140876) && _RI2 <= GC.I(140884))
             {
                 num = GC.I(140900);
                 _min = _RI2 - num;
@@ -1090,8 +1063,7 @@ namespace A
             }
             else
             {
-                bool flag2 = _RI2 > GC.I(140908) && _RI2 <= GC.I(140916);
-                if (flag2)
+                if (_RI2 > GC.I(140908) && _RI2 <= GC.I(140916))
                 {
                     num = GC.I(140932);
                     _min = _RI2 - num;
@@ -1099,8 +1071,7 @@ namespace A
                 }
                 else
                 {
-                    bool flag3 = _RI2 > GC.I(140940) && _RI2 <= GC.I(140948);
-                    if (flag3)
+                    if (_RI2 > GC.I(140940) && _RI2 <= GC.I(140948))
                     {
                         num = GC.I(140964);
                         _min = _RI2 - num;
@@ -1108,8 +1079,7 @@ namespace A
                     }
                     else
                     {
-                        bool flag4 = _RI2 > GC.I(140972) && _RI2 <= GC.I(140980);
-                        if (flag4)
+                        if (_RI2 > GC.I(140972) && _RI2 <= GC.I(140980))
                         {
                             num = GC.I(140996);
                             _min = _RI2 - num;
@@ -1117,8 +1087,7 @@ namespace A
                         }
                         else
                         {
-                            bool flag5 = _RI2 > GC.I(141004) && _RI2 <= GC.I(141012);
-                            if (flag5)
+                            if (_RI2 > GC.I(141004) && _RI2 <= GC.I(141012))
                             {
                                 num = GC.I(141028);
                                 _min = _RI2 - num;
@@ -1126,8 +1095,7 @@ namespace A
                             }
                             else
                             {
-                                bool flag6 = _RI2 > GC.I(141036);
-                                if (flag6)
+                                if (_RI2 > GC.I(141036))
                                 {
                                     num = GC.I(141044);
                                     _min = _RI2 - num;
@@ -1148,8 +1116,7 @@ namespace A
             }
             else
             {
-                bool flag8 = uu.RI >= _min && uu.RI <= _max;
-                if (flag8)
+                if (uu.RI >= _min && uu.RI <= _max)
                 {
                     result = uu;
                 }
@@ -1176,17 +1143,14 @@ namespace A
             UU result = null;
             for (int i = 0; i < _list.Count; i++)
             {
-                bool flag2 = _list[i].RetentionTime < _retTime;
-                if (flag2)
+                if (_list[i].RetentionTime < _retTime)
                 {
-                    bool flag3 = _list[i].Name != WC.E(7893);
-                    if (flag3)
+                    if (_list[i].Name != WC.E(7893))
                     {
                         result = _list[i];
                     }
                 }
-                bool flag4 = _list[i].RetentionTime >= _retTime;
-                if (flag4)
+                if (_list[i].RetentionTime >= _retTime)
                 {
                     break;
                 }
@@ -1206,8 +1170,7 @@ namespace A
             int num2 = 0;
             foreach (UU uu in _list)
             {
-                bool flag = uu.Name.ToUpper() == _compName.ToUpper();
-                if (flag)
+                if (uu.Name.ToUpper() == _compName.ToUpper())
                 {
                     array[num2] = num;
                     num2++;
@@ -1233,16 +1196,14 @@ namespace A
             }
             else
             {
-                bool flag2 = nu.DHAObj.Peaks == null;
-                if (flag2)
+                if (nu.DHAObj.Peaks == null)
                 {
                     result = null;
                 }
                 else
                 {
                     int num = nu.DHAObj.PeakCount;
-                    bool flag3 = num <= GC.T(141260);
-                    if (flag3)
+                    if (num <= GC.T(141260))
                     {
                         result = null;
                     }
@@ -1278,22 +1239,19 @@ namespace A
             }
             else
             {
-                bool flag2 = _RetTime <= GC.I(141284);
-                if (flag2)
+                if (_RetTime <= GC.I(141284))
                 {
                     result = GC.T(141296);
                 }
                 else
                 {
-                    bool flag3 = _list == null;
-                    if (flag3)
+                    if (_list == null)
                     {
                         result = GC.T(141300);
                     }
                     else
                     {
-                        bool flag4 = _list.Count == 0;
-                        if (flag4)
+                        if (_list.Count == 0)
                         {
                             result = GC.T(141308);
                         }
@@ -1304,11 +1262,9 @@ namespace A
                                 // Entries with a NaN time are skipped rather than treated as a
                                 // match, so a reference removed by measurement does not stop the
                                 // search.
-                                bool flag5 = !double.IsNaN(_list[i - 1].RetentionTime);
-                                if (flag5)
+                                if (!double.IsNaN(_list[i - 1].RetentionTime))
                                 {
-                                    bool flag6 = _RetTime >= _list[i - 1].RetentionTime;
-                                    if (flag6)
+                                    if (_RetTime >= _list[i - 1].RetentionTime)
                                     {
                                         int count = AH.UZ(_list[i - 1].Group);
                                         return count + GC.T(141332);
@@ -1465,29 +1421,25 @@ namespace A
             }
             else
             {
-                bool flag2 = _list.Count == 0;
-                if (flag2)
+                if (_list.Count == 0)
                 {
                     result = GC.T(141772);
                 }
                 else
                 {
-                    bool flag3 = _compName == null;
-                    if (flag3)
+                    if (_compName == null)
                     {
                         result = GC.T(141776);
                     }
                     else
                     {
-                        bool flag4 = _compName.Length == 0;
-                        if (flag4)
+                        if (_compName.Length == 0)
                         {
                             result = GC.T(141784);
                         }
                         else
                         {
-                            bool flag5 = _compName == WC.E(7893);
-                            if (flag5)
+                            if (_compName == WC.E(7893))
                             {
                                 result = GC.T(141788);
                             }
@@ -1496,8 +1448,7 @@ namespace A
                                 // m.Name is upper-cased without a null check, so a peak with a
                                 // null name in the list throws here.
                                 int num = _list.FindIndex((UU m) => m.Name.ToUpper() == _compName.ToUpper());
-                                bool flag6 = num >= GC.T(141792);
-                                if (flag6)
+                                if (num >= GC.T(141792))
                                 {
                                     result = num;
                                 }
@@ -1527,22 +1478,19 @@ namespace A
             }
             else
             {
-                bool flag2 = _list.Count == 0;
-                if (flag2)
+                if (_list.Count == 0)
                 {
                     result = GC.T(141812);
                 }
                 else
                 {
-                    bool flag3 = _group == null;
-                    if (flag3)
+                    if (_group == null)
                     {
                         result = GC.T(141816);
                     }
                     else
                     {
-                        bool flag4 = _group.Length == 0;
-                        if (flag4)
+                        if (_group.Length == 0)
                         {
                             result = GC.T(141824);
                         }
@@ -1550,11 +1498,9 @@ namespace A
                         {
                             for (int i = 0; i < _list.Count; i++)
                             {
-                                bool flag5 = _list[i].Group != null;
-                                if (flag5)
+                                if (_list[i].Group != null)
                                 {
-                                    bool flag6 = _list[i].Group.ToUpper() == _group.ToUpper();
-                                    if (flag6)
+                                    if (_list[i].Group.ToUpper() == _group.ToUpper())
                                     {
                                         return i;
                                     }
@@ -1582,22 +1528,19 @@ namespace A
             }
             else
             {
-                bool flag2 = _list.Count == 0;
-                if (flag2)
+                if (_list.Count == 0)
                 {
                     result = GC.T(141848);
                 }
                 else
                 {
-                    bool flag3 = _compName == null;
-                    if (flag3)
+                    if (_compName == null)
                     {
                         result = GC.T(141852);
                     }
                     else
                     {
-                        bool flag4 = _compName.Length == 0;
-                        if (flag4)
+                        if (_compName.Length == 0)
                         {
                             result = GC.T(141860);
                         }
@@ -1625,36 +1568,31 @@ namespace A
             }
             else
             {
-                bool flag2 = _list.Count == 0;
-                if (flag2)
+                if (_list.Count == 0)
                 {
                     result = GC.T(141872);
                 }
                 else
                 {
-                    bool flag3 = double.IsNaN(_retTime);
-                    if (flag3)
+                    if (double.IsNaN(_retTime))
                     {
                         result = GC.T(141876);
                     }
                     else
                     {
-                        bool flag4 = _retTime <= GC.I(141880);
-                        if (flag4)
+                        if (_retTime <= GC.I(141880))
                         {
                             result = GC.T(141892);
                         }
                         else
                         {
-                            bool flag5 = double.IsNaN(_window);
-                            if (flag5)
+                            if (double.IsNaN(_window))
                             {
                                 result = GC.T(141896);
                             }
                             else
                             {
-                                bool flag6 = _window < GC.I(141900);
-                                if (flag6)
+                                if (_window < GC.I(141900))
                                 {
                                     result = GC.T(141908);
                                 }
@@ -1665,13 +1603,11 @@ namespace A
                                     int num3 = 0;
                                     foreach (UU uu in _list)
                                     {
-                                        bool flag7 = uu.RetentionTime >= num && uu.RetentionTime <= num2;
-                                        if (flag7)
+                                        if (uu.RetentionTime >= num && uu.RetentionTime <= num2)
                                         {
                                             num3++;
                                         }
-                                        bool flag8 = uu.RetentionTime > num2;
-                                        if (flag8)
+                                        if (uu.RetentionTime > num2)
                                         {
                                             break;
                                         }
@@ -1766,8 +1702,7 @@ namespace A
             else
             {
                 int num = UU.PZ(_list, _name);
-                bool flag = num < GC.T(141988);
-                if (flag)
+                if (num < GC.T(141988))
                 {
                     result = GC.T(141992) != 0;
                 }
@@ -1793,8 +1728,7 @@ namespace A
             }
             else
             {
-                bool flag2 = _group.EndsWith(WC.E(6479));
-                if (flag2)
+                if (_group.EndsWith(WC.E(6479)))
                 {
                     result = GC.T(142000) != 0;
                 }
@@ -1821,30 +1755,26 @@ namespace A
             }
             else
             {
-                bool flag2 = mZ.F == null;
-                if (flag2)
+                if (mZ.F == null)
                 {
                     result = GC.T(142012) != 0;
                 }
                 else
                 {
-                    bool flag3 = mZ.F.Count == 0;
-                    if (flag3)
+                    if (mZ.F.Count == 0)
                     {
                         result = GC.T(142020) != 0;
                     }
                     else
                     {
                         List<UU> list = global::A.UE.KK();
-                        bool flag4 = list == null;
-                        if (flag4)
+                        if (list == null)
                         {
                             result = GC.T(142024) != 0;
                         }
                         else
                         {
-                            bool flag5 = list.Count == 0;
-                            if (flag5)
+                            if (list.Count == 0)
                             {
                                 result = GC.T(142032) != 0;
                             }
@@ -1852,8 +1782,7 @@ namespace A
                             {
                                 foreach (UU uu in list)
                                 {
-                                    bool flag6 = uu.Group.ToUpper() == _group.ToUpper();
-                                    if (flag6)
+                                    if (uu.Group.ToUpper() == _group.ToUpper())
                                     {
                                         return GC.T(142036) != 0;
                                     }
@@ -1882,30 +1811,26 @@ namespace A
             }
             else
             {
-                bool flag2 = component.F == null;
-                if (flag2)
+                if (component.F == null)
                 {
                     result = GC.T(142048) != 0;
                 }
                 else
                 {
-                    bool flag3 = component.F.Count == 0;
-                    if (flag3)
+                    if (component.F.Count == 0)
                     {
                         result = GC.T(142056) != 0;
                     }
                     else
                     {
                         List<UU> list = NZ.NT();
-                        bool flag4 = list == null;
-                        if (flag4)
+                        if (list == null)
                         {
                             result = GC.T(142060) != 0;
                         }
                         else
                         {
-                            bool flag5 = list.Count == 0;
-                            if (flag5)
+                            if (list.Count == 0)
                             {
                                 result = GC.T(142068) != 0;
                             }
@@ -1913,8 +1838,7 @@ namespace A
                             {
                                 foreach (UU uu in list)
                                 {
-                                    bool flag6 = uu.Group.ToUpper() == _group.ToUpper();
-                                    if (flag6)
+                                    if (uu.Group.ToUpper() == _group.ToUpper())
                                     {
                                         return GC.T(142072) != 0;
                                     }
@@ -1943,8 +1867,7 @@ namespace A
             }
             else
             {
-                bool flag2 = _list.Count == 0;
-                if (flag2)
+                if (_list.Count == 0)
                 {
                     result2 = result;
                 }
@@ -1952,8 +1875,7 @@ namespace A
                 {
                     for (int i = 1; i < _list.Count; i++)
                     {
-                        bool flag3 = _list[i - 1].RetentionTime >= _list[i].RetentionTime;
-                        if (flag3)
+                        if (_list[i - 1].RetentionTime >= _list[i].RetentionTime)
                         {
                             result = GC.T(142100) != 0;
                             break;
@@ -1980,15 +1902,13 @@ namespace A
             }
             else
             {
-                bool flag2 = _compName == null;
-                if (flag2)
+                if (_compName == null)
                 {
                     result = GC.I(142180);
                 }
                 else
                 {
-                    bool flag3 = _compName.Length == 0;
-                    if (flag3)
+                    if (_compName.Length == 0)
                     {
                         result = GC.I(142192);
                     }
@@ -1997,11 +1917,9 @@ namespace A
                         int i = 0;
                         while (i < _Results.Count)
                         {
-                            bool flag4 = _Results[i].Group == null;
-                            if (!flag4)
+                            if (_Results[i].Group != null)
                             {
-                                bool flag5 = _Results[i].Group.ToUpper() == _compName.ToUpper();
-                                if (flag5)
+                                if (_Results[i].Group.ToUpper() == _compName.ToUpper())
                                 {
                                     return _Results[i].RetentionTime;
                                 }
@@ -2046,22 +1964,19 @@ namespace A
             }
             else
             {
-                bool flag2 = double.IsNaN(_retTime);
-                if (flag2)
+                if (double.IsNaN(_retTime))
                 {
                     result = GC.I(142244);
                 }
                 else
                 {
-                    bool flag3 = double.IsNaN(_x1);
-                    if (flag3)
+                    if (double.IsNaN(_x1))
                     {
                         result = GC.I(142252);
                     }
                     else
                     {
-                        bool flag4 = double.IsNaN(_x2);
-                        if (flag4)
+                        if (double.IsNaN(_x2))
                         {
                             result = GC.I(142260);
                         }
@@ -2105,33 +2020,28 @@ namespace A
             }
             else
             {
-                bool flag2 = (int)_CT == GC.T(142312);
-                if (flag2)
+                if ((int)_CT == GC.T(142312))
                 {
                     result = GC.I(142316);
                 }
                 else
                 {
                     List<UU> list = new List<UU>();
-                    bool flag3 = (int)_CT == GC.T(142324);
-                    if (flag3)
+                    if ((int)_CT == GC.T(142324))
                     {
                         list = NZ.JT();
                     }
-                    bool flag4 = (int)_CT == GC.T(142328);
-                    if (flag4)
+                    if ((int)_CT == GC.T(142328))
                     {
                         list = global::A.UE.NK();
                     }
-                    bool flag5 = list == null;
-                    if (flag5)
+                    if (list == null)
                     {
                         result = GC.I(142332);
                     }
                     else
                     {
-                        bool flag6 = list.Count == 0;
-                        if (flag6)
+                        if (list.Count == 0)
                         {
                             result = GC.I(142344);
                         }
@@ -2140,16 +2050,14 @@ namespace A
                             double num;
                             double num2;
                             int num3 = UU.GZ(_RetTime, list);
-                            bool flag7 = num3 != GC.T(142376);
-                            if (flag7)
+                            if (num3 != GC.T(142376))
                             {
                                 num = UU.KE(list, WC.E(2755) + (num3 - GC.T(142384)).ToString());
                                 num2 = UU.KE(list, WC.E(2755) + num3.ToString());
                                 // Both anchors must lie above the configured floor. KE returns a
                                 // sentinel when a group is missing, and this check keeps that
                                 // sentinel out of the logarithm.
-                                bool flag8 = num > GC.I(142388) && num2 > GC.I(142396);
-                                if (flag8)
+                                if (num > GC.I(142388) && num2 > GC.I(142396))
                                 {
                                     result = UU.YE(num3, _RetTime, num, num2);
                                 }
@@ -2193,33 +2101,28 @@ namespace A
             }
             else
             {
-                bool flag2 = (int)_CT == GC.T(142448);
-                if (flag2)
+                if ((int)_CT == GC.T(142448))
                 {
                     result = GC.I(142452);
                 }
                 else
                 {
                     List<UU> list = new List<UU>();
-                    bool flag3 = (int)_CT == GC.T(142460);
-                    if (flag3)
+                    if ((int)_CT == GC.T(142460))
                     {
                         list = NZ.JT();
                     }
-                    bool flag4 = (int)_CT == GC.T(142464);
-                    if (flag4)
+                    if ((int)_CT == GC.T(142464))
                     {
                         list = global::A.UE.NK();
                     }
-                    bool flag5 = list == null;
-                    if (flag5)
+                    if (list == null)
                     {
                         result = GC.I(142468);
                     }
                     else
                     {
-                        bool flag6 = list.Count == 0;
-                        if (flag6)
+                        if (list.Count == 0)
                         {
                             result = GC.I(142480);
                         }
@@ -2228,13 +2131,11 @@ namespace A
                             double num;
                             double num2;
                             int num3 = UU.JZ(_RI);
-                            bool flag7 = num3 != GC.T(142504);
-                            if (flag7)
+                            if (num3 != GC.T(142504))
                             {
                                 num = UU.KE(list, WC.E(2755) + (num3 - GC.T(142512)).ToString());
                                 num2 = UU.KE(list, WC.E(2755) + num3.ToString());
-                                bool flag8 = num > GC.I(142516) && num2 > GC.I(142524);
-                                if (flag8)
+                                if (num > GC.I(142516) && num2 > GC.I(142524))
                                 {
                                     result = UU.CalculateRetentionTime(num3, _RI, num, num2);
                                 }
@@ -2268,30 +2169,26 @@ namespace A
             }
             else
             {
-                bool flag2 = _list.Count == 0;
-                if (flag2)
+                if (_list.Count == 0)
                 {
                     result = GC.I(142564);
                 }
                 else
                 {
-                    bool flag3 = _compName == null;
-                    if (flag3)
+                    if (_compName == null)
                     {
                         result = GC.I(142572);
                     }
                     else
                     {
-                        bool flag4 = _compName.Length == 0;
-                        if (flag4)
+                        if (_compName.Length == 0)
                         {
                             result = GC.I(142584);
                         }
                         else
                         {
                             int num = _list.FindIndex((UU m) => m.Name.ToUpper() == _compName.ToUpper());
-                            bool flag5 = num < GC.T(142592);
-                            if (flag5)
+                            if (num < GC.T(142592))
                             {
                                 result = GC.I(142596);
                             }
@@ -2322,36 +2219,31 @@ namespace A
             }
             else
             {
-                bool flag2 = _list.Count == 0;
-                if (flag2)
+                if (_list.Count == 0)
                 {
                     defaultPeakWindow = UU.DefaultPeakWindow;
                 }
                 else
                 {
-                    bool flag3 = double.IsNaN(_retTime);
-                    if (flag3)
+                    if (double.IsNaN(_retTime))
                     {
                         defaultPeakWindow = UU.DefaultPeakWindow;
                     }
                     else
                     {
-                        bool flag4 = _retTime <= GC.I(142608);
-                        if (flag4)
+                        if (_retTime <= GC.I(142608))
                         {
                             defaultPeakWindow = UU.DefaultPeakWindow;
                         }
                         else
                         {
-                            bool flag5 = double.IsNaN(_window);
-                            if (flag5)
+                            if (double.IsNaN(_window))
                             {
                                 defaultPeakWindow = UU.DefaultPeakWindow;
                             }
                             else
                             {
-                                bool flag6 = _window < GC.I(142620);
-                                if (flag6)
+                                if (_window < GC.I(142620))
                                 {
                                     defaultPeakWindow = UU.DefaultPeakWindow;
                                 }
@@ -2362,22 +2254,18 @@ namespace A
                                     double num3 = GC.I(142628);
                                     foreach (UU uu in _list)
                                     {
-                                        bool flag7 = uu.RetentionTime >= num && uu.RetentionTime <= num2;
-                                        if (flag7)
+                                        if (uu.RetentionTime >= num && uu.RetentionTime <= num2)
                                         {
-                                            bool flag8 = Math.Round(_retTime, GC.T(142644)) == Math.Round(uu.RetentionTime, GC.T(142648));
-                                            if (flag8)
+                                            if (Math.Round(_retTime, GC.T(142644)) == Math.Round(uu.RetentionTime, GC.T(142648)))
                                             {
                                                 continue;
                                             }
-                                            bool flag9 = Math.Abs(_retTime - uu.RetentionTime) < num3;
-                                            if (flag9)
+                                            if (Math.Abs(_retTime - uu.RetentionTime) < num3)
                                             {
                                                 num3 = Math.Abs(_retTime - uu.RetentionTime);
                                             }
                                         }
-                                        bool flag10 = uu.RetentionTime > num2;
-                                        if (flag10)
+                                        if (uu.RetentionTime > num2)
                                         {
                                             break;
                                         }
@@ -2385,22 +2273,19 @@ namespace A
                                     // If the running minimum still equals its initial configured
                                     // value, no neighbour changed it and the caller's window is
                                     // returned unchanged.
-                                    bool flag11 = num3 == GC.I(142652);
-                                    if (flag11)
+                                    if (num3 == GC.I(142652))
                                     {
                                         defaultPeakWindow = _window;
                                     }
                                     else
                                     {
-                                        bool flag12 = num3 > UU.DefaultPeakWindow;
-                                        if (flag12)
+                                        if (num3 > UU.DefaultPeakWindow)
                                         {
                                             defaultPeakWindow = UU.DefaultPeakWindow;
                                         }
                                         else
                                         {
-                                            bool flag13 = num3 < GC.I(142660);
-                                            if (flag13)
+                                            if (num3 < GC.I(142660))
                                             {
                                                 defaultPeakWindow = UU.DefaultPeakWindow;
                                             }
@@ -2437,18 +2322,15 @@ namespace A
             else
             {
                 UU uu = new UU();
-                bool flag2 = (int)_CT == GC.T(142688);
-                if (flag2)
+                if ((int)_CT == GC.T(142688))
                 {
                     uu = UU.EZ();
                 }
-                bool flag3 = (int)_CT == GC.T(142692);
-                if (flag3)
+                if ((int)_CT == GC.T(142692))
                 {
                     uu = UU.ZZ();
                 }
-                bool flag4 = uu == null;
-                if (flag4)
+                if (uu == null)
                 {
                     result = GC.I(142696);
                 }
@@ -2484,15 +2366,13 @@ namespace A
             else
             {
                 List<UU> list = CD.KN();
-                bool flag2 = list == null;
-                if (flag2)
+                if (list == null)
                 {
                     result = num;
                 }
                 else
                 {
-                    bool flag3 = list.Count < 2;
-                    if (flag3)
+                    if (list.Count < 2)
                     {
                         result = num;
                     }
@@ -2500,43 +2380,37 @@ namespace A
                     {
                         UU uu = list[list.Count - 1];
                         UU uu2 = list[list.Count - 2];
-                        bool flag4 = uu == null;
-                        if (flag4)
+                        if (uu == null)
                         {
                             result = num;
                         }
                         else
                         {
-                            bool flag5 = uu2 == null;
-                            if (flag5)
+                            if (uu2 == null)
                             {
                                 result = num;
                             }
                             else
                             {
-                                bool flag6 = double.IsNaN(uu.RetentionTime);
-                                if (flag6)
+                                if (double.IsNaN(uu.RetentionTime))
                                 {
                                     result = num;
                                 }
                                 else
                                 {
-                                    bool flag7 = double.IsNaN(uu2.RetentionTime);
-                                    if (flag7)
+                                    if (double.IsNaN(uu2.RetentionTime))
                                     {
                                         result = num;
                                     }
                                     else
                                     {
-                                        bool flag8 = double.IsNaN(uu.RI);
-                                        if (flag8)
+                                        if (double.IsNaN(uu.RI))
                                         {
                                             result = num;
                                         }
                                         else
                                         {
-                                            bool flag9 = double.IsNaN(uu2.RI);
-                                            if (flag9)
+                                            if (double.IsNaN(uu2.RI))
                                             {
                                                 result = num;
                                             }
@@ -2574,43 +2448,37 @@ namespace A
             }
             else
             {
-                bool flag2 = _RI >= GC.I(142740) && _RI <= GC.I(142748);
-                if (flag2)
+                if (_RI >= GC.I(142740) && _RI <= GC.I(142748))
                 {
                     num = GC.I(142764);
                 }
                 else
                 {
-                    bool flag3 = _RI > GC.I(142772) && _RI <= GC.I(142780);
-                    if (flag3)
+                    if (_RI > GC.I(142772) && _RI <= GC.I(142780))
                     {
                         num = GC.I(142796);
                     }
                     else
                     {
-                        bool flag4 = _RI > GC.I(142804) && _RI <= GC.I(142812);
-                        if (flag4)
+                        if (_RI > GC.I(142804) && _RI <= GC.I(142812))
                         {
                             num = GC.I(142828);
                         }
                         else
                         {
-                            bool flag5 = _RI > GC.I(142836) && _RI <= GC.I(142844);
-                            if (flag5)
+                            if (_RI > GC.I(142836) && _RI <= GC.I(142844))
                             {
                                 num = GC.I(142860);
                             }
                             else
                             {
-                                bool flag6 = _RI > GC.I(142868) && _RI <= GC.I(142876);
-                                if (flag6)
+                                if (_RI > GC.I(142868) && _RI <= GC.I(142876))
                                 {
                                     num = GC.I(142892);
                                 }
                                 else
                                 {
-                                    bool flag7 = _RI > GC.I(142900);
-                                    if (flag7)
+                                    if (_RI > GC.I(142900))
                                     {
                                         num = GC.I(142908);
                                     }
@@ -2638,17 +2506,14 @@ namespace A
         {
             UU uu = new UU();
             List<UU> list = CD.KN();
-            bool flag = list == null;
-            if (flag)
+            if (list == null)
             {
                 NU mZ = new NU();
-                bool flag3 = mZ.H == null;
-                if (flag3)
+                if (mZ.H == null)
                 {
                     return WC.E(165252);
                 }
-                bool flag4 = mZ.H.Count == 0;
-                if (flag4)
+                if (mZ.H.Count == 0)
                 {
                     return WC.E(165252);
                 }
@@ -2668,8 +2533,7 @@ namespace A
                 // freshly constructed peak with a null group is used.
                 foreach (UU uu2 in list)
                 {
-                    bool flag6 = _retTime <= uu2.RetentionTime;
-                    if (flag6)
+                    if (_retTime <= uu2.RetentionTime)
                     {
                         break;
                     }
@@ -2693,17 +2557,14 @@ namespace A
         /// </summary>
         public static void ZT(List<UU> _list)
         {
-            bool flag = _list == null;
-            if (!flag)
+            if (_list != null)
             {
-                bool flag2 = _list.Count == 0;
-                if (!flag2)
+                if (_list.Count != 0)
                 {
                     double num = CD.MH();
                     foreach (UU uu in _list)
                     {
-                        bool flag3 = AH.AZ(uu.Group);
-                        if (flag3)
+                        if (AH.AZ(uu.Group))
                         {
                             bool isUserAssigned = uu.IsUserAssigned;
                             if (!isUserAssigned)
@@ -2746,23 +2607,18 @@ namespace A
         /// </summary>
         public static void YT(List<UU> _pliResults, List<UU> _libResults)
         {
-            bool flag = _pliResults == null;
-            if (!flag)
+            if (_pliResults != null)
             {
-                bool flag2 = _pliResults.Count == 0;
-                if (!flag2)
+                if (_pliResults.Count != 0)
                 {
-                    bool flag3 = _libResults == null;
-                    if (!flag3)
+                    if (_libResults != null)
                     {
-                        bool flag4 = _libResults.Count == 0;
-                        if (!flag4)
+                        if (_libResults.Count != 0)
                         {
                             UU uu = _libResults[_libResults.Count - 1];
                             double retTime = Math.Round(uu.RetentionTime, GC.T(143124));
                             int num = _pliResults.FindIndex((UU m) => Math.Round(m.RetentionTime, GC.T(155332)) == retTime);
-                            bool flag5 = num == GC.T(143132);
-                            if (!flag5)
+                            if (num != GC.T(143132))
                             {
                                 _pliResults[num].Name = uu.Name;
                                 _pliResults[num].Group = uu.Group;
@@ -2783,26 +2639,21 @@ namespace A
         public static void FT(UU _pkitem)
         {
             NU mZ = new NU();
-            bool flag2 = mZ.H == null;
-            if (!flag2)
+            if (mZ.H != null)
             {
-                bool flag3 = mZ.H.Count == 0;
-                if (flag3)
+                if (mZ.H.Count == 0)
                 {
                     mZ.H.Add(_pkitem);
                 }
                 else
                 {
-                    bool flag4 = mZ.H.Count == 1;
-                    if (flag4)
+                    if (mZ.H.Count == 1)
                     {
-                        bool flag5 = _pkitem.RetentionTime >= mZ.H[0].RetentionTime;
-                        if (flag5)
+                        if (_pkitem.RetentionTime >= mZ.H[0].RetentionTime)
                         {
                             mZ.H.Add(_pkitem);
                         }
-                        bool flag6 = _pkitem.RetentionTime < mZ.H[0].RetentionTime;
-                        if (flag6)
+                        if (_pkitem.RetentionTime < mZ.H[0].RetentionTime)
                         {
                             mZ.H.Insert(0, _pkitem);
                         }
@@ -2812,8 +2663,7 @@ namespace A
                         int num = 0;
                         foreach (UU uu in mZ.H)
                         {
-                            bool flag7 = uu.RetentionTime > _pkitem.RetentionTime;
-                            if (flag7)
+                            if (uu.RetentionTime > _pkitem.RetentionTime)
                             {
                                 break;
                             }
@@ -2836,13 +2686,11 @@ namespace A
         public static void HT(string _compName)
         {
             NU mZ = new NU();
-            bool flag2 = mZ.H == null;
-            if (!flag2)
+            if (mZ.H != null)
             {
                 for (int i = mZ.H.Count - 1; i >= 0; i--)
                 {
-                    bool flag3 = mZ.H[i].Group.ToUpper() == _compName.ToUpper();
-                    if (flag3)
+                    if (mZ.H[i].Group.ToUpper() == _compName.ToUpper())
                     {
                         mZ.H.RemoveAt(i);
                         break;
@@ -2857,20 +2705,16 @@ namespace A
         /// </summary>
         public static void UT(List<UU> _d)
         {
-            bool flag = _d == null;
-            if (!flag)
+            if (_d != null)
             {
-                bool flag2 = _d.Count == 0;
-                if (!flag2)
+                if (_d.Count != 0)
                 {
                     double num = CD.MH();
                     foreach (UU uu in _d)
                     {
-                        bool flag3 = AH.AZ(uu.Group);
-                        if (flag3)
+                        if (AH.AZ(uu.Group))
                         {
-                            bool flag4 = uu.IsUserAssigned && uu.Area > num;
-                            if (!flag4)
+                            if (!(uu.IsUserAssigned && uu.Area > num))
                             {
                                 uu.Name = WC.E(7893);
                                 uu.Group = null;
@@ -3259,24 +3103,19 @@ namespace A
         /// </summary>
         public static void MT(List<UU> _list, List<AH> _comps, bool _DisregardReport = false)
         {
-            bool flag = _list == null;
-            if (!flag)
+            if (_list != null)
             {
-                bool flag2 = _list.Count == 0;
-                if (!flag2)
+                if (_list.Count != 0)
                 {
-                    bool flag3 = _comps == null;
-                    if (!flag3)
+                    if (_comps != null)
                     {
-                        bool flag4 = _comps.Count == 0;
-                        if (!flag4)
+                        if (_comps.Count != 0)
                         {
                             double num = GC.I(143516);
                             // The time limit comes from CD.W only when UE.UB is false. Otherwise
                             // the configured default stays, which changes which peaks are sent to
                             // YL.
-                            bool flag5 = !global::A.UE.UB();
-                            if (flag5)
+                            if (!global::A.UE.UB())
                             {
                                 num = CD.W();
                             }
@@ -3285,8 +3124,7 @@ namespace A
                             bool isPropaneDisregarded = GC.T(143536) != 0;
                             // When _DisregardReport is set, the configured default flags are kept
                             // and the live settings are not read.
-                            bool flag6 = !_DisregardReport;
-                            if (flag6)
+                            if (!_DisregardReport)
                             {
                                 isDWDisregarded = global::A.UE.FB();
                                 isRPRDisregarded = global::A.UE.YB();
@@ -3300,15 +3138,13 @@ namespace A
                                 {
                                     // The disregarded component is saved before the peak falls
                                     // through to re-identification, so HL can restore it later.
-                                    bool flag7 = AH.YE(_Current.Group, isRPRDisregarded, isDWDisregarded, isPropaneDisregarded);
-                                    if (flag7)
+                                    if (AH.YE(_Current.Group, isRPRDisregarded, isDWDisregarded, isPropaneDisregarded))
                                     {
                                         _Current.IsUserAssignedAndDisregarded = GC.T(143544) != 0;
                                         AH disregardedComponent = AH.S(_Current.component);
                                         _Current.DisregardedComponent = disregardedComponent;
                                     }
-                                    bool flag8 = AH.YE(_Current.Group, isRPRDisregarded, isDWDisregarded, isPropaneDisregarded);
-                                    if (!flag8)
+                                    if (!AH.YE(_Current.Group, isRPRDisregarded, isDWDisregarded, isPropaneDisregarded))
                                     {
                                         continue;
                                     }
@@ -3319,8 +3155,7 @@ namespace A
                                     // Only peaks that reached this point with the flag already set
                                     // are candidates for restoring. DisregardedComponent must be
                                     // non-null whenever the flag is true.
-                                    bool flag10 = AH.YE(_Current.DisregardedComponent.Group, isRPRDisregarded, isDWDisregarded, isPropaneDisregarded);
-                                    if (!flag10)
+                                    if (!AH.YE(_Current.DisregardedComponent.Group, isRPRDisregarded, isDWDisregarded, isPropaneDisregarded))
                                     {
                                         UU.HL(ref _Current);
                                         _Current.IsUserAssignedAndDisregarded = GC.T(143556) != 0;
@@ -3330,15 +3165,13 @@ namespace A
                                 }
                                 // Both times are rounded before comparing, so a peak that matches
                                 // the limit after rounding is not treated as past it.
-                                bool flag12 = Math.Round(uu.RetentionTime, GC.T(143560)) > Math.Round(num, GC.T(143564));
-                                if (flag12)
+                                if (Math.Round(uu.RetentionTime, GC.T(143560)) > Math.Round(num, GC.T(143564)))
                                 {
                                     UU.YL(ref _Current, (VD.TI)GC.T(143568));
                                 }
                                 else
                                 {
-                                    bool flag13 = uu.RI <= GC.I(143572);
-                                    if (flag13)
+                                    if (uu.RI <= GC.I(143572))
                                     {
                                         UU.KL(ref _Current, GC.T(143584) != 0);
                                     }
@@ -3346,18 +3179,15 @@ namespace A
                                     {
                                         double ri = uu.RI;
                                         AH ah = AH.P(ri, _comps, isRPRDisregarded, isDWDisregarded, isPropaneDisregarded);
-                                        bool flag14 = ah == null;
-                                        if (flag14)
+                                        if (ah == null)
                                         {
                                             UU.KL(ref _Current, GC.T(143588) != 0);
                                         }
                                         else
                                         {
-                                            bool flag15 = AH.AZ(ah.Group);
-                                            if (!flag15)
+                                            if (!AH.AZ(ah.Group))
                                             {
-                                                bool flag16 = UU.TE(_list, ah.ComponentName);
-                                                if (flag16)
+                                                if (UU.TE(_list, ah.ComponentName))
                                                 {
                                                     UU.KL(ref _Current, GC.T(143592) != 0);
                                                 }
@@ -3383,30 +3213,22 @@ namespace A
         /// </summary>
         public static void VL(List<UU> _list, List<AH> _libResults, double RI1, double RI2, bool _disregardReported)
         {
-            bool flag = _list == null;
-            if (!flag)
+            if (_list != null)
             {
-                bool flag2 = _list.Count == 0;
-                if (!flag2)
+                if (_list.Count != 0)
                 {
-                    bool flag3 = _libResults == null;
-                    if (!flag3)
+                    if (_libResults != null)
                     {
-                        bool flag4 = _libResults.Count == 0;
-                        if (!flag4)
+                        if (_libResults.Count != 0)
                         {
-                            bool flag5 = RI1 < GC.I(143620) || RI1 > GC.I(143628);
-                            if (!flag5)
+                            if (!(RI1 < GC.I(143620) || RI1 > GC.I(143628)))
                             {
-                                bool flag6 = RI2 < GC.I(143640) || RI2 > GC.I(143648);
-                                if (!flag6)
+                                if (!(RI2 < GC.I(143640) || RI2 > GC.I(143648)))
                                 {
-                                    bool flag7 = RI1 > RI2;
-                                    if (!flag7)
+                                    if (!(RI1 > RI2))
                                     {
                                         double num = GC.I(143660);
-                                        bool flag8 = !global::A.UE.UB();
-                                        if (flag8)
+                                        if (!global::A.UE.UB())
                                         {
                                             num = CD.W();
                                         }
@@ -3414,13 +3236,11 @@ namespace A
                                         {
                                             UU _Current = uu;
                                             bool flag9 = _Current.RI < RI1;
-                                            bool flag10 = !flag9;
-                                            if (!flag10)
+                                            if (!(!flag9))
                                             {
                                                 continue;
                                             }
-                                            bool flag11 = _Current.RI > RI2;
-                                            if (flag11)
+                                            if (_Current.RI > RI2)
                                             {
                                                 // Stopping at the first RI above RI2 assumes the
                                                 // list is ordered by RI. Later in-range peaks would
@@ -3430,8 +3250,7 @@ namespace A
                                             bool isUserAssigned = uu.IsUserAssigned;
                                             if (!isUserAssigned)
                                             {
-                                                bool flag12 = Math.Round(uu.RetentionTime, GC.T(143672)) > Math.Round(num, GC.T(143676));
-                                                if (flag12)
+                                                if (Math.Round(uu.RetentionTime, GC.T(143672)) > Math.Round(num, GC.T(143676)))
                                                 {
                                                     UU.YL(ref _Current, (VD.TI)GC.T(143680));
                                                 }
@@ -3439,11 +3258,9 @@ namespace A
                                                 {
                                                     double ri = uu.RI;
                                                     AH ah = AH.P(ri, _libResults, GC.T(143684) != 0, GC.T(143688) != 0, GC.T(143692) != 0);
-                                                    bool flag13 = ah == null;
-                                                    if (!flag13)
+                                                    if (ah != null)
                                                     {
-                                                        bool flag14 = AH.AZ(ah.Group);
-                                                        if (!flag14)
+                                                        if (!AH.AZ(ah.Group))
                                                         {
                                                             // Unlike MT, a lookup that finds nothing leaves the
                                                             // peak unchanged rather than resetting it.
@@ -3476,11 +3293,9 @@ namespace A
         {
             foreach (UU uu in _list)
             {
-                bool flag = uu.Group != null;
-                if (flag)
+                if (uu.Group != null)
                 {
-                    bool flag2 = AH.AZ(uu.Group);
-                    if (flag2)
+                    if (AH.AZ(uu.Group))
                     {
                         uu.RI = AH.OT(uu.Group);
                         continue;
@@ -3489,13 +3304,11 @@ namespace A
                 uu.RI = GC.I(143760);
                 double num3 = uu.RetentionTime;
                 int num4 = UU.GZ(num3, _libResults);
-                bool flag3 = num4 != GC.T(143768);
-                if (flag3)
+                if (num4 != GC.T(143768))
                 {
                     double num = UU.KE(_libResults, WC.E(2755) + (num4 - GC.T(143776)).ToString());
                     double num2 = UU.KE(_libResults, WC.E(2755) + num4.ToString());
-                    bool flag4 = num > GC.I(143780) && num2 > GC.I(143788);
-                    if (flag4)
+                    if (num > GC.I(143780) && num2 > GC.I(143788))
                     {
                         uu.RI = UU.YE(num4, uu.RetentionTime, num, num2);
                     }
@@ -3807,8 +3620,7 @@ namespace A
             do
             {
                 peakItem = _dhaObject.Peaks[0];
-                bool flag3 = peakItem != null;
-                if (flag3)
+                if (peakItem != null)
                 {
                     peakItem = null;
                     _dhaObject.Peaks.Remove(1);

@@ -15,11 +15,9 @@ namespace DragonIIDHA
 		public RawFileReader(string RAW_FILENAME)
 		{
 			RawFileReader.RawFileContents = null;
-			bool flag = string.IsNullOrEmpty(RAW_FILENAME);
-			if (!flag)
+			if (!string.IsNullOrEmpty(RAW_FILENAME))
 			{
-				bool flag2 = (File.Exists(RAW_FILENAME) ? 1 : 0) == InleineXorInt.Get(1968);
-				if (!flag2)
+				if (!((File.Exists(RAW_FILENAME) ? 1 : 0) == InleineXorInt.Get(1968)))
 				{
 					RawFileReader.RawFileContents = new List<string>();
 					bool flag3 = InleineXorInt.Get(1972) != 0;
@@ -51,8 +49,7 @@ namespace DragonIIDHA
 			}
 			else
 			{
-				bool flag2 = (File.Exists(RAW_FILENAME) ? 1 : 0) == InleineXorInt.Get(1856);
-				if (flag2)
+				if ((File.Exists(RAW_FILENAME) ? 1 : 0) == InleineXorInt.Get(1856))
 				{
 					result = null;
 				}
@@ -68,8 +65,7 @@ namespace DragonIIDHA
 						result = null;
 						return result;
 					}
-					bool flag3 = list.Count > InleineXorInt.Get(1860);
-					if (flag3)
+					if (list.Count > InleineXorInt.Get(1860))
 					{
 						statusOK = InleineXorInt.Get(1864) != 0;
 					}
@@ -89,8 +85,7 @@ namespace DragonIIDHA
 			foreach (string text in RawFileReader.RawFileContents)
 			{
 				num += InleineXorInt.Get(1872);
-				bool flag = text.ToUpper().Contains(InleineXorString.Get(1706));
-				if (flag)
+				if (text.ToUpper().Contains(InleineXorString.Get(1706)))
 				{
 					num += InleineXorInt.Get(1876);
 					break;
@@ -108,8 +103,7 @@ namespace DragonIIDHA
 			int num = SIGNAL_HEADER_LINE;
 			for (int i = SIGNAL_HEADER_LINE; i < RawFileReader.RawFileContents.Count; i += InleineXorInt.Get(1884))
 			{
-				bool flag = RawFileReader.RawFileContents[i].Length == InleineXorInt.Get(1880);
-				if (flag)
+				if (RawFileReader.RawFileContents[i].Length == InleineXorInt.Get(1880))
 				{
 					num = i;
 					break;
@@ -132,8 +126,7 @@ namespace DragonIIDHA
 			int num = ALL_SAMPLE_INFO_STARTLINE;
 			for (int i = ALL_SAMPLE_INFO_STARTLINE; i < RawFileReader.RawFileContents.Count; i += InleineXorInt.Get(1892))
 			{
-				bool flag = RawFileReader.RawFileContents[i].ToUpper().Contains(InleineXorString.Get(1737));
-				if (flag)
+				if (RawFileReader.RawFileContents[i].ToUpper().Contains(InleineXorString.Get(1737)))
 				{
 					num = i;
 					break;
@@ -148,8 +141,7 @@ namespace DragonIIDHA
 			foreach (string text in RawFileReader.RawFileContents)
 			{
 				num += InleineXorInt.Get(1900);
-				bool flag = text.ToUpper().Contains(InleineXorString.Get(1737));
-				if (flag)
+				if (text.ToUpper().Contains(InleineXorString.Get(1737)))
 				{
 					num += InleineXorInt.Get(1904);
 					break;
@@ -163,8 +155,7 @@ namespace DragonIIDHA
 			int num = SAMPLE_INFO_SECTION_HEADER_LINE;
 			for (int i = SAMPLE_INFO_SECTION_HEADER_LINE; i < RawFileReader.RawFileContents.Count; i += InleineXorInt.Get(1912))
 			{
-				bool flag = RawFileReader.RawFileContents[i].Length == InleineXorInt.Get(1908);
-				if (flag)
+				if (RawFileReader.RawFileContents[i].Length == InleineXorInt.Get(1908))
 				{
 					num = i;
 					break;
@@ -180,8 +171,7 @@ namespace DragonIIDHA
 			{
 				num += InleineXorInt.Get(1920);
 				// Unlike the signal and sample-info headers, no offset is added after a match.
-				bool flag = text.ToUpper().Contains(InleineXorString.Get(1788));
-				if (flag)
+				if (text.ToUpper().Contains(InleineXorString.Get(1788)))
 				{
 					break;
 				}
@@ -201,8 +191,7 @@ namespace DragonIIDHA
 			foreach (string text in RawFileReader.RawFileContents)
 			{
 				num += InleineXorInt.Get(1932);
-				bool flag = text.ToUpper().Contains(InleineXorString.Get(1907));
-				if (flag)
+				if (text.ToUpper().Contains(InleineXorString.Get(1907)))
 				{
 					break;
 				}
@@ -215,8 +204,7 @@ namespace DragonIIDHA
 			int num = InleineXorInt.Get(1936);
 			for (int i = RAWDATA_HEADER_LINE + InleineXorInt.Get(1940); i < RawFileReader.RawFileContents.Count; i += InleineXorInt.Get(1944))
 			{
-				bool flag = RawFileReader.RawDataLineValid(RawFileReader.RawFileContents[i]);
-				if (flag)
+				if (RawFileReader.RawDataLineValid(RawFileReader.RawFileContents[i]))
 				{
 					num = i;
 					break;
@@ -224,8 +212,7 @@ namespace DragonIIDHA
 			}
 			// With no valid row, the result becomes Count, so a loop from the result to Count runs
 			// zero times.
-			bool flag2 = num == InleineXorInt.Get(1948);
-			if (flag2)
+			if (num == InleineXorInt.Get(1948))
 			{
 				num = RawFileReader.RawFileContents.Count;
 			}

@@ -21,8 +21,7 @@ namespace DragonIIDHA
 		{
 			get
 			{
-				bool flag = Resources.resourceMan == null;
-				if (flag)
+				if (Resources.resourceMan == null)
 				{
 					ResourceManager resourceManager = new ResourceManager(InleineXorString.Get(454), typeof(Resources).GetTypeInfo().Assembly);
 					Resources.resourceMan = resourceManager;
