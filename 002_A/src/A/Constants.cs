@@ -15,12 +15,12 @@ namespace A
         public static Color IdentifiedNormalParaffinReferenceColor => RB.IdentifiedNormalParaffinReferenceColor;
 
         /// <summary>
-        /// The file filter of the reference save dialog, the one Dragon/_..cs passes as RB.H.
+        /// The file filter of the reference save dialog, the one Dragon/MainFormProcesses.cs passes as RB.H.
         /// </summary>
         public static string H => RB.H;
 
         /// <summary>
-        /// The name an unassigned peak is given: the same value CD.3 passes to UE.FZ when it
+        /// The name an unassigned peak is given: the same value CD.SampleCommands passes to UE.FZ when it
         /// unassigns a peak with the same four calls.
         /// </summary>
         public static string UI_PARAFFIN_GROUP_UNUSED => WC.E(7893);

@@ -5,8 +5,8 @@ namespace A
     /// <summary>
     /// Column indexes of the component results grid FB (XT.Designer.cs): K the group, B..Y the
     /// six result columns 1-6, column 7 shown without a header, O the hidden colour-key column 8
-    /// (DH/XT.2.cs FormatFractionsGrid). The class is also the dialog that lists filtered
-    /// component results (IL.2.cs).
+    /// (XT.FractionsGrids.cs FormatFractionsGrid). The class is also the dialog that lists filtered
+    /// component results (IL.FilteredResultsDialog.cs).
     /// </summary>
     public sealed partial class IL : System.Windows.Forms.Form
     {

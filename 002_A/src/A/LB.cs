@@ -9,7 +9,7 @@ namespace A
     /// run (Z E T L B I, then R D K Y F H, U, N): the six lists, then ADD_FILE_IN_INI1..6 with the
     /// two deletes (U, Delete_File_In_INI5, has no caller). So a saved DHA file (CD.MN) goes to the
     /// CDF list, a text report (CD.BC) to list 5 and a PDF report (CD.RC) to list 6, which the
-    /// recent-file menus list and open with the programs CD.4 starts for them.
+    /// recent-file menus list and open with the programs CD.HighLevelUtilities starts for them.
     /// </summary>
     public sealed partial class LB
     {

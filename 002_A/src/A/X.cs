@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace A
 {
     /// <summary>
-    /// State of the batch modes: the list of names to process (CD.4 takes its batch files from it,
+    /// State of the batch modes: the list of names to process (CD.HighLevelUtilities takes its batch files from it,
     /// VT its formulas), the name of the component last picked for recalculation (U, read back by
     /// bq) and the main window. Names are compared without regard to case.
     /// </summary>

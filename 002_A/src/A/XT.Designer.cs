@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace A
 {
     // The main window's designer part: creates the controls XT declares, lays them out and wires
-    // the handlers of the other parts. Menu captions follow the "// Menu ..." comments of XT.2.cs;
+    // the handlers of the other parts. Menu captions follow the "// Menu ..." comments of XT.MenuHandlers.cs;
     // button captions follow the handlers' comments and roles.
     public sealed partial class XT : Form
     {

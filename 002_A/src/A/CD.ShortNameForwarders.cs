@@ -8,13 +8,13 @@ using System.Windows.Forms;
 namespace A
 {
     // CD members the main window, the options form and other classes call under short names. Many
-    // stand for the readable members of CD.4 (same order, same shapes) or of the readable
-    // MainFormProcesses (Dragon/_..cs); those simply forward.
+    // stand for the readable members of CD.HighLevelUtilities (same order, same shapes) or of the readable
+    // MainFormProcesses (Dragon/MainFormProcesses.cs); those simply forward.
     public sealed partial class CD
     {
         /// <summary>
-        /// The texts, colours and group name CD.2 uses; colours, title and group come from RB and
-        /// the same hidden entry CD.3 uses for the unused group.
+        /// The texts, colours and group name CD.ReferenceCommands uses; colours, title and group come from RB and
+        /// the same hidden entry CD.SampleCommands uses for the unused group.
         /// </summary>
         public static class Constants
         {
@@ -151,7 +151,7 @@ namespace A
         public static void BR(string fileName) => OpenFile(fileName);
 
         /// <summary>
-        /// Opens a recent text report (LB's list 5) in the program CD.4 starts for it.
+        /// Opens a recent text report (LB's list 5) in the program CD.HighLevelUtilities starts for it.
         /// </summary>
         public static void ER(string fileName) => OpenReference(fileName);
 
@@ -352,7 +352,7 @@ namespace A
         /// Opens a sample into the sample store (UE, through CT): the given file, else the file a
         /// menu item names, else one chosen in the file dialog, which starts in the folder the
         /// item names (see ItemFolder). Sample Open and Reference 2's Append and Save As items
-        /// call it (XT.2.cs).
+        /// call it (XT.MenuHandlers.cs).
         /// </summary>
         public static void ZB(string fileName, string item, bool flag)
         {
@@ -434,7 +434,7 @@ namespace A
         /// <summary>
         /// Loads a file into the sample store, as ZB does: CD.WC loads the program through DL and
         /// then hands the library file to VB, judging the load by UE.XB(). Reference 1's Append
-        /// and Save As items call it too (XT.2.cs).
+        /// and Save As items call it too (XT.MenuHandlers.cs).
         /// </summary>
         public static void VB(string fileName, string item) => ZB(fileName, item, false);
 

@@ -283,7 +283,7 @@ namespace A
 
         /// <summary>
         /// Closes the open sample, asking first when it has unsaved changes (the command branch
-        /// of XT.3 and NO close with it; New Reference 1 / 2 start from the closed sample).
+        /// of XT.TabsAndLayout and NO close with it; New Reference 1 / 2 start from the closed sample).
         /// </summary>
         private void LS()
         {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace A
 {
-    // The controls VH (JE.2.Designer.cs) creates and JE.cs/JE.2.cs use, and the handlers VH wires.
+    // The controls VH (JE.StandardPeaks.Designer.cs) creates and JE.cs/JE.StandardPeaks.cs use, and the handlers VH wires.
     public sealed partial class JE : Form
     {
         private IContainer Y;
