@@ -12,15 +12,15 @@ namespace Tests
     /// </summary>
     public class CalculationTests
     {
-        static BC Row(string name, string group, double mass, double volume, int dbe, double molecularWeight)
+        static BasicComponentResult Row(string name, string group, double mass, double volume, int dbe, double molecularWeight)
         {
-            return new BC { Name = name, Group = group, MassPercent = mass, VolumePercent = volume, component = new AH { DBE = dbe, MolecularWeight = molecularWeight } };
+            return new BasicComponentResult { Name = name, Group = group, MassPercent = mass, VolumePercent = volume, component = new AH { DBE = dbe, MolecularWeight = molecularWeight } };
         }
 
         [Fact]
         public void FormulaVariablesReadTheValueTypeTheEditorSaves()
         {
-            var results = new List<BC> { Row("Toluene", "A70", 12.5, 10, 4, 92.14) };
+            var results = new List<BasicComponentResult> { Row("Toluene", "A70", 12.5, 10, 4, 92.14) };
             var variables = new List<LF>
             {
                 new LF { Name = "M", Element = "Toluene", ValueType = ResultUnits.FromDisplayText("Weight %") },
@@ -35,7 +35,7 @@ namespace Tests
         [Fact]
         public void MultiRingAromaticsTotalTheRowsOfTwoOrMoreRings()
         {
-            var results = new List<BC>
+            var results = new List<BasicComponentResult>
             {
                 Row("Toluene", "A70", 12.5, 10, 4, 92.14),
                 Row("Naphthalene", "A100", 0.4, 0.3, 7, 128.17),
@@ -52,10 +52,10 @@ namespace Tests
         public void BoilingPointDistributionRunsToTheHighCutpoint()
         {
             new DZ(new NU()).Z(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "data", "sample.cdf"));
-            var results = new List<BC>
+            var results = new List<BasicComponentResult>
             {
-                new BC { Group = "P50", MassPercent = 50, AccumulatedMassPercent = 50, VolumePercent = 50, AccumulatedVolumePercent = 50, component = new AH { BP_C = 36, BP_F = 96.8 } },
-                new BC { Group = "A70", MassPercent = 50, AccumulatedMassPercent = 100, VolumePercent = 50, AccumulatedVolumePercent = 100, component = new AH { BP_C = 110, BP_F = 230 } },
+                new BasicComponentResult { Group = "P50", MassPercent = 50, AccumulatedMassPercent = 50, VolumePercent = 50, AccumulatedVolumePercent = 50, component = new AH { BP_C = 36, BP_F = 96.8 } },
+                new BasicComponentResult { Group = "A70", MassPercent = 50, AccumulatedMassPercent = 100, VolumePercent = 50, AccumulatedVolumePercent = 100, component = new AH { BP_C = 110, BP_F = 230 } },
             };
 
             List<BPResult> points = new BoilingPointDistribution(results, 10, false).BPDistribution;
@@ -66,12 +66,12 @@ namespace Tests
         [Fact]
         public void BromineNumberCountsOnlyTheOlefins()
         {
-            var results = new List<BC>
+            var results = new List<BasicComponentResult>
             {
                 Row("1-Hexene", "O60", 2, 2, 1, 84.16),
                 Row("Toluene", "A70", 12.5, 10, 4, 92.14),
                 Row("n-Hexane", "P60", 5, 5, 0, 86.18),
-                new BC { Name = "Unassigned", Group = "O70", MassPercent = 1 },
+                new BasicComponentResult { Name = "Unassigned", Group = "O70", MassPercent = 1 },
             };
 
             Assert.Equal(3.8, new BromineNumberCalculation(results).BromineNumber);

@@ -65,15 +65,15 @@ namespace Tests
         [Fact]
         public void GroupSumsRoundEachTermAwayFromZero()
         {
-            var results = new List<BC>
+            var results = new List<BasicComponentResult>
             {
-                new BC { MassPercent = 0.0625 },
-                new BC { MassPercent = 0.0625 },
-                new BC { MassPercent = double.NaN },
+                new BasicComponentResult { MassPercent = 0.0625 },
+                new BasicComponentResult { MassPercent = 0.0625 },
+                new BasicComponentResult { MassPercent = double.NaN },
             };
 
             Assert.Equal(0.126, TC.Q(results, 2));
-            Assert.Equal(0, TC.Q(new List<BC>(), 2));
+            Assert.Equal(0, TC.Q(new List<BasicComponentResult>(), 2));
         }
 
         [Fact]

@@ -216,7 +216,7 @@ namespace A
 		/// NR is always cleared, even when compounds is null or empty, so an empty call leaves an
 		/// empty grid. Only compounds whose Group passes FZ get a row.
 		/// </summary>
-		public void SLZ(List<BC> compounds)
+		public void SLZ(List<BasicComponentResult> compounds)
 		{
 			DataGridView nr = this.NR;
 			if (nr.Rows.Count > 0)
@@ -231,7 +231,7 @@ namespace A
 			{
 				return;
 			}
-			foreach (BC bC in compounds)
+			foreach (BasicComponentResult bC in compounds)
 			{
 				if (global::A.CD.FZ(bC.Group))
 				{

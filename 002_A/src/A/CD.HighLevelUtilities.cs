@@ -5,6 +5,7 @@ using System.IO;
 using System.Windows.Forms;
 
 using Steema.TeeChart;
+using DragonIIDHA;
 
 namespace A
 {
@@ -780,20 +781,20 @@ namespace A
 			if ((carbonNumber > GC.T(118380)) == (GC.T(118384) != 0))
 				return;
 
-			YN results = new YN(GC.T(118388) != 0, GC.T(118392) != 0, GC.T(118396) != 0);
-			List<BC> componentResults = results.ComponentResults;
+			YieldStructure results = new YieldStructure(GC.T(118388) != 0, GC.T(118392) != 0, GC.T(118396) != 0);
+			List<BasicComponentResult> componentResults = results.ComponentResults;
 
 			if (componentResults == null)
 				return;
 			if (componentResults.Count == GC.T(118400))
 				return;
 
-			List<BC> filteredResults = new List<BC>();
+			List<BasicComponentResult> filteredResults = new List<BasicComponentResult>();
 
 			// For the first component type only the carbon number filters the results; for the
 			// other branch both the group type and the carbon number must match.
 			if ((int)componentType == GC.T(118404)) {
-				foreach (BC result in componentResults) {
+				foreach (BasicComponentResult result in componentResults) {
 					int resultCarbonNumber = global::A.AH.UZ(result.Group);
 					if ((resultCarbonNumber == carbonNumber) == (GC.T(118408) != 0))
 						continue;
@@ -802,7 +803,7 @@ namespace A
 			}
 
 			if (((int)componentType == GC.T(118412)) == (GC.T(118416) != 0)) {
-				foreach (BC result in componentResults) {
+				foreach (BasicComponentResult result in componentResults) {
 					VD.EI resultType = ID.VE(result.Group);
 					if ((resultType == componentType) == (GC.T(118420) != 0))
 						continue;

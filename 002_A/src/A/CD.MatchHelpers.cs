@@ -58,7 +58,7 @@ namespace A
 			  /// Matches on CAS number with surrounding spaces removed from both sides, so padded
 			  /// entries still compare equal.
 			  /// </summary>
-			  internal bool Z(global::DragonIIDHA.Reporting.BC item)
+			  internal bool Z(global::DragonIIDHA.Reporting.BasicComponentResult item)
 			{
 				 return item.component.CASNumber.Trim() == this.V.CASNumber.Trim();
 			}

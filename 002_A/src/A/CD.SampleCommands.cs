@@ -214,7 +214,7 @@ namespace A
             {
                 return;
             }
-            List<BC> results = new List<BC>();
+            List<BasicComponentResult> results = new List<BasicComponentResult>();
             results = global::A.S.ComponentResults;
             // The grid's DataSource is cleared before the grid is rebuilt. Rebinding a grid that
             // is already bound would keep the old column layout.
@@ -417,12 +417,12 @@ namespace A
             }
             return global::A.GC.T(115012) != 0;
         }
-        public static List<AH> LL(List<BC> componentResults, bool flag)
+        public static List<AH> LL(List<BasicComponentResult> componentResults, bool flag)
         {
             // Always returns null, whatever the arguments are.
             return null;
         }
-        public static List<AH> BL(List<BC> componentResults, bool flag)
+        public static List<AH> BL(List<BasicComponentResult> componentResults, bool flag)
         {
             // The combined list is built only when flag allows it and the results are not empty.
             // Otherwise the method returns null.
@@ -467,7 +467,7 @@ namespace A
                     }
                     // A library entry is kept only when FindIndex returns the given index, which
                     // decides from the match predicate whether a result matches it.
-                    int index = componentResults.FindIndex(new Predicate<BC>(match.Z));
+                    int index = componentResults.FindIndex(new Predicate<BasicComponentResult>(match.Z));
                     if (index == global::A.GC.T(115040))
                     {
                         list.Add(match.V);
@@ -476,7 +476,7 @@ namespace A
             }
             // Every result is also added as a new component, with its name, its RI as AverageRI,
             // its group, and a fixed CAS text.
-            foreach (BC result in componentResults)
+            foreach (BasicComponentResult result in componentResults)
             {
                 AH component = new AH();
                 component.ComponentName = result.Name;

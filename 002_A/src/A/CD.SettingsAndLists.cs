@@ -6,6 +6,7 @@ namespace A
     using System.IO;
     using System.Linq;
     using System.Windows.Forms;
+    using DragonIIDHA;
 
     public sealed partial class CD
     {
@@ -270,7 +271,7 @@ namespace A
         /// </summary>
         public static bool UH(double value)
         {
-            RN reference = new RN();
+            BPResult reference = new BPResult();
             // A new RN is built on every call, so the membership list is rebuilt each time rather
             // than cached.
             foreach (double item in reference.B)
@@ -293,7 +294,7 @@ namespace A
         /// </summary>
         public static bool NH(double value)
         {
-            RN reference = new RN();
+            BPResult reference = new BPResult();
             foreach (double item in reference.B)
             {
                 if (item == value)
@@ -1003,7 +1004,7 @@ namespace A
         /// <param name="useMasterLibrary">Whether to add the master component library.</param>
         /// <param name="useReferenceLibrary">Whether to add the reference components.</param>
         /// <returns>A list of components, or null if none exist.</returns>
-        public static List<AH> IN(List<BC> results, bool useMasterLibrary, bool useReferenceLibrary)
+        public static List<AH> IN(List<BasicComponentResult> results, bool useMasterLibrary, bool useReferenceLibrary)
         {
             // Result components come first, so they win name matches over reference and master
             // entries. The master library is only consulted after the reference list.
@@ -1027,7 +1028,7 @@ namespace A
             double lastRI = GC.I(120680);
             if ((results != null) && (results.Count > GC.T(120688)))
             {
-                foreach (BC result in results)
+                foreach (BasicComponentResult result in results)
                 {
                     AH component = new AH();
                     component.ComponentName = result.Name;

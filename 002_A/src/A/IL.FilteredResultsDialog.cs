@@ -26,6 +26,6 @@ namespace A
 
         public VD.LI ConcentrationUnits { get; set; }
 
-        public List<BC> FilteredResults { get; set; }
+        public List<BasicComponentResult> FilteredResults { get; set; }
     }
 }

@@ -11,11 +11,11 @@ namespace A
         /// double bond equivalent is at least 7 (naphthalene). Rounded to 2 places, as the other
         /// blend values here are.
         /// </summary>
-        private void L(List<BC> test)
+        private void L(List<BasicComponentResult> test)
         {
             this.E = 0.0d;
             this.T = 0.0d;
-            foreach (BC t in test)
+            foreach (BasicComponentResult t in test)
             {
                 if (t.component == null) continue;
                 if (t.component.DBE < 7) continue;

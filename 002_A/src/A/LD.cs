@@ -108,7 +108,7 @@ namespace A
         /// Writes the given component results with boiling point, estimated PMI and accumulated
         /// percentages. A null or empty list writes nothing.
         /// </summary>
-        public static void Z(String S, List<BC> ComponentResults)
+        public static void Z(String S, List<BasicComponentResult> ComponentResults)
         {
             String UU = YF.DebugDirectory;
             if (Directory.Exists(UU) == false)
@@ -140,7 +140,7 @@ namespace A
                                                     "Accum Mass%" + delim +
                                                     "Accum Vol%");
 
-            foreach(BC NY in ComponentResults)
+            foreach(BasicComponentResult NY in ComponentResults)
             {
                 String Name = NY.Name;
                 String Group = NY.Group;
@@ -479,7 +479,7 @@ namespace A
         /// Prints only RON and MON of a property map built from the given results. No file is
         /// written.
         /// </summary>
-        public static void B(List<BC> L)
+        public static void B(List<BasicComponentResult> L)
         {
             ON PropMap = new ON(L);
             Console.WriteLine(PropMap.RON);
@@ -523,7 +523,7 @@ namespace A
                                                             "NN Mol%" + delim + 
                                                             "Mol%");
 
-            foreach (BC NY in S.ComponentResults)
+            foreach (BasicComponentResult NY in S.ComponentResults)
             {
                 // The retention time here uses the default ToString, not the three decimals used
                 // by the other writers.

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
+using DragonIIDHA;
 
 namespace A
 {
@@ -15,7 +16,7 @@ namespace A
         /// </summary>
         private void HYZ()
         {
-            RN reportUnits = new RN();
+            BPResult reportUnits = new BPResult();
 
             foreach (double unit in reportUnits.B)
             {
@@ -28,7 +29,7 @@ namespace A
         /// </summary>
         private void UYZ()
         {
-            RN reportUnits = new RN();
+            BPResult reportUnits = new BPResult();
 
             foreach (double unit in reportUnits.B)
             {

@@ -9,8 +9,8 @@ namespace A {
         /// average for its carbon number; RON and MON are the intercept and average sums per 100
         /// of mass, rounded as AN rounds them.
         /// </summary>
-        private void CZ(List<BC> @as) {
-            foreach (BC item in @as) {
+        private void CZ(List<BasicComponentResult> @as) {
+            foreach (BasicComponentResult item in @as) {
                 if (double.IsNaN(item.MassPercent) || string.IsNullOrEmpty(item.Group)) {
                     continue;
                 }

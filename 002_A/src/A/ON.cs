@@ -38,7 +38,7 @@ namespace A {
         /// the component list untouched, so components stays null and any later lookup through it
         /// would throw.
         /// </summary>
-        public ON(List<BC> @as) {
+        public ON(List<BasicComponentResult> @as) {
             if (@as == null) {
                 return;
             }
@@ -523,7 +523,7 @@ namespace A {
         /// 计算MON和RON
         /// </summary>
         /// <param name="items">组分集合</param>
-        private void AccumulateIntercepts(List<BC> items) {
+        private void AccumulateIntercepts(List<BasicComponentResult> items) {
             // Rows with NaN mass or with no group are skipped, so they add nothing to either sum
             // rather than turning it into NaN.
             if (items == null) {
@@ -532,7 +532,7 @@ namespace A {
             if (items.Count == 0) {
                 return;
             }
-            foreach (BC item in items) {
+            foreach (BasicComponentResult item in items) {
                 if (double.IsNaN(item.MassPercent)) {
                     continue;
                 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using DragonIIDHA;
 
 namespace A
 {
@@ -398,9 +399,9 @@ namespace A
 			if (ML.V == ML.T.LZ || ML.V == ML.T.UZ)
 			{
 				// Each GC.T value becomes a flag that is true when nonzero. The three flags go to
-				// YN positionally, so their order must match YN's parameters.
-				YN componentSource = new YN(GC.T(127424) != 0, GC.T(127428) != 0, GC.T(127432) != 0);
-				List<BC> componentResults = componentSource.ComponentResults;
+				// YieldStructure positionally, so their order must match YieldStructure's parameters.
+				YieldStructure componentSource = new YieldStructure(GC.T(127424) != 0, GC.T(127428) != 0, GC.T(127432) != 0);
+				List<BasicComponentResult> componentResults = componentSource.ComponentResults;
 				// A fourth GC.T flag is passed to CD.BL along with the fresh results.
 				List<AH> components = CD.BL(componentResults, GC.T(127436) != 0);
 				// A null or empty result is treated as "no components". The fixed items are kept

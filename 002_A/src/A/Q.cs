@@ -362,12 +362,12 @@ namespace A
             switch (group)
             {
                 case VD.EI.V:
-                    List<BC> paraffins;
+                    List<BasicComponentResult> paraffins;
                     // Each case picks components whose Group passes one AH test and then sends the
                     // list to IZ for mass, RZ for volume or DZ for mole. The three basis checks in
                     // each case use different GC.T keys, so their values must stay in step with
                     // VD.LI.
-                    paraffins = S.ComponentResults.Where(delegate(BC component)
+                    paraffins = S.ComponentResults.Where(delegate(BasicComponentResult component)
                     {
                         return AH.AZ(component.Group);
                     }).ToList();
@@ -390,8 +390,8 @@ namespace A
                         return GC.I(2244);
                     }
                 case VD.EI.Z:
-                    List<BC> isoParaffins;
-                    isoParaffins = S.ComponentResults.Where(delegate(BC component)
+                    List<BasicComponentResult> isoParaffins;
+                    isoParaffins = S.ComponentResults.Where(delegate(BasicComponentResult component)
                     {
                         return AH.SZ(component.Group);
                     }).ToList();
@@ -412,8 +412,8 @@ namespace A
                         return GC.I(2264);
                     }
                 case VD.EI.E:
-                    List<BC> aromatics;
-                    aromatics = S.ComponentResults.Where(delegate(BC component)
+                    List<BasicComponentResult> aromatics;
+                    aromatics = S.ComponentResults.Where(delegate(BasicComponentResult component)
                     {
                         return AH.PZ(component.Group);
                     }).ToList();
@@ -434,8 +434,8 @@ namespace A
                         return GC.I(2284);
                     }
                 case VD.EI.B:
-                    List<BC> olefins;
-                    olefins = S.ComponentResults.Where(delegate(BC component)
+                    List<BasicComponentResult> olefins;
+                    olefins = S.ComponentResults.Where(delegate(BasicComponentResult component)
                     {
                         return AH.EE(component.Group);
                     }).ToList();
@@ -456,8 +456,8 @@ namespace A
                         return GC.I(2304);
                     }
                 case VD.EI.T:
-                    List<BC> oxygenates;
-                    oxygenates = S.ComponentResults.Where(delegate(BC component)
+                    List<BasicComponentResult> oxygenates;
+                    oxygenates = S.ComponentResults.Where(delegate(BasicComponentResult component)
                     {
                         return AH.VE(component.Group);
                     }).ToList();
@@ -478,8 +478,8 @@ namespace A
                         return GC.I(2324);
                     }
                 case VD.EI.L:
-                    List<BC> naphthenes;
-                    naphthenes = S.ComponentResults.Where(delegate(BC component)
+                    List<BasicComponentResult> naphthenes;
+                    naphthenes = S.ComponentResults.Where(delegate(BasicComponentResult component)
                     {
                         return AH.ZE(component.Group);
                     }).ToList();
@@ -500,8 +500,8 @@ namespace A
                         return GC.I(2344);
                     }
                 case VD.EI.I:
-                    List<BC> otherComponents;
-                    otherComponents = S.ComponentResults.Where(delegate(BC component)
+                    List<BasicComponentResult> otherComponents;
+                    otherComponents = S.ComponentResults.Where(delegate(BasicComponentResult component)
                     {
                         return AH.TE(component.Group);
                     }).ToList();
@@ -522,8 +522,8 @@ namespace A
                         return GC.I(2364);
                     }
                 case VD.EI.R:
-                    List<BC> remainingComponents;
-                    remainingComponents = S.ComponentResults.Where(delegate(BC component)
+                    List<BasicComponentResult> remainingComponents;
+                    remainingComponents = S.ComponentResults.Where(delegate(BasicComponentResult component)
                     {
                         return AH.LE(component.Group);
                     }).ToList();
@@ -552,7 +552,7 @@ namespace A
         /// Sums MassPercent over the given components. RZ and DZ repeat this logic for
         /// VolumePercent and MolePercent, so a change here belongs in all three.
         /// </summary>
-        public double IZ(List<BC> components, int decimals)
+        public double IZ(List<BasicComponentResult> components, int decimals)
         {
             if (components == null)
             {
@@ -570,7 +570,7 @@ namespace A
             }
             double sum;
             sum = GC.I(2428);
-            foreach (BC component in components)
+            foreach (BasicComponentResult component in components)
             {
                 // NaN percents are skipped so one missing value does not turn the whole sum into
                 // NaN.
@@ -600,7 +600,7 @@ namespace A
             return Math.Round(sum, decimals);
         }
 
-        public double RZ(List<BC> components, int decimals)
+        public double RZ(List<BasicComponentResult> components, int decimals)
         {
             if (components == null)
             {
@@ -617,7 +617,7 @@ namespace A
             }
             double sum;
             sum = GC.I(2488);
-            foreach (BC component in components)
+            foreach (BasicComponentResult component in components)
             {
                 // Same NaN skip as in IZ, on VolumePercent.
                 if (double.IsNaN(component.VolumePercent))
@@ -639,7 +639,7 @@ namespace A
             return Math.Round(sum, decimals);
         }
 
-        public double DZ(List<BC> components, int decimals)
+        public double DZ(List<BasicComponentResult> components, int decimals)
         {
             if (components == null)
             {
@@ -656,7 +656,7 @@ namespace A
             }
             double sum;
             sum = GC.I(2548);
-            foreach (BC component in components)
+            foreach (BasicComponentResult component in components)
             {
                 // Same NaN skip as in IZ, on MolePercent.
                 if (double.IsNaN(component.MolePercent))

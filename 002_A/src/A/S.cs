@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using DragonIIDHA;
 
 namespace A
 {
@@ -11,15 +12,15 @@ namespace A
     /// </summary>
     public sealed partial class S
     {
-        public static List<BC> ComponentResults { get; set; }
+        public static List<BasicComponentResult> ComponentResults { get; set; }
 
-        public static List<BC> NormalParaffins { get; set; }
+        public static List<BasicComponentResult> NormalParaffins { get; set; }
 
-        public static List<BC> Outliers { get; set; }
+        public static List<BasicComponentResult> Outliers { get; set; }
 
-        public static List<BC> CoelutingComponents { get; set; }
+        public static List<BasicComponentResult> CoelutingComponents { get; set; }
 
-        public static List<BC> ExcludedComponents { get; set; }
+        public static List<BasicComponentResult> ExcludedComponents { get; set; }
 
         public static string SampleName { get; set; }
 
@@ -48,7 +49,7 @@ namespace A
         {
             TC.V();
             SampleName = new NU().get_SampleName();
-            ComponentResults = new YN(true, false, false).ComponentResults;
+            ComponentResults = new YieldStructure(true, false, false).ComponentResults;
             NormalParaffins = ComponentResults == null ? null : ComponentResults.FindAll(result => AH.AZ(result.Group));
         }
 

@@ -410,7 +410,7 @@ namespace A
 		{
 			if (group == VD.EI.P) return 0;
 
-			var yieldData = new YN(true, false, false);
+			var yieldData = new DragonIIDHA.YieldStructure(true, false, false);
 
 			if (yieldData == null) return 0; //YieldData为空
 			if (yieldData.ComponentResults == null) return 0; //YieldData.ComponentResults为空
@@ -485,7 +485,7 @@ namespace A
 		/// Sums mass percent with each term rounded away from zero first, so the total matches the
 		/// rounded values shown. NaN entries are skipped.
 		/// </summary>
-		public static double Q(System.Collections.Generic.List<BC> results, int decimals)
+		public static double Q(System.Collections.Generic.List<BasicComponentResult> results, int decimals)
 		{
 			if (results == null) return 0; //数据源是空的
 			if (results.Count == 0) return 0; //数量为0
@@ -508,7 +508,7 @@ namespace A
 			return Math.Round(total, decimals); //叠加到一定的位数之后对其进行取值操作
 		}
 
-		public static double O(System.Collections.Generic.List<BC> results, int decimals)
+		public static double O(System.Collections.Generic.List<BasicComponentResult> results, int decimals)
 		{
 			if (results == null) return 0; //数据源是空的
 			if (results.Count == 0) return 0; //数量为0
@@ -527,7 +527,7 @@ namespace A
 			return Math.Round(total, decimals); //叠加到一定的位数之后对其进行取值操作
 		}
 
-		public static double X(System.Collections.Generic.List<BC> results, int decimals)
+		public static double X(System.Collections.Generic.List<BasicComponentResult> results, int decimals)
 		{
 			if (results == null) return 0; //数据源是空的
 			if (results.Count == 0) return 0; //数量为0
@@ -561,7 +561,7 @@ namespace A
 			if (number <= 0) return 0;
 			if (group == VD.EI.P) return 0;
 
-			YN yieldData = new YN(true, false, false);
+			DragonIIDHA.YieldStructure yieldData = new DragonIIDHA.YieldStructure(true, false, false);
 			if (yieldData == null) return 0; //没有任何计量数据
 			if (yieldData.ComponentResults == null) return 0; //没有任何计量数据
 			if (yieldData.ComponentResults.Count == 0) return 0;  //没有任何计量数据
@@ -639,7 +639,7 @@ namespace A
 		/// </summary>
 		public static double J(int startIndex, VD.LI kind)
 		{
-			var yieldData = new YN(true, false, false);
+			var yieldData = new DragonIIDHA.YieldStructure(true, false, false);
 			if (yieldData == null) return 0; //数据源为空
 			if (yieldData.ComponentResults == null) return 0; //没有组份的数据
 			if (yieldData.ComponentResults.Count == 0) return 0; //没有组份的数据

@@ -56,7 +56,7 @@ namespace A
         /// the calculation report, or stays empty when the evaluation reports an error, which is
         /// then in error.
         /// </summary>
-        public static void D(string expression, ref string result, ref string error, List<LF> variables, List<BC> components)
+        public static void D(string expression, ref string result, ref string error, List<LF> variables, List<BasicComponentResult> components)
         {
             string outcome = string.Empty;
             string report = string.Empty;

@@ -38,7 +38,7 @@ namespace A
 		/// Builds one row per carbon number, starting from the counter's first increment, for as
 		/// many rows as the longer of the two source lists.
 		/// </summary>
-		public static List<TN> T(List<BC> results)
+		public static List<TN> T(List<BasicComponentResult> results)
 		{
 			if (results == null)
 			{

@@ -2987,7 +2987,7 @@ namespace A
 		/// depends on the configured decimal digits, so more digits give far more points. Example:
 		/// last time 30 with 3 digits gives step 0.001 and round(50/0.001)+1 = 50001 points.
 		/// </summary>
-		private static List<double> BuildRetentionTimes(List<BC> results)
+		private static List<double> BuildRetentionTimes(List<BasicComponentResult> results)
 		{
 			if (results == null)
 				return null;
@@ -3038,7 +3038,7 @@ namespace A
 		/// Puts each result's area at the axis point equal to its rounded time. Every other point
 		/// is 0. When two results round to the same time, only the first one's area is used.
 		/// </summary>
-		private static List<double> BuildRawPointValues(List<double> retentionTimes, List<BC> results)
+		private static List<double> BuildRawPointValues(List<double> retentionTimes, List<BasicComponentResult> results)
 		{
 			if (retentionTimes == null)
 			{
@@ -3814,7 +3814,7 @@ namespace A
 			}
 			return references;
 		}
-		public static List<UU> AK(List<BC> results)
+		public static List<UU> AK(List<BasicComponentResult> results)
 		{
 			if (results == null)
 			{
@@ -3826,7 +3826,7 @@ namespace A
 			}
 			double window = global::A.ZK.KZ;
 			List<UU> peaks = new List<UU>();
-			foreach (BC current in results)
+			foreach (BasicComponentResult current in results)
 			{
 				UU peakInfo = new UU();
 				peakInfo.Name = current.Name;
@@ -3853,7 +3853,7 @@ namespace A
 				return null;
 			}
 			List<UU> paraffins = new List<UU>();
-			foreach (BC current in global::A.S.NormalParaffins)
+			foreach (BasicComponentResult current in global::A.S.NormalParaffins)
 			{
 				UU peakInfo = new UU();
 				peakInfo.Name = current.Name;

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using DragonBaseLib;
+using DragonIIDHA;
 
 namespace A
 {
@@ -109,8 +110,8 @@ namespace A
                 if (double.IsNaN(item.component.ResponseFactor) == (GC.T(88892) != 0)) responseCask.Text = item.component.ResponseFactor.ToString(WC.E(10580));
             }
 
-            YN report = new YN(GC.T(88896) != 0, GC.T(88900) != 0, GC.T(88904) != 0);
-            List<BC> results = report.ComponentResults;
+            YieldStructure report = new YieldStructure(GC.T(88896) != 0, GC.T(88900) != 0, GC.T(88904) != 0);
+            List<BasicComponentResult> results = report.ComponentResults;
             // A missing or empty result list leaves the three percentage fields untouched.
             if (results == null) return;
             if (results.Count == GC.T(88908)) return;
@@ -118,7 +119,7 @@ namespace A
             int index = GC.T(88912);
             // Peaks are matched by retention time after rounding both sides. FindIndex returns the
             // first match, so two results that round to the same time always show the earlier one.
-            index = results.FindIndex(delegate (BC result) { return Math.Round(result.RetentionTime, GC.T(89744)) == Math.Round(item.RetentionTime, GC.T(89748)); });
+            index = results.FindIndex(delegate (BasicComponentResult result) { return Math.Round(result.RetentionTime, GC.T(89744)) == Math.Round(item.RetentionTime, GC.T(89748)); });
             // No matching result leaves the percentages as they were.
             if (index == GC.T(88916)) return;
 

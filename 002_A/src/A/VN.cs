@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using DragonIIDHA;
 
 namespace A
 {
@@ -24,8 +25,8 @@ namespace A
 		public static void Z(string outputPath, ref bool succeeded)
 		{
 			succeeded = GC.T(145140) != 0;
-			YN results = new YN(GC.T(145144) != 0, GC.T(145148) != 0, GC.T(145152) != 0);
-			List<BC> peaks = results.ComponentResults;
+			YieldStructure results = new YieldStructure(GC.T(145144) != 0, GC.T(145148) != 0, GC.T(145152) != 0);
+			List<BasicComponentResult> peaks = results.ComponentResults;
 			if (peaks == null)
 			{
 				return;
@@ -35,7 +36,7 @@ namespace A
 			{
 				return;
 			}
-			List<BC> validPeaks = FindValidPeaks(peaks);
+			List<BasicComponentResult> validPeaks = FindValidPeaks(peaks);
 			if (validPeaks == null)
 			{
 				return;
@@ -90,7 +91,7 @@ namespace A
 			// The lower bound is read once before the loop and passed by reference, so a bound
 			// found for one peak carries over to the next.
 			double lowerBound = CD.W();
-			foreach (BC peak in validPeaks)
+			foreach (BasicComponentResult peak in validPeaks)
 			{
 				string peakName = peak.Name;
 				string componentGroup = peak.Group;
@@ -380,7 +381,7 @@ namespace A
 		/// A peak is valid only with a name, a group, a numeric retention index and a numeric,
 		/// non-matching area; an empty input yields null instead of an empty list.
 		/// </summary>
-		private static List<BC> FindValidPeaks(List<BC> peaks)
+		private static List<BasicComponentResult> FindValidPeaks(List<BasicComponentResult> peaks)
 		{
 			if (peaks == null)
 			{
@@ -390,8 +391,8 @@ namespace A
 			{
 				return null;
 			}
-			List<BC> validPeaks = new List<BC>();
-			foreach (BC peakItem in peaks)
+			List<BasicComponentResult> validPeaks = new List<BasicComponentResult>();
+			foreach (BasicComponentResult peakItem in peaks)
 			{
 				string peakName = peakItem.Name;
 				string componentGroup = peakItem.Group;
@@ -456,7 +457,7 @@ namespace A
 			return GC.T(145536) != 0;
 		}
 
-		private static double GetTotalArea(List<BC> results)
+		private static double GetTotalArea(List<BasicComponentResult> results)
 		{
 			double totalArea = GC.I(145540);
 			if (results == null)
@@ -467,7 +468,7 @@ namespace A
 			{
 				return totalArea;
 			}
-			foreach (BC result in results)
+			foreach (BasicComponentResult result in results)
 			{
 				if (double.IsNaN(result.Area))
 				{

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Text;
+using DragonIIDHA;
 
 namespace A
 {
@@ -110,8 +111,8 @@ namespace A
             }
             // The component results come from YN and are handed to TF.D together with the
             // variables from grid C.
-            var results = new YN(true, false, false);
-            List<BC> components = results.ComponentResults;
+            var results = new YieldStructure(true, false, false);
+            List<BasicComponentResult> components = results.ComponentResults;
             var variables = GetVariables();
             var expression = expressionTextBox.Text;
             var result = string.Empty;

@@ -9,6 +9,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using Microsoft.Reporting.WinForms;
 using System.Drawing.Imaging;
+using DragonIIDHA;
 
 namespace A
 {
@@ -18,7 +19,7 @@ namespace A
         /// Static state shared by every report built in this process: the component list, the
         /// current print page and the rendered page streams.
         /// </summary>
-        private static List<BC> components;
+        private static List<BasicComponentResult> components;
         private static int pageIndex;
         private static IList<Stream> streams;
         public WL()
@@ -32,7 +33,7 @@ namespace A
         {
             failed = true;
             components = null;
-            YN results = new YN(false, true, false);
+            YieldStructure results = new YieldStructure(false, true, false);
             components = results.ComponentResults;
             if (components != null)
             {
@@ -303,7 +304,7 @@ namespace A
         {
             // A new YN is built on each call. Its total uncorrected area is rounded with banker's
             // rounding, so for example 2.5 to zero digits gives 2, not 3.
-            YN results = new YN(false, true, false);
+            YieldStructure results = new YieldStructure(false, true, false);
             double area = Math.Round(results.TotalUncorrectedArea
             , GC.T(101788)
             , MidpointRounding.ToEven);
@@ -481,14 +482,14 @@ namespace A
             AN data = new AN(components);
             return data;
         }
-        private static List<UN> DienesList()
+        private static List<DieneItem> DienesList()
         {
-            NN dienes = new NN(components);
+            DieneImpurity dienes = new DieneImpurity(components);
             return dienes.Dienes;
         }
-        private static List<FN> LinearityList()
+        private static List<AmoniaImpurityItem> LinearityList()
         {
-            HN linearity = new HN(components);
+            AmoniaImpurity linearity = new AmoniaImpurity(components);
             return linearity.Linearity;
         }
         private static List<ZC> TemperatureList()
@@ -507,15 +508,15 @@ namespace A
         /// Rounds the percentages in place on the component objects returned by YN. Rounding uses
         /// the digit count from CD.BU(), for example 0.125 to two digits with ToEven gives 0.12.
         /// </summary>
-        private static List<BC> NormalizedComponents()
+        private static List<BasicComponentResult> NormalizedComponents()
         {
             bool firstOption = CD.HH();
             bool secondOption = CD.YH();
             bool thirdOption = CD.FH();
-            YN results = new YN(firstOption, secondOption, thirdOption);
+            YieldStructure results = new YieldStructure(firstOption, secondOption, thirdOption);
             int digits = CD.BU();
             string lastName;
-            foreach (BC component in results.ComponentResults)
+            foreach (BasicComponentResult component in results.ComponentResults)
             {
                 component.MassPercent = Math.Round(component.MassPercent, digits, (MidpointRounding)GC.T(101852));
                 component.VolumePercent = Math.Round(component.VolumePercent, digits, (MidpointRounding)GC.T(101856));
@@ -554,7 +555,7 @@ namespace A
         /// Returns null rather than an empty list when there are no outliers or when ZK.LE is set,
         /// so the subreport source is bound to null.
         /// </summary>
-        private static List<BC> OutlierList()
+        private static List<BasicComponentResult> OutlierList()
         {
             if (S.Outliers == null)
             {
@@ -569,12 +570,12 @@ namespace A
                 return null;
             }
             int digits = CD.BU();
-            List<BC> list = new List<BC>();
-            // Copies each outlier into a new BC before rounding, so the rounded values never
+            List<BasicComponentResult> list = new List<BasicComponentResult>();
+            // Copies each outlier into a new BasicComponentResult before rounding, so the rounded values never
             // overwrite the entries in S.Outliers.
-            foreach (BC outlier in S.Outliers)
+            foreach (BasicComponentResult outlier in S.Outliers)
             {
-                BC item = new BC();
+                BasicComponentResult item = new BasicComponentResult();
                 item.Name = outlier.Name;
                 item.CAS = outlier.CAS;
                 item.Category = outlier.Category;
@@ -588,7 +589,7 @@ namespace A
             }
             return list;
         }
-        private static List<BC> ExcludedList()
+        private static List<BasicComponentResult> ExcludedList()
         {
             if (S.ExcludedComponents == null)
             {
@@ -599,12 +600,12 @@ namespace A
                 return null;
             }
             int digits = CD.BU();
-            List<BC> list = new List<BC>();
+            List<BasicComponentResult> list = new List<BasicComponentResult>();
             // Same copy-then-round pattern as OutlierList, but using the non-normalized
             // percentages of excluded components.
-            foreach (BC excluded in S.ExcludedComponents)
+            foreach (BasicComponentResult excluded in S.ExcludedComponents)
             {
-                BC item = new BC();
+                BasicComponentResult item = new BasicComponentResult();
                 item.Name = excluded.Name;
                 item.CAS = excluded.CAS;
                 item.Category = excluded.Category;
@@ -883,9 +884,9 @@ namespace A
             List<IC> list = IC.S();
             return list;
         }
-        private static KN Table1Data()
+        private static CarbonHydOxMassBalance Table1Data()
         {
-            KN data = new KN(components);
+            CarbonHydOxMassBalance data = new CarbonHydOxMassBalance(components);
             return data;
         }
         private static List<MN> Table2List()
@@ -898,14 +899,14 @@ namespace A
             List<VC> list = VC.E(components);
             return list;
         }
-        private static DN Table4Data()
+        private static BromineNumberCalculation Table4Data()
         {
-            DN data = new DN(components);
+            BromineNumberCalculation data = new BromineNumberCalculation(components);
             return data;
         }
-        private static NN DienesDetailData()
+        private static DieneImpurity DienesDetailData()
         {
-            NN data = new NN(components);
+            DieneImpurity data = new DieneImpurity(components);
             return data;
         }
         private static AN PreserveDetailData()
@@ -948,7 +949,7 @@ namespace A
         /// the cutoff then equals the stop value, no distribution is built and the source is bound
         /// to null.
         /// </summary>
-        private static List<RN> BoilingPointDistribution()
+        private static List<BPResult> BoilingPointDistribution()
         {
             double cutoff = CD.ZU();
             if (double.IsNaN(cutoff) == true)
@@ -963,7 +964,7 @@ namespace A
             {
                 return null;
             }
-            IN distribution = new IN(components, cutoff, GC.T(102040) != 0);
+            BoilingPointDistribution distribution = new BoilingPointDistribution(components, cutoff, GC.T(102040) != 0);
             return distribution.BPDistribution;
         }
         /// <summary>

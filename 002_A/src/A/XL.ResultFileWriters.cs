@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using DragonIIDHA;
 
 namespace A
 {
@@ -56,8 +57,8 @@ namespace A
         private static StringBuilder Build(List<string> options, string delimiter, bool rvpReport, bool distillationReport, bool ronMonReport)
         {
             // One result set serves every section, as in J.
-            YN results = new YN(false, false, false);
-            List<BC> componentResults = results.ComponentResults;
+            YieldStructure results = new YieldStructure(false, false, false);
+            List<BasicComponentResult> componentResults = results.ComponentResults;
             bool lightOrFull = ML.V == VD.AD.Light || ML.V == VD.AD.Full;
 
             StringBuilder builder = new StringBuilder();
@@ -113,7 +114,7 @@ namespace A
         /// <summary>
         /// The labelled line of a single-value option; null for the options that select a table.
         /// </summary>
-        private static string GetOptionLine(VD.OutputFileOptions option, string delimiter, List<BC> componentResults)
+        private static string GetOptionLine(VD.OutputFileOptions option, string delimiter, List<BasicComponentResult> componentResults)
         {
             switch (option)
             {

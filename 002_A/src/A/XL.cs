@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
+using DragonIIDHA;
 
 namespace A
 {
@@ -221,8 +222,8 @@ namespace A
 
             // One result set is built here and reused by every section that takes
             // componentResults, so those sections all report from the same data.
-            YN results = new YN(false, false, false);
-            List<BC> componentResults = results.ComponentResults;
+            YieldStructure results = new YieldStructure(false, false, false);
+            List<BasicComponentResult> componentResults = results.ComponentResults;
 
             // Create the builder
             StringBuilder builder = new StringBuilder();
@@ -626,7 +627,7 @@ namespace A
             }
             else
             {
-                YN results = new YN(false, false, false);
+                YieldStructure results = new YieldStructure(false, false, false);
                 area = results.TotalUncorrectedArea;
             }
 
@@ -772,7 +773,7 @@ namespace A
             return builder;
         }
 
-        private static StringBuilder GetDistillationTable(string delimiter, List<BC> componentResults, out bool empty, bool header)
+        private static StringBuilder GetDistillationTable(string delimiter, List<BasicComponentResult> componentResults, out bool empty, bool header)
         {
             // Callers use empty to tell whether any data rows followed the header. It turns false
             // only after the loop has run.
@@ -789,7 +790,7 @@ namespace A
             double endPoint = CD.EU();
             if (endPoint <= GC.I(97644))
                 return builder;
-            IN distribution = new IN(componentResults, endPoint, false);
+            BoilingPointDistribution distribution = new BoilingPointDistribution(componentResults, endPoint, false);
             if (distribution.BPDistribution == null)
                 return builder;
             if (distribution.BPDistribution.Count == GC.T(97660))
@@ -957,7 +958,7 @@ namespace A
             return builder;
         }
 
-        private static StringBuilder GetMultiRingAromaticsTable(string delimiter, List<BC> componentResults, bool header)
+        private static StringBuilder GetMultiRingAromaticsTable(string delimiter, List<BasicComponentResult> componentResults, bool header)
         {
             StringBuilder builder = new StringBuilder();
             string headerLine = WC.E(113213) + delimiter + WC.E(113232);
@@ -978,7 +979,7 @@ namespace A
             return builder;
         }
 
-        private static string GetAverageMW(string delimiter, List<BC> componentResults, bool valueOnly)
+        private static string GetAverageMW(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.AverageMW);
             // Each single-value getter builds its own calculator from componentResults. Calling
@@ -989,7 +990,7 @@ namespace A
             return label + delimiter + value.ToString(number_format_MW);
         }
 
-        private static string GetSpecificGravity(string delimiter, List<BC> componentResults, bool valueOnly)
+        private static string GetSpecificGravity(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.Sg);
             double value = VC.L(componentResults);
@@ -998,7 +999,7 @@ namespace A
             return label + delimiter + value.ToString(number_format_RD);
         }
 
-        private static string GetRvpPsi(string delimiter, List<BC> componentResults, bool valueOnly)
+        private static string GetRvpPsi(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.RvpPsi);
             PN rvp = new PN(componentResults);
@@ -1008,7 +1009,7 @@ namespace A
             return label + delimiter + value.ToString(number_format_rvp);
         }
 
-        private static string GetRvpKpa(string delimiter, List<BC> componentResults, bool valueOnly)
+        private static string GetRvpKpa(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.RvpKpa);
             PN rvp = new PN(componentResults);
@@ -1018,7 +1019,7 @@ namespace A
             return label + delimiter + value.ToString(number_format_rvp);
         }
 
-        private static string GetMon(string delimiter, List<BC> componentResults, bool valueOnly)
+        private static string GetMon(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.MON);
             AN octane = new AN(componentResults);
@@ -1028,7 +1029,7 @@ namespace A
             return label + delimiter + value.ToString(number_format_octane);
         }
 
-        private static string GetRon(string delimiter, List<BC> componentResults, bool valueOnly)
+        private static string GetRon(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.RON);
             AN octane = new AN(componentResults);
@@ -1038,7 +1039,7 @@ namespace A
             return label + delimiter + value.ToString(number_format_octane);
         }
 
-        private static string GetMonIndex(string delimiter, List<BC> componentResults, bool valueOnly)
+        private static string GetMonIndex(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.MONIndex);
             // The index getters read from ON. The plain getters read from AN. Both expose RON and
@@ -1050,7 +1051,7 @@ namespace A
             return label + delimiter + value.ToString(number_format_octane);
         }
 
-        private static string GetRonIndex(string delimiter, List<BC> componentResults, bool valueOnly)
+        private static string GetRonIndex(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.RONIndex);
             ON octane = new ON(componentResults);
@@ -1060,7 +1061,7 @@ namespace A
             return label + delimiter + value.ToString(number_format_octane);
         }
 
-        private static string GetMonIndexLabeled(string delimiter, List<BC> componentResults, bool valueOnly)
+        private static string GetMonIndexLabeled(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             ON octane = new ON(componentResults);
             double value = octane.MON;
@@ -1071,7 +1072,7 @@ namespace A
             return WC.E(113255) + delimiter + value.ToString(number_format_octane);
         }
 
-        private static string GetRonIndexLabeled(string delimiter, List<BC> componentResults, bool valueOnly)
+        private static string GetRonIndexLabeled(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             ON octane = new ON(componentResults);
             double value = octane.RON;
@@ -1080,10 +1081,10 @@ namespace A
             return WC.E(113294) + delimiter + value.ToString(number_format_octane);
         }
 
-        private static string GetMassPercentCarbon(string delimiter, List<BC> componentResults, bool valueOnly)
+        private static string GetMassPercentCarbon(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.MassPercentCarbon);
-            KN elements = new KN(componentResults);
+            CarbonHydOxMassBalance elements = new CarbonHydOxMassBalance(componentResults);
             string numberFormat = ID.CZ();
             double value = elements.MassPercentCarbon;
             if (valueOnly == true)
@@ -1091,10 +1092,10 @@ namespace A
             return label + delimiter + value.ToString(numberFormat);
         }
 
-        private static string GetMassPercentHydrogen(string delimiter, List<BC> componentResults, bool valueOnly)
+        private static string GetMassPercentHydrogen(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.MassPercentHydrogen);
-            KN elements = new KN(componentResults);
+            CarbonHydOxMassBalance elements = new CarbonHydOxMassBalance(componentResults);
             string numberFormat = ID.CZ();
             double value = elements.MassPercentHydrogen;
             if (valueOnly == true)
@@ -1102,10 +1103,10 @@ namespace A
             return label + delimiter + value.ToString(numberFormat);
         }
 
-        private static string GetMassPercentOxygen(string delimiter, List<BC> componentResults, bool valueOnly)
+        private static string GetMassPercentOxygen(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.MassPercentOxygen);
-            KN elements = new KN(componentResults);
+            CarbonHydOxMassBalance elements = new CarbonHydOxMassBalance(componentResults);
             string numberFormat = ID.CZ();
             double value = elements.MassPercentOxygen;
             if (valueOnly == true)
@@ -1113,20 +1114,20 @@ namespace A
             return label + delimiter + value.ToString(numberFormat);
         }
 
-        private static string GetBromineNumber(string delimiter, List<BC> componentResults, bool valueOnly)
+        private static string GetBromineNumber(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.BromineNumber);
-            DN bromine = new DN(componentResults);
+            BromineNumberCalculation bromine = new BromineNumberCalculation(componentResults);
             double value = bromine.BromineNumber;
             if (valueOnly == true)
                 return value.ToString(number_format_bromine_number);
             return label + delimiter + value.ToString(number_format_bromine_number);
         }
 
-        private static string GetBromineIndex(string delimiter, List<BC> componentResults, bool valueOnly)
+        private static string GetBromineIndex(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.BromineIndex);
-            DN bromine = new DN(componentResults);
+            BromineNumberCalculation bromine = new BromineNumberCalculation(componentResults);
             double value = bromine.BromineIndex;
             // When the bromine index is out of scope, a fixed marker text is written in place of
             // the number. The computed value is then ignored.
@@ -1140,7 +1141,7 @@ namespace A
             return label + delimiter + value.ToString(number_format_bromine_index);
         }
 
-        private static string GetMaleicAnhydrideValue(string delimiter, List<BC> componentResults, bool valueOnly)
+        private static string GetMaleicAnhydrideValue(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.MaleicAnhydrideValue);
             GN maleic = new GN(componentResults);
@@ -1150,10 +1151,10 @@ namespace A
             return label + delimiter + value.ToString(number_format_maleic_anhydride);
         }
 
-        private static string GetTotalDieneContent(string delimiter, List<BC> componentResults, bool valueOnly)
+        private static string GetTotalDieneContent(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.TotalDieneContent);
-            NN dienes = new NN(componentResults);
+            DieneImpurity dienes = new DieneImpurity(componentResults);
             string numberFormat = ID.CZ();
             double value = dienes.TotalDieneMassPercent;
             if (valueOnly == true)
@@ -1161,7 +1162,7 @@ namespace A
             return label + delimiter + value.ToString(numberFormat);
         }
 
-        private static string GetTotalParticulateMatter(string delimiter, List<BC> componentResults, bool valueOnly)
+        private static string GetTotalParticulateMatter(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.TotalParticulateMatter);
             SN particulates = new SN(componentResults);
@@ -1224,7 +1225,7 @@ namespace A
             return builder;
         }
 
-        private static StringBuilder GetComponentRow(BC result, AH libraryComponent, string delimiter)
+        private static StringBuilder GetComponentRow(BasicComponentResult result, AH libraryComponent, string delimiter)
         {
             StringBuilder builder = new StringBuilder();
             string numberFormat = ID.CZ();
@@ -1263,22 +1264,22 @@ namespace A
                 return null;
         }
 
-        private static StringBuilder GetAstmComponents(string delimiter, List<BC> componentResults, bool header)
+        private static StringBuilder GetAstmComponents(string delimiter, List<BasicComponentResult> componentResults, bool header)
         {
             return null;
         }
 
-        private static StringBuilder GetAstmNonOxygenates(string delimiter, List<BC> componentResults, bool header)
+        private static StringBuilder GetAstmNonOxygenates(string delimiter, List<BasicComponentResult> componentResults, bool header)
         {
             return null;
         }
 
-        private static StringBuilder GetAliphatics(string delimiter, List<BC> componentResults, bool header)
+        private static StringBuilder GetAliphatics(string delimiter, List<BasicComponentResult> componentResults, bool header)
         {
             return null;
         }
 
-        private static StringBuilder GetDetailedComponentRow(BC result, AH libraryComponent, string delimiter)
+        private static StringBuilder GetDetailedComponentRow(BasicComponentResult result, AH libraryComponent, string delimiter)
         {
             StringBuilder builder = new StringBuilder();
 
@@ -1316,22 +1317,22 @@ namespace A
             return null;
         }
 
-        private static StringBuilder GetDetailedComponents(string delimiter, List<BC> componentResults, bool header)
+        private static StringBuilder GetDetailedComponents(string delimiter, List<BasicComponentResult> componentResults, bool header)
         {
             return null;
         }
 
-        private static StringBuilder GetDetailedComponentRowPlaceholder(BC result, AH libraryComponent, string delimiter)
+        private static StringBuilder GetDetailedComponentRowPlaceholder(BasicComponentResult result, AH libraryComponent, string delimiter)
         {
             return null;
         }
 
-        private static StringBuilder GetComponentResults(string delimiter, List<BC> componentResults, bool header)
+        private static StringBuilder GetComponentResults(string delimiter, List<BasicComponentResult> componentResults, bool header)
         {
             return null;
         }
 
-        private static StringBuilder GetComponentResultRow(BC result, AH libraryComponent, string delimiter)
+        private static StringBuilder GetComponentResultRow(BasicComponentResult result, AH libraryComponent, string delimiter)
         {
             StringBuilder builder = new StringBuilder();
 
@@ -1385,12 +1386,12 @@ namespace A
             return null;
         }
 
-        private static StringBuilder GetComponentResultsPlain(string delimiter, List<BC> componentResults, bool header)
+        private static StringBuilder GetComponentResultsPlain(string delimiter, List<BasicComponentResult> componentResults, bool header)
         {
             return null;
         }
 
-        private static StringBuilder GetComponentResultRowPlain(BC result, AH libraryComponent, string delimiter)
+        private static StringBuilder GetComponentResultRowPlain(BasicComponentResult result, AH libraryComponent, string delimiter)
         {
             StringBuilder builder = new StringBuilder();
 
@@ -1437,7 +1438,7 @@ namespace A
             return null;
         }
 
-        private static StringBuilder GetComponentResultsPlaceholder(string delimiter, List<BC> componentResults, bool header)
+        private static StringBuilder GetComponentResultsPlaceholder(string delimiter, List<BasicComponentResult> componentResults, bool header)
         {
             return null;
         }
@@ -1465,7 +1466,7 @@ namespace A
             // Get the number format for results
             string numberFormat = ID.CZ();
 
-            foreach (BC outlier in global::A.S.Outliers)
+            foreach (BasicComponentResult outlier in global::A.S.Outliers)
             {
                 if (outlier == null)
                     continue;
@@ -1520,7 +1521,7 @@ namespace A
             // Get the number format for results
             string numberFormat = ID.CZ();
 
-            foreach (BC excluded in global::A.S.ExcludedComponents)
+            foreach (BasicComponentResult excluded in global::A.S.ExcludedComponents)
             {
                 if (excluded == null)
                     continue;
@@ -1687,7 +1688,7 @@ namespace A
             return builder;
         }
 
-        private static StringBuilder GetDistillationSummary(string delimiter, List<BC> componentResults)
+        private static StringBuilder GetDistillationSummary(string delimiter, List<BasicComponentResult> componentResults)
         {
             double endPoint = CD.EU();
             // An end point at or below the limit is replaced by a default, so the summary still
@@ -1695,7 +1696,7 @@ namespace A
             if (endPoint <= GC.I(100352))
                 endPoint = GC.I(100364);
 
-            IN distribution = new IN(componentResults, endPoint, false);
+            BoilingPointDistribution distribution = new BoilingPointDistribution(componentResults, endPoint, false);
             if (distribution.BPDistribution == null)
                 return null;
             if (distribution.BPDistribution.Count == GC.T(100376))
@@ -1804,7 +1805,7 @@ namespace A
             return builder;
         }
 
-        private static StringBuilder GetMultiRingAromaticsSummary(string delimiter, List<BC> componentResults)
+        private static StringBuilder GetMultiRingAromaticsSummary(string delimiter, List<BasicComponentResult> componentResults)
         {
             JN aromatics = new JN(componentResults);
             if (aromatics == null)
@@ -1824,7 +1825,7 @@ namespace A
             return builder;
         }
 
-        private static string GetAverageMWSummary(string delimiter, List<BC> componentResults)
+        private static string GetAverageMWSummary(string delimiter, List<BasicComponentResult> componentResults)
         {
             string numberFormat = JL.Z();
             double value = MN.L(componentResults);
@@ -1833,7 +1834,7 @@ namespace A
             return WC.E(114999) + delimiter + value.ToString();
         }
 
-        private static string GetSpecificGravitySummary(string delimiter, List<BC> componentResults)
+        private static string GetSpecificGravitySummary(string delimiter, List<BasicComponentResult> componentResults)
         {
             string numberFormat = JL.E();
             double value = VC.L(componentResults);
@@ -1841,7 +1842,7 @@ namespace A
             return WC.E(115020) + delimiter + value.ToString();
         }
 
-        private static StringBuilder GetRvpSummary(string delimiter, List<BC> componentResults)
+        private static StringBuilder GetRvpSummary(string delimiter, List<BasicComponentResult> componentResults)
         {
             PN rvp = new PN(componentResults);
             string psi = rvp.RVP_PSI.ToString(number_format_rvp);
@@ -1854,7 +1855,7 @@ namespace A
             return builder;
         }
 
-        private static StringBuilder GetOctaneSummary(string delimiter, List<BC> componentResults)
+        private static StringBuilder GetOctaneSummary(string delimiter, List<BasicComponentResult> componentResults)
         {
             AN octane = new AN(componentResults);
             string ron = octane.RON.ToString(number_format_octane);
@@ -1867,7 +1868,7 @@ namespace A
             return builder;
         }
 
-        private static StringBuilder GetOctaneIndexSummary(string delimiter, List<BC> componentResults)
+        private static StringBuilder GetOctaneIndexSummary(string delimiter, List<BasicComponentResult> componentResults)
         {
             ON octane = new ON(componentResults);
             string ron = octane.RON.ToString(number_format_octane);
@@ -1880,9 +1881,9 @@ namespace A
             return builder;
         }
 
-        private static StringBuilder GetElementalSummary(string delimiter, List<BC> componentResults)
+        private static StringBuilder GetElementalSummary(string delimiter, List<BasicComponentResult> componentResults)
         {
-            KN elements = new KN(componentResults);
+            CarbonHydOxMassBalance elements = new CarbonHydOxMassBalance(componentResults);
             string numberFormat = ID.CZ();
             string carbon = elements.MassPercentCarbon.ToString(numberFormat);
             string hydrogen = elements.MassPercentHydrogen.ToString(numberFormat);
@@ -1895,16 +1896,16 @@ namespace A
             return builder;
         }
 
-        private static string GetParticulateMatterSummary(string delimiter, List<BC> componentResults)
+        private static string GetParticulateMatterSummary(string delimiter, List<BasicComponentResult> componentResults)
         {
             SN particulates = new SN(componentResults);
             string value = particulates.TotalParticulateMatter.ToString(number_format_particulate_matter);
             return WC.E(115314) + delimiter + value;
         }
 
-        private static StringBuilder GetBromineSummary(string delimiter, List<BC> componentResults)
+        private static StringBuilder GetBromineSummary(string delimiter, List<BasicComponentResult> componentResults)
         {
-            DN bromine = new DN(componentResults);
+            BromineNumberCalculation bromine = new BromineNumberCalculation(componentResults);
             string number = bromine.BromineNumber.ToString(number_format_bromine_number);
             // The summary always writes the numeric bromine index. The out-of-scope marker used by
             // GetBromineIndex is not applied here.
@@ -1916,16 +1917,16 @@ namespace A
             return builder;
         }
 
-        private static string GetMaleicAnhydrideSummary(string delimiter, List<BC> componentResults)
+        private static string GetMaleicAnhydrideSummary(string delimiter, List<BasicComponentResult> componentResults)
         {
             GN maleic = new GN(componentResults);
             string value = maleic.MaleicAnhydrideValue.ToString(number_format_maleic_anhydride);
             return WC.E(115419) + delimiter + value;
         }
 
-        private static string GetDieneSummary(string delimiter, List<BC> componentResults)
+        private static string GetDieneSummary(string delimiter, List<BasicComponentResult> componentResults)
         {
-            NN dienes = new NN(componentResults);
+            DieneImpurity dienes = new DieneImpurity(componentResults);
             string numberFormat = ID.CZ();
             string value = dienes.TotalDieneMassPercent.ToString(numberFormat);
             return WC.E(115426) + delimiter + value;
@@ -1972,8 +1973,8 @@ namespace A
             if (components.Count == GC.T(100752))
                 return null;
 
-            YN results = new YN(false, false, false);
-            List<BC> componentResults = results.ComponentResults;
+            YieldStructure results = new YieldStructure(false, false, false);
+            List<BasicComponentResult> componentResults = results.ComponentResults;
 
             StringBuilder builder = new StringBuilder();
 
@@ -2021,8 +2022,8 @@ namespace A
         private static StringBuilder GetEvaluatedComponentsSummary(string delimiter)
         {
             // Get the list of results
-            YN results = new YN(false, false, false);
-            List<BC> componentResults = results.ComponentResults;
+            YieldStructure results = new YieldStructure(false, false, false);
+            List<BasicComponentResult> componentResults = results.ComponentResults;
             if (componentResults == null)
                 return null;
             if (componentResults.Count == GC.T(100804))
@@ -2032,7 +2033,7 @@ namespace A
             StringBuilder builder = new StringBuilder();
 
             // First add all components from the results
-            foreach (BC result in componentResults)
+            foreach (BasicComponentResult result in componentResults)
             {
                 // Every evaluated result is written first, in result order.
                 builder.Append(GetComponentDetails(result, delimiter));
@@ -2114,7 +2115,7 @@ namespace A
             return builder;
         }
 
-        private static StringBuilder GetComponentDetails(BC result, string delimiter)
+        private static StringBuilder GetComponentDetails(BasicComponentResult result, string delimiter)
         {
             double responseFactor = GC.I(100840);
             double molecularWeight = GC.I(100848);

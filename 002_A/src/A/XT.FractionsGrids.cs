@@ -439,7 +439,7 @@ namespace A
         /// Null or empty lists are ignored and leave the previous binding in place. Columns come
         /// from the designer because auto-generation is turned off before binding.
         /// </summary>
-        public void BindFractions(List<BC> Fractions)
+        public void BindFractions(List<BasicComponentResult> Fractions)
         {
             if (Fractions == null)
             {

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using DragonIIDHA;
 
 namespace A
 {
@@ -14,7 +15,7 @@ namespace A
         /// components. Both grids are emptied before the null and empty checks, so a null or empty
         /// list leaves them blank and never keeps stale rows.
         /// </summary>
-        public void UIZ(List<BC> components)
+        public void UIZ(List<BasicComponentResult> components)
         {
             if ((global::A.MD.E ? 1 : 0) == global::A.GC.T(41320))
                 return;
@@ -31,8 +32,8 @@ namespace A
             if (components.Count == global::A.GC.T(41332))
                 return;
 
-            IN distribution = new IN(components, global::A.GC.I(41336), global::A.GC.T(41344) != 0);
-            List<RN> points = distribution.BPDistribution;
+            BoilingPointDistribution distribution = new BoilingPointDistribution(components, global::A.GC.I(41336), global::A.GC.T(41344) != 0);
+            List<BPResult> points = distribution.BPDistribution;
             if (points == null)
                 return;
             if (points.Count == global::A.GC.T(41348))
@@ -238,13 +239,13 @@ namespace A
         /// Clears every property field first, so when MD.Z fails its check the fields stay empty
         /// and show no values from an earlier sample.
         /// </summary>
-        public void JIZ(List<BC> components)
+        public void JIZ(List<BasicComponentResult> components)
         {
             AIZ();
             if ((global::A.MD.Z ? 1 : 0) == global::A.GC.T(41628))
                 return;
 
-            KN elements = new KN(components);
+            CarbonHydOxMassBalance elements = new CarbonHydOxMassBalance(components);
             SR.Text = elements.MassPercentCarbon.ToString();
             JR.Text = elements.MassPercentHydrogen.ToString();
             this.WD.Text = elements.MassPercentOxygen.ToString();
@@ -260,7 +261,7 @@ namespace A
             SY.Text = blendOctane.RON.ToString(octaneFormat);
             VF.Text = blendOctane.MON.ToString(octaneFormat);
 
-            DN bromine = new DN(components);
+            BromineNumberCalculation bromine = new BromineNumberCalculation(components);
             string bromineNumberFormat = global::A.JL.B();
             string bromineIndexFormat = global::A.JL.I();
             this.OD.Text = bromine.BromineNumber.ToString(bromineNumberFormat);
@@ -269,7 +270,7 @@ namespace A
             // shown even when the flag is set.
             this.JD.Visible = bromine.BromineIndexOutOfScope;
 
-            NN dienes = new NN(components);
+            DieneImpurity dienes = new DieneImpurity(components);
             // Diene, element and aromatics values use plain ToString with no format from JL, so
             // their precision is not fixed the way the octane and bromine values are.
             FD.Text = dienes.TotalDieneMassPercent.ToString();

@@ -214,7 +214,7 @@ namespace A
         /// IL indexes); its colour-key column RetentionTimeWindow, which HLZ reads, holds each
         /// row's group.
         /// </summary>
-        public void DLZ(List<BC> results)
+        public void DLZ(List<BasicComponentResult> results)
         {
             FB.AutoGenerateColumns = false;
             FB.DataSource = new BindingSource { DataSource = results };

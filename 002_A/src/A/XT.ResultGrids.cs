@@ -224,7 +224,7 @@ namespace A
             {
                 dataGridView.Rows.Clear();
             }
-            System.Collections.Generic.List<BC> coelutingComponents = global::A.S.CoelutingComponents;
+            System.Collections.Generic.List<BasicComponentResult> coelutingComponents = global::A.S.CoelutingComponents;
             if (coelutingComponents == null)
             {
                 return;
@@ -233,7 +233,7 @@ namespace A
             {
                 return;
             }
-            foreach (BC current in coelutingComponents)
+            foreach (BasicComponentResult current in coelutingComponents)
             {
                 dataGridView.Rows.Add();
                 dataGridView.Rows[dataGridView.RowCount - global::A.GC.T(40692)].Cells[global::A.GC.T(40696)].Value = current.Name;
@@ -314,7 +314,7 @@ namespace A
             {
                 dataGridView.Rows.Clear();
             }
-            System.Collections.Generic.List<BC> outliers = global::A.S.Outliers;
+            System.Collections.Generic.List<BasicComponentResult> outliers = global::A.S.Outliers;
             if (outliers == null)
             {
                 return;
@@ -323,7 +323,7 @@ namespace A
             {
                 return;
             }
-            foreach (BC current in outliers)
+            foreach (BasicComponentResult current in outliers)
             {
                 dataGridView.Rows.Add();
                 dataGridView.Rows[dataGridView.RowCount - global::A.GC.T(40808)].Cells[global::A.GC.T(40812)].Value = current.Name;
@@ -438,7 +438,7 @@ namespace A
         /// and the density list, so a carbon number found in only one list still gets a row. A cell
         /// stays empty when no entry matches.
         /// </summary>
-        public void RIZ(System.Collections.Generic.List<BC> items)
+        public void RIZ(System.Collections.Generic.List<BasicComponentResult> items)
         {
             DataGridView dataGridView = BD;
             if (dataGridView.Rows.Count > global::A.GC.T(41124))
@@ -494,7 +494,7 @@ namespace A
         /// Alternative fill of the carbon-number grid from TN.T. It only runs when the MD.Z flag
         /// passes the check below. Values are written as formatted strings, not numbers.
         /// </summary>
-        public void DIZ(System.Collections.Generic.List<BC> items)
+        public void DIZ(System.Collections.Generic.List<BasicComponentResult> items)
         {
             if ((global::A.MD.Z ? 1 : 0) == global::A.GC.T(41176))
             {

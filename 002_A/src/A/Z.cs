@@ -86,7 +86,7 @@ namespace A
         public double MaleicAnhydrideValue { get => this.maleicAnhydrideValue; set => this.maleicAnhydrideValue = value; } 
         #endregion
         #region Initialization
-        public GN(List<BC> groupTypes)
+        public GN(List<BasicComponentResult> groupTypes)
         {
             // With a null or empty list the value stays at 0.0, which cannot be told apart from a
             // sample that holds no qualifying groups.
@@ -96,12 +96,12 @@ namespace A
         } 
         #endregion
         #region Methods
-        private void CalculateMaleicAnhydrideValue(List<BC> groupTypes)
+        private void CalculateMaleicAnhydrideValue(List<BasicComponentResult> groupTypes)
         {
             this.maleicAnhydrideTotal = 0.0d;
             if (groupTypes == null) return;
             if (groupTypes.Count == 0) return;
-            foreach (BC gt in groupTypes)
+            foreach (BasicComponentResult gt in groupTypes)
             {
                 if (string.IsNullOrEmpty(gt.Group)) continue;
                 // Only groups that AH.QE accepts count toward the value. Rows with an empty group,
@@ -139,7 +139,7 @@ namespace A
         /// A null or empty list leaves both aromatics values at 0.0. Otherwise L fills them from
         /// the list.
         /// </summary>
-        public JN(List<BC> test)
+        public JN(List<BasicComponentResult> test)
         {
             if (test == null) return;
             if (test.Count == 0) return;
@@ -165,7 +165,7 @@ namespace A
         /// <summary>
         /// A null or empty list leaves RON and MON at 0.0.
         /// </summary>
-        public AN(List<BC> test)
+        public AN(List<BasicComponentResult> test)
         {
             if (test == null) return;
             if (test.Count == 0) return;
@@ -177,13 +177,13 @@ namespace A
         }
         #endregion
         #region Methods
-        private void CalculateRON(List<BC> test)
+        private void CalculateRON(List<BasicComponentResult> test)
         {
             this.ronTotal = 0.0d;
             if (test == null) return;
             if (test.Count == 0) return;
 
-            foreach (BC t in test)
+            foreach (BasicComponentResult t in test)
             {
                 if (t.component == null) continue;
                 if (Double.IsNaN(t.VolumePercent)) continue;
@@ -202,14 +202,14 @@ namespace A
             this.RON = Math.Round(this.ronTotal, digitsAfterDecimal);
         }
 
-        private void CalculateMON(List<BC> test)
+        private void CalculateMON(List<BasicComponentResult> test)
         {
             this.monTotal = 0.0d;
 
             if (test == null) return;
             if (test.Count == 0) return;
 
-            foreach (BC t in test)
+            foreach (BasicComponentResult t in test)
             {
                 if (t.component == null) continue;
                 if (Double.IsNaN(t.VolumePercent)) continue;
@@ -241,7 +241,7 @@ namespace A
         /// <summary>
         /// A null or empty list leaves the particulate value at 0.0.
         /// </summary>
-        public SN(List<BC> test)
+        public SN(List<BasicComponentResult> test)
         {
 
             if (test == null) return;
@@ -251,14 +251,14 @@ namespace A
         }
         #endregion
         #region Methods
-        private void CalculateParticulateMatter(List<BC> test)
+        private void CalculateParticulateMatter(List<BasicComponentResult> test)
         {
             if (test == null) return;
             if (test.Count == 0) return;
 
             this.particulateTotal = 0.0d;
 
-            foreach (BC t in test)
+            foreach (BasicComponentResult t in test)
             {
                 if (t.component == null) continue;
                 if (Double.IsNaN(t.MassPercent)) continue;
@@ -290,7 +290,7 @@ namespace A
         /// <summary>
         /// A null or empty list leaves both RVP values at 0.0.
         /// </summary>
-        public PN(List<BC> test)
+        public PN(List<BasicComponentResult> test)
         {
             if (test == null) return;
             if (test.Count == 0) return;
@@ -299,7 +299,7 @@ namespace A
         } 
         #endregion
         #region Methods
-        private void CalculateRVP(List<BC> test)
+        private void CalculateRVP(List<BasicComponentResult> test)
         {
             this.rvpPsiTotal = 0.0d;
             this.rvpKpaTotal = 0.0d;
@@ -307,7 +307,7 @@ namespace A
             if (test == null) return;
             if (test.Count == 0) return;
 
-            foreach (BC t in test)
+            foreach (BasicComponentResult t in test)
             {
                 if (t.component == null) continue;
                 // Rows without a group are left out of RVP only; the octane blends still include
@@ -343,7 +343,7 @@ namespace A
         public double AverageMolecularWeight { get => this.averageMolecularWeight; set => this.averageMolecularWeight = value; } 
         #endregion
         #region Methods
-        public static List<MN> E(List<BC> test)
+        public static List<MN> E(List<BasicComponentResult> test)
         {
             string cutPoints = CD.UU();
             // With no cut points there is no upper carbon number, so null is returned rather than
@@ -369,7 +369,7 @@ namespace A
         /// percentages are not normalised to the carbon number's own share, so the result is that
         /// share's contribution to the whole-sample value, not a mean within the carbon number.
         /// </summary>
-        private static double AverageForCarbonNumber(int carbonNumber, List<BC> test)
+        private static double AverageForCarbonNumber(int carbonNumber, List<BasicComponentResult> test)
         {
             if (test == null) return 0.0d;
             if (test.Count == 0) return 0.0d;
@@ -377,7 +377,7 @@ namespace A
 
             double total = 0.0d;
 
-            foreach (BC t in test)
+            foreach (BasicComponentResult t in test)
             {
                 if (t.component == null) continue;
                 // A null group is skipped before AH.UZ is called, but an empty group is still
@@ -401,13 +401,13 @@ namespace A
         /// This is the whole-sample mass-weighted molecular weight: the sum of mass% × molecular
         /// weight / 100, ignoring carbon number and group.
         /// </summary>
-        public static double L(List<BC> test)
+        public static double L(List<BasicComponentResult> test)
         {
             if (test == null) return 0.0d;
             if (test.Count == 0) return 0.0d;
 
             double Grams = 0.0d;
-            foreach (BC t in test)
+            foreach (BasicComponentResult t in test)
             {
                 if (t.component == null) continue;
                 if (Double.IsNaN(t.component.MolecularWeight)) continue;
@@ -436,7 +436,7 @@ namespace A
         public double AverageRelativeDensity { get => this.averageRelativeDensity; set => this.averageRelativeDensity = value; } 
         #endregion
         #region Methods
-        public static List<VC> E(List<BC> test)
+        public static List<VC> E(List<BasicComponentResult> test)
         {
             string cutPoints = CD.UU();
             if (string.IsNullOrEmpty(cutPoints)) return null;
@@ -457,7 +457,7 @@ namespace A
         /// 0.70 gives 0.14. As with molecular weight, it is that carbon number's share of the
         /// whole-sample figure.
         /// </summary>
-        private static double AverageForCarbonNumber(int carbonNumber, List<BC> test)
+        private static double AverageForCarbonNumber(int carbonNumber, List<BasicComponentResult> test)
         {
             if (test == null) return 0.0d;
             if (test.Count == 0) return 0.0d;
@@ -465,7 +465,7 @@ namespace A
 
             double total = 0.0d;
 
-            foreach (BC t in test)
+            foreach (BasicComponentResult t in test)
             {
                 if (t.component == null) continue;
                 if (t.Group == null) continue;
@@ -485,13 +485,13 @@ namespace A
         /// This is the whole-sample volume-weighted relative density over every component with a
         /// positive density and volume percentage.
         /// </summary>
-        public static double L(List<BC> test)
+        public static double L(List<BasicComponentResult> test)
         {
             if (test == null) return 0.0d;
             if (test.Count == 0) return 0.0d;
 
             double Grams = 0.0d;
-            foreach (BC t in test)
+            foreach (BasicComponentResult t in test)
             {
                 if (t.component == null) continue;
                 if (Double.IsNaN(t.component.RelativeDensity)) continue;

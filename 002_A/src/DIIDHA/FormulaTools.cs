@@ -15,7 +15,7 @@ using System.Windows.Forms;
 
 // Classes of this program that stand under other names. ZC.F takes the basis that TC.G reads:
 // V mass, Z volume, E mole.
-using Result = DragonIIDHA.Reporting.BC;
+using Result = DragonIIDHA.Reporting.BasicComponentResult;
 using Variable = A.LF;
 using GroupTypeTotals = DragonIIDHA.Reporting.LC;
 using Dienes = DragonIIDHA.DieneImpurity;

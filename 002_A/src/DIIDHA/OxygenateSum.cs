@@ -10,7 +10,7 @@ namespace DIIDHA
         /// The oxygenates' mass percent, as the group-type totals (LC) give it: TC.C's sum for the
         /// oxygenate category, rounded to the report's decimal places.
         /// </summary>
-        public static double Calculate(List<BC> results)
+        public static double Calculate(List<BasicComponentResult> results)
         {
             return Math.Round(TC.C(VD.EI.LIGHTOXYGENATECOMPCATEGORY, VD.LI.MASS), ID.A());
         }

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using DragonIIDHA;
 
 namespace Dragon
 {
@@ -134,7 +135,7 @@ namespace Dragon
 
         public static bool IsOneComponent()
         {
-            List<BC> results = new YN(false, false, false).ComponentResults;
+            List<BasicComponentResult> results = new YieldStructure(false, false, false).ComponentResults;
             return results != null && results.Count == 1;
         }
 

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using DragonIIDHA;
 using GT = DragonIIDHA.GT;
 
 namespace Dragon
@@ -238,9 +239,9 @@ namespace Dragon
 
             // All grids below are filled from this one results snapshot. Each section first clears
             // its grid with NA, then fills it.
-            YN Result = new YN(false, false, false);
+            YieldStructure Result = new YieldStructure(false, false, false);
 
-            List<BC> results = Result.ComponentResults;
+            List<BasicComponentResult> results = Result.ComponentResults;
 
             MainForm.NA(MainForm.FB);
             MainForm.DLZ(results);

@@ -20,7 +20,7 @@ namespace DragonIIDHA
     {
         public List<AmoniaImpurityItem> Linearity { get; set; }
 
-        public AmoniaImpurity(List<BC> results)
+        public AmoniaImpurity(List<BasicComponentResult> results)
         {
             if (results == null) return;
             if (results.Count == 0) return;
@@ -31,7 +31,7 @@ namespace DragonIIDHA
             Linearity = EvaluateLinearity(results);
         }
 
-        private static List<AmoniaImpurityItem> EvaluateLinearity(List<BC> results)
+        private static List<AmoniaImpurityItem> EvaluateLinearity(List<BasicComponentResult> results)
         {
             if (results == null) return null;
             if (results.Count == 0) return null;

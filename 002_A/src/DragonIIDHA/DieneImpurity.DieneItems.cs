@@ -10,10 +10,10 @@ namespace DragonIIDHA
         /// (butadiene, pentadiene, cyclopentadiene…) or isoprene, in result order. Null when there
         /// is none.
         /// </summary>
-        private static List<DieneItem> GenerateDienes(List<BC> results)
+        private static List<DieneItem> GenerateDienes(List<BasicComponentResult> results)
         {
             List<DieneItem> dienes = new List<DieneItem>();
-            foreach (BC result in results)
+            foreach (BasicComponentResult result in results)
             {
                 if (result == null || string.IsNullOrEmpty(result.Name)) continue;
                 string name = result.Name.ToUpperInvariant();

@@ -29,7 +29,7 @@ namespace DragonIIDHA
         /// A class name that including all dienes for some report 
         /// </summary>
         /// <param name="results"></param>
-        public DieneImpurity(List<BC> results)
+        public DieneImpurity(List<BasicComponentResult> results)
         {
             // Null or empty results leave Dienes null and all totals NaN.
             if (results == null) return;

@@ -6,7 +6,7 @@ using GC = A.GC;
 
 namespace DragonIIDHA.Reporting
 {
-    public sealed class IC : BC
+    public sealed class IC : BasicComponentResult
     {
         public IC()
         {
@@ -25,14 +25,14 @@ namespace DragonIIDHA.Reporting
             Int32 cs = ID.A();
             // The three flags are read fresh on every call, so repeated calls can reflect changed
             // settings.
-            YN tr = new YN(GC.T(155168) != 0, GC.T(155172) != 0, GC.T(155176) != 0);
-            List<BC> nr = tr.ComponentResults;
+            YieldStructure tr = new YieldStructure(GC.T(155168) != 0, GC.T(155172) != 0, GC.T(155176) != 0);
+            List<BasicComponentResult> nr = tr.ComponentResults;
             if (nr == null) return null;
             if (nr.Count == 0) return null;
 
             List<IC> pr = new List<IC>();
             Double mr = CD.MH();
-            foreach (BC lr in nr)
+            foreach (BasicComponentResult lr in nr)
             {
                 // Rows are skipped in this order; component is only read after the group checks,
                 // so a grouped row must carry a component.

@@ -6,9 +6,9 @@ namespace DragonIIDHA.Reporting
     /// <summary>
     /// One result row per component, shared by the component table and the oxygenate summary.
     /// </summary>
-    public class BC
+    public class BasicComponentResult
     {
-        public BC()
+        public BasicComponentResult()
         {
         }
 
