@@ -1,3 +1,4 @@
+using ADragonApp.DI;
 namespace A
 {
     public sealed class LF
@@ -265,7 +266,7 @@ namespace A
 		private static string debugDirectory = System.Windows.Forms.Application.StartupPath + "\\Debug";
 
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private static string defaultHoldingFolder = System.Windows.Forms.Application.StartupPath + "\\Samples\\" + ZB.HoldingFolderName ;
+		private static string defaultHoldingFolder = System.Windows.Forms.Application.StartupPath + "\\Samples\\" + DragonHoldingFileFunctions.HoldingFolderName ;
 
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private static string defaultLocationReferencesFolder = System.Windows.Forms.Application.StartupPath + "\\Samples\\Reference";

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
+using ADragonApp.DI;
 
 namespace A
 {
@@ -428,7 +429,7 @@ namespace A
             if (Directory.Exists(sPath) == false) return false; //ce dossier devrait exister
 
             // The holding folder is a fixed-name subfolder directly under the reference folder.
-            string holding_Folder = sPath + "\\" + ZB.HoldingFolderName;
+            string holding_Folder = sPath + "\\" + DragonHoldingFileFunctions.HoldingFolderName;
 
             if (Directory.Exists(holding_Folder) == false) return false;
 

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DragonIIDHA;
+using ADragonApp.DI;
 using GT = DragonIIDHA.GT;
 
 namespace Dragon
@@ -367,7 +368,7 @@ namespace Dragon
             }
             ID.D(ref fileName, ref PermissionsRequired, RB.N);
 
-            // The cursor is reset only on this path. When ZB.K fails, or on success, the wait
+            // The cursor is reset only on this path. When DragonHoldingFileFunctions.K fails, or on success, the wait
             // cursor set above is never restored in this method.
             if (PermissionsRequired == true)
             {
@@ -376,9 +377,9 @@ namespace Dragon
             }
 
             bool Result = false;
-            // Result stays false unless ZB.K sets it. Without that, neither the saved-file
+            // Result stays false unless DragonHoldingFileFunctions.K sets it. Without that, neither the saved-file
             // bookkeeping nor the success message runs.
-            ZB.K(fileName, generatedResults, sample, ref Result);
+            DragonHoldingFileFunctions.K(fileName, generatedResults, sample, ref Result);
             if (Result == true)
             {
                 SuccessfullySavedFile(fileName);
@@ -403,8 +404,8 @@ namespace Dragon
             if (File.Exists(fileName) == false)
                 return;
 
-            List<ZB.HoldingPeak> peaks =
-                ZB.G(fileName, ref isError);
+            List<DragonHoldingFileFunctions.HoldingPeak> peaks =
+                DragonHoldingFileFunctions.G(fileName, ref isError);
 
             if (isError == true)
             {
@@ -417,7 +418,7 @@ namespace Dragon
             // First pass handles peaks whose group fails AH.AZ. Grouped peaks are skipped here and
             // assigned in the second pass, so every group entry is applied after all the plain
             // assignments.
-            foreach (ZB.HoldingPeak p in peaks)
+            foreach (DragonHoldingFileFunctions.HoldingPeak p in peaks)
             {
                 UU selectPeak =
                     UE.FK(p.PeakRT);
@@ -444,7 +445,7 @@ namespace Dragon
 
             // Second pass covers only the peaks the first pass skipped. A peak named TSTD, in any
             // letter case, is given its group directly instead of a component lookup.
-            foreach (ZB.HoldingPeak p in peaks)
+            foreach (DragonHoldingFileFunctions.HoldingPeak p in peaks)
             {
                 UU selectPeak =
                     UE.FK(p.PeakRT);
@@ -543,7 +544,7 @@ namespace Dragon
             }
 
             bool Result = false;
-            ZB.Y(fileName, generatedResults, ref Result);
+            DragonHoldingFileFunctions.Y(fileName, generatedResults, ref Result);
             if (Result == true)
             {
                 SuccessfullySavedFile(fileName);
@@ -577,7 +578,7 @@ namespace Dragon
 
             // A name that does not exist on disk ends the method with no message. validedFileName
             // stays empty only when the dialog returned an empty name without cancelling. In that
-            // case ZB.N and ZB.C still run with an empty string.
+            // case DragonHoldingFileFunctions.N and DragonHoldingFileFunctions.C still run with an empty string.
             if (string.IsNullOrEmpty(fileName) == false)
             {
                 if (File.Exists(fileName) == false)
@@ -588,9 +589,9 @@ namespace Dragon
             }
 
             string errorMessageHeader = string.Empty;
-            // ZB.N returning true means the header found a problem. The user may still continue,
+            // DragonHoldingFileFunctions.N returning true means the header found a problem. The user may still continue,
             // and Cancel stops before any peak is touched.
-            if (ZB.N(generatedResults, validedFileName, ref errorMessageHeader) == true)
+            if (DragonHoldingFileFunctions.N(generatedResults, validedFileName, ref errorMessageHeader) == true)
             {
                 DialogResult result =
                     MessageBox.Show(errorMessageHeader + Environment.NewLine + "Continue import?", RB.MessageBoxTitle, MessageBoxButtons.OKCancel);
@@ -599,7 +600,7 @@ namespace Dragon
             }
 
             string errorMessageSample = string.Empty;
-            if (ZB.C(validedFileName, ref errorMessageSample) == true)
+            if (DragonHoldingFileFunctions.C(validedFileName, ref errorMessageSample) == true)
             {
                 DialogResult result =
                     MessageBox.Show(errorMessageSample + Environment.NewLine + "Continue import?", RB.MessageBoxTitle, MessageBoxButtons.OKCancel);
@@ -646,8 +647,8 @@ namespace Dragon
             if (File.Exists(fileName) == false)
                 return;
 
-            List<ZB.HoldingPeak> peaks =
-                ZB.G(fileName, ref isError);
+            List<DragonHoldingFileFunctions.HoldingPeak> peaks =
+                DragonHoldingFileFunctions.G(fileName, ref isError);
 
             if (isError == true)
             {
@@ -660,7 +661,7 @@ namespace Dragon
             // Same two-pass split as the XML loader, but here the component is looked up by name,
             // group and the retention time of the matched peak. Any group mismatch is counted as
             // groupMissing rather than componentMissing.
-            foreach (ZB.HoldingPeak p in peaks)
+            foreach (DragonHoldingFileFunctions.HoldingPeak p in peaks)
             {
                 UU selectPeak =
                     UE.FK(p.PeakRT);
@@ -702,7 +703,7 @@ namespace Dragon
                 }
             }
 
-            foreach (ZB.HoldingPeak p in peaks)
+            foreach (DragonHoldingFileFunctions.HoldingPeak p in peaks)
             {
                 UU selectPeak =
                     UE.FK(p.PeakRT);
@@ -817,7 +818,7 @@ namespace Dragon
             QU sample = new QU();
 
             bool Result = false;
-            ZB.K(exportGenerateResultsXmlFileName, generatedResults, sample, ref Result);
+            DragonHoldingFileFunctions.K(exportGenerateResultsXmlFileName, generatedResults, sample, ref Result);
             if (Result == true)
             {
                 SuccessfullySavedFile(exportGenerateResultsXmlFileName);

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using A;
+using ADragonApp.DI;
 
 namespace DragonIIDHA
 {
@@ -268,7 +269,7 @@ namespace DragonIIDHA
             rRefLinkDBData = new TB.EB();
             rRefLinkDBData = TB.B(sReferenceFileName);
 
-            if (TB.Q(rRefLinkDBData) == false) sTempWorkingFolder = rRefLinkDBData.ReferenceFolder + WC.E(24435) + ZB.HoldingFolderName;
+            if (TB.Q(rRefLinkDBData) == false) sTempWorkingFolder = rRefLinkDBData.ReferenceFolder + WC.E(24435) + DragonHoldingFileFunctions.HoldingFolderName;
 
             if (TB.Q(rRefLinkDBData)) sTempWorkingFolder = YF.DefaultHoldingFolder;
 

@@ -4,7 +4,7 @@ using A;
 namespace ADragonApp.DI
 {
     /// <summary>
-    /// The names Dragon.MainFormProcesses calls this class by (as ZB). Their flags and results
+    /// The short names Dragon.MainFormProcesses calls on this class. Their flags and results
     /// report errors, where the members they hand on to report validity.
     /// </summary>
     public sealed partial class DragonHoldingFileFunctions
