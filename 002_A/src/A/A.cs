@@ -49,7 +49,7 @@ namespace A
         /// True only when the entry name is "ID" in any case, its group gives a non-negative id,
         /// and that id lies in some range with both ends included. V must already be set.
         /// </summary>
-        public bool Z(UU entry)
+        public bool Z(Peak entry)
         {
             var name = entry.Name;
             var group = entry.Group;
@@ -72,7 +72,7 @@ namespace A
         /// ends included, and whose group maps to a type. For example, id 7 inside an Analyte range
         /// gives "ID7: " followed by the name of VD.VI.T. Otherwise it returns empty.
         /// </summary>
-        public string E(UU entry)
+        public string E(Peak entry)
         {
             var result = string.Empty;
             var name = entry.Name;
@@ -102,7 +102,7 @@ namespace A
         /// Here IDStart is excluded and IDEnd is included. The text "Sample ID" is removed from the
         /// group name and the id is appended, so group "Sample ID" with id 12 yields "12".
         /// </summary>
-        public string T(UU entry)
+        public string T(Peak entry)
         {
             var name = entry.Name;
             var group = entry.Group;

@@ -51,7 +51,7 @@ namespace A
         /// <summary>
         /// The component nearest the retention index within TZ's tolerance, among those whose group
         /// the three disregard flags (UE.YB, FB, HB) do not drop (YE); null when none is near.
-        /// UU.MT and VL look up by RI through P, UU.CT through VZ: the same lookup.
+        /// Peak.MT and VL look up by RI through P, Peak.CT through VZ: the same lookup.
         /// </summary>
         public static AH P(double retentionIndex, List<AH> components, bool rprDisregarded, bool dwDisregarded, bool propaneDisregarded)
         {
@@ -67,7 +67,7 @@ namespace A
         }
 
         /// <summary>
-        /// Whether the disregard flags drop the group: UU.MT reads them as UE.YB (exclude olefins),
+        /// Whether the disregard flags drop the group: Peak.MT reads them as UE.YB (exclude olefins),
         /// UE.FB (exclude oxygenates) and UE.HB (exclude aromatics); the group's class is ID.VE's, as
         /// FB labels it.
         /// </summary>

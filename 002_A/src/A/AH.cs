@@ -450,7 +450,7 @@ namespace A
         {
             A.AH component = new A.AH();
             string name = "";
-            string group = UU.ME(retentionIndex);
+            string group = Peak.ME(retentionIndex);
             component.ComponentName = name;
             component.Group = group;
             int position = CD.OZ(group);
@@ -1961,10 +1961,10 @@ namespace A
                 }
             }
             QU session = new QU();
-            List<UU> units = session.get_H();
+            List<Peak> units = session.get_H();
             // Units with no component of the same name are added from the library for the given
             // method. Units the library cannot resolve are skipped.
-            foreach (UU unit in units)
+            foreach (Peak unit in units)
             {
                 int position = -1;
                 position = items.FindIndex((ComponentItem existing) => existing.Name == unit.Name);

@@ -611,7 +611,7 @@ namespace A
 			if (areas.F.Count == GC.T(118176))
 				return area;
 
-			int index = global::A.UU.PZ(areas.F, componentName);
+			int index = global::A.Peak.PZ(areas.F, componentName);
 			if (index > GC.T(118180))
 				area = areas.F[index].Area;
 

@@ -324,7 +324,7 @@ namespace A
       global::A.UE.J();
 
       //Setup the reference parafins for the Reference plot
-      List<UU> referenceParaffins = RN();
+      List<Peak> referenceParaffins = RN();
 
       global::A.UE.S(referenceParaffins);
       global::A.UE.G();
@@ -367,9 +367,9 @@ namespace A
     {
       if (!IsReferenceChart()) return;
 
-      List<UU> paraffinsToAdd = null;
+      List<Peak> paraffinsToAdd = null;
       //Show form to select peaks to add
-      List<UU> referenceParaffins = RN();
+      List<Peak> referenceParaffins = RN();
       global::A.JE ptr = new global::A.JE();
       ptr.UINormalParaffins = referenceParaffins;
       ptr.AddNormalParaffins = true;
@@ -388,7 +388,7 @@ namespace A
       if (common.UIReferenceComponents == null) return;
       if (common.UIReferenceComponents.Count == 0) return;
 
-      foreach (UU paraffin in paraffinsToAdd)
+      foreach (Peak paraffin in paraffinsToAdd)
       {
         MainForm.AddSelectedNormalParaffin(paraffin);
       }
@@ -419,7 +419,7 @@ namespace A
     /// Same as the dialog version, but uses the given list. QE relies on this overload to re-add
     /// paraffins after removing them.
     /// </summary>
-    public static void NE(List<UU> referenceParaffins)
+    public static void NE(List<Peak> referenceParaffins)
     {
       if (!IsReferenceChart()) return;
 
@@ -430,14 +430,14 @@ namespace A
       if (common.UIReferenceComponents == null) return;
       if (common.UIReferenceComponents.Count == 0) return;
 
-      foreach (UU paraffin in referenceParaffins)
+      foreach (Peak paraffin in referenceParaffins)
       {
         MainForm.AddSelectedNormalParaffin(paraffin);
       }
 
       MainForm.ChangeNormalParaffinColor();
 
-      List<UU> uiCurrentParaffins = RN();
+      List<Peak> uiCurrentParaffins = RN();
       global::A.UE.S(uiCurrentParaffins);
       global::A.UE.G();
       global::A.UE.IZ();
@@ -469,7 +469,7 @@ namespace A
       if (MainForm.UIReferenceNormalParaffins.Count == 0) return;
 
       //Get current reference
-      List<UU> referenceParaffins = RN();
+      List<Peak> referenceParaffins = RN();
       if (referenceParaffins == null) return;
       if (referenceParaffins.Count == 0) return;
 
@@ -495,10 +495,10 @@ namespace A
 
         // A negative index means no NU component carries this ID; only the EZ removal then
         // applies.
-        int index = global::A.UU.MZ(common.UIReferenceComponents, iDParaffin);
+        int index = global::A.Peak.MZ(common.UIReferenceComponents, iDParaffin);
         if (index >= 0)
         {
-          UU normalParaffin = common.UIReferenceComponents[index];
+          Peak normalParaffin = common.UIReferenceComponents[index];
           // FZ, CZ, UZ and OZ together fully unassign an entry; the same four calls appear
           // everywhere a peak is unassigned.
           global::A.UE.FZ(normalParaffin, Constants.UI_PARAFFIN_GROUP_UNUSED);
@@ -536,10 +536,10 @@ namespace A
         string iDParaffin = id;
         global::A.UE.EZ(iDParaffin);
 
-        int index = global::A.UU.MZ(common.UIReferenceComponents, iDParaffin);
+        int index = global::A.Peak.MZ(common.UIReferenceComponents, iDParaffin);
         if (index >= 0)
         {
-          UU normalParaffin = common.UIReferenceComponents[index];
+          Peak normalParaffin = common.UIReferenceComponents[index];
           global::A.UE.FZ(normalParaffin, Constants.UI_PARAFFIN_GROUP_UNUSED);
           global::A.UE.CZ(normalParaffin, null);
 
@@ -570,7 +570,7 @@ namespace A
       if (common.UIReferenceComponents.Count == 0) return;
 
       //Get current reference
-      List<UU> referenceParaffins = RN();
+      List<Peak> referenceParaffins = RN();
 
       if (referenceParaffins == null) return;
       if (referenceParaffins.Count == 0) return;
@@ -583,14 +583,14 @@ namespace A
       ptr.StartPosition = FormStartPosition.CenterParent;
       ptr.ShowDialog();
 
-      List<UU> uIReferenceNormalParaffinsToEdit = ptr.ParaffinsEdited;
+      List<Peak> uIReferenceNormalParaffinsToEdit = ptr.ParaffinsEdited;
 
       if (uIReferenceNormalParaffinsToEdit == null) return;
       if (uIReferenceNormalParaffinsToEdit.Count == 0) return;
 
       List<string> paraffinsToRemove = new List<string>();
       //Get a list of the currently defined paraffins
-      foreach (UU paraffin in uIReferenceNormalParaffinsToEdit)
+      foreach (Peak paraffin in uIReferenceNormalParaffinsToEdit)
       {
         if (string.IsNullOrEmpty(paraffin.Group)) continue;
 
@@ -614,12 +614,12 @@ namespace A
     /// Assigns a component to a normal paraffin. doCalcsOK is set to false on entry and becomes
     /// true only when the whole assignment finishes, so every early return reports failure.
     /// </summary>
-    public static void XE(ref bool doCalcsOK, bool handleGridEvent, UU normalParaffin, AH component)
+    public static void XE(ref bool doCalcsOK, bool handleGridEvent, Peak normalParaffin, AH component)
     {
       doCalcsOK = false;
       if ((normalParaffin == null) || (component == null)) return;
 
-      List<UU> normalParaffins;
+      List<Peak> normalParaffins;
       bool iDParaffinInUse;
 
       // The duplicate checks run only for grid events; other callers must make sure the retention
@@ -682,7 +682,7 @@ namespace A
     {
       if (global::A.FB.SamplePeakSelected == null) return;
 
-      UU samplePeak = global::A.FB.SamplePeakSelected;
+      Peak samplePeak = global::A.FB.SamplePeakSelected;
 
       string paraffinName = samplePeak.Name;
       string paraffinGroup = samplePeak.Group;
@@ -706,7 +706,7 @@ namespace A
         //Get current Reference
         global::A.UE.G();
 
-        UU referenceParaffin = null;
+        Peak referenceParaffin = null;
         // GK's result is used without a null check, so a group with no reference paraffin would
         // throw on the retention time read below.
         referenceParaffin = global::A.UE.GK(paraffinGroup);
@@ -780,10 +780,10 @@ namespace A
       // This reuses rowIndex for the NU list index, which is unrelated to the grid row read
       // earlier.
       rowIndex = 0;
-      rowIndex = global::A.UU.PZ(common.UIReferenceComponents, iDParaffin);
+      rowIndex = global::A.Peak.PZ(common.UIReferenceComponents, iDParaffin);
       if (rowIndex >= 0)
       {
-        UU p = common.UIReferenceComponents[rowIndex];
+        Peak p = common.UIReferenceComponents[rowIndex];
         global::A.UE.FZ(p, Constants.UI_PARAFFIN_GROUP_UNUSED);
         global::A.UE.CZ(p, null);
 
@@ -846,7 +846,7 @@ namespace A
     /// </summary>
     public static void SE()
     {
-      List<UU> userAssignedPeaks = global::A.UE.KK();
+      List<Peak> userAssignedPeaks = global::A.UE.KK();
       if (userAssignedPeaks == null) return;
       if (userAssignedPeaks.Count == 0) return;
 
@@ -855,12 +855,12 @@ namespace A
       ptu.UserAssignedPeaks = userAssignedPeaks;
       ptu.ShowDialog();
 
-      List<UU> peaksToUnassign = ptu.PeaksToUnassign;
+      List<Peak> peaksToUnassign = ptu.PeaksToUnassign;
 
       if (peaksToUnassign == null) return;
       if (peaksToUnassign.Count == 0) return;
 
-      foreach (UU sampleSelectedPeaks in peaksToUnassign)
+      foreach (Peak sampleSelectedPeaks in peaksToUnassign)
       {
         global::A.UE.FZ(sampleSelectedPeaks, Constants.UI_PARAFFIN_GROUP_UNUSED);
         global::A.UE.CZ(sampleSelectedPeaks, null);
@@ -873,7 +873,7 @@ namespace A
         {
           global::A.UE.G();
 
-          UU referenceParaffin = null;
+          Peak referenceParaffin = null;
           referenceParaffin = global::A.UE.GK(sampleSelectedPeaks.Group);
 
           MainForm.UpdateReferencePlotPeak(referenceParaffin, sampleSelectedPeaks.Name, sampleSelectedPeaks.Group);
@@ -1050,7 +1050,7 @@ namespace A
     /// Same assignment flow as XE, but without redrawing the chart or updating the grid; those are
     /// left to the caller.
     /// </summary>
-    public static void BT(ref bool doCalcsOK, bool handleGridEvent, UU normalParaffin, AH component)
+    public static void BT(ref bool doCalcsOK, bool handleGridEvent, Peak normalParaffin, AH component)
     {
       global::A.KB.R(Constants.MSG_DT023);
       doCalcsOK = false;
@@ -1059,7 +1059,7 @@ namespace A
       if (handleGridEvent)
       {
 
-        List<UU> normalParaffins = RN();
+        List<Peak> normalParaffins = RN();
 
         if (IsCC1ParafinRetentionTimeSetWithinParaffinList(normalParaffin, component.Group, normalParaffins))
         {
@@ -1103,7 +1103,7 @@ namespace A
     {
       global::A.KB.R(Constants.MSG_DT025);
       if (global::A.FB.SamplePeakSelected == null) return;
-      UU samplePeak = global::A.FB.SamplePeakSelected;
+      Peak samplePeak = global::A.FB.SamplePeakSelected;
 
       string paraffinName = samplePeak.Name;
       string paraffinGroup = samplePeak.Group;
@@ -1116,7 +1116,7 @@ namespace A
       if (global::A.AH.AZ(paraffinGroup))
       {
         samplePeak.IsUserAssigned = false;
-        UU newUserSelectedPeak = global::A.UU.ZZ();
+        Peak newUserSelectedPeak = global::A.Peak.ZZ();
         if (newUserSelectedPeak != null)
         {
           if (newUserSelectedPeak.Group == paraffinGroup)
@@ -1128,7 +1128,7 @@ namespace A
         //Get current Reference
         global::A.UE.G();
 
-        UU referenceParaffin = null;
+        Peak referenceParaffin = null;
         // The reference paraffin is looked up through NZ.GT here, while WE and SE use UE.GK.
         referenceParaffin = global::A.NZ.GT(paraffinGroup);
 
@@ -1140,7 +1140,7 @@ namespace A
 
       global::A.UE.RZ(false);
 
-      List<UU> sampleParaffins = global::A.UE.NK();
+      List<Peak> sampleParaffins = global::A.UE.NK();
       MainForm.SetSamplePeakGridPeakColumnValues(sampleParaffins);
       MainForm.SetSamplePeakGridRetentionTimeColumnValues(sampleParaffins);
 

@@ -14,7 +14,7 @@ namespace A
             // Reads the list of user-assigned peaks first. A null or empty list ends the command
             // before the dialog is built.
             global::A.KB.R(global::A.WC.E(144657), global::A.GC.T(114320) != 0);
-            List<UU> assignedPeaks = global::A.UE.KK();
+            List<Peak> assignedPeaks = global::A.UE.KK();
             if (assignedPeaks == null)
             {
                 return;
@@ -29,7 +29,7 @@ namespace A
             DialogResult dialogResult = unassignForm.ShowDialog();
             // The dialog's selection is read whatever DialogResult it returns. A null or empty
             // selection is the only thing that stops the unassignment.
-            List<UU> peaksToUnassign = unassignForm.PeaksToUnassign;
+            List<Peak> peaksToUnassign = unassignForm.PeaksToUnassign;
             if (peaksToUnassign == null)
             {
                 return;
@@ -38,7 +38,7 @@ namespace A
             {
                 return;
             }
-            foreach (UU peak in peaksToUnassign)
+            foreach (Peak peak in peaksToUnassign)
             {
                 // Name and group are copied before the peak is reset below, because the group
                 // branch still needs the values the peak had before it was cleared.
@@ -56,7 +56,7 @@ namespace A
                 if (global::A.AH.AZ(group))
                 {
                     global::A.UE.G();
-                    UU groupPeak = global::A.NZ.GT(group);
+                    Peak groupPeak = global::A.NZ.GT(group);
                     MainForm.GVZ(groupPeak, name, group);
                     global::A.UE.IZ();
                 }
@@ -64,7 +64,7 @@ namespace A
                 // unassigned peak is reflected before the next one is processed.
                 global::A.UE.RZ(global::A.GC.T(114344) != 0);
                 global::A.UE.G();
-                List<UU> selectedNormalParaffins = global::A.UE.NK();
+                List<Peak> selectedNormalParaffins = global::A.UE.NK();
                 MainForm.WVZ(selectedNormalParaffins);
                 MainForm.HVZ(selectedNormalParaffins);
             }
@@ -87,7 +87,7 @@ namespace A
                 return;
             }
             // The second null check repeats the guard above. Both read FB.SamplePeakSelected.
-            UU selectedPeak = global::A.FB.SamplePeakSelected;
+            Peak selectedPeak = global::A.FB.SamplePeakSelected;
             if (selectedPeak != null)
             {
                 // WY() decides the mode the peak dialog opens in. The dialog edits the selected
@@ -138,9 +138,9 @@ namespace A
             YC();
             FC();
             NU sample = new NU();
-            List<UU> normalParaffins = new List<UU>();
+            List<Peak> normalParaffins = new List<Peak>();
             // These lists are read from the loaded file before UE.G regenerates the data. The
-            // normal paraffins are later passed to UU.TL together with the sample peaks.
+            // normal paraffins are later passed to Peak.TL together with the sample peaks.
             normalParaffins = global::A.UE.JK();
             List<AH> components = new List<AH>();
             components = global::A.UE.ZY();
@@ -158,7 +158,7 @@ namespace A
             global::A.UE.H();
             // Matches the sample peaks against the normal paraffins read at load time, after the
             // K/Y/H steps have prepared the data.
-            global::A.UU.TL(sample.F, normalParaffins);
+            global::A.Peak.TL(sample.F, normalParaffins);
             global::A.UE.Q();
             MainForm.UN = global::A.ID.UE((VD.TI)global::A.GC.T(114524));
             MainForm.UIReferenceComponents = null;
@@ -330,7 +330,7 @@ namespace A
                 return;
             }
             NU sample = new NU();
-            List<UU> list = new List<UU>();
+            List<Peak> list = new List<Peak>();
             list = global::A.UE.SK();
             MainForm.UIReferenceNormalParaffins = null;
             // Replaces the UI paraffin list with the recalculated one. It is set to null first so
@@ -340,8 +340,8 @@ namespace A
             MainForm.RVZ(MainForm.AL);
             MainForm.UVZ();
             MainForm.FVZ();
-            global::A.UU.TL(sample.F, list);
-            // JT and AT redraw every result view. They must run after UU.TL has matched the peaks.
+            global::A.Peak.TL(sample.F, list);
+            // JT and AT redraw every result view. They must run after Peak.TL has matched the peaks.
             JT();
             AT();
             global::A.FB.TT(MainForm.cd, (VD.GB)global::A.GC.T(114912), sample.N, (VD.AB)global::A.GC.T(114916));
@@ -358,7 +358,7 @@ namespace A
             {
                 return;
             }
-            UU selectedPeak = global::A.FB.SamplePeakSelected;
+            Peak selectedPeak = global::A.FB.SamplePeakSelected;
             if (selectedPeak == null)
             {
                 return;
@@ -578,7 +578,7 @@ namespace A
             {
                 return;
             }
-            List<UU> list = global::A.UU.RZ(kind);
+            List<Peak> list = global::A.Peak.RZ(kind);
             // A null list reports only when the configured constant allows it. Otherwise it
             // reports only when the list has more entries than the threshold.
             if (list == null ? global::A.GC.T(115248) != 0 : list.Count > global::A.GC.T(115244))
@@ -605,7 +605,7 @@ namespace A
             {
                 return;
             }
-            List<UU> list = RN();
+            List<Peak> list = RN();
             JE paraffinForm = new JE();
             paraffinForm.UINormalParaffins = list;
             paraffinForm.AddNormalParaffins = global::A.GC.T(115272) != 0;
@@ -613,7 +613,7 @@ namespace A
             paraffinForm.DHAMethod = global::A.ID.HE();
             paraffinForm.StartPosition = (FormStartPosition)global::A.GC.T(115280);
             paraffinForm.ShowDialog();
-            List<UU> paraffinsToAdd = paraffinForm.ParaffinsToAdd;
+            List<Peak> paraffinsToAdd = paraffinForm.ParaffinsToAdd;
             if (paraffinsToAdd == null)
             {
                 return;
@@ -626,7 +626,7 @@ namespace A
             // LZ and H split the chosen paraffins into components and peaks. Only the peak list
             // decides whether anything is assigned.
             LZ(paraffinsToAdd, ref list2);
-            List<UU> list3 = new List<UU>();
+            List<Peak> list3 = new List<Peak>();
             H(paraffinsToAdd, ref list3);
             if (list3 == null)
             {
@@ -642,9 +642,9 @@ namespace A
             // The retention shift is read once and applied to every lookup. A paraffin is matched
             // to the sample peak nearest its retention time within the window given by GC.I.
             double shift = global::A.UE.ID();
-            foreach (UU current in list3)
+            foreach (Peak current in list3)
             {
-                UU samplePeak = global::A.UU.FZ(sample.F, current.RetentionTime, global::A.GC.I(115296), shift);
+                Peak samplePeak = global::A.Peak.FZ(sample.F, current.RetentionTime, global::A.GC.I(115296), shift);
                 if (samplePeak == null)
                 {
                     continue;
@@ -668,18 +668,18 @@ namespace A
             global::A.UE.G();
             global::A.UE.IZ();
             global::A.UE.RZ(global::A.GC.T(115308) != 0);
-            foreach (UU current2 in list3)
+            foreach (Peak current2 in list3)
             {
                 // For each paraffin whose group is not yet known to NZ, KZ is given an RI range
                 // around it. For example, with an RI of 700 and GC.I offsets of 5 and 5, the range
                 // is 695 to 705.
-                UU group = global::A.NZ.GT(current2.Group);
+                Peak group = global::A.NZ.GT(current2.Group);
                 if (group == null)
                 {
                     global::A.UE.KZ(current2.RI - global::A.GC.I(115312), current2.RI + global::A.GC.I(115320), global::A.GC.T(115328) != 0);
                 }
             }
-            List<UU> selectedNormalParaffins = global::A.UE.NK();
+            List<Peak> selectedNormalParaffins = global::A.UE.NK();
             MainForm.WVZ(selectedNormalParaffins);
             MainForm.HVZ(selectedNormalParaffins);
             MainForm.OEZ(MainForm.OL);
@@ -692,7 +692,7 @@ namespace A
             global::A.KB.R(global::A.WC.E(147890), global::A.GC.T(115336) != 0);
             global::A.ID.F(MainForm, global::A.GC.T(115340) != 0, null);
         }
-        public static void UL(List<UU> paraffins)
+        public static void UL(List<Peak> paraffins)
         {
             global::A.KB.R(global::A.WC.E(147981), global::A.GC.T(115344) != 0);
             // Same steps as the dialog version, but for paraffins supplied by the caller. Here the
@@ -720,7 +720,7 @@ namespace A
             }
             List<AH> list = new List<AH>();
             LZ(paraffins, ref list);
-            List<UU> list2 = new List<UU>();
+            List<Peak> list2 = new List<Peak>();
             H(paraffins, ref list2);
             if (list2 == null)
             {
@@ -732,9 +732,9 @@ namespace A
             }
             global::A.ID.F(MainForm, global::A.GC.T(115364) != 0, null);
             double shift = global::A.UE.ID();
-            foreach (UU current in list2)
+            foreach (Peak current in list2)
             {
-                UU samplePeak = global::A.UU.FZ(sample.F, current.RetentionTime, global::A.GC.I(115368), shift);
+                Peak samplePeak = global::A.Peak.FZ(sample.F, current.RetentionTime, global::A.GC.I(115368), shift);
                 if (samplePeak == null)
                 {
                     continue;
@@ -753,15 +753,15 @@ namespace A
             global::A.UE.G();
             global::A.UE.IZ();
             global::A.UE.RZ(global::A.GC.T(115380) != 0);
-            foreach (UU current2 in list2)
+            foreach (Peak current2 in list2)
             {
-                UU group = global::A.NZ.GT(current2.Group);
+                Peak group = global::A.NZ.GT(current2.Group);
                 if (group == null)
                 {
                     global::A.UE.KZ(current2.RI - global::A.GC.I(115384), current2.RI + global::A.GC.I(115392), global::A.GC.T(115400) != 0);
                 }
             }
-            List<UU> list3 = global::A.UE.NK();
+            List<Peak> list3 = global::A.UE.NK();
             MainForm.WVZ(list3);
             MainForm.HVZ(list3);
             MainForm.OEZ(MainForm.OL);
@@ -789,7 +789,7 @@ namespace A
             {
                 return;
             }
-            List<UU> list = RN();
+            List<Peak> list = RN();
             if (list == null)
             {
                 return;
@@ -817,10 +817,10 @@ namespace A
             {
                 // The matching sample peak is looked up by name. Only an index that passes the
                 // comparison with the threshold is used to read sample.F.
-                int index = global::A.UU.MZ(sample.F, current);
+                int index = global::A.Peak.MZ(sample.F, current);
                 if ((index < global::A.GC.T(115448) ? 1 : 0) == global::A.GC.T(115452))
                 {
-                    UU peak = sample.F[index];
+                    Peak peak = sample.F[index];
                     global::A.UE.FZ(peak, global::A.WC.E(7893));
                     global::A.UE.CZ(peak, null);
                     global::A.UE.UZ(peak, global::A.GC.T(115456) != 0);
@@ -859,7 +859,7 @@ namespace A
             }
             // The removal needs both the UE selection and the UI reference paraffins to be
             // non-empty, even though only the names passed in are removed.
-            List<UU> list = global::A.UE.NK();
+            List<Peak> list = global::A.UE.NK();
             if (list == null)
             {
                 return;
@@ -880,10 +880,10 @@ namespace A
             NU sample = new NU();
             foreach (string current in paraffinNames)
             {
-                int index = global::A.UU.MZ(sample.F, current);
+                int index = global::A.Peak.MZ(sample.F, current);
                 if ((index < global::A.GC.T(115504) ? 1 : 0) == global::A.GC.T(115508))
                 {
-                    UU peak = sample.F[index];
+                    Peak peak = sample.F[index];
                     global::A.UE.FZ(peak, global::A.WC.E(7893));
                     global::A.UE.CZ(peak, null);
                     global::A.UE.UZ(peak, global::A.GC.T(115512) != 0);
@@ -919,7 +919,7 @@ namespace A
             {
                 return;
             }
-            List<UU> list = RN();
+            List<Peak> list = RN();
             JE paraffinForm = new JE();
             paraffinForm.UINormalParaffins = list;
             paraffinForm.EditNormalParaffins = global::A.GC.T(115548) != 0;
@@ -927,7 +927,7 @@ namespace A
             paraffinForm.DHAMethod = global::A.ID.HE();
             paraffinForm.StartPosition = (FormStartPosition)global::A.GC.T(115556);
             DialogResult dialogResult = paraffinForm.ShowDialog();
-            List<UU> paraffinsEdited = paraffinForm.ParaffinsEdited;
+            List<Peak> paraffinsEdited = paraffinForm.ParaffinsEdited;
             if (paraffinsEdited == null)
             {
                 return;
@@ -938,7 +938,7 @@ namespace A
             }
             global::A.ID.F(MainForm, global::A.GC.T(115564) != 0, null);
             List<string> list2 = new List<string>();
-            foreach (UU current in paraffinsEdited)
+            foreach (Peak current in paraffinsEdited)
             {
                 // Only edited paraffins with a non-empty group that passes AH.AZ are collected.
                 // Their old assignments are removed before the new ones are added.

@@ -1098,16 +1098,16 @@ namespace A
         /// Gets a copy of the UI reference normal paraffins.
         /// </summary>
         /// <returns>A list of normal paraffins, or null if the list is empty.</returns>
-        public static List<UU> RN()
+        public static List<Peak> RN()
         {
             // No paraffins give null, as for an empty list: the callers (UE.N, the paraffin
             // dialogs) test the result for null.
-            List<UU> copies = new List<UU>();
-            List<UU> paraffins = MainForm.UIReferenceNormalParaffins;
+            List<Peak> copies = new List<Peak>();
+            List<Peak> paraffins = MainForm.UIReferenceNormalParaffins;
             if (paraffins == null) return null;
-            foreach (UU paraffin in paraffins)
+            foreach (Peak paraffin in paraffins)
             {
-                UU copy = new UU();
+                Peak copy = new Peak();
                 copy.RetentionTime = paraffin.RetentionTime;
                 copy.Area = paraffin.Area;
                 copy.Group = paraffin.Group;
@@ -1125,18 +1125,18 @@ namespace A
             return copies;
         }
 
-        public static List<UU> DN()
+        public static List<Peak> DN()
         {
             // The check on a new NU never fires. Null and empty lists from UE both give null.
             NU manager = new NU();
             if (manager == null) return null;
-            List<UU> paraffins = global::A.UE.JK();
+            List<Peak> paraffins = global::A.UE.JK();
             if (paraffins == null) return null;
             if (paraffins.Count == GC.T(120736)) return null;
-            List<UU> copies = new List<UU>();
-            foreach (UU paraffin in paraffins)
+            List<Peak> copies = new List<Peak>();
+            foreach (Peak paraffin in paraffins)
             {
-                UU copy = new UU();
+                Peak copy = new Peak();
                 copy.RetentionTime = paraffin.RetentionTime;
                 copy.Area = paraffin.Area;
                 copy.Group = paraffin.Group;
@@ -1153,7 +1153,7 @@ namespace A
             return copies;
         }
 
-        public static List<UU> KN()
+        public static List<Peak> KN()
         {
             return MainForm.HN;
         }

@@ -43,9 +43,9 @@ namespace A
             public static string UI_PARAFFIN_GROUP_UNUSED => global::A.WC.E(7893);
         }
 
-        public static bool IsCC1ParafinRetentionTimeSetWithinParaffinList(UU normalParaffin, string group, List<UU> normalParaffins) => O(normalParaffin, group, normalParaffins);
+        public static bool IsCC1ParafinRetentionTimeSetWithinParaffinList(Peak normalParaffin, string group, List<Peak> normalParaffins) => O(normalParaffin, group, normalParaffins);
 
-        public static bool CEWithinParaffinList(string componentName, List<UU> normalParaffins) => X(componentName, normalParaffins);
+        public static bool CEWithinParaffinList(string componentName, List<Peak> normalParaffins) => X(componentName, normalParaffins);
 
         public static void ShowRetentionTimeInUseMessage() => Y();
 
@@ -239,10 +239,10 @@ namespace A
         /// Assigns the sample peak selected on the chart to the reference peak clicked on a
         /// reference chart, then refreshes the paraffin grid, the results and the sample chart.
         /// </summary>
-        public static void LT(UU referencePeak, ref bool doCalcsOK)
+        public static void LT(Peak referencePeak, ref bool doCalcsOK)
         {
             doCalcsOK = false;
-            UU samplePeak = global::A.FB.SamplePeakSelected;
+            Peak samplePeak = global::A.FB.SamplePeakSelected;
             if (samplePeak == null || referencePeak == null)
                 return;
             global::A.UE.XZ(samplePeak, referencePeak.Name, referencePeak.Group, true);
@@ -330,7 +330,7 @@ namespace A
         /// </summary>
         public static void ZI(string name, double windowWidth)
         {
-            UU paraffin = MainForm.UIReferenceNormalParaffins == null ? null : MainForm.UIReferenceNormalParaffins.Find(p => p.Name == name || p.Group == name);
+            Peak paraffin = MainForm.UIReferenceNormalParaffins == null ? null : MainForm.UIReferenceNormalParaffins.Find(p => p.Name == name || p.Group == name);
             if (paraffin != null)
                 LI(paraffin.RetentionTime);
         }

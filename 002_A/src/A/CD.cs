@@ -78,10 +78,10 @@ namespace A
 		/// to the main form and also collected in addedPeaks, so the caller learns exactly which
 		/// ones were new.
 		/// </summary>
-		public static void H(List<UU> peaks, ref List<UU> addedPeaks)
+		public static void H(List<Peak> peaks, ref List<Peak> addedPeaks)
 		{
-			List<UU> list = KN();
-			foreach (UU current in peaks)
+			List<Peak> list = KN();
+			foreach (Peak current in peaks)
 			{
 				// Matching is by name only, without case, through X, so two peaks with the same
 				// name but different times count as duplicates.
@@ -102,7 +102,7 @@ namespace A
 		public static void U(string name, double value)
 		{
 			NU normalParaffins = new NU();
-			List<UU> peaks = RN();
+			List<Peak> peaks = RN();
 			global::A.UE.A(name, value, peaks);
 			global::A.UE.G();
 			// Set just for the duration of C and switched back straight after.
@@ -149,7 +149,7 @@ namespace A
 		/// Returns the peak list for the chosen kind. Any kind other than the three handled gives
 		/// null, so callers must check for it.
 		/// </summary>
-		public static List<UU> Q(VD.TI type)
+		public static List<Peak> Q(VD.TI type)
 		{
 			if (type == VD.TI.TI_0)
 			{
@@ -172,7 +172,7 @@ namespace A
 		/// walks backward over higher-ranked groups. Times are rounded before comparing so that
 		/// tiny differences don't count as an inversion.
 		/// </summary>
-		public static bool O(UU peak, string group, List<UU> peaks)
+		public static bool O(Peak peak, string group, List<Peak> peaks)
 		{
 			if (peaks == null)
 			{
@@ -208,7 +208,7 @@ namespace A
 		/// Compares names without case through ToUpper. A null or empty list returns the lookup
 		/// result without searching.
 		/// </summary>
-		public static bool X(string name, List<UU> peaks)
+		public static bool X(string name, List<Peak> peaks)
 		{
 			if (peaks == null)
 			{
@@ -218,11 +218,11 @@ namespace A
 			{
 				return GC.T(112472) != 0;
 			}
-			using (List<UU>.Enumerator enumerator = peaks.GetEnumerator())
+			using (List<Peak>.Enumerator enumerator = peaks.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
-					UU current = enumerator.Current;
+					Peak current = enumerator.Current;
 					// Throws if a peak name or the given name is null.
 					if (current.Name.ToUpper() == name.ToUpper())
 					{
@@ -249,14 +249,14 @@ namespace A
 		}
 
 		/// <summary>
-		/// A null or empty name falls back to UU.DefaultPeakWindow instead of asking the form.
+		/// A null or empty name falls back to Peak.DefaultPeakWindow instead of asking the form.
 		/// </summary>
 		public static double A(string name)
 		{
 			double result;
 			if (string.IsNullOrEmpty(name))
 			{
-				result = global::A.UU.DefaultPeakWindow;
+				result = global::A.Peak.DefaultPeakWindow;
 			}
 			else
 			{
@@ -271,7 +271,7 @@ namespace A
 		/// reference index. For groups that pass the AH.AZ test, the value is reset first, so a
 		/// component with no qualifying peak keeps that reset value.
 		/// </summary>
-		private static void S(ref List<AH> components, List<UU> peaks)
+		private static void S(ref List<AH> components, List<Peak> peaks)
 		{
 			double minimumArea = MH();
 			foreach (AH current in components)
@@ -281,7 +281,7 @@ namespace A
 				{
 					current.ReferenceRI = GC.I(112488);
 				}
-				foreach (UU current2 in peaks)
+				foreach (Peak current2 in peaks)
 				{
 					if (!(current2.Area < minimumArea))
 					{
@@ -501,13 +501,13 @@ namespace A
 		/// For each peak that YZ picks out, looks the name up in the library and adds it both to
 		/// the form and to components. Names the library doesn't know are skipped without notice.
 		/// </summary>
-		public static void LZ(List<UU> peaks, ref List<AH> components)
+		public static void LZ(List<Peak> peaks, ref List<AH> components)
 		{
-            using (List<UU>.Enumerator enumerator = peaks.GetEnumerator())
+            using (List<Peak>.Enumerator enumerator = peaks.GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {
-                    UU current = enumerator.Current;
+                    Peak current = enumerator.Current;
                     if ((CD.YZ(current.Name) ? 1 : 0) == GC.T(112720))
                     {
                         AH aH = global::A.PU.T(current.Name, VD.WB.WB_0);
@@ -754,7 +754,7 @@ namespace A
 		/// neighbouring peaks found by retention time. A missing neighbour on one side leaves that
 		/// side unbounded.
 		/// </summary>
-		private static bool KZ(VD.TI type, UU peak, AH component)
+		private static bool KZ(VD.TI type, Peak peak, AH component)
 		{
 			if (component == null)
 			{
@@ -768,8 +768,8 @@ namespace A
 			{
 				return GC.T(113008) != 0;
 			}
-			UU firstPeak = null;
-			UU secondPeak = null;
+			Peak firstPeak = null;
+			Peak secondPeak = null;
 			if (type == VD.TI.TI_2)
 			{
 				firstPeak = global::A.UE.OK(peak.RetentionTime);

@@ -81,19 +81,19 @@ namespace A
             set { EH.VH.AnalyteInfFileName = value; }
         }
 
-        public List<UU> mBarcodeAcqPeakList
+        public List<Peak> mBarcodeAcqPeakList
         {
             get { return EH.VH.mBarcodeAcqPeakList; }
             set { EH.VH.mBarcodeAcqPeakList = value; }
         }
 
-        public List<UU> m_Peaks
+        public List<Peak> m_Peaks
         {
             get { return EH.VH.m_Peaks; }
             set { EH.VH.m_Peaks = value; }
         }
 
-        public List<UU> m_PeakPairM
+        public List<Peak> m_PeakPairM
         {
             get { return EH.VH.PeakPairM; }
             set { EH.VH.PeakPairM = value; }

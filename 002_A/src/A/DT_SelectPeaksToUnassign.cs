@@ -8,13 +8,13 @@ namespace A
     /// </summary>
     public sealed class DT_SelectPeaksToUnassign : CheckedListDialog
     {
-        private List<UU> userAssignedPeaks;
-        private List<UU> peaksToUnassign;
+        private List<Peak> userAssignedPeaks;
+        private List<Peak> peaksToUnassign;
 
         /// <summary>
         /// The peaks offered for unassignment, shown by name and retention time in list order.
         /// </summary>
-        public List<UU> UserAssignedPeaks
+        public List<Peak> UserAssignedPeaks
         {
             get { return this.userAssignedPeaks; }
             set
@@ -22,7 +22,7 @@ namespace A
                 this.userAssignedPeaks = value;
                 this.CheckedList.Items.Clear();
                 if (value == null) return;
-                foreach (UU peak in value)
+                foreach (Peak peak in value)
                 {
                     this.CheckedList.Items.Add(peak.Name + " (" + peak.RetentionTime.ToString() + ")");
                 }
@@ -32,14 +32,14 @@ namespace A
         /// <summary>
         /// The checked peaks after OK, in list order; null until OK is pressed.
         /// </summary>
-        public List<UU> PeaksToUnassign
+        public List<Peak> PeaksToUnassign
         {
             get { return this.peaksToUnassign; }
         }
 
         protected override void TakeChecked()
         {
-            List<UU> selected = new List<UU>();
+            List<Peak> selected = new List<Peak>();
             foreach (int index in this.CheckedList.CheckedIndices)
             {
                 selected.Add(this.userAssignedPeaks[index]);

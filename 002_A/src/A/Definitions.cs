@@ -27,9 +27,9 @@ namespace A
             public static object RetentionTimes;
             public static object RawPointValues;
             public static Collection Peaks;
-            public static List<UU> PeakListOne;
-            public static List<UU> PeakListTwo;
-            public static List<UU> PeakListThree;
+            public static List<Peak> PeakListOne;
+            public static List<Peak> PeakListTwo;
+            public static List<Peak> PeakListThree;
             public static List<AH> GroupList;
             public static string Note;
         }
@@ -45,9 +45,9 @@ namespace A
             public static object RetentionTimes;
             public static object RawPointValues;
             public static Collection Peaks;
-            public static List<UU> PeakListOne;
-            public static List<UU> PeakListTwo;
-            public static List<UU> PeakListThree;
+            public static List<Peak> PeakListOne;
+            public static List<Peak> PeakListTwo;
+            public static List<Peak> PeakListThree;
             public static List<AH> GroupList;
             public static string Note;
         }
@@ -67,9 +67,9 @@ namespace A
             public static object RetentionTimes;
             public static object RawPointValues;
             public static Collection Peaks;
-            public static List<UU> PeakListOne;
-            public static List<UU> PeakListTwo;
-            public static List<UU> PeakListThree;
+            public static List<Peak> PeakListOne;
+            public static List<Peak> PeakListTwo;
+            public static List<Peak> PeakListThree;
             public static List<AH> GroupList;
             public static string Note;
         }
@@ -112,10 +112,10 @@ namespace A
             public static double Value29;
             public static double Value30;
             /// <summary>
-            /// Shares the UU element type with the sample peak lists, so entries can be moved
+            /// Shares the Peak element type with the sample peak lists, so entries can be moved
             /// between them without conversion.
             /// </summary>
-            public static List<UU> PeakList;
+            public static List<Peak> PeakList;
         }
     }
 

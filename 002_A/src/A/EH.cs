@@ -34,9 +34,9 @@ namespace A
             public object I;
             public object R;
             public netCDF_AX.Collection D;
-            public List<UU> K;
-            public List<UU> Y;
-            public List<UU> F;
+            public List<Peak> K;
+            public List<Peak> Y;
+            public List<Peak> F;
             public List<AH> H;
             public string U;
 
@@ -49,9 +49,9 @@ namespace A
             public object Batch_Info;
             public object PointValues;
             public object PointInf;
-            public List<UU> mBarcodeAcqPeakList;
-            public List<UU> m_Peaks;
-            public List<UU> PeakPairM;
+            public List<Peak> mBarcodeAcqPeakList;
+            public List<Peak> m_Peaks;
+            public List<Peak> PeakPairM;
             public List<AH> CalConstants;
         }
 
@@ -63,7 +63,7 @@ namespace A
             public VD.WB V;
             public double Z, E, T, L, B, I, R, D, K, Y, F, H, U, N, C, Q, O, X, W, G, J, A, S, P, M;
             public double VZ, ZZ, EZ, TZ, LZ;
-            public List<UU> BZ;
+            public List<Peak> BZ;
         }
     }
 }

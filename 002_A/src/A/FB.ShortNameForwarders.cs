@@ -86,7 +86,7 @@ namespace A
         /// the Peak RT and Peak RI tools (XT.IX, XT.RX) are on, in the formats of the reports
         /// (JL.K, JL.Y); nothing while the labels of its group are switched off.
         /// </summary>
-        public static string TR(VD.EI group, UU component, TChart chart)
+        public static string TR(VD.EI group, Peak component, TChart chart)
         {
             string label = component.Name;
             Color color = Color.Black;
@@ -151,24 +151,24 @@ namespace A
         public static void QL(TChart chart, VD.JB direction) { CalculateLeftZoomOut(chart, direction); }
         public static void EL(TChart chart, double retentionTime) { CenterChartOnRetentionTime(chart, retentionTime); }
         public static void TL(TChart chart, double retentionTime) { CenterChartOnPeakWindow(chart, retentionTime); }
-        public static void XB(TChart chart, UU peak) { DrawChartSelectedPeakRectangle(chart, peak); }
-        public static void OB(TChart chart, UU peak) { DrawSampleSelectedPeakSelectedLine(chart, peak); }
+        public static void XB(TChart chart, Peak peak) { DrawChartSelectedPeakRectangle(chart, peak); }
+        public static void OB(TChart chart, Peak peak) { DrawSampleSelectedPeakSelectedLine(chart, peak); }
 
         /// <summary>
         /// The chart's peak under pixel column x: of the peaks whose window spans x, the one whose
         /// retention time lies closest to it. False when there is none.
         /// </summary>
-        public static bool NI(TChart chart, int x, ref UU component)
+        public static bool NI(TChart chart, int x, ref Peak component)
         {
-            List<UU> peaks = null;
+            List<Peak> peaks = null;
             if (chart == SampleChart) peaks = global::A.UE.DK();
             if (chart == Reference1Chart) peaks = global::A.NZ.UT();
             if (chart == Reference2Chart) peaks = global::A.XZ.P();
             if (peaks == null) return false;
 
-            UU found = null;
+            Peak found = null;
             int distance = int.MaxValue;
-            foreach (UU peak in peaks)
+            foreach (Peak peak in peaks)
             {
                 if (peak.RejectPeak) continue;
                 if (x < chart.Axes.Bottom.CalcXPosValue(peak.RetentionTime - peak.Window)) continue;

@@ -206,19 +206,19 @@ namespace A
         /// Selected peak in the sample chart.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static UU SamplePeakSelected { get; set; } = null;
+        public static Peak SamplePeakSelected { get; set; } = null;
 
         /// <summary>
         /// Selected peak in the chart reference #1.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static UU Reference1PeakSelected { get; set; } = null;
+        public static Peak Reference1PeakSelected { get; set; } = null;
 
         /// <summary>
         /// Selected peak in the chart reference #2.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static UU Reference2PeakSelected { get; set; } = null;
+        public static Peak Reference2PeakSelected { get; set; } = null;
 
         /// <summary>
         /// Selected peak in the sample chart rectangle.
@@ -1578,9 +1578,9 @@ namespace A
                     inChart = SampleChart;
                 }
 
-                List<UU> peaks = new List<UU>();
+                List<Peak> peaks = new List<Peak>();
                 peaks = global::A.UE.DK();                    
-                foreach (UU peak in peaks)
+                foreach (Peak peak in peaks)
                 {
                     // Rejected peaks and peaks outside the visible X range get no label.
                     if (peak.RejectPeak == true) continue;
@@ -1598,9 +1598,9 @@ namespace A
                     inChart = Reference1Chart;
                 }
 
-                List<UU> peaks = new List<UU>();
+                List<Peak> peaks = new List<Peak>();
                 peaks = global::A.NZ.UT();
-                foreach (UU peak in peaks)
+                foreach (Peak peak in peaks)
                 {
                     if (peak.RejectPeak == true) continue;
                     if (peak.RetentionTime <= inChart.Axes.Bottom.Minimum) continue;
@@ -1617,9 +1617,9 @@ namespace A
                     inChart = Reference2Chart;
                 }
 
-                List<UU> peaks = new List<UU>();
+                List<Peak> peaks = new List<Peak>();
                 peaks = global::A.XZ.P();
-                foreach (UU peak in peaks)
+                foreach (Peak peak in peaks)
                 {
                     if (peak.RejectPeak == true) continue;
                     if (peak.RetentionTime <= inChart.Axes.Bottom.Minimum) continue;
@@ -1637,11 +1637,11 @@ namespace A
         {
             string fontName = WK.L;
             float fontSize = WK.G;
-            List<UU> peaks = new List<UU>();
+            List<Peak> peaks = new List<Peak>();
             peaks = global::A.UE.DK();
             bool markFirst = CD.KH();
 
-            foreach (UU peak in peaks)
+            foreach (Peak peak in peaks)
             {
                 if (peak.RejectPeak == true) continue;
                 // inChart is dereferenced without a check, so callers must pass a chart.
@@ -1662,7 +1662,7 @@ namespace A
         /// <param name="graphics"></param>
         /// <param name="fontName"></param>
         /// <param name="fontSize"></param>
-        public static void AddLabelsTo(UU component, TChart chart, Graphics3D graphics, string fontName, float fontSize)
+        public static void AddLabelsTo(Peak component, TChart chart, Graphics3D graphics, string fontName, float fontSize)
         {
             if (component == null) return;
             if (chart == null) return;
@@ -1691,7 +1691,7 @@ namespace A
         /// <param name="fontName"></param>
         /// <param name="fontSize"></param>
         /// <param name="markFirst"></param>
-        public static void AddLabelsTo(UU component, TChart chart, Graphics3D graphics, string fontName, float fontSize, bool markFirst)
+        public static void AddLabelsTo(Peak component, TChart chart, Graphics3D graphics, string fontName, float fontSize, bool markFirst)
         {
             if (component == null) return;
             if (chart == null) return;
@@ -1755,7 +1755,7 @@ namespace A
             }
         }
 
-        public static void DrawComponentSelectedLabel(TChart chart, int pointIndex, Color color, UU component, VD.EI group, Graphics3D graphics, string fontName, float fontSize)
+        public static void DrawComponentSelectedLabel(TChart chart, int pointIndex, Color color, Peak component, VD.EI group, Graphics3D graphics, string fontName, float fontSize)
         {
             if (component == null) return;
             if (component.RejectPeak) return;
@@ -1828,7 +1828,7 @@ namespace A
         /// </summary>
         /// <param name="chart"></param>
         /// <param name="peak"></param>
-        public static void DrawSampleSelectedPeakSelectedLine(TChart chart, UU peak)
+        public static void DrawSampleSelectedPeakSelectedLine(TChart chart, Peak peak)
         {
             if (peak == null) return;
             if (chart == null) return;
@@ -1848,7 +1848,7 @@ namespace A
         /// </summary>
         /// <param name="chart"></param>
         /// <param name="peak"></param>
-        public static void DrawChartSelectedPeakRectangle(TChart chart, UU peak)
+        public static void DrawChartSelectedPeakRectangle(TChart chart, Peak peak)
         {
             if (chart == null) return;
             if (peak == null) return;
@@ -1899,7 +1899,7 @@ namespace A
             if ((chart == Reference1Chart) &  (!Reference1PeakSelectedRectangle.HasValue)) return;
             if ((chart == Reference2Chart) &  (!Reference2PeakSelectedRectangle.HasValue)) return;
 
-            UU dhaSelectedPeak = null;
+            Peak dhaSelectedPeak = null;
             if (chart == SampleChart) dhaSelectedPeak = SamplePeakSelected;
             if (chart == Reference1Chart) dhaSelectedPeak = Reference1PeakSelected;
             if (chart == Reference2Chart) dhaSelectedPeak = Reference2PeakSelected;
@@ -1954,7 +1954,7 @@ namespace A
         /// <param name="startY"></param>
         /// <param name="pointY"></param>
         /// <param name="rectNotCreated"></param>
-        private static void ComputePeakBackgroundBox(TChart chart, UU peak, ref int startX, ref int width, ref int startY, ref int pointY, ref bool rectNotCreated)
+        private static void ComputePeakBackgroundBox(TChart chart, Peak peak, ref int startX, ref int width, ref int startY, ref int pointY, ref bool rectNotCreated)
         {
             rectNotCreated = false;
             if (chart == null) return;
@@ -2017,7 +2017,7 @@ namespace A
         /// <param name="startY"></param>
         /// <param name="pointY"></param>
         /// <param name="rectNotCreated"></param>
-        private static void ComputePeakBackgroundSelectedBox(TChart chart, UU peak, ref int startX, ref int width, ref int startY, ref int pointY, ref bool rectNotCreated)
+        private static void ComputePeakBackgroundSelectedBox(TChart chart, Peak peak, ref int startX, ref int width, ref int startY, ref int pointY, ref bool rectNotCreated)
         {
             // The flag starts true, so any early return reports that no rectangle exists.
             rectNotCreated = true;
@@ -2480,7 +2480,7 @@ namespace A
             return count;
         }
 
-        private static double FindSimdisPeakHeightTerms(TChart chart, UU peak)
+        private static double FindSimdisPeakHeightTerms(TChart chart, Peak peak)
         {
             // Sentinel values: a missing chart gives MinValue and a missing peak gives MaxValue.
             // Callers must check for both.
@@ -2641,7 +2641,7 @@ namespace A
 
         private static double ComputeOptimumSampleNameBasedOn(TChart chart)
         {
-            UU peak = null;
+            Peak peak = null;
 
             if (chart == SampleChart)
             {
@@ -2661,7 +2661,7 @@ namespace A
 
         private static double ComputeOptimumSampleNameBasedOn_2(TChart chart)
         {
-            UU peak = null;
+            Peak peak = null;
 
             if (chart == SampleChart)
             {

@@ -73,7 +73,7 @@ namespace A
 
             if (!UE.DB()) return;
 
-            List<UU> MRSlist = UE.KK();
+            List<Peak> MRSlist = UE.KK();
 
             // A null list and an empty list are treated the same, and the grid stays unbound.
             if (MRSlist == null) return;

@@ -67,17 +67,17 @@ namespace A {
 			set { EH.PF.D = value; }
 		}
 
-		public List<UU> FirstResults {
+		public List<Peak> FirstResults {
 			get { return EH.PF.K; }
 			set { EH.PF.K = value; }
 		}
 
-		public List<UU> SecondResults {
+		public List<Peak> SecondResults {
 			get { return EH.PF.Y; }
 			set { EH.PF.Y = value; }
 		}
 
-		public List<UU> ThirdResults {
+		public List<Peak> ThirdResults {
 			get { return EH.PF.F; }
 			set { EH.PF.F = value; }
 		}
@@ -145,17 +145,17 @@ namespace A {
 			set { EH.VH.D = value; }
 		}
 
-		public List<UU> FirstResults {
+		public List<Peak> FirstResults {
 			get { return EH.VH.K; }
 			set { EH.VH.K = value; }
 		}
 
-		public List<UU> SecondResults {
+		public List<Peak> SecondResults {
 			get { return EH.VH.Y; }
 			set { EH.VH.Y = value; }
 		}
 
-		public List<UU> ThirdResults {
+		public List<Peak> ThirdResults {
 			get { return EH.VH.F; }
 			set { EH.VH.F = value; }
 		}
@@ -222,17 +222,17 @@ namespace A {
 			set { EH.MF.D = value; }
 		}
 		
-		public List<UU> FirstResults {
+		public List<Peak> FirstResults {
 			get { return EH.MF.K; }
 			set { EH.MF.K = value; }
 		}
 
-		public List<UU> SecondResults {
+		public List<Peak> SecondResults {
 			get { return EH.MF.Y; }
 			set { EH.MF.Y = value; }
 		}
 
-		public List<UU> ThirdResults {
+		public List<Peak> ThirdResults {
 			get { return EH.MF.F; }
 			set { EH.MF.F = value; }
 		}

@@ -17,13 +17,13 @@ namespace A
 
         private bool isNewReference;
 
-        private List<UU> uiNormalParaffins;
+        private List<Peak> uiNormalParaffins;
 
         private List<string> paraffinsToRemove;
 
-        private List<UU> paraffinsToAdd;
+        private List<Peak> paraffinsToAdd;
 
-        private List<UU> paraffinsEdited;
+        private List<Peak> paraffinsEdited;
 
         private bool loading;
 
@@ -235,7 +235,7 @@ namespace A
             set => isNewReference = value;
         }
 
-        public List<UU> UINormalParaffins
+        public List<Peak> UINormalParaffins
         {
             get => uiNormalParaffins;
             set => uiNormalParaffins = value;
@@ -247,13 +247,13 @@ namespace A
             set => paraffinsToRemove = value;
         }
 
-        public List<UU> ParaffinsToAdd
+        public List<Peak> ParaffinsToAdd
         {
             get => paraffinsToAdd;
             set => paraffinsToAdd = value;
         }
 
-        public List<UU> ParaffinsEdited
+        public List<Peak> ParaffinsEdited
         {
             get => paraffinsEdited;
             set => paraffinsEdited = value;
@@ -281,8 +281,8 @@ namespace A
             {
                 InitializeEditMode();
             }
-            minimumPeakWindowLabel.Text = UU.MinimumPeakWindow.ToString(WC.E(14359));
-            maximumPeakWindowLabel.Text = UU.MaximumPeakWindow.ToString(WC.E(14359));
+            minimumPeakWindowLabel.Text = Peak.MinimumPeakWindow.ToString(WC.E(14359));
+            maximumPeakWindowLabel.Text = Peak.MaximumPeakWindow.ToString(WC.E(14359));
             loading = GC.T(15128) != 0;
         }
 
@@ -1096,7 +1096,7 @@ namespace A
                 return;
             if (UINormalParaffins.Count == GC.T(15712))
                 return;
-            foreach (UU normalParaffin in UINormalParaffins)
+            foreach (Peak normalParaffin in UINormalParaffins)
             {
                 if ((double.IsNaN(normalParaffin.RetentionTime) ? 1 : 0) == GC.T(15716))
                 {

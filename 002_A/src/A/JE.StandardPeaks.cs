@@ -11,9 +11,9 @@ namespace A
         /// retention-time box and its window box. Returns null when PU.I reports failure through
         /// its flag, or when nothing is ticked, so callers never receive an empty list.
         /// </summary>
-        private List<UU> NF()
+        private List<Peak> NF()
         {
-            List<UU> list = new List<UU>();
+            List<Peak> list = new List<Peak>();
             bool flag = false;
             string text = string.Empty;
             // PU.I fills text and flag through ref. The returned dictionary is only used when flag
@@ -155,9 +155,9 @@ namespace A
         /// Follows exactly the same rules and order as NF: null on failure or when nothing is
         /// ticked, otherwise one entry per ticked standard.
         /// </summary>
-        private List<UU> CF()
+        private List<Peak> CF()
         {
-            List<UU> list = new List<UU>();
+            List<Peak> list = new List<Peak>();
             bool flag = false;
             string text = string.Empty;
             Dictionary<string, string> dictionary = PU.I(ref text, ref flag);
@@ -295,9 +295,9 @@ namespace A
         /// Builds one user-assigned standard peak entry. The group label selects the compound name
         /// and is also passed to AH.OT to set RI.
         /// </summary>
-        private UU QF(string group, Dictionary<string, string> compoundNames, string retentionTimeText, string windowText)
+        private Peak QF(string group, Dictionary<string, string> compoundNames, string retentionTimeText, string windowText)
         {
-            UU result = new UU();
+            Peak result = new Peak();
             double retentionTime = 0.0;
             // A retention time or window that fails to parse stays at 0.0 rather than raising an
             // error. Callers should check input errors first.
@@ -315,7 +315,7 @@ namespace A
             result.RetentionTime = retentionTime;
             // Area starts at 0.0 and Width at the shared default, so the entry carries only what
             // the user typed: the retention time and the search window.
-            result.Width = UU.DefaultPeakWidth;
+            result.Width = Peak.DefaultPeakWidth;
             result.Window = window;
             result.IsUserAssigned = true;
             return result;
@@ -328,7 +328,7 @@ namespace A
         /// </summary>
         private bool WF(ref string message)
         {
-            List<UU> list = this.NF();
+            List<Peak> list = this.NF();
             bool result;
             if (list == null)
             {
@@ -352,7 +352,7 @@ namespace A
                 else
                 {
                     List<string> list2 = new List<string>();
-                    foreach (UU current in list)
+                    foreach (Peak current in list)
                     {
                         JE.GE matcher = new JE.GE();
                         matcher.V = current.Name;

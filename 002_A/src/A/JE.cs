@@ -488,11 +488,11 @@ namespace A
 
             // Both bounds go through the string format at runtime, so the message always reports
             // the current limits.
-            S = string.Format("Window is not valid! Valid range {0} - {1}", global::A.UU.MinimumPeakWindow.ToString(), global::A.UU.MaximumPeakWindow);
+            S = string.Format("Window is not valid! Valid range {0} - {1}", global::A.Peak.MinimumPeakWindow.ToString(), global::A.Peak.MaximumPeakWindow);
             // This range check runs last and overwrites the outcomes of the empty-text check and
             // the ID.M check. When parsing fails, W is 0, so empty or unparsable text is flagged
             // only if 0 lies outside the allowed range.
-            if (W < global::A.UU.MinimumPeakWindow || W > global::A.UU.MaximumPeakWindow)
+            if (W < global::A.Peak.MinimumPeakWindow || W > global::A.Peak.MaximumPeakWindow)
                 KE.SetError(TX, S);
             else
                 KE.SetError(TX, string.Empty);

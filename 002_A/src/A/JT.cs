@@ -245,7 +245,7 @@ namespace A
                 // left out is decided by GetPeakEnergy's index mapping.
                 Int32 peakCount = 16;
 
-                List<UU> peaks = new List<UU>();
+                List<Peak> peaks = new List<Peak>();
 
                 // Mode decides calibration.V. The two checks are independent, so with neither
                 // checked V keeps its prior value.
@@ -274,7 +274,7 @@ namespace A
                 {
                     for (Int32 index = 1; index < peakCount + 1; index += 1)
                     {
-                        UU peak = new UU();
+                        Peak peak = new Peak();
 
                         peak.Group = "Atom " + index.ToString();
                         // The name comes from the table keyed by group. GetPeakName falls back
@@ -285,8 +285,8 @@ namespace A
                         // Energy is read from the text boxes at apply time, not from the
                         // calibration fields set by the change handlers.
                         peak.RetentionTime = this.GetPeakEnergy(index);
-                        peak.Width = UU.DefaultPeakWidth;
-                        peak.Window = UU.DefaultPeakWindow;
+                        peak.Width = Peak.DefaultPeakWidth;
+                        peak.Window = Peak.DefaultPeakWindow;
                         peak.Area = 0;
 
                         peak.IsUserAssigned = false;
@@ -300,14 +300,14 @@ namespace A
                 {
                     for (Int32 index = 1; index < peakCount + 1; index += 1)
                     {
-                        UU peak = new UU();
+                        Peak peak = new Peak();
 
                         peak.Group = "Atom " + index.ToString();
                         peak.Name = "Peak " + index.ToString();
                         peak.RI = AH.OT(peak.Group);
                         peak.RetentionTime = this.GetPeakEnergy(index);
-                        peak.Width = UU.DefaultPeakWidth;
-                        peak.Window = UU.DefaultPeakWindow;
+                        peak.Width = Peak.DefaultPeakWidth;
+                        peak.Window = Peak.DefaultPeakWindow;
                         peak.Area = 0;
 
                         peak.IsUserAssigned = false;
@@ -1503,17 +1503,17 @@ namespace A
         /// Builds a peak with zero energy and area and the default width and window. The energy
         /// must be set by the caller.
         /// </summary>
-        private UU CreatePeak(String name, String group)
+        private Peak CreatePeak(String name, String group)
         {
-            UU peak = new UU();
+            Peak peak = new Peak();
 
             peak.Name = name;
             peak.Group = group;
             peak.Area = 0.0;
             peak.RI = AH.OT(group);
             peak.RetentionTime = 0.0;
-            peak.Window = UU.DefaultPeakWindow;
-            peak.Width = UU.DefaultPeakWidth;
+            peak.Window = Peak.DefaultPeakWindow;
+            peak.Width = Peak.DefaultPeakWidth;
             peak.IsUserAssigned = false;
 
             return peak;

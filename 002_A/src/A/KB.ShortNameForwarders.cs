@@ -118,10 +118,10 @@ namespace A
         /// <summary>
         /// Logs each peak of the list, with the data kind, to the message log.
         /// </summary>
-        public static void K(List<UU> peaks, VD.TI kind)
+        public static void K(List<Peak> peaks, VD.TI kind)
         {
             if (peaks == null) return;
-            foreach (UU peak in peaks)
+            foreach (Peak peak in peaks)
                 R(kind.ToString() + ": " + peak.Name + ", RT: " + peak.RetentionTime.ToString("0.000"));
         }
 

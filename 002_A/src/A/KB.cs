@@ -222,7 +222,7 @@ namespace A
             LogFile.LimitSize(errorFile, LD.ErrorMaxFileSize);
         }
 
-        public static void ErrorPeaksIdentified(List<UU> errorPeaks, Signals.PeakIdentification stepType)
+        public static void ErrorPeaksIdentified(List<Peak> errorPeaks, Signals.PeakIdentification stepType)
         {
             string cStringGetText = string.Empty;
 
@@ -236,9 +236,9 @@ namespace A
                 cStringGetText = "gas" + System.Environment.NewLine + System.Environment.NewLine;
             }
 
-            foreach (UU peak in errorPeaks)
+            foreach (Peak peak in errorPeaks)
             {
-                UU identifiedPeak = peak;
+                Peak identifiedPeak = peak;
                 cStringGetText +=
 
                     "Name: " + identifiedPeak.Name +
@@ -392,12 +392,12 @@ namespace A
 
         public static string GetMinimumPeakWindow()
         {
-            return string.Format("Minimum peak window is {0}", UU.MinimumPeakWindow);
+            return string.Format("Minimum peak window is {0}", Peak.MinimumPeakWindow);
         }
 
         public static string GetMaximumPeakWindow()
         {
-            return string.Format("Maximum peak window is {0}", UU.MaximumPeakWindow);
+            return string.Format("Maximum peak window is {0}", Peak.MaximumPeakWindow);
         }
 
         public static string GetIsoAveraging()

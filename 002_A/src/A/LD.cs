@@ -62,7 +62,7 @@ namespace A
                                                    "NN Mol%" + delim +
                                                    "Mol%");
             
-            foreach(UU NY in Formula.F)
+            foreach(Peak NY in Formula.F)
             {
                 String Name = NY.Name;
                 String Group = NY.Group;

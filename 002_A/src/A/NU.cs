@@ -72,25 +72,25 @@ namespace A
             set { this.data.Factor = value; }
         }
 
-        public List<UU> Y
+        public List<Peak> Y
         {
             get { return this.data.FirstResults; }
             set { this.data.FirstResults = value; }
         }
 
-        public List<UU> F
+        public List<Peak> F
         {
             get { return this.data.SecondResults; }
             set { this.data.SecondResults = value; }
         }
 
-        public List<UU> UIReferenceComponents
+        public List<Peak> UIReferenceComponents
         {
             get { return this.data.SecondResults; }
             set { this.data.SecondResults = value; }
         }
 
-        public List<UU> H
+        public List<Peak> H
         {
             get { return this.data.ThirdResults; }
             set { this.data.ThirdResults = value; }

@@ -114,7 +114,7 @@ namespace A
 				return false;
 
 			// search all peaks for any that are user assigned
-			foreach (UU peak in engine.get_F())
+			foreach (Peak peak in engine.get_F())
 			{
 				if (peak.IsUserAssigned)
 				{
@@ -1121,7 +1121,7 @@ namespace A
 		public static double RE(string componentName)
 		{
 			QU engine = new QU();
-			int index = UU.MZ(engine.get_F(), componentName);
+			int index = Peak.MZ(engine.get_F(), componentName);
 
 			if (index < 0)
 				return double.NaN;
@@ -1136,7 +1136,7 @@ namespace A
 		public static double DE(string componentName)
 		{
 			QU engine = new QU();
-			int index = UU.PZ(engine.get_F(), componentName);
+			int index = Peak.PZ(engine.get_F(), componentName);
 
 			if (index < 0)
 				return double.NaN;
@@ -1199,7 +1199,7 @@ namespace A
 			if (engine.get_F().Count == 0)
 				return double.NaN;
 
-			double averageRI = UU.XE(engine.get_F(), componentName);
+			double averageRI = Peak.XE(engine.get_F(), componentName);
 
 			return averageRI;
 		}
@@ -1480,7 +1480,7 @@ namespace A
 		/// </returns>
 		public static string ME()
 		{
-			UU sampleGroup = UU.EZ();
+			Peak sampleGroup = Peak.EZ();
 
 			if (sampleGroup == null)
 				return null;
@@ -1679,7 +1679,7 @@ namespace A
 		/// Retrieves the list of components that are inside the retention time window ranges.
 		/// </summary>
 		/// <returns>The list of components that are inside the retention time window ranges.</returns>
-		public static List<UU> HT()
+		public static List<Peak> HT()
 		{
 			QU engine = new QU();
 			return engine.get_Y();
@@ -1690,7 +1690,7 @@ namespace A
 		/// Retrieves the list of peaks and their retention time found in the chromatogram, from the peak labeling and mass code logic only.
 		/// </summary>
 		/// <returns>The list of peaks and their retention time found in the chromatogram, from the peak labeling and mass code logic only.</returns>
-		public static List<UU> UT()
+		public static List<Peak> UT()
 		{
 			QU engine = new QU();
 			return engine.get_F();
@@ -1699,7 +1699,7 @@ namespace A
 
 		/// <summary>Retrieves the list of user assigned groups and labels.</summary>
 		/// <returns>The list of user assigned groups and labels, or NULL if none.</returns>
-		public static List<UU> NT()
+		public static List<Peak> NT()
 		{
 			// A null result, rather than an empty list, means there are no user assigned peaks.
 			// Callers must check for null.
@@ -1714,9 +1714,9 @@ namespace A
 			if (engine.get_F().Count == 0)
 				return null;
 
-			List<UU> userAssigned = new List<UU>();
+			List<Peak> userAssigned = new List<Peak>();
 
-			foreach (UU item in engine.get_F())
+			foreach (Peak item in engine.get_F())
 			{
 				if (item.IsUserAssigned == true)
 				{
@@ -1731,12 +1731,12 @@ namespace A
 		/// <summary>Retrieves a peak object by its retention time.</summary>
 		/// <param name="retentionTime">The retention time to help lookup the peak.</param>
 		/// <returns>The peak object, or NULL if not found.  The caller should verify.</returns>
-		public static UU CT(double retentionTime)
+		public static Peak CT(double retentionTime)
 		{
 			QU engine = new QU();
-			List<UU> peaks = engine.get_F();
+			List<Peak> peaks = engine.get_F();
 
-			return UU.YZ(peaks, retentionTime);
+			return Peak.YZ(peaks, retentionTime);
 		}
 
 
@@ -1745,10 +1745,10 @@ namespace A
 		/// </summary>
 		/// <param name="componentName">The component name to retrieve.</param>
 		/// <returns>The peak object, or NULL if not found.  The caller should verify.</returns>
-		public static UU QT(string componentName)
+		public static Peak QT(string componentName)
 		{
 			QU engine = new QU();
-			int index = UU.PZ(engine.get_F(), componentName);
+			int index = Peak.PZ(engine.get_F(), componentName);
 			if (index < 0)
 				return null;
 			return engine.get_F()[index];
@@ -1758,7 +1758,7 @@ namespace A
 		/// <summary>Retrieves a peak object by its retention time which is between the upper and lower limits, only from the peak labeling and mass code logic, plus the user window list.</summary>
 		/// <param name="retentionTime">The retention time to use to search for a peak.</param>
 		/// <returns>The found peak object, or NULL if not found.</returns>
-		public static UU OT(double retentionTime)
+		public static Peak OT(double retentionTime)
 		{
 			QU engine = new QU();
 
@@ -1768,7 +1768,7 @@ namespace A
 			if (engine.get_F().Count == 0)
 				return null;
 
-			return UU.CZ(engine.get_F(), retentionTime);
+			return Peak.CZ(engine.get_F(), retentionTime);
 		}
 
 
@@ -1777,7 +1777,7 @@ namespace A
 		/// </summary>
 		/// <param name="retentionTime">The retention time to use to search for a peak.</param>
 		/// <returns>The found peak object, or NULL if not found.</returns>
-		public static UU XT(double retentionTime)
+		public static Peak XT(double retentionTime)
 		{
 			QU engine = new QU();
 
@@ -1787,13 +1787,13 @@ namespace A
 			if (engine.get_F().Count == 0)
 				return null;
 
-			return UU.QZ(engine.get_F(), retentionTime);
+			return Peak.QZ(engine.get_F(), retentionTime);
 		}
 
 
 		/// <summary>Retrieves the list of retention times as read from the positive peaks of the second derivative.</summary>
 		/// <returns>Retrieves the list of retention times as read from the positive peaks of the second derivative.</returns>
-		public static List<UU> WT()
+		public static List<Peak> WT()
 		{
 			QU engine = new QU();
 			return engine.get_H();
@@ -1805,7 +1805,7 @@ namespace A
 		/// </summary>
 		/// <param name="groupName">The group name to retrieve.</param>
 		/// <returns>The peak object, or NULL if not found.  The caller should verify.</returns>
-		public static UU GT(string groupName)
+		public static Peak GT(string groupName)
 		{
 			if (groupName == null)
 				return null;
@@ -1818,7 +1818,7 @@ namespace A
 			if (engine.get_H().Count == 0)
 				return null;
 
-			foreach (UU item in engine.get_H())
+			foreach (Peak item in engine.get_H())
 			{
 				if (item.Group == groupName)
 				{
@@ -1834,9 +1834,9 @@ namespace A
 		/// Retrieves the list of user assigned groups and labels as read in on open.
 		/// </summary>
 		/// <returns>The list of user assigned groups and labels, or NULL if none.</returns>
-		public static List<UU> JT()
+		public static List<Peak> JT()
 		{
-			return UU.S(VD.UH);
+			return Peak.S(VD.UH);
 		}
 
 
@@ -1844,7 +1844,7 @@ namespace A
 		/// Retrieves the list of user assigned groups and labels and the list of value pairs.
 		/// </summary>
 		/// <returns>The list of user assigned groups and labels, or NULL if none.</returns>
-		public static List<UU> AT()
+		public static List<Peak> AT()
 		{
 			QU engine = new QU();
 
@@ -1860,7 +1860,7 @@ namespace A
 				return null;
 
 			IPrimaryItem primaryItem = null;
-			var retList = new List<UU>();
+			var retList = new List<Peak>();
 
 			// The References collection is indexed from 1 to Count inclusive, not from 0.
 			for (int j = 1; j <= engine.get_DHAObj().References.Get_Count(); j++)
@@ -1889,7 +1889,7 @@ namespace A
 				if (string.IsNullOrEmpty(sGroup))
 					continue;
 
-				var peak = new UU();
+				var peak = new Peak();
 				peak.Name = sComponent;
 				peak.Group = sGroup;
 				peak.RetentionTime = primaryItem.Retention_Time;
@@ -1904,7 +1904,7 @@ namespace A
 
 				// The area comes from the matching peak in the current chromatogram. It stays 0.0
 				// when no peak carries this component name.
-				UU foundPeak = QT(sComponent);
+				Peak foundPeak = QT(sComponent);
 				double area = 0.0;
 				if (foundPeak != null)
 					area = foundPeak.Area;
@@ -1986,7 +1986,7 @@ namespace A
 			QU engine = new QU();
 			// This primes the component list from the settings before any peak list is built, so
 			// it must run before VL, LL and DL.
-			engine.set_Y(UU.IZ(VD.SH, ref warnings));
+			engine.set_Y(Peak.IZ(VD.SH, ref warnings));
 		}
 
 
@@ -1997,7 +1997,7 @@ namespace A
 		{
 			EH.MF.Y = null;
 			QU engine = new QU();
-			engine.set_F(UU.TZ(VD.TH));
+			engine.set_F(Peak.TZ(VD.TH));
 		}
 
 
@@ -2011,7 +2011,7 @@ namespace A
 			if (engine.get_F().Count == 0)
 				return;
 
-			foreach (UU item in engine.get_F())
+			foreach (Peak item in engine.get_F())
 			{
 				// Only peaks whose group AH.AZ accepts get their name replaced. The name is kept
 				// when the lookup yields nothing.
@@ -2042,7 +2042,7 @@ namespace A
 			if (engine.get_H().Count == 0)
 				return;
 
-			UU.YT(engine.get_F(), engine.get_H());
+			Peak.YT(engine.get_F(), engine.get_H());
 		}
 
 
@@ -2084,14 +2084,14 @@ namespace A
 			else if (CD.JY() == true && useUserAssignedList == true)
 			{
 				// user's assigned list
-				List<UU> temp = CD.KN();
+				List<Peak> temp = CD.KN();
 
 				if (temp == null)
 					return;
 				if (temp.Count == 0)
 					return;
 
-				UU.TL(engine.get_F(), temp);
+				Peak.TL(engine.get_F(), temp);
 			}
 			else
 			{
@@ -2099,7 +2099,7 @@ namespace A
 					return;
 				if (engine.get_H().Count == 0)
 					return;
-				UU.TL(engine.get_F(), engine.get_H());
+				Peak.TL(engine.get_F(), engine.get_H());
 			}
 		}
 
@@ -2180,9 +2180,9 @@ namespace A
 			}
 			// This flags every peak, user assigned ones included. FL is the variant that spares
 			// user assigned groups.
-			foreach (UU item in engine.get_F())
+			foreach (Peak item in engine.get_F())
 			{
-				UU peak = item;
+				Peak peak = item;
 				peak.RejectPeak = true;
 			}
 		}
@@ -2206,7 +2206,7 @@ namespace A
 
 			double dThr = QE();
 
-			foreach (UU item in engine.get_F())
+			foreach (Peak item in engine.get_F())
 			{
 				// don't remove any user assigned peaks
 				if (AH.AZ(item.Group) == true)
@@ -2246,7 +2246,7 @@ namespace A
 				return;
 
 
-			int index = UU.AZ(engine.get_F(), retentionTime);
+			int index = Peak.AZ(engine.get_F(), retentionTime);
 
 			if (index < 0)
 				return;
@@ -2269,7 +2269,7 @@ namespace A
 			if (double.IsNaN(retentionTime))
 				return;
 
-			int index = UU.AZ(engine.get_F(), retentionTime);
+			int index = Peak.AZ(engine.get_F(), retentionTime);
 
 			if (index < 0)
 				return;
@@ -2297,7 +2297,7 @@ namespace A
 			if (double.IsNaN(retentionTime))
 				return;
 
-			int index = UU.AZ(engine.get_F(), retentionTime);
+			int index = Peak.AZ(engine.get_F(), retentionTime);
 
 			if (index < 0)
 				return;
@@ -2322,15 +2322,15 @@ namespace A
 			if (double.IsNaN(retentionTime))
 				return;
 
-			int index = UU.AZ(engine.get_F(), retentionTime);
+			int index = Peak.AZ(engine.get_F(), retentionTime);
 
 			if (index < 0)
 				return;
 
-			UU peak = engine.get_F()[index];
+			Peak peak = engine.get_F()[index];
 
-			// The reject flag is applied through UU.KL, not by setting RejectPeak directly.
-			UU.KL(ref peak, rejectPeak);
+			// The reject flag is applied through Peak.KL, not by setting RejectPeak directly.
+			Peak.KL(ref peak, rejectPeak);
 		}
 
 
@@ -2371,8 +2371,8 @@ namespace A
 
 
 			// store them onto the engine object
-			UU.UL(engine.get_DHAObj());
-			UU.OT(engine);
+			Peak.UL(engine.get_DHAObj());
+			Peak.OT(engine);
 			AH.HL(engine.get_DHAObj());
 			AH.NL(engine.get_DHAObj(), temp2);
 
@@ -2461,11 +2461,11 @@ namespace A
 			QU engine = new QU();
 
 			// store the list of user assigned peaks into the engine for storage back into the DHA file
-			List<UU> temp = CD.RN();
+			List<Peak> temp = CD.RN();
 			// References are added, not replaced. Callers clear them first with JL, as QL does.
-			foreach (UU item in temp)
+			foreach (Peak item in temp)
 			{
-				UU peak = item;
+				Peak peak = item;
 
 				IPrimaryItem primaryItem = new PrimaryItem();
 
@@ -2691,15 +2691,15 @@ namespace A
 			if (engine.get_F().Count == 0)
 				return;
 
-			foreach (UU item in engine.get_F())
+			foreach (Peak item in engine.get_F())
 			{
-				UU peak = item;
+				Peak peak = item;
 
 				// The name test ignores case, so "Unknown" and "UNKNOWN" are both rejected.
 				if (peak.Name.ToUpper() == "UNKNOWN")
 				{
-					UU rejectedPeak = peak;
-					UU.KL(ref rejectedPeak, true);
+					Peak rejectedPeak = peak;
+					Peak.KL(ref rejectedPeak, true);
 				}
 			}
 		}
@@ -2722,22 +2722,22 @@ namespace A
 			return null;
 		}
 
-		public static List<UU> BB()
+		public static List<Peak> BB()
 		{
 			return null;
 		}
 
-		public static List<UU> IB(double ReflectionRetentionTimeToTest, int count)
+		public static List<Peak> IB(double ReflectionRetentionTimeToTest, int count)
 		{
 			return null;
 		}
 
-		public static UU RB(UU peak)
+		public static Peak RB(Peak peak)
 		{
 			return null;
 		}
 
-		public static UU DB(UU peak)
+		public static Peak DB(Peak peak)
 		{
 			return null;
 		}
@@ -2805,15 +2805,15 @@ namespace A
 			// OBSOLETED METHOD
 		}
 
-		public static void PB(UU peak, string name, string group)
+		public static void PB(Peak peak, string name, string group)
 		{
 		}
 
-		public static void MB(UU peak, string name, string group)
+		public static void MB(Peak peak, string name, string group)
 		{
 		}
 
-		public static void VI(List<UU> peaks)
+		public static void VI(List<Peak> peaks)
 		{
 			// OBSOLETED METHOD
 		}

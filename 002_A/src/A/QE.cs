@@ -22,10 +22,10 @@ namespace A
             grid.Columns.Add("Group", "Group");
             grid.Columns.Add("RetentionTime", "Retention Time");
             grid.Columns.Add("RI", "RI");
-            List<UU> peaks = new NU().get_F();
+            List<Peak> peaks = new NU().get_F();
             if (peaks != null)
             {
-                foreach (UU peak in peaks)
+                foreach (Peak peak in peaks)
                     grid.Rows.Add(peak.Name, peak.Group, peak.RetentionTime, peak.RI);
             }
             Controls.Add(grid);

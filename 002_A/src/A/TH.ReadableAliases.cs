@@ -10,7 +10,7 @@ namespace A {
             get { return V; }
         }
 
-        public List<UU> UIComponents {
+        public List<Peak> UIComponents {
             get { return BZ; }
         }
     }

@@ -330,7 +330,7 @@ namespace A
             }
         }
 
-        public List<UU> BZ {
+        public List<Peak> BZ {
             get {
                 return EH.ZH.BZ;
             }
@@ -343,7 +343,7 @@ namespace A
         /// Builds a new list of peaks copied field by field, so changes to the result do not reach
         /// the shared list. It returns null when there is no stored list or the list is empty.
         /// </summary>
-        public static List<UU> IZ() {
+        public static List<Peak> IZ() {
             // Read without the reset above, which would drop the list before it is read.
             TH settings = new TH(false);
             if (settings.BZ == null) {
@@ -352,15 +352,15 @@ namespace A
             if (settings.BZ.Count == 0) {
                 return null;
             }
-            List<UU> peaks = new List<UU>();
-            foreach (UU item in settings.BZ) {
-                UU source = item;
+            List<Peak> peaks = new List<Peak>();
+            foreach (Peak item in settings.BZ) {
+                Peak source = item;
                 // Peaks without a retention time (NaN) are dropped from the copy. The result can
                 // therefore be empty even when BZ is not.
                 if (Double.IsNaN(source.RetentionTime)) {
                     continue;
                 }
-                UU copy = new UU();
+                Peak copy = new Peak();
                 copy.Area = source.Area;
                 copy.Group = source.Group;
                 copy.IsUserAssigned = source.IsUserAssigned;

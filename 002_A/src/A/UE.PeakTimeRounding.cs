@@ -11,10 +11,10 @@ namespace A
 		/// apex up by the peak's own time, so the peak takes that rounded time when the axis holds
 		/// it.
 		/// </summary>
-		private static void ZB(List<double> retentionTimes, List<double> values, List<UU> peaks, double pointsPerSecond)
+		private static void ZB(List<double> retentionTimes, List<double> values, List<Peak> peaks, double pointsPerSecond)
 		{
 			int digits = global::A.ZK.PZ;
-			foreach (UU peak in peaks)
+			foreach (Peak peak in peaks)
 			{
 				double time = Math.Round(peak.RetentionTime, digits);
 				if (retentionTimes.Contains(time)) peak.RetentionTime = time;

@@ -95,7 +95,7 @@ namespace A
 			data.RetentionTimes = retentionTimes;
 			List<double> rawValues = BuildRawPointValues(retentionTimes, global::A.S.ComponentResults);
 			data.RawPointValues = rawValues;
-			List<UU> peaks = AK(global::A.S.ComponentResults);
+			List<Peak> peaks = AK(global::A.S.ComponentResults);
 			// SR reads back the retention times just stored in the line above. If this call moves
 			// ahead of that assignment, it works on the old axis or returns 0.
 			data.set_K(SR());
@@ -133,7 +133,7 @@ namespace A
 			data.RetentionTimes = retentionTimes;
 			List<double> rawValues = BuildRawPointValues(retentionTimes, global::A.S.ComponentResults);
 			data.RawPointValues = rawValues;
-			List<UU> peaks = AK(global::A.S.ComponentResults);
+			List<Peak> peaks = AK(global::A.S.ComponentResults);
 			// The rate is not recomputed here. It is whatever get_K already holds from the last
 			// load or save, so peak widths follow the earlier axis.
 			ZB(retentionTimes, rawValues, peaks, data.get_K());
@@ -164,13 +164,13 @@ namespace A
 		{
 			EH.PF.K = null;
 			NU data = new NU();
-			data.set_Y(UU.IZ(default(VD.TI), ref errorMessage));
+			data.set_Y(Peak.IZ(default(VD.TI), ref errorMessage));
 		}
 		public static void D()
 		{
 			EH.PF.Y = null;
 			NU data = new NU();
-			data.set_F(UU.TZ(default(VD.TI)));
+			data.set_F(Peak.TZ(default(VD.TI)));
 		}
 		public static void K()
 		{
@@ -183,13 +183,13 @@ namespace A
 			{
 				return;
 			}
-			foreach (UU current in data.get_F())
+			foreach (Peak current in data.get_F())
 			{
 				// The comparison ignores case because of ToUpper.
 				if (current.Name.ToUpper() == "UNKNOWN")
 				{
-					UU peak = current;
-					UU.KL(ref peak, false);
+					Peak peak = current;
+					Peak.KL(ref peak, false);
 				}
 			}
 		}
@@ -210,7 +210,7 @@ namespace A
 			{
 				group = "Unknown";
 			}
-			foreach (UU current in data.get_F())
+			foreach (Peak current in data.get_F())
 			{
 				if (current.Group == "DEFAULT")
 				{
@@ -229,12 +229,12 @@ namespace A
 			{
 				return;
 			}
-			foreach (UU current in data.get_F())
+			foreach (Peak current in data.get_F())
 			{
 				if (AH.LE(current.Group))
 				{
-					UU peak = current;
-					UU.YL(ref peak, default(VD.TI));
+					Peak peak = current;
+					Peak.YL(ref peak, default(VD.TI));
 				}
 			}
 		}
@@ -249,7 +249,7 @@ namespace A
 			{
 				return;
 			}
-			foreach (UU current in data.get_F())
+			foreach (Peak current in data.get_F())
 			{
 				if (AH.LE(current.Group))
 				{
@@ -293,13 +293,13 @@ namespace A
 			{
 				data.get_DHAObj().Method = MELNETEC.DHAObject.Methods.Method2;
 			}
-			List<UU> peaks = global::A.CD.RN();
+			List<Peak> peaks = global::A.CD.RN();
 			if (peaks == null)
 			{
 				global::A.KB.B("No components loaded for saving", global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, false);
 				return;
 			}
-			if (!UU.RE(peaks))
+			if (!Peak.RE(peaks))
 			{
 				global::A.KB.B("No component concentrations exist, did you perform a DHA", global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation, false);
 				return;
@@ -307,8 +307,8 @@ namespace A
 			// These steps push peaks, components, cleared references, rebuilt references and
 			// report settings into the object before SaveDHAFile writes it. Moving them after the
 			// save would write stale data.
-			UU.UL(data.get_DHAObj());
-			UU.EL(data);
+			Peak.UL(data.get_DHAObj());
+			Peak.EL(data);
 			AH.HL(data.get_DHAObj());
 			AH.NL(data.get_DHAObj(), components);
 			BZ();
@@ -491,7 +491,7 @@ namespace A
 		{
 			EH.PF.F = null;
 			NU data = new NU();
-			data.set_H(UU.A(default(VD.TI)));
+			data.set_H(Peak.A(default(VD.TI)));
 		}
 		public static void J()
 		{
@@ -504,9 +504,9 @@ namespace A
 			{
 				return;
 			}
-			UU.ZT(data.get_F());
+			Peak.ZT(data.get_F());
 		}
-		public static void A(string group, double retentionTime, List<UU> peaks)
+		public static void A(string group, double retentionTime, List<Peak> peaks)
 		{
 			NU data = new NU();
 			if (data == null)
@@ -532,12 +532,12 @@ namespace A
 				data.get_F()[index].Name = "(new component)";
 				data.get_F()[index].Group = null;
 				data.get_F()[index].IsUserAssigned = false;
-				UU peak = data.get_F()[index];
-				UU.KL(ref peak, true);
+				Peak peak = data.get_F()[index];
+				Peak.KL(ref peak, true);
 			}
-			UU.IT(data.get_F(), peaks);
+			Peak.IT(data.get_F(), peaks);
 		}
-		public static void S(List<UU> peaks)
+		public static void S(List<Peak> peaks)
 		{
 			NU data = new NU();
 			if (data.get_F() == null)
@@ -556,15 +556,15 @@ namespace A
 			{
 				return;
 			}
-			UU.IT(data.get_F(), peaks);
+			Peak.IT(data.get_F(), peaks);
 		}
-		public static void P(List<UU> peaks, List<AH> components)
+		public static void P(List<Peak> peaks, List<AH> components)
 		{
 		}
 		public static void M()
 		{
 		}
-		public static void VZ(UU peak, UU source)
+		public static void VZ(Peak peak, Peak source)
 		{
 			if (peak == null)
 			{
@@ -579,7 +579,7 @@ namespace A
 			{
 				return;
 			}
-			foreach (UU current in data.get_H())
+			foreach (Peak current in data.get_H())
 			{
 				if (peak == current)
 				{
@@ -591,7 +591,7 @@ namespace A
 				}
 			}
 		}
-		public static void ZZ(UU peak, string name, string group)
+		public static void ZZ(Peak peak, string name, string group)
 		{
 			if (peak == null)
 			{
@@ -620,10 +620,10 @@ namespace A
 				data.get_H().Add(peak);
 				return;
 			}
-			int index = UU.MZ(data.get_H(), group);
+			int index = Peak.MZ(data.get_H(), group);
 			if (index < 0)
 			{
-				UU.FT(peak);
+				Peak.FT(peak);
 				return;
 			}
 			data.get_H()[index].Name = name;
@@ -635,19 +635,19 @@ namespace A
 		}
 		public static void EZ(string name)
 		{
-			UU.HT(name);
+			Peak.HT(name);
 		}
-		public static void TZ(UU peak)
+		public static void TZ(Peak peak)
 		{
-			UU.FT(peak);
+			Peak.FT(peak);
 		}
 		public static void LZ()
 		{
 			NU data = new NU();
-			List<UU> peaks = global::A.CD.RN();
+			List<Peak> peaks = global::A.CD.RN();
 			// Peaks with a NaN time are skipped. The peak's time and window also fill the
 			// secondary fields, so secondary relative time equals absolute time.
-			foreach (UU current in peaks)
+			foreach (Peak current in peaks)
 			{
 				if (double.IsNaN(current.RetentionTime))
 				{
@@ -707,8 +707,8 @@ namespace A
 			{
 				return;
 			}
-			List<UU> assignedPeaks = global::A.CD.KN();
-			UU.TL(data.get_F(), assignedPeaks);
+			List<Peak> assignedPeaks = global::A.CD.KN();
+			Peak.TL(data.get_F(), assignedPeaks);
 		}
 		public static void RZ(bool overwrite = false)
 		{
@@ -726,7 +726,7 @@ namespace A
 			{
 				return;
 			}
-			UU.KT(data.get_F(), library.get_F(), overwrite);
+			Peak.KT(data.get_F(), library.get_F(), overwrite);
 		}
 		public static void DZ(bool overwrite = false)
 		{
@@ -745,7 +745,7 @@ namespace A
 			{
 				return;
 			}
-			UU.MT(data.get_F(), components, overwrite);
+			Peak.MT(data.get_F(), components, overwrite);
 		}
 		public static void KZ(double startTime, double endTime, bool overwrite)
 		{
@@ -776,7 +776,7 @@ namespace A
 			{
 				return;
 			}
-			UU.VL(data.get_F(), components, startTime, endTime, overwrite);
+			Peak.VL(data.get_F(), components, startTime, endTime, overwrite);
 		}
 		public static void YZ(double retentionTime, string name)
 		{
@@ -797,14 +797,14 @@ namespace A
 			{
 				return;
 			}
-			int index = UU.AZ(data.get_F(), retentionTime);
+			int index = Peak.AZ(data.get_F(), retentionTime);
 			if (index < 0)
 			{
 				return;
 			}
 			data.get_F()[index].Name = name;
 		}
-		public static void FZ(UU peak, string name)
+		public static void FZ(Peak peak, string name)
 		{
 			if (peak == null)
 			{
@@ -827,7 +827,7 @@ namespace A
 			{
 				return;
 			}
-			int index = UU.SZ(data.get_F(), peak.RetentionTime);
+			int index = Peak.SZ(data.get_F(), peak.RetentionTime);
 			if (index < 0)
 			{
 				return;
@@ -845,14 +845,14 @@ namespace A
 			{
 				return;
 			}
-			int index = UU.AZ(data.get_F(), retentionTime);
+			int index = Peak.AZ(data.get_F(), retentionTime);
 			if (index < 0)
 			{
 				return;
 			}
 			data.get_F()[index].IsUserAssigned = isUserAssigned;
 		}
-		public static void UZ(UU peak, bool isUserAssigned)
+		public static void UZ(Peak peak, bool isUserAssigned)
 		{
 			if (peak == null)
 			{
@@ -867,7 +867,7 @@ namespace A
 			{
 				return;
 			}
-			int index = UU.SZ(data.get_F(), peak.RetentionTime);
+			int index = Peak.SZ(data.get_F(), peak.RetentionTime);
 			if (index < 0)
 			{
 				return;
@@ -885,7 +885,7 @@ namespace A
 			{
 				return;
 			}
-			int index = UU.AZ(data.get_F(), retentionTime);
+			int index = Peak.AZ(data.get_F(), retentionTime);
 			if (index < 0)
 			{
 				return;
@@ -893,7 +893,7 @@ namespace A
 			data.get_F()[index].Group = group;
 			data.get_F()[index].IsUserAssigned = true;
 		}
-		public static void CZ(UU peak, string group)
+		public static void CZ(Peak peak, string group)
 		{
 			if (peak == null)
 			{
@@ -908,7 +908,7 @@ namespace A
 			{
 				return;
 			}
-			int index = UU.SZ(data.get_F(), peak.RetentionTime);
+			int index = Peak.SZ(data.get_F(), peak.RetentionTime);
 			if (index < 0)
 			{
 				return;
@@ -927,15 +927,15 @@ namespace A
 			{
 				return;
 			}
-			int index = UU.AZ(data.get_F(), retentionTime);
+			int index = Peak.AZ(data.get_F(), retentionTime);
 			if (index < 0)
 			{
 				return;
 			}
-			UU peak = data.get_F()[index];
-			UU.KL(ref peak, flag);
+			Peak peak = data.get_F()[index];
+			Peak.KL(ref peak, flag);
 		}
-		public static void OZ(UU peak, bool flag)
+		public static void OZ(Peak peak, bool flag)
 		{
 			if (peak == null)
 			{
@@ -950,14 +950,14 @@ namespace A
 			{
 				return;
 			}
-			int index = UU.SZ(data.get_F(), peak.RetentionTime);
+			int index = Peak.SZ(data.get_F(), peak.RetentionTime);
 			if (index < 0)
 			{
 				return;
 			}
-			UU.KL(ref peak, flag);
+			Peak.KL(ref peak, flag);
 		}
-		public static void XZ(UU peak, string name, string group, bool assignByGroup)
+		public static void XZ(Peak peak, string name, string group, bool assignByGroup)
 		{
 			NU data = new NU();
 			if (data.get_F().Count == 0)
@@ -981,7 +981,7 @@ namespace A
 			{
 				return;
 			}
-			int index = UU.SZ(data.get_F(), peak.RetentionTime);
+			int index = Peak.SZ(data.get_F(), peak.RetentionTime);
 			if (index < 0)
 			{
 				return;
@@ -1024,7 +1024,7 @@ namespace A
 			{
 				return;
 			}
-			UU.BL(data.get_F(), name);
+			Peak.BL(data.get_F(), name);
 		}
 		public static void GZ(double value = 0.0, VD.II unit = global::VD.II.T)
 		{
@@ -1041,7 +1041,7 @@ namespace A
 			NU data = new NU();
 			if (data.get_F() == null) return;
 			if (data.get_F().Count == 0) return;
-			foreach (UU current in data.get_F())
+			foreach (Peak current in data.get_F())
 			{
 				if (AH.TE(current.Group)) current.RejectPeak = true;
 			}
@@ -1052,7 +1052,7 @@ namespace A
 			if (data.get_F() == null) return;
 			if (data.get_F().Count == 0) return;
 			double areaReject = ID();
-			foreach (UU current in data.get_F())
+			foreach (Peak current in data.get_F())
 			{
 				// Peaks whose group passes AH.AZ are never rejected by area. ID() returns a large
 				// negative sentinel when no positive area reject is stored, and then nothing is
@@ -1066,7 +1066,7 @@ namespace A
 			NU data = new NU();
 			if (data.get_F() == null) return;
 			if (data.get_F().Count == 0) return;
-			foreach (UU current in data.get_F())
+			foreach (Peak current in data.get_F())
 			{
 				current.RejectPeak = false;
 			}
@@ -1079,7 +1079,7 @@ namespace A
 			if (data.get_F().Count == 0) return;
 			double endTime = global::A.CD.W();
 			if (double.IsNaN(endTime)) return;
-			foreach (UU current in data.get_F())
+			foreach (Peak current in data.get_F())
 			{
 				// Times are compared at 3 decimals, so a peak equal to the end time at that
 				// precision is kept. Rejected peaks also have all six percentages set to zero so
@@ -1103,7 +1103,7 @@ namespace A
 			NU data = new NU();
 			if (data.get_F() == null) return;
 			if (data.get_F().Count == 0) return;
-			foreach (UU current in data.get_F())
+			foreach (Peak current in data.get_F())
 			{
 				current.IsUserAssigned = false;
 				current.IsUserAssignedAndDisregarded = false;
@@ -1247,7 +1247,7 @@ namespace A
 			if (library == null) return;
 			if (library.get_U() == null) return;
 			if (library.get_U().Count == 0) return;
-			foreach (UU current in data.get_F())
+			foreach (Peak current in data.get_F())
 			{
 				if (current.component == null) continue;
 				string componentName = current.component.ComponentName;
@@ -1955,13 +1955,13 @@ namespace A
 		/// pointsPerSecond 10, Window 50 gives halfWidth (int)(10*50*0.01)-2 = 3 and step apex/4,
 		/// so the left side is 0, apex/4, apex/2.
 		/// </summary>
-		private static void BuildPeakShapes(List<double> retentionTimes, List<double> values, List<UU> peaks, double pointsPerSecond)
+		private static void BuildPeakShapes(List<double> retentionTimes, List<double> values, List<Peak> peaks, double pointsPerSecond)
 		{
 			if (peaks.Count <= 0)
 			{
 				return;
 			}
-			foreach (UU current in peaks)
+			foreach (Peak current in peaks)
 			{
 				double retentionTime = current.RetentionTime;
 				var index = 0;
@@ -2034,7 +2034,7 @@ namespace A
 		{
 			missingCount = 0;
 			NU data = new NU();
-			foreach (UU current in data.get_F())
+			foreach (Peak current in data.get_F())
 			{
 				if (current.component == null)
 				{
@@ -2058,7 +2058,7 @@ namespace A
 			{
 				return false;
 			}
-			foreach (UU current in data.get_F())
+			foreach (Peak current in data.get_F())
 			{
 				if (current.IsUserAssigned)
 				{
@@ -2247,7 +2247,7 @@ namespace A
 			{
 				return -1;
 			}
-			return UU.VE(data.get_F(), name);
+			return Peak.VE(data.get_F(), name);
 		}
 		public static int GB(double retentionTime, int digits)
 		{
@@ -2294,7 +2294,7 @@ namespace A
 			{
 				return -1;
 			}
-			return UU.PZ(data.get_F(), name);
+			return Peak.PZ(data.get_F(), name);
 		}
 		public static int AB()
 		{
@@ -3110,7 +3110,7 @@ namespace A
 		public static double PR(string group)
 		{
 			NU data = new NU();
-			int index = UU.MZ(data.get_F(), group);
+			int index = Peak.MZ(data.get_F(), group);
 			if (index < 0)
 			{
 				// A large negative sentinel is returned when nothing is found. Callers must test
@@ -3122,7 +3122,7 @@ namespace A
 		public static double MR(string name)
 		{
 			NU data = new NU();
-			int index = UU.PZ(data.get_F(), name);
+			int index = Peak.PZ(data.get_F(), name);
 			if (index < 0)
 			{
 				return -9.999999997180224E+19;
@@ -3397,7 +3397,7 @@ namespace A
 		}
 		public static string OD()
 		{
-			UU peak = UU.ZZ();
+			Peak peak = Peak.ZZ();
 			if (peak == null)
 			{
 				return null;
@@ -3606,17 +3606,17 @@ namespace A
 			}
 			return data.get_DHAObj().Output_ValuePairDirectory;
 		}
-		public static List<UU> RK()
+		public static List<Peak> RK()
 		{
 			NU data = new NU();
 			return data.get_Y();
 		}
-		public static List<UU> DK()
+		public static List<Peak> DK()
 		{
 			NU data = new NU();
 			return data.get_F();
 		}
-		public static List<UU> KK()
+		public static List<Peak> KK()
 		{
 			if (DB() == false)
 			{
@@ -3631,8 +3631,8 @@ namespace A
 			{
 				return null;
 			}
-			List<UU> assigned = new List<UU>();
-			foreach (UU current in data.get_F())
+			List<Peak> assigned = new List<Peak>();
+			foreach (Peak current in data.get_F())
 			{
 				if (current.IsUserAssigned)
 				{
@@ -3641,33 +3641,33 @@ namespace A
 			}
 			return assigned;
 		}
-		public static UU YK(double retentionTime)
+		public static Peak YK(double retentionTime)
 		{
 			NU data = new NU();
-			List<UU> peaks = data.get_F();
-			return UU.YZ(peaks, retentionTime);
+			List<Peak> peaks = data.get_F();
+			return Peak.YZ(peaks, retentionTime);
 		}
-		public static UU FK(string name)
+		public static Peak FK(string name)
 		{
 			NU data = new NU();
-			int index = UU.PZ(data.get_F(), name);
+			int index = Peak.PZ(data.get_F(), name);
 			if (index < 0)
 			{
 				return null;
 			}
 			return data.get_F()[index];
 		}
-		public static UU FK(double retentionTime)
+		public static Peak FK(double retentionTime)
 		{
 			NU data = new NU();
-			int index = UU.SZ(data.get_F(), retentionTime);
+			int index = Peak.SZ(data.get_F(), retentionTime);
 			if (index < 0)
 			{
 				return null;
 			}
 			return data.get_F()[index];
 		}
-		public static UU HK(double retentionTime)
+		public static Peak HK(double retentionTime)
 		{
 			NU data = new NU();
 			if (data.get_F().Count == 0)
@@ -3676,27 +3676,27 @@ namespace A
 			}
 			// Returns the first peak in list order with a later time. This is the next peak only
 			// if the list is sorted by time.
-			UU peak = data.get_F().Where(item => item.RetentionTime > retentionTime).FirstOrDefault();
+			Peak peak = data.get_F().Where(item => item.RetentionTime > retentionTime).FirstOrDefault();
 			if (peak != null)
 			{
 				return peak;
 			}
 			return null;
 		}
-		public static List<UU> UK()
+		public static List<Peak> UK()
 		{
 			NU data = new NU();
 			return data.get_H();
 		}
-		public static List<UU> NK()
+		public static List<Peak> NK()
 		{
-			return UU.S(default(VD.TI));
+			return Peak.S(default(VD.TI));
 		}
-		public static List<UU> CK()
+		public static List<Peak> CK()
 		{
-			return UU.P();
+			return Peak.P();
 		}
-		public static UU QK()
+		public static Peak QK()
 		{
 			NU data = new NU();
 			if (data.get_H() == null)
@@ -3707,9 +3707,9 @@ namespace A
 			{
 				return null;
 			}
-			return UU.M(data.get_H());
+			return Peak.M(data.get_H());
 		}
-		public static UU OK(double retentionTime)
+		public static Peak OK(double retentionTime)
 		{
 			NU data = new NU();
 			if (data.get_F() == null)
@@ -3720,9 +3720,9 @@ namespace A
 			{
 				return null;
 			}
-			return UU.CZ(data.get_F(), retentionTime);
+			return Peak.CZ(data.get_F(), retentionTime);
 		}
-		public static UU XK(double retentionTime)
+		public static Peak XK(double retentionTime)
 		{
 			NU data = new NU();
 			if (data.get_F() == null)
@@ -3733,13 +3733,13 @@ namespace A
 			{
 				return null;
 			}
-			return UU.QZ(data.get_F(), retentionTime);
+			return Peak.QZ(data.get_F(), retentionTime);
 		}
-		public static UU WK(UU peak)
+		public static Peak WK(Peak peak)
 		{
 			return null;
 		}
-		public static UU GK(string group)
+		public static Peak GK(string group)
 		{
 			if (group == null)
 			{
@@ -3754,7 +3754,7 @@ namespace A
 			{
 				return null;
 			}
-			foreach (UU current in table.BZ)
+			foreach (Peak current in table.BZ)
 			{
 				if (current.Group == group)
 				{
@@ -3767,7 +3767,7 @@ namespace A
 		/// Rebuilds peak entries from the saved reference items. Names that fail AH.KE are mapped
 		/// through AH.FT, and the area comes from the live peak with that name or is the sentinel.
 		/// </summary>
-		public static List<UU> JK()
+		public static List<Peak> JK()
 		{
 			NU data = new NU();
 			if (data.get_DHAObj() == null)
@@ -3784,11 +3784,11 @@ namespace A
 				return null;
 			}
 			IPrimaryItem current = null;
-			List<UU> references = new List<UU>();
+			List<Peak> references = new List<Peak>();
 			for (int i = 1; i <= data.get_DHAObj().References.Get_Count(); i++)
 			{
 				current = (IPrimaryItem)data.get_DHAObj().References.Get_Item(i);
-				UU peakInfo = new UU();
+				Peak peakInfo = new Peak();
 				string name = string.Empty;
 				name = current.Name;
 				if (!AH.KE(current.Name))
@@ -3798,12 +3798,12 @@ namespace A
 				peakInfo.Name = name;
 				peakInfo.RetentionTime = current.Retention_Time;
 				// The window is resolved against the current peaks and rounded to 5 decimals.
-				peakInfo.Window = Math.Round(UU.WE(data.get_F(), current.Retention_Time, current.Percent_Window), 5);
+				peakInfo.Window = Math.Round(Peak.WE(data.get_F(), current.Retention_Time, current.Percent_Window), 5);
 				string group = string.Empty;
 				group = AH.YT(name);
 				peakInfo.Group = group;
 				peakInfo.RI = AH.OT(peakInfo.Group);
-				UU peak = FK(name);
+				Peak peak = FK(name);
 				double area = -9.999999997180224E+19;
 				if (peak != null)
 				{
@@ -3814,7 +3814,7 @@ namespace A
 			}
 			return references;
 		}
-		public static List<UU> AK(List<BasicComponentResult> results)
+		public static List<Peak> AK(List<BasicComponentResult> results)
 		{
 			if (results == null)
 			{
@@ -3825,10 +3825,10 @@ namespace A
 				return null;
 			}
 			double window = global::A.ZK.KZ;
-			List<UU> peaks = new List<UU>();
+			List<Peak> peaks = new List<Peak>();
 			foreach (BasicComponentResult current in results)
 			{
-				UU peakInfo = new UU();
+				Peak peakInfo = new Peak();
 				peakInfo.Name = current.Name;
 				peakInfo.Group = current.Group;
 				peakInfo.Area = current.Area;
@@ -3842,7 +3842,7 @@ namespace A
 			}
 			return peaks;
 		}
-		public static List<UU> SK()
+		public static List<Peak> SK()
 		{
 			if (global::A.S.NormalParaffins == null)
 			{
@@ -3852,10 +3852,10 @@ namespace A
 			{
 				return null;
 			}
-			List<UU> paraffins = new List<UU>();
+			List<Peak> paraffins = new List<Peak>();
 			foreach (BasicComponentResult current in global::A.S.NormalParaffins)
 			{
-				UU peakInfo = new UU();
+				Peak peakInfo = new Peak();
 				peakInfo.Name = current.Name;
 				peakInfo.Group = current.Group;
 				peakInfo.RetentionTime = current.RetentionTime;
@@ -3872,7 +3872,7 @@ namespace A
 		/// " 1" and every one after the first is moved by offset. The skip logic expects the peaks
 		/// with equal times to sit next to each other in the list.
 		/// </summary>
-		public static List<UU> PK(List<UU> peaks, double offset)
+		public static List<Peak> PK(List<Peak> peaks, double offset)
 		{
 			if (peaks == null)
 			{
@@ -3882,11 +3882,11 @@ namespace A
 			{
 				return null;
 			}
-			List<UU> result = new List<UU>();
+			List<Peak> result = new List<Peak>();
 			int num = 0;
 			while (num < peaks.Count)
 			{
-				UU copy = new UU();
+				Peak copy = new Peak();
 				copy.Name = peaks[num].Name;
 				copy.Group = peaks[num].Group;
 				copy.RetentionTime = peaks[num].RetentionTime;
@@ -3908,7 +3908,7 @@ namespace A
 					int index = 0;
 					for (int i = 1; i < sameTimeCount; i++)
 					{
-						UU duplicate = new UU();
+						Peak duplicate = new Peak();
 						duplicate.Name = peaks[num + i].Name + " 1";
 						duplicate.Group = peaks[num + i].Group;
 						duplicate.RetentionTime = peaks[num + i].RetentionTime + offset;
@@ -3984,17 +3984,17 @@ namespace A
 			}
 			return components;
 		}
-		public static UU EY(UU peak)
+		public static Peak EY(Peak peak)
 		{
 			NU data = new NU();
-			List<UU> peaks = data.get_F();
-			return UU.DZ(peaks, peak);
+			List<Peak> peaks = data.get_F();
+			return Peak.DZ(peaks, peak);
 		}
-		public static UU TY(UU peak)
+		public static Peak TY(Peak peak)
 		{
 			NU data = new NU();
-			List<UU> peaks = data.get_F();
-			return UU.KZ(peaks, peak);
+			List<Peak> peaks = data.get_F();
+			return Peak.KZ(peaks, peak);
 		}
 		public static void LY(double retentionTime, double retentionIndex)
 		{
@@ -4011,7 +4011,7 @@ namespace A
 			{
 				return;
 			}
-			int index = UU.AZ(data.get_F(), retentionTime);
+			int index = Peak.AZ(data.get_F(), retentionTime);
 			if (index < 0)
 			{
 				return;

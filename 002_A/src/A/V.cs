@@ -18,7 +18,7 @@ namespace A
         private bool isAddingMissingComponents;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private UU samplePeakValue;
+        private Peak samplePeakValue;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private int bracketingComponentCount;
@@ -82,7 +82,7 @@ namespace A
             }
         }
 
-        public UU samplePeak
+        public Peak samplePeak
         {
             get
             {
@@ -197,7 +197,7 @@ namespace A
                         references = CD.EN();
                         this.S(references);
                         this.ColorRows(componentsDataGrid);
-                        UU referencePeak = FindReferencePeak();
+                        Peak referencePeak = FindReferencePeak();
                         SelectPeakRow(componentsDataGrid, referencePeak);
                         ScrollToPeakGroup(componentsDataGrid, referencePeak);
                     }
@@ -311,7 +311,7 @@ namespace A
             return;
         }
 
-        private void FillRows(List<UU> peaks)
+        private void FillRows(List<Peak> peaks)
         {
             if (peaks == null)
             {
@@ -326,7 +326,7 @@ namespace A
             // Rows.Add appends, so the counter tracks the index of the row just added, starting
             // from -1. This holds only when the grid starts empty.
             int rowIndex = -1;
-            foreach (UU peak in peaks)
+            foreach (Peak peak in peaks)
             {
                 int added = componentsDataGrid.Rows.Add();
                 rowIndex = rowIndex + 1;
@@ -381,7 +381,7 @@ namespace A
             return;
         }
 
-        private void SelectPeakRow(DataGridView grid, UU peak)
+        private void SelectPeakRow(DataGridView grid, Peak peak)
         {
             // With no peak, the selection and scroll position are left unchanged.
             if (peak == null)
@@ -403,7 +403,7 @@ namespace A
             return;
         }
 
-        private void ScrollToPeakGroup(DataGridView grid, UU peak)
+        private void ScrollToPeakGroup(DataGridView grid, Peak peak)
         {
             if (peak == null)
             {
@@ -425,7 +425,7 @@ namespace A
             return;
         }
 
-        private void ScrollToRetentionIndex(DataGridView grid, UU peak)
+        private void ScrollToRetentionIndex(DataGridView grid, Peak peak)
         {
             if (peak == null)
             {
@@ -598,7 +598,7 @@ namespace A
         /// Returns null when the source has no peaks or no peak is found. Every caller skips its
         /// step on null.
         /// </summary>
-        private UU FindReferencePeak()
+        private Peak FindReferencePeak()
         {
             QU source = new QU();
 
@@ -612,7 +612,7 @@ namespace A
                 return null;
             }
 
-            UU peak = UU.M(source.H);
+            Peak peak = Peak.M(source.H);
 
             if (peak == null)
             {

@@ -11,7 +11,7 @@ namespace A
 {
     public sealed partial class VL : Form
     {
-        private UU item;
+        private Peak item;
         private bool evalMode;
         private System.Windows.Forms.Button closeButton;
         private System.Windows.Forms.Label componentLabel;
@@ -49,7 +49,7 @@ namespace A
         /// Only stores the peak and the mode. Nothing is shown until Load, so the dialog's fields
         /// keep their designer text until then.
         /// </summary>
-        public VL(UU value, bool eval)
+        public VL(Peak value, bool eval)
         {
             InitializeComponent();
 

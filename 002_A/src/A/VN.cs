@@ -173,7 +173,7 @@ namespace A
 						{
 							continue;
 						}
-						double value_temp = UU.YE(groupNumber, peak.RetentionTime, lowerBound, upperBound);
+						double value_temp = Peak.YE(groupNumber, peak.RetentionTime, lowerBound, upperBound);
 						retenIndex = value_temp.ToString();
 						// The integer cast truncates the index before the division, so the group
 						// label follows from the integer part of the recalculated index.
@@ -228,7 +228,7 @@ namespace A
 			{
 				return;
 			}
-			List<UU> referenceResults = CD.KN();
+			List<Peak> referenceResults = CD.KN();
 			if (referenceResults == null)
 			{
 				return;
@@ -238,14 +238,14 @@ namespace A
 				return;
 			}
 			// Only the last reference result is used as the starting point of the walk.
-			UU lastResult = referenceResults[referenceResults.Count - GC.T(145384)];
+			Peak lastResult = referenceResults[referenceResults.Count - GC.T(145384)];
 			double lastRetenIndex = lastResult.RI;
 			double boundary = GC.I(145388);
 			groupNumber = (int)(lastRetenIndex / GC.I(145396)) + GC.T(145404);
 			do
 			{
 				lastRetenIndex += GC.I(145408);
-				boundary = UU.AE(lastRetenIndex);
+				boundary = Peak.AE(lastRetenIndex);
 				if (retentionTime < boundary)
 				{
 					upperBound = boundary;

@@ -576,7 +576,7 @@ namespace A
 			if (double.IsNaN((double)global::A.FB.Reference1ChartMouseUpX))
 				return;
 
-			UU component = null;
+			Peak component = null;
 			if (!global::A.FB.NI(ce, global::A.FB.Reference1ChartMouseUpX, ref component))
 				return;
 
@@ -661,7 +661,7 @@ namespace A
 			if (double.IsNaN((double)global::A.FB.Reference2ChartMouseUpX))
 				return;
 
-			UU component = null;
+			Peak component = null;
 			if (!global::A.FB.NI(cf, global::A.FB.Reference2ChartMouseUpX, ref component))
 				return;
 			if (component.Name.ToUpper() == global::A.WC.E(2914))

@@ -127,7 +127,7 @@ namespace A
         /// </summary>
         private void KVZ(global::VD.AB functionType)
         {
-            List<UU> normalParaffins = null;
+            List<Peak> normalParaffins = null;
 
             if (functionType == global::VD.AB.View || functionType == global::VD.AB.Split)
             {
@@ -170,7 +170,7 @@ namespace A
 
                     string forName = row.Cells["Name"].Value.ToString();
 
-                    UU reference = normalParaffins.Find(n => n.Name == forName);
+                    Peak reference = normalParaffins.Find(n => n.Name == forName);
 
                     if (reference != null)
                     {
@@ -234,7 +234,7 @@ namespace A
 
             // Rows whose names are not in the sample list keep their colour, unless JY first
             // resets them to the reference colour.
-            List<UU> normalParaffins = global::A.CD.Q(global::VD.TI.Sample);
+            List<Peak> normalParaffins = global::A.CD.Q(global::VD.TI.Sample);
 
             if (global::A.ID.P(normalParaffins))
             {
@@ -250,7 +250,7 @@ namespace A
 
                 string forName = row.Cells["Name"].Value.ToString();
 
-                UU reference = normalParaffins.Find(n => n.Name == forName);
+                Peak reference = normalParaffins.Find(n => n.Name == forName);
 
                 if (reference != null)
                 {
@@ -267,7 +267,7 @@ namespace A
         /// case-insensitively, turn to the sample colour; a null list leaves all rows with the
         /// reference colour.
         /// </summary>
-        public void HVZ( List<UU> normalParaffins)
+        public void HVZ( List<Peak> normalParaffins)
         {
             if (AL.Rows.Count == 0)
                 return;
@@ -280,7 +280,7 @@ namespace A
 
                 if (normalParaffins != null)
                 {
-                    foreach (UU reference in normalParaffins)
+                    foreach (Peak reference in normalParaffins)
                     {
                         if (name.ToUpper()==reference.Name.ToUpper())
                         {
@@ -451,7 +451,7 @@ namespace A
         /// Inserts a marker so the list stays in ascending retention-time order. Does nothing when
         /// the list is null.
         /// </summary>
-        public void MVZ(UU normalParaffin)
+        public void MVZ(Peak normalParaffin)
         {
             if (UIReferenceNormalParaffins == null)
                 return;
@@ -472,7 +472,7 @@ namespace A
                 // Example: with 3, 5 and 7 stored, 5 goes in at index 2 and 8 at index 3.
                 int newIndex = 0;
 
-                foreach (UU engineReference in UIReferenceNormalParaffins)
+                foreach (Peak engineReference in UIReferenceNormalParaffins)
                 {
                     if (engineReference.RetentionTime > normalParaffin.RetentionTime)
                     {
@@ -497,14 +497,14 @@ namespace A
             AL.DataSource = bindingSource;
         }
 
-        public void ZZZ(UU normalParaffin)
+        public void ZZZ(Peak normalParaffin)
         {
             UIReferenceNormalParaffins.Add(normalParaffin);
 
             BZZ();
         }
         
-        private void EZZ(DataGridView dataGridView,UU normalParaffin)
+        private void EZZ(DataGridView dataGridView,Peak normalParaffin)
         {
             int rowIndex = dataGridView.Rows.Add();
 
@@ -555,8 +555,8 @@ namespace A
         /// </summary>
         public void KZZ(global::VD.TI typeOfChromatogram)
         {
-            List<UU> reference = new List<UU>();
-            List<UU> sample = new List<UU>();
+            List<Peak> reference = new List<Peak>();
+            List<Peak> sample = new List<Peak>();
 
             reference = global::A.CD.Q(global::VD.TI.Reference);
 
@@ -610,19 +610,19 @@ namespace A
 
         #region Private Methods
         /// <summary>
-        /// Builds new UU objects from the grid cells, one per row. Returns null when the grid has
+        /// Builds new Peak objects from the grid cells, one per row. Returns null when the grid has
         /// no rows, not an empty list.
         /// </summary>
-        private List<UU> FZZ()
+        private List<Peak> FZZ()
         {
             if (AL.Rows.Count == 0)
                 return null;
 
-            List<UU> engineReferences = new List<UU>();
+            List<Peak> engineReferences = new List<Peak>();
 
             foreach(DataGridViewRow row in AL.Rows)
             {
-                UU engineReference = new UU();
+                Peak engineReference = new Peak();
 
                 engineReference.Name = row.Cells["Name"].Value.ToString();
                 engineReference.Group = row.Cells["Group"].Value.ToString();
@@ -722,9 +722,9 @@ namespace A
                 return false;
             }
 
-            List<UU> normalParaffins = global::A.CD.RN();
+            List<Peak> normalParaffins = global::A.CD.RN();
 
-            UU reference = new UU();
+            Peak reference = new Peak();
 
             reference.RetentionTime = retentionTime;
 
@@ -829,7 +829,7 @@ namespace A
         /// </summary>
         public double XZZ(string forNormalParaffin)
         {
-            if (string.IsNullOrEmpty(forNormalParaffin)) return global::A.UU.DefaultPeakWindow;
+            if (string.IsNullOrEmpty(forNormalParaffin)) return global::A.Peak.DefaultPeakWindow;
 
             foreach (DataGridViewRow row in AL.Rows)
             {
@@ -847,7 +847,7 @@ namespace A
                 }
             }
 
-            return global::A.UU.DefaultPeakWindow;
+            return global::A.Peak.DefaultPeakWindow;
         }
         
         #region EventHandlers

@@ -51,7 +51,7 @@ namespace A
 
         public global::VD.AB ReferenceFileType { get; private set; }
 
-        public void AddSelectedNormalParaffin(UU normalParaffin) => MVZ(normalParaffin);
+        public void AddSelectedNormalParaffin(Peak normalParaffin) => MVZ(normalParaffin);
 
         public void ChangeNormalParaffinColor() => UVZ();
 
@@ -61,13 +61,13 @@ namespace A
 
         public void UpdateReferencePlot(List<string> removedParaffins) => AVZ(removedParaffins);
 
-        public void UpdateReferencePlot(UU samplePeak, string name, string group) => XVZ(samplePeak, name, group);
+        public void UpdateReferencePlot(Peak samplePeak, string name, string group) => XVZ(samplePeak, name, group);
 
-        public void UpdateReferencePlotPeak(UU referencePeak, string name, string group) => GVZ(referencePeak, name, group);
+        public void UpdateReferencePlotPeak(Peak referencePeak, string name, string group) => GVZ(referencePeak, name, group);
 
-        public void SetSamplePeakGridPeakColumnValues(List<UU> sampleParaffins) => HVZ(sampleParaffins);
+        public void SetSamplePeakGridPeakColumnValues(List<Peak> sampleParaffins) => HVZ(sampleParaffins);
 
-        public void SetSamplePeakGridRetentionTimeColumnValues(List<UU> sampleParaffins) => WVZ(sampleParaffins);
+        public void SetSamplePeakGridRetentionTimeColumnValues(List<Peak> sampleParaffins) => WVZ(sampleParaffins);
 
         public void SetReferenceFileType(global::VD.AB fileType) => JA(fileType);
 
@@ -160,7 +160,7 @@ namespace A
         /// A sample peak assigned to a paraffin: its row takes the peak's retention time and the
         /// sample colour.
         /// </summary>
-        public void XVZ(UU samplePeak, string name, string group)
+        public void XVZ(Peak samplePeak, string name, string group)
         {
             SetParaffinRetentionTime(name, samplePeak.RetentionTime);
             OVZ(name, global::A.RB.IdentifiedNormalParaffinSampleColor);
@@ -170,16 +170,16 @@ namespace A
         /// A paraffin whose sample peak was unassigned: its row goes back to the reference peak's
         /// retention time, or NaN when the group has no reference peak.
         /// </summary>
-        public void GVZ(UU referencePeak, string name, string group)
+        public void GVZ(Peak referencePeak, string name, string group)
         {
             SetParaffinRetentionTime(name, referencePeak == null ? double.NaN : referencePeak.RetentionTime);
         }
 
-        public void WVZ(List<UU> paraffins)
+        public void WVZ(List<Peak> paraffins)
         {
             if (paraffins == null)
                 return;
-            foreach (UU paraffin in paraffins)
+            foreach (Peak paraffin in paraffins)
                 SetParaffinRetentionTime(paraffin.Name, paraffin.RetentionTime);
         }
 
@@ -196,14 +196,14 @@ namespace A
         /// <summary>
         /// Shows the sample's markers in the paraffin grid (see KZZ).
         /// </summary>
-        private void IZZ(List<UU> sample) => BindParaffins(sample);
+        private void IZZ(List<Peak> sample) => BindParaffins(sample);
 
         /// <summary>
         /// Shows the reference's markers in the paraffin grid (see KZZ).
         /// </summary>
-        private void RZZ(List<UU> reference) => BindParaffins(reference);
+        private void RZZ(List<Peak> reference) => BindParaffins(reference);
 
-        private void BindParaffins(List<UU> paraffins)
+        private void BindParaffins(List<Peak> paraffins)
         {
             AL.AutoGenerateColumns = false;
             AL.DataSource = new BindingSource { DataSource = paraffins };

@@ -943,9 +943,9 @@ namespace A
 
                 // A value outside the range resets R to the default peak window and writes that
                 // default into the cell. R then holds the default for later restores.
-                if (num < global::A.GC.I(35384) ? global::A.GC.T(35392) != 0 : num > global::A.UU.MaximumPeakWindow)
+                if (num < global::A.GC.I(35384) ? global::A.GC.T(35392) != 0 : num > global::A.Peak.MaximumPeakWindow)
                 {
-                    R = global::A.UU.DefaultPeakWindow;
+                    R = global::A.Peak.DefaultPeakWindow;
                     AL[e.ColumnIndex, e.RowIndex].Value = R;
                 }
             }

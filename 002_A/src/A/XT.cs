@@ -41,7 +41,7 @@ namespace A
         public bool ValidateNormalParaffinDataEntryRT { get; set; } = false;
 
         public List<AH> UIReferenceComponents { get; set; }
-        public List<UU> UIReferenceNormalParaffins { get; set; }
+        public List<Peak> UIReferenceNormalParaffins { get; set; }
 
         private IContainer RZ = null;
         private MenuStrip DZ;
@@ -218,7 +218,7 @@ namespace A
         /// Computed through FZZ on every read instead of being cached, so each read reflects the
         /// current state.
         /// </summary>
-        public List<UU> HN
+        public List<Peak> HN
         {
             get
             {

@@ -26,7 +26,7 @@ namespace A
             return global::DragonAPI.XZ.GetAnalyteInfFileName();
         }
 
-        public static List<UU> P()
+        public static List<Peak> P()
         {
             return global::DragonAPI.XZ.GetPeaks();
         }
@@ -46,17 +46,17 @@ namespace A
             return global::DragonAPI.XZ.IsDHAProcessed();
         }
 
-        public static List<UU> TZ()
+        public static List<Peak> TZ()
         {
             return global::DragonAPI.XZ.GetPeakPairs();
         }
 
-        public static List<UU> S()
+        public static List<Peak> S()
         {
             return global::DragonAPI.XZ.GetAnalytePeaksOnLoad();
         }
 
-        public static List<UU> LZ()
+        public static List<Peak> LZ()
         {
             return global::DragonAPI.XZ.GetAnalytePeaksOnFinish();
         }
@@ -123,7 +123,7 @@ namespace A
         /// <summary>
         /// The reference 2 peak of the named component, or null.
         /// </summary>
-        public static UU EZ(string componentName)
+        public static Peak EZ(string componentName)
         {
             return global::DragonAPI.XZ.GetPeakByGroup(componentName);
         }

@@ -149,7 +149,7 @@ namespace Dragon
         /// Gives the peak the component by name (UE.XZ). isError is set when the peak did not
         /// take the name.
         /// </summary>
-        public static void Peaks_UpdateComponentIndex(ref bool isError, bool isUserAssigned, UU peak, AH component)
+        public static void Peaks_UpdateComponentIndex(ref bool isError, bool isUserAssigned, Peak peak, AH component)
         {
             UE.XZ(peak, component.ComponentName, component.Group, false);
             isError = peak.Name != component.ComponentName;
@@ -158,7 +158,7 @@ namespace Dragon
         }
 
         // As Peaks_UpdateComponentIndex, with the component chosen by name and group
-        public static void Peaks_UpdateComponentGroupIndex(ref bool isError, bool isUserAssigned, UU peak, AH component)
+        public static void Peaks_UpdateComponentGroupIndex(ref bool isError, bool isUserAssigned, Peak peak, AH component)
         {
             UE.XZ(peak, component.ComponentName, component.Group, true);
             isError = peak.Name != component.ComponentName;

@@ -117,7 +117,7 @@ namespace Dragon
             if (FB.Reference1Chart == null)
                 return;
 
-            UU peak = FB.Reference1PeakSelected;
+            Peak peak = FB.Reference1PeakSelected;
             if (peak == null)
                 return;
 
@@ -198,7 +198,7 @@ namespace Dragon
             if (FB.Reference2Chart == null)
                 return;
 
-            UU peak = FB.Reference2PeakSelected;
+            Peak peak = FB.Reference2PeakSelected;
             if (peak == null)
                 return;
 
@@ -420,7 +420,7 @@ namespace Dragon
             // assignments.
             foreach (DragonHoldingFileFunctions.HoldingPeak p in peaks)
             {
-                UU selectPeak =
+                Peak selectPeak =
                     UE.FK(p.PeakRT);
 
                 if (selectPeak != null)
@@ -447,7 +447,7 @@ namespace Dragon
             // letter case, is given its group directly instead of a component lookup.
             foreach (DragonHoldingFileFunctions.HoldingPeak p in peaks)
             {
-                UU selectPeak =
+                Peak selectPeak =
                     UE.FK(p.PeakRT);
 
                 if (selectPeak != null)
@@ -663,7 +663,7 @@ namespace Dragon
             // groupMissing rather than componentMissing.
             foreach (DragonHoldingFileFunctions.HoldingPeak p in peaks)
             {
-                UU selectPeak =
+                Peak selectPeak =
                     UE.FK(p.PeakRT);
 
                 if (selectPeak != null)
@@ -705,7 +705,7 @@ namespace Dragon
 
             foreach (DragonHoldingFileFunctions.HoldingPeak p in peaks)
             {
-                UU selectPeak =
+                Peak selectPeak =
                     UE.FK(p.PeakRT);
 
                 if (selectPeak != null)
@@ -860,7 +860,7 @@ namespace Dragon
             if (readFileName.Length == 0)
                 return;
 
-            UU peak = null;
+            Peak peak = null;
 
             // Only the block for chartType runs. An unmatched peak sends the chart to FB.GB, and a
             // matched one goes to FB.OB.
@@ -978,7 +978,7 @@ namespace Dragon
 
             // The index from UE.GB is used directly on the new NU's F list. Both must describe the
             // same peak list, or this lookup can land on the wrong peak or go out of range.
-            UU testPeak = generatedResults.F[testPeakIndex];
+            Peak testPeak = generatedResults.F[testPeakIndex];
 
             FB.EL(MainForm.cd, readFileTime);
 
@@ -1002,7 +1002,7 @@ namespace Dragon
                 return;
 
             NU generatedResults = new NU();
-            UU testPeak = generatedResults.F[testPeakIndex];
+            Peak testPeak = generatedResults.F[testPeakIndex];
 
             // Unlike the peak move, this positions the chart with TL on the library channel and
             // shows library labels.

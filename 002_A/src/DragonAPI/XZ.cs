@@ -69,7 +69,7 @@ namespace DragonAPI
             if (thePDHA.m_Peaks == null) return;
             if (thePDHA.m_Peaks.Count == 0) return;
 
-            foreach (UU p in thePDHA.m_Peaks)
+            foreach (Peak p in thePDHA.m_Peaks)
                 p.RejectPeak = false;
         }
 
@@ -80,7 +80,7 @@ namespace DragonAPI
             if (thePDHA.m_Peaks.Count == 0) return;
 
             double areaReject = AreaCountRejectLimit();
-            foreach (UU p in thePDHA.m_Peaks)
+            foreach (Peak p in thePDHA.m_Peaks)
             {
                 // Final-infusion peaks are never rejected for area.
                 if (AH.IsFinalInfusion(p.Group))
@@ -209,24 +209,24 @@ namespace DragonAPI
             var thePDHA = new CU();
             // A negative index from the lookup means the name was not found, and -1 is returned in
             // place of a time.
-            int i = UU.FindByName(thePDHA.m_Peaks, name);
+            int i = Peak.FindByName(thePDHA.m_Peaks, name);
 
             if (i < 0)
                 return -1;
 
-            UU uu = thePDHA.m_Peaks[i];
+            Peak uu = thePDHA.m_Peaks[i];
             return uu.RetentionTime;
         }
 
         public static double RetentionTimeByGroup(string group)
         {
             var thePDHA = new CU();
-            int i = UU.FindByGroup(thePDHA.m_Peaks, group);
+            int i = Peak.FindByGroup(thePDHA.m_Peaks, group);
 
             if (i < 0)
                 return -1;
 
-            UU uu = thePDHA.m_Peaks[i];
+            Peak uu = thePDHA.m_Peaks[i];
             return uu.RetentionTime;
         }
 
@@ -296,15 +296,15 @@ namespace DragonAPI
             return AH.GetCalConstants(VD.TI.FinalInfusion);
         }
 
-        public static List<UU> GetAnalytePeaksFromDHA() {
-            List<UU> analytes = new List<UU>();
-            // Copies name, group, time and window from each DHA peak into a new UU. Area and the
+        public static List<Peak> GetAnalytePeaksFromDHA() {
+            List<Peak> analytes = new List<Peak>();
+            // Copies name, group, time and window from each DHA peak into a new Peak. Area and the
             // reject flag are left at their defaults.
             var analyticalPeaks = GetDHAObject().Peaks;
             int analytesCount = analyticalPeaks.Get_Count();
             for (int i = 0; i < analytesCount; i++) {
                 MELNETEC.PeakItem analyteItem = analyticalPeaks.Get_Item(i + 1);
-                UU analyte = new UU();
+                Peak analyte = new Peak();
                 analyte.Name = analyteItem.Name;
                 analyte.Group = analyteItem.Component.Group;
                 analyte.RetentionTime = analyteItem.Time;
@@ -314,57 +314,57 @@ namespace DragonAPI
             return analytes;
         }
 
-        public static List<UU> GetAnalytePeaksOnLoad()
+        public static List<Peak> GetAnalytePeaksOnLoad()
         {
             var thePDHA = new CU();
             return thePDHA.mBarcodeAcqPeakList;
         }
 
-        public static List<UU> GetPeaks()
+        public static List<Peak> GetPeaks()
         {
             var thePDHA = new CU();
             return thePDHA.m_Peaks;
         }
 
-        public static UU GetPeakEarlierThanRT(UU peak)
+        public static Peak GetPeakEarlierThanRT(Peak peak)
         {
             var thePDHA = new CU();
-            List<UU> peaks = thePDHA.m_Peaks;
-            return UU.EarlierWithMaxArea(peaks, peak);
+            List<Peak> peaks = thePDHA.m_Peaks;
+            return Peak.EarlierWithMaxArea(peaks, peak);
         }
 
-        public static UU GetPeakLaterThanRT(UU peak)
+        public static Peak GetPeakLaterThanRT(Peak peak)
         {
             var thePDHA = new CU();
-            List<UU> peaks = thePDHA.m_Peaks;
-            return UU.LaterWithMaxArea(peaks, peak);
+            List<Peak> peaks = thePDHA.m_Peaks;
+            return Peak.LaterWithMaxArea(peaks, peak);
         }
 
-        public static UU GetNearestPeak(double time)
+        public static Peak GetNearestPeak(double time)
         {
             var thePDHA = new CU();
-            List<UU> peaks = thePDHA.m_Peaks;
-            return UU.GetNearest(peaks, time);
+            List<Peak> peaks = thePDHA.m_Peaks;
+            return Peak.GetNearest(peaks, time);
         }
 
-        public static UU GetPeakByGroup(string group)
+        public static Peak GetPeakByGroup(string group)
         {
             var thePDHA = new CU();
-            int i = UU.FindByGroup(thePDHA.m_Peaks, group);
+            int i = Peak.FindByGroup(thePDHA.m_Peaks, group);
             if (i < 0) return null;
 
             return thePDHA.m_Peaks[i];
         }
 
-        public static List<UU> GetPeakPairs()
+        public static List<Peak> GetPeakPairs()
         {
             var thePDHA = new CU();
             return thePDHA.m_PeakPairM;
         }
 
-        public static List<UU> GetAnalytePeaksOnFinish()
+        public static List<Peak> GetAnalytePeaksOnFinish()
         {
-            return UU.GetFinalPeaks(VD.TI.Info);
+            return Peak.GetFinalPeaks(VD.TI.Info);
         }
         
         public static void TrackRefreshPeakList(ref string result)
@@ -373,21 +373,21 @@ namespace DragonAPI
             // not stale.
             EH.VH.mBarcodeAcqPeakList = null;
             var thePDHA = new CU();
-            thePDHA.mBarcodeAcqPeakList = UU.FinalPeakVals(VD.TI.Info, ref result);
+            thePDHA.mBarcodeAcqPeakList = Peak.FinalPeakVals(VD.TI.Info, ref result);
         }
 
         public static void RefreshPeakList()
         {
             EH.VH.m_Peaks = null;
             var thePDHA = new CU();
-            thePDHA.m_Peaks = UU.ProcessPeakVals(VD.TI.Info);
+            thePDHA.m_Peaks = Peak.ProcessPeakVals(VD.TI.Info);
         }
 
         public static void RefreshPeakPairList()
         {
             EH.VH.PeakPairM = null;
             var thePDHA = new CU();
-            thePDHA.m_PeakPairM = UU.PeakPairFinalize(VD.TI.Info);
+            thePDHA.m_PeakPairM = Peak.PeakPairFinalize(VD.TI.Info);
         }
 
         public static void RecalcMR()
@@ -398,7 +398,7 @@ namespace DragonAPI
             if (thePDHA.m_Peaks.Count == 0) return;
             if (thePDHA.m_PeakPairM.Count == 0) return;
 
-            UU.RecalculateMR(thePDHA.m_Peaks, thePDHA.m_PeakPairM);
+            Peak.RecalculateMR(thePDHA.m_Peaks, thePDHA.m_PeakPairM);
         }
 
         public static void RefreshCalConstants()

@@ -12,7 +12,7 @@ namespace DragonIIDHA
         /// The sample's own peak list, not a copy, so rejected peaks are included. Null when no
         /// sample is loaded.
         /// </summary>
-        public List<UU> Chromatogram
+        public List<Peak> Chromatogram
         {
             get { return new NU().get_F(); }
         }

@@ -39,7 +39,7 @@ namespace DragonIIDHA
         /// </summary>
         public static PeakOverrideList GetPeakOverrides()
         {
-            List<UU> peaks = new NU().get_F();
+            List<Peak> peaks = new NU().get_F();
             if (peaks == null) return null;
             return new PeakOverrideList { Overrides = peaks.FindAll(peak => peak.IsUserAssigned) };
         }

@@ -13,9 +13,9 @@ namespace DragonIIDHA
         private void IZ(ComboBox comboBox)
         {
             comboBox.Items.Clear();
-            List<UU> peaks = new NU().get_F();
+            List<Peak> peaks = new NU().get_F();
             if (peaks == null) return;
-            foreach (UU peak in peaks)
+            foreach (Peak peak in peaks)
             {
                 if (peak.Name == null || peak.Name.ToUpper() != "ID") continue;
                 if (AH.UZ(peak.Group) < 0) continue;

@@ -9,9 +9,9 @@ namespace DragonIIDHA
     /// </summary>
     public sealed class PeakOverrideList
     {
-        public List<UU> Overrides { get; set; }
+        public List<Peak> Overrides { get; set; }
 
-        public bool Contains(UU peak)
+        public bool Contains(Peak peak)
         {
             if (Overrides == null || peak == null) return false;
             return Overrides.Exists(item => item.RetentionTime == peak.RetentionTime);

@@ -35,7 +35,7 @@ namespace DragonIIDHA
         /// </summary>
         public static double PeakPercent(int index, DhaEnums.PercentType percentType)
         {
-            List<UU> peaks = new ChromatogramResults().Chromatogram;
+            List<Peak> peaks = new ChromatogramResults().Chromatogram;
             if (peaks == null) return double.NaN;
             if (index < 0 || index >= peaks.Count) return double.NaN;
             return Percent(peaks[index], percentType);
@@ -47,10 +47,10 @@ namespace DragonIIDHA
         /// </summary>
         public static double CarbonNumberPercent(int carbonNumber, DhaEnums.CarbonNumberScope scope, DhaEnums.PercentType percentType)
         {
-            List<UU> peaks = new ChromatogramResults().Chromatogram;
+            List<Peak> peaks = new ChromatogramResults().Chromatogram;
             if (peaks == null) return double.NaN;
             double total = 0;
-            foreach (UU peak in peaks)
+            foreach (Peak peak in peaks)
             {
                 if (peak.RejectPeak) continue;
                 int carbonAtoms = DhaComponent.CarbonAtoms(peak.Group);
@@ -63,7 +63,7 @@ namespace DragonIIDHA
             return total;
         }
 
-        private static double Percent(UU peak, DhaEnums.PercentType percentType)
+        private static double Percent(Peak peak, DhaEnums.PercentType percentType)
         {
             bool normalized = !CommonMethods.IsAromatics();
             switch (percentType)

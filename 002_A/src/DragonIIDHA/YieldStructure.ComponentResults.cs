@@ -34,9 +34,9 @@ namespace DragonIIDHA
         /// <summary>
         /// Copies the name, group and component of the override that stands for the peak.
         /// </summary>
-        private static void ApplyOverride(PeakOverrideList overrides, BasicComponentResult result, UU peak)
+        private static void ApplyOverride(PeakOverrideList overrides, BasicComponentResult result, Peak peak)
         {
-            UU item = overrides.Overrides.Find(entry => entry.RetentionTime == peak.RetentionTime);
+            Peak item = overrides.Overrides.Find(entry => entry.RetentionTime == peak.RetentionTime);
             if (item == null) return;
             result.Name = item.Name;
             result.Group = item.Group;

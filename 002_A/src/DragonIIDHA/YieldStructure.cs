@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using UnknownPeakResult = A.UU;
+using A;
 
 namespace DragonIIDHA
 {
@@ -120,7 +120,7 @@ namespace DragonIIDHA
 			bool isOverridden = false;
 			int indexOfPeak = -1;
 
-            foreach (UnknownPeakResult abc in chromatogramResults.Chromatogram)
+            foreach (Peak abc in chromatogramResults.Chromatogram)
             {
                 indexOfPeak++;
 
@@ -221,7 +221,7 @@ namespace DragonIIDHA
 			if (string.IsNullOrEmpty(unidentifiedPeak)) { return null; }
 
 			double area = 0;
-			UnknownPeakResult firstPeak = chromatogramResults.Chromatogram[indexOfLastIdentifiedPeak];
+			Peak firstPeak = chromatogramResults.Chromatogram[indexOfLastIdentifiedPeak];
 			double ri = firstPeak.RI;
 			double retentionTime = firstPeak.RetentionTime;
 			double bpF = firstPeak.component.BP_F;
@@ -298,7 +298,7 @@ namespace DragonIIDHA
 			if ((chromatogramResults.Chromatogram == null) || (chromatogramResults.Chromatogram.Count == 0)) { return index; }
 
 			int peakIndex = -1;
-			foreach (UnknownPeakResult peak in chromatogramResults.Chromatogram)
+			foreach (Peak peak in chromatogramResults.Chromatogram)
 			{
 				peakIndex++;
 				if (DhaComponent.IsUnidentifiedGroup(peak.Group))

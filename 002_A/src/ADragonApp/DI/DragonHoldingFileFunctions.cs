@@ -4,7 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
-using Peak = A.UU;
+using A;
 using Component = A.AH;
 
 namespace ADragonApp.DI

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Peak = A.UU;
+using A;
 
 namespace ADragonApp.DI
 {

@@ -5,11 +5,11 @@ using System.Linq;
 namespace A
 {
     /// <summary>
-    /// Peak-list members the callers use on UU that UU.cs does not hold: the sample twin of OT,
+    /// Peak-list members the callers use on Peak that Peak.cs does not hold: the sample twin of OT,
     /// the finders and Reference 2 steps that DragonAPI calls by descriptive names, and the rules
     /// the callers use under short names.
     /// </summary>
-    public sealed partial class UU
+    public sealed partial class Peak
     {
         /// <summary>
         /// The sample counterpart of OT: pushes every peak of the sample into its instrument data
@@ -23,17 +23,17 @@ namespace A
         /// <summary>
         /// The peak whose own window holds the retention time (the same search as YZ).
         /// </summary>
-        public static UU QZ(List<UU> _list, double _retTime)
+        public static Peak QZ(List<Peak> _list, double _retTime)
         {
             return YZ(_list, _retTime);
         }
 
-        public static int FindByName(List<UU> peaks, string name)
+        public static int FindByName(List<Peak> peaks, string name)
         {
             return PZ(peaks, name);
         }
 
-        public static int FindByGroup(List<UU> peaks, string group)
+        public static int FindByGroup(List<Peak> peaks, string group)
         {
             return MZ(peaks, group);
         }
@@ -41,7 +41,7 @@ namespace A
         /// <summary>
         /// The peak closest in retention time, with no window test; null for no peaks.
         /// </summary>
-        public static UU GetNearest(List<UU> peaks, double time)
+        public static Peak GetNearest(List<Peak> peaks, double time)
         {
             if (peaks == null || peaks.Count == 0) return null;
             return peaks.OrderBy(p => Math.Abs(p.RetentionTime - time)).First();
@@ -50,7 +50,7 @@ namespace A
         /// <summary>
         /// The largest-area peak that elutes before the given peak; null when there is none.
         /// </summary>
-        public static UU EarlierWithMaxArea(List<UU> peaks, UU peak)
+        public static Peak EarlierWithMaxArea(List<Peak> peaks, Peak peak)
         {
             if (peaks == null || peak == null) return null;
             return peaks.Where(p => p.RetentionTime < peak.RetentionTime).OrderByDescending(p => p.Area).FirstOrDefault();
@@ -59,7 +59,7 @@ namespace A
         /// <summary>
         /// The largest-area peak that elutes after the given peak; null when there is none.
         /// </summary>
-        public static UU LaterWithMaxArea(List<UU> peaks, UU peak)
+        public static Peak LaterWithMaxArea(List<Peak> peaks, Peak peak)
         {
             if (peaks == null || peak == null) return null;
             return peaks.Where(p => p.RetentionTime > peak.RetentionTime).OrderByDescending(p => p.Area).FirstOrDefault();
@@ -70,11 +70,11 @@ namespace A
         /// peak whose window holds each one's retention time (YZ) takes its name and group as a
         /// user assignment, with the group-aware component (FL).
         /// </summary>
-        public static void IT(List<UU> _list, List<UU> _peaks)
+        public static void IT(List<Peak> _list, List<Peak> _peaks)
         {
-            foreach (UU peak in _peaks)
+            foreach (Peak peak in _peaks)
             {
-                UU found = YZ(_list, peak.RetentionTime);
+                Peak found = YZ(_list, peak.RetentionTime);
                 if (found != null)
                     FL(ref found, peak.Name, peak.Group, true, true);
             }
@@ -84,10 +84,10 @@ namespace A
         /// Assigns the identities of the reference peaks (Reference 1's list) to the peaks, as NT
         /// does; with _overwrite the user-assigned peaks are assigned again too.
         /// </summary>
-        public static void KT(List<UU> _list, List<UU> _libResults, bool _overwrite)
+        public static void KT(List<Peak> _list, List<Peak> _libResults, bool _overwrite)
         {
             if (_overwrite)
-                foreach (UU peak in _list)
+                foreach (Peak peak in _list)
                     peak.IsUserAssigned = false;
             NT(_list, _libResults);
         }
@@ -98,7 +98,7 @@ namespace A
         /// name is unidentified (IL); a named one takes its component, the master library filling
         /// what the file leaves unset (RL); a library that cannot be read is reported by PU.B.
         /// </summary>
-        public static List<UU> IZ(VD.TI _CT, ref string _errors)
+        public static List<Peak> IZ(VD.TI _CT, ref string _errors)
         {
             MELNETEC.DHAObject dhaObject = null;
             if (_CT == VD.TI.I)
@@ -113,11 +113,11 @@ namespace A
             bool failed = false;
             List<PU.OU> library = PU.B(YF.MasterComponentLibraryPath, ref message, ref failed);
             VD.WB method = ID.HE();
-            List<UU> list = new List<UU>();
+            List<Peak> list = new List<Peak>();
             for (int i = 1; i <= dhaObject.Peaks.Get_Count(); i++)
             {
                 MELNETEC.PeakItem peak = dhaObject.Peaks.Get_Item(i);
-                UU item = new UU();
+                Peak item = new Peak();
                 if (peak.Name == null)
                     IL(ref item, peak);
                 else
@@ -131,7 +131,7 @@ namespace A
         /// The last peak of the list whose group has a fixed reference index (AH.AZ): EZ's
         /// backward scan over the given list; null when there is none.
         /// </summary>
-        public static UU M(List<UU> _list)
+        public static Peak M(List<Peak> _list)
         {
             for (int i = _list.Count - 1; i >= 0; i--)
                 if (_list[i].Group != null && AH.AZ(_list[i].Group))
@@ -147,10 +147,10 @@ namespace A
         /// builds the paraffin marker table from the windowed peaks (A); RecalculateMR computes
         /// each peak's retention index between the bracketing markers (TL).
         /// </summary>
-        public static List<UU> GetFinalPeaks(VD.TI _CT) { return new CU().mBarcodeAcqPeakList; }
-        public static List<UU> FinalPeakVals(VD.TI _CT, ref string result) { return IZ(VD.TI.J, ref result); }
-        public static List<UU> ProcessPeakVals(VD.TI _CT) { return TZ(VD.TI.J); }
-        public static List<UU> PeakPairFinalize(VD.TI _CT) { return A(VD.TI.J); }
-        public static void RecalculateMR(List<UU> peaks, List<UU> peakPairs) { TL(peaks, peakPairs); }
+        public static List<Peak> GetFinalPeaks(VD.TI _CT) { return new CU().mBarcodeAcqPeakList; }
+        public static List<Peak> FinalPeakVals(VD.TI _CT, ref string result) { return IZ(VD.TI.J, ref result); }
+        public static List<Peak> ProcessPeakVals(VD.TI _CT) { return TZ(VD.TI.J); }
+        public static List<Peak> PeakPairFinalize(VD.TI _CT) { return A(VD.TI.J); }
+        public static void RecalculateMR(List<Peak> peaks, List<Peak> peakPairs) { TL(peaks, peakPairs); }
     }
 }

@@ -9,9 +9,9 @@ namespace A
     /// plus the library component it is matched to. The static members build, search and reassign
     /// whole peak lists, and most of them expect those lists ordered by ascending retention time.
     /// </summary>
-    public sealed partial class UU
+    public sealed partial class Peak
     {
-        public UU()
+        public Peak()
         {
             // Both flags are derived from configured values rather than fixed literals, so a new
             // peak starts in whatever assignment and rejection state the configuration gives.
@@ -73,10 +73,10 @@ namespace A
         /// reference entries, overlays them with measured data, and drops any entry that received
         /// no measured area.
         /// </summary>
-        public static List<UU> A(VD.TI _CT)
+        public static List<Peak> A(VD.TI _CT)
         {
-            List<UU> list = new List<UU>();
-            List<UU> list2 = null;
+            List<Peak> list = new List<Peak>();
+            List<Peak> list2 = null;
             // Only one of these three comparisons is expected to match. If none matches, list2
             // stays null and the overlay loop below throws on list2.Count.
             if ((int)_CT == GC.T(139076))
@@ -93,7 +93,7 @@ namespace A
             }
             // The order of these thirty entries defines the order of the returned table. Callers
             // that walk neighbours or interpolate between entries depend on it staying ascending.
-            UU item = new UU
+            Peak item = new Peak
             {
                 Name = WC.E(62125),
                 Group = WC.E(14993),
@@ -104,7 +104,7 @@ namespace A
                 RI = GC.I(139120)
             };
             list.Add(item);
-            UU item2 = new UU
+            Peak item2 = new Peak
             {
                 Name = WC.E(62347),
                 Group = WC.E(14998),
@@ -115,7 +115,7 @@ namespace A
                 RI = GC.I(139160)
             };
             list.Add(item2);
-            UU item3 = new UU
+            Peak item3 = new Peak
             {
                 Name = WC.E(62342),
                 Group = WC.E(15003),
@@ -126,7 +126,7 @@ namespace A
                 RI = GC.I(139200)
             };
             list.Add(item3);
-            UU item4 = new UU
+            Peak item4 = new Peak
             {
                 Name = WC.E(62337),
                 Group = WC.E(15008),
@@ -137,7 +137,7 @@ namespace A
                 RI = GC.I(139240)
             };
             list.Add(item4);
-            UU item5 = new UU
+            Peak item5 = new Peak
             {
                 Name = WC.E(62332),
                 Group = WC.E(15013),
@@ -148,7 +148,7 @@ namespace A
                 RI = GC.I(139280)
             };
             list.Add(item5);
-            UU item6 = new UU
+            Peak item6 = new Peak
             {
                 Name = WC.E(62327),
                 Group = WC.E(15018),
@@ -159,7 +159,7 @@ namespace A
                 RI = GC.I(139320)
             };
             list.Add(item6);
-            UU item7 = new UU
+            Peak item7 = new Peak
             {
                 Name = WC.E(62322),
                 Group = WC.E(15023),
@@ -170,7 +170,7 @@ namespace A
                 RI = GC.I(139360)
             };
             list.Add(item7);
-            UU item8 = new UU
+            Peak item8 = new Peak
             {
                 Name = WC.E(62317),
                 Group = WC.E(15028),
@@ -181,7 +181,7 @@ namespace A
                 RI = GC.I(139400)
             };
             list.Add(item8);
-            UU item9 = new UU
+            Peak item9 = new Peak
             {
                 Name = WC.E(62312),
                 Group = WC.E(15033),
@@ -192,7 +192,7 @@ namespace A
                 RI = GC.I(139440)
             };
             list.Add(item9);
-            UU item10 = new UU
+            Peak item10 = new Peak
             {
                 Name = WC.E(62305),
                 Group = WC.E(15038),
@@ -203,7 +203,7 @@ namespace A
                 RI = GC.I(139480)
             };
             list.Add(item10);
-            UU item11 = new UU
+            Peak item11 = new Peak
             {
                 Name = WC.E(62298),
                 Group = WC.E(15045),
@@ -214,7 +214,7 @@ namespace A
                 RI = GC.I(139520)
             };
             list.Add(item11);
-            UU item12 = new UU
+            Peak item12 = new Peak
             {
                 Name = WC.E(62291),
                 Group = WC.E(15052),
@@ -225,7 +225,7 @@ namespace A
                 RI = GC.I(139560)
             };
             list.Add(item12);
-            UU item13 = new UU
+            Peak item13 = new Peak
             {
                 Name = WC.E(62284),
                 Group = WC.E(15059),
@@ -236,7 +236,7 @@ namespace A
                 RI = GC.I(139600)
             };
             list.Add(item13);
-            UU item14 = new UU
+            Peak item14 = new Peak
             {
                 Name = WC.E(62277),
                 Group = WC.E(15066),
@@ -247,7 +247,7 @@ namespace A
                 RI = GC.I(139640)
             };
             list.Add(item14);
-            UU item15 = new UU
+            Peak item15 = new Peak
             {
                 Name = WC.E(62270),
                 Group = WC.E(15073),
@@ -258,7 +258,7 @@ namespace A
                 RI = GC.I(139680)
             };
             list.Add(item15);
-            UU item16 = new UU
+            Peak item16 = new Peak
             {
                 Name = WC.E(62263),
                 Group = WC.E(15080),
@@ -269,7 +269,7 @@ namespace A
                 RI = GC.I(139720)
             };
             list.Add(item16);
-            UU item17 = new UU
+            Peak item17 = new Peak
             {
                 Name = WC.E(164331),
                 Group = WC.E(15087),
@@ -280,7 +280,7 @@ namespace A
                 RI = GC.I(139760)
             };
             list.Add(item17);
-            UU item18 = new UU
+            Peak item18 = new Peak
             {
                 Name = WC.E(164338),
                 Group = WC.E(15094),
@@ -291,7 +291,7 @@ namespace A
                 RI = GC.I(139800)
             };
             list.Add(item18);
-            UU item19 = new UU
+            Peak item19 = new Peak
             {
                 Name = WC.E(164345),
                 Group = WC.E(15101),
@@ -302,7 +302,7 @@ namespace A
                 RI = GC.I(139840)
             };
             list.Add(item19);
-            UU item20 = new UU
+            Peak item20 = new Peak
             {
                 Name = WC.E(164352),
                 Group = WC.E(15108),
@@ -313,7 +313,7 @@ namespace A
                 RI = GC.I(139880)
             };
             list.Add(item20);
-            UU item21 = new UU
+            Peak item21 = new Peak
             {
                 Name = WC.E(164359),
                 Group = WC.E(15115),
@@ -324,7 +324,7 @@ namespace A
                 RI = GC.I(139920)
             };
             list.Add(item21);
-            UU item22 = new UU
+            Peak item22 = new Peak
             {
                 Name = WC.E(164366),
                 Group = WC.E(15122),
@@ -335,7 +335,7 @@ namespace A
                 RI = GC.I(139960)
             };
             list.Add(item22);
-            UU item23 = new UU
+            Peak item23 = new Peak
             {
                 Name = WC.E(164373),
                 Group = WC.E(15129),
@@ -346,7 +346,7 @@ namespace A
                 RI = GC.I(140000)
             };
             list.Add(item23);
-            UU item24 = new UU
+            Peak item24 = new Peak
             {
                 Name = WC.E(164380),
                 Group = WC.E(15136),
@@ -357,7 +357,7 @@ namespace A
                 RI = GC.I(140040)
             };
             list.Add(item24);
-            UU item25 = new UU
+            Peak item25 = new Peak
             {
                 Name = WC.E(164387),
                 Group = WC.E(15143),
@@ -368,7 +368,7 @@ namespace A
                 RI = GC.I(140080)
             };
             list.Add(item25);
-            UU item26 = new UU
+            Peak item26 = new Peak
             {
                 Name = WC.E(164394),
                 Group = WC.E(15150),
@@ -379,7 +379,7 @@ namespace A
                 RI = GC.I(140120)
             };
             list.Add(item26);
-            UU item27 = new UU
+            Peak item27 = new Peak
             {
                 Name = WC.E(164401),
                 Group = WC.E(15157),
@@ -390,7 +390,7 @@ namespace A
                 RI = GC.I(140160)
             };
             list.Add(item27);
-            UU item28 = new UU
+            Peak item28 = new Peak
             {
                 Name = WC.E(164408),
                 Group = WC.E(15164),
@@ -401,7 +401,7 @@ namespace A
                 RI = GC.I(140200)
             };
             list.Add(item28);
-            UU item29 = new UU
+            Peak item29 = new Peak
             {
                 Name = WC.E(164415),
                 Group = WC.E(15171),
@@ -412,7 +412,7 @@ namespace A
                 RI = GC.I(140240)
             };
             list.Add(item29);
-            UU item30 = new UU
+            Peak item30 = new Peak
             {
                 Name = WC.E(164422),
                 Group = WC.E(15178),
@@ -430,7 +430,7 @@ namespace A
             {
                 if (list2[i].Group != null && list2[i].Group.StartsWith(WC.E(2755)))
                 {
-                    foreach (UU item57 in list)
+                    foreach (Peak item57 in list)
                     {
                         if (item57.Group == list2[i].Group)
                         {
@@ -465,10 +465,10 @@ namespace A
         /// edit windows or times without changing the source list. Returns null when the type
         /// matches no source or when the source is empty, never an empty list.
         /// </summary>
-        public static List<UU> S(VD.TI _CT)
+        public static List<Peak> S(VD.TI _CT)
         {
-            List<UU> list = new List<UU>();
-            List<UU> list2 = null;
+            List<Peak> list = new List<Peak>();
+            List<Peak> list2 = null;
             if ((int)_CT == GC.T(140312))
             {
                 list2 = global::A.UE.UK();
@@ -485,9 +485,9 @@ namespace A
             {
                 return null;
             }
-            foreach (UU uu in list2)
+            foreach (Peak uu in list2)
             {
-                UU copy = new UU();
+                Peak copy = new Peak();
                 copy.Name = uu.Name;
                 copy.RetentionTime = uu.RetentionTime;
                 copy.Area = uu.Area;
@@ -508,7 +508,7 @@ namespace A
         /// Returns copies of the current peak list without the peaks marked RejectPeak. Returns
         /// null when there is no list, when it is empty, or when every peak was rejected.
         /// </summary>
-        public static List<UU> P()
+        public static List<Peak> P()
         {
             NU nu = new NU();
             if (nu.F == null)
@@ -519,15 +519,15 @@ namespace A
             {
                 return null;
             }
-            List<UU> list = new List<UU>();
-            List<UU> source = nu.F;
-            foreach (UU uu in source)
+            List<Peak> list = new List<Peak>();
+            List<Peak> source = nu.F;
+            foreach (Peak uu in source)
             {
                 if (uu.RejectPeak)
                 {
                     continue;
                 }
-                UU copy = new UU();
+                Peak copy = new Peak();
                 copy.Name = uu.Name;
                 copy.RetentionTime = uu.RetentionTime;
                 copy.Area = uu.Area;
@@ -559,9 +559,9 @@ namespace A
         /// floating-point equality. Any other value, including a near miss from arithmetic, keeps
         /// the default name and a null group.
         /// </summary>
-        public static UU VZ(double _value)
+        public static Peak VZ(double _value)
         {
-            UU uu = new UU();
+            Peak uu = new Peak();
             uu.Name = WC.E(164429);
             uu.Group = null;
             uu.RetentionTime = GC.I(140360);
@@ -653,7 +653,7 @@ namespace A
         /// excluded value. The loop stops before the index given by the configured lower bound, so
         /// entries at or below it are never examined.
         /// </summary>
-        public static UU ZZ()
+        public static Peak ZZ()
         {
             NU nu = new NU();
             if (nu.F == null)
@@ -685,7 +685,7 @@ namespace A
         /// <summary>
         /// Same backward scan as ZZ, but over the QU list and without the excluded-group check.
         /// </summary>
-        public static UU EZ()
+        public static Peak EZ()
         {
             QU qu = new QU();
             if (qu.F == null)
@@ -714,14 +714,14 @@ namespace A
         /// overlap. Each window is the default, reduced where a neighbour lies closer than the
         /// default. The source list needs at least two entries, otherwise source[1] throws.
         /// </summary>
-        public static List<UU> TZ(VD.TI _CT)
+        public static List<Peak> TZ(VD.TI _CT)
         {
-            UU current = null;
-            UU previous = null;
-            UU next = null;
+            Peak current = null;
+            Peak previous = null;
+            Peak next = null;
             double window = DefaultPeakWindow;
-            List<UU> source = null;
-            List<UU> result = new List<UU>();
+            List<Peak> source = null;
+            List<Peak> result = new List<Peak>();
             if ((int)_CT == GC.T(140544))
             {
                 source = global::A.UE.RK();
@@ -784,12 +784,12 @@ namespace A
             return result;
         }
 
-        public static List<UU> LZ(VD.TI _CT)
+        public static List<Peak> LZ(VD.TI _CT)
         {
             return null;
         }
 
-        public static List<UU> BZ(VD.TI _CT)
+        public static List<Peak> BZ(VD.TI _CT)
         {
             return null;
         }
@@ -800,9 +800,9 @@ namespace A
         /// no source, when the source is smaller than the configured minimum, or when no duplicates
         /// are found.
         /// </summary>
-        public static List<UU> RZ(VD.TI _CT)
+        public static List<Peak> RZ(VD.TI _CT)
         {
-            List<UU> list = null;
+            List<Peak> list = null;
             if ((int)_CT == GC.T(140740))
             {
                 list = global::A.UE.DK();
@@ -816,7 +816,7 @@ namespace A
                 list = global::A.XZ.P();
             }
             bool flag4 = list == null;
-            List<UU> result;
+            List<Peak> result;
             if (flag4)
             {
                 result = null;
@@ -830,14 +830,14 @@ namespace A
                 else
                 {
                     List<string> list2 = new List<string>();
-                    foreach (UU uu in list)
+                    foreach (Peak uu in list)
                     {
                         if (uu.Name.ToUpper() != WC.E(2914))
                         {
                             if (!AH.LE(uu.Group))
                             {
                                 int num = 0;
-                                foreach (UU uu2 in list)
+                                foreach (Peak uu2 in list)
                                 {
                                     // Occurrences are counted case-insensitively, but the
                                     // collection loop below matches names exactly. A duplicate
@@ -869,11 +869,11 @@ namespace A
                     {
                         // The output is grouped by name in the order the duplicates were first
                         // found, not in retention order.
-                        List<UU> list3 = new List<UU>();
+                        List<Peak> list3 = new List<Peak>();
                         foreach (string item in list2)
                         {
                             string name = item;
-                            foreach (UU uu3 in list)
+                            foreach (Peak uu3 in list)
                             {
                                 if (uu3.Name == name)
                                 {
@@ -892,11 +892,11 @@ namespace A
         /// Returns the entry just before _Current, found by reference equality. Returns null when
         /// _Current is first in the list or absent from it.
         /// </summary>
-        public static UU DZ(List<UU> _list, UU _Current)
+        public static Peak DZ(List<Peak> _list, Peak _Current)
         {
             for (int i = 1; i < _list.Count; i++)
             {
-                UU result = _list[i - 1];
+                Peak result = _list[i - 1];
                 if (_list[i] == _Current)
                 {
                     return result;
@@ -909,11 +909,11 @@ namespace A
         /// Returns the entry just after _Current, found by reference equality. Returns null when
         /// _Current is last in the list or absent from it.
         /// </summary>
-        public static UU KZ(List<UU> _list, UU _Current)
+        public static Peak KZ(List<Peak> _list, Peak _Current)
         {
             for (int i = 0; i < _list.Count - 1; i++)
             {
-                UU result = _list[i + 1];
+                Peak result = _list[i + 1];
                 if (_list[i] == _Current)
                 {
                     return result;
@@ -927,14 +927,14 @@ namespace A
         /// inside that entry's own window. Aggregate throws InvalidOperationException on an empty
         /// list.
         /// </summary>
-        public static UU YZ(List<UU> _list, double _retTime)
+        public static Peak YZ(List<Peak> _list, double _retTime)
         {
             double _targetTime = _retTime;
             // With a strict less-than, a tie between two equally distant entries goes to the later
             // one.
-            UU uu = _list.Aggregate((UU _prev, UU _curr) => Math.Abs(_prev.RetentionTime - _targetTime) < Math.Abs(_curr.RetentionTime - _targetTime) ? _prev : _curr);
+            Peak uu = _list.Aggregate((Peak _prev, Peak _curr) => Math.Abs(_prev.RetentionTime - _targetTime) < Math.Abs(_curr.RetentionTime - _targetTime) ? _prev : _curr);
             bool flag = uu == null;
-            UU result;
+            Peak result;
             if (flag)
             {
                 result = null;
@@ -958,14 +958,14 @@ namespace A
         /// target instead of from the entry. Example: target 5.0 with window 0.1 accepts an entry
         /// at 5.08 and rejects one at 5.12.
         /// </summary>
-        public static UU YZ(List<UU> _list, double _retTime, double window)
+        public static Peak YZ(List<Peak> _list, double _retTime, double window)
         {
             double _targetTime = _retTime;
             double num = _targetTime - window;
             double num2 = _targetTime + window;
-            UU uu = _list.Aggregate((UU _prev, UU _curr) => Math.Abs(_prev.RetentionTime - _targetTime) < Math.Abs(_curr.RetentionTime - _targetTime) ? _prev : _curr);
+            Peak uu = _list.Aggregate((Peak _prev, Peak _curr) => Math.Abs(_prev.RetentionTime - _targetTime) < Math.Abs(_curr.RetentionTime - _targetTime) ? _prev : _curr);
             bool flag = uu == null;
-            UU result;
+            Peak result;
             if (flag)
             {
                 result = null;
@@ -988,14 +988,14 @@ namespace A
         /// Picks the peak with the largest area among those inside target ± _window whose area is
         /// strictly above _min. Returns null when no peak qualifies.
         /// </summary>
-        public static UU FZ(List<UU> _list, double _retTime, double _window, double _min)
+        public static Peak FZ(List<Peak> _list, double _retTime, double _window, double _min)
         {
             double min = _retTime - _window;
             double max = _retTime + _window;
-            List<UU> list = new List<UU>();
+            List<Peak> list = new List<Peak>();
             for (int i = 0; i < _list.Count; i++)
             {
-                UU uu = _list[i];
+                Peak uu = _list[i];
                 if (uu.RetentionTime >= min && uu.RetentionTime <= max)
                 {
                     if (uu.Area > _min)
@@ -1011,7 +1011,7 @@ namespace A
                 }
             }
             bool flag4 = list.Count == 0;
-            UU result2;
+            Peak result2;
             if (flag4)
             {
                 result2 = null;
@@ -1024,11 +1024,11 @@ namespace A
                 }
                 else
                 {
-                    UU uu2 = null;
+                    Peak uu2 = null;
                     // Starting from a configured floor, only areas strictly above it can be
                     // chosen, and among equal areas the first one wins.
                     double num = GC.I(140844);
-                    foreach (UU uu3 in list)
+                    foreach (Peak uu3 in list)
                     {
                         if (uu3.Area > num)
                         {
@@ -1047,7 +1047,7 @@ namespace A
         /// tolerance depends on which band _RI falls in, and RI values outside every band keep the
         /// initial limits.
         /// </summary>
-        public static UU HZ(double _RI, List<UU> _list)
+        public static Peak HZ(double _RI, List<Peak> _list)
         {
             double _RI2 = _RI;
             double num = GC.I(140852);
@@ -1107,9 +1107,9 @@ namespace A
                 }
             }
             // Aggregate throws on an empty list. Ties go to the later entry.
-            UU uu = _list.Aggregate((UU _prev, UU _curr) => Math.Abs(_prev.RI - _RI2) < Math.Abs(_curr.RI - _RI2) ? _prev : _curr);
+            Peak uu = _list.Aggregate((Peak _prev, Peak _curr) => Math.Abs(_prev.RI - _RI2) < Math.Abs(_curr.RI - _RI2) ? _prev : _curr);
             bool flag7 = uu == null;
-            UU result;
+            Peak result;
             if (flag7)
             {
                 result = null;
@@ -1128,7 +1128,7 @@ namespace A
             return result;
         }
 
-        public static UU UZ(double _RI, List<UU> _list, bool _IsUserAssigned, bool _IsUserAssignedAndDisregarded, bool _HasAnyAssigned)
+        public static Peak UZ(double _RI, List<Peak> _list, bool _IsUserAssigned, bool _IsUserAssignedAndDisregarded, bool _HasAnyAssigned)
         {
             return null;
         }
@@ -1138,9 +1138,9 @@ namespace A
         /// relies on ascending retention order, because the loop stops at the first peak at or
         /// after the target.
         /// </summary>
-        public static UU CZ(List<UU> _list, double _retTime)
+        public static Peak CZ(List<Peak> _list, double _retTime)
         {
-            UU result = null;
+            Peak result = null;
             for (int i = 0; i < _list.Count; i++)
             {
                 if (_list[i].RetentionTime < _retTime)
@@ -1163,12 +1163,12 @@ namespace A
         /// must be at least the number of matches, or the write goes past the end of the array. If
         /// it is larger, the trailing slots stay 0 and look like index 0.
         /// </summary>
-        public static int[] XZ(List<UU> _list, string _compName, int _Count)
+        public static int[] XZ(List<Peak> _list, string _compName, int _Count)
         {
             int[] array = new int[_Count];
             int num = 0;
             int num2 = 0;
-            foreach (UU uu in _list)
+            foreach (Peak uu in _list)
             {
                 if (uu.Name.ToUpper() == _compName.ToUpper())
                 {
@@ -1229,7 +1229,7 @@ namespace A
         /// entry's group number plus an offset. Sentinels are returned for NaN, for non-positive
         /// times, for a null or empty list, and for times before every entry.
         /// </summary>
-        public static int GZ(double _RetTime, List<UU> _list)
+        public static int GZ(double _RetTime, List<Peak> _list)
         {
             bool flag = double.IsNaN(_RetTime);
             int result;
@@ -1358,7 +1358,7 @@ namespace A
         /// floating-point equality, computed RIs rarely match unless they were copied from the
         /// list.
         /// </summary>
-        public static int AZ(List<UU> _list, double _RI)
+        public static int AZ(List<Peak> _list, double _RI)
         {
             if (_list == null)
             {
@@ -1372,7 +1372,7 @@ namespace A
             {
                 return GC.T(141720);
             }
-            int num = _list.FindIndex((UU m) => m.RI == _RI);
+            int num = _list.FindIndex((Peak m) => m.RI == _RI);
             if (num >= GC.T(141724))
             {
                 return num;
@@ -1385,7 +1385,7 @@ namespace A
         /// the configured number of places, so tiny floating-point differences do not prevent a
         /// match.
         /// </summary>
-        public static int SZ(List<UU> _list, double _retTime)
+        public static int SZ(List<Peak> _list, double _retTime)
         {
             if (_list == null)
             {
@@ -1399,7 +1399,7 @@ namespace A
             {
                 return GC.T(141748);
             }
-            int num = _list.FindIndex((UU m) => Math.Round(m.RetentionTime, GC.T(155324)) == Math.Round(_retTime, GC.T(155328)));
+            int num = _list.FindIndex((Peak m) => Math.Round(m.RetentionTime, GC.T(155324)) == Math.Round(_retTime, GC.T(155328)));
             if (num >= GC.T(141752))
             {
                 return num;
@@ -1411,7 +1411,7 @@ namespace A
         /// Index of the first peak with this name, compared case-insensitively. Null, empty and
         /// placeholder names return sentinels instead of searching.
         /// </summary>
-        public static int PZ(List<UU> _list, string _compName)
+        public static int PZ(List<Peak> _list, string _compName)
         {
             bool flag = _list == null;
             int result;
@@ -1447,7 +1447,7 @@ namespace A
                             {
                                 // m.Name is upper-cased without a null check, so a peak with a
                                 // null name in the list throws here.
-                                int num = _list.FindIndex((UU m) => m.Name.ToUpper() == _compName.ToUpper());
+                                int num = _list.FindIndex((Peak m) => m.Name.ToUpper() == _compName.ToUpper());
                                 if (num >= GC.T(141792))
                                 {
                                     result = num;
@@ -1468,7 +1468,7 @@ namespace A
         /// Index of the first peak whose group matches case-insensitively. Peaks with a null group
         /// are skipped.
         /// </summary>
-        public static int MZ(List<UU> _list, string _group)
+        public static int MZ(List<Peak> _list, string _group)
         {
             bool flag = _list == null;
             int result;
@@ -1518,7 +1518,7 @@ namespace A
         /// Counts peaks with exactly this name. Unlike PZ, the comparison is case-sensitive, and
         /// both XZ and the duplicate handling in LL and WT rely on the two counts agreeing.
         /// </summary>
-        public static int VE(List<UU> _list, string _compName)
+        public static int VE(List<Peak> _list, string _compName)
         {
             bool flag = _list == null;
             int result;
@@ -1546,7 +1546,7 @@ namespace A
                         }
                         else
                         {
-                            result = _list.Count((UU m) => m.Name == _compName);
+                            result = _list.Count((Peak m) => m.Name == _compName);
                         }
                     }
                 }
@@ -1558,7 +1558,7 @@ namespace A
         /// Counts peaks with a retention time inside _retTime ± _window. Invalid input returns a
         /// sentinel instead of a count. The early break assumes ascending retention order.
         /// </summary>
-        public static int ZE(List<UU> _list, double _retTime, double _window)
+        public static int ZE(List<Peak> _list, double _retTime, double _window)
         {
             bool flag = _list == null;
             int result;
@@ -1601,7 +1601,7 @@ namespace A
                                     double num = _retTime - _window;
                                     double num2 = _retTime + _window;
                                     int num3 = 0;
-                                    foreach (UU uu in _list)
+                                    foreach (Peak uu in _list)
                                     {
                                         if (uu.RetentionTime >= num && uu.RetentionTime <= num2)
                                         {
@@ -1692,7 +1692,7 @@ namespace A
         /// Tells whether the peak named _name is user-assigned. The special name on the first
         /// branch and names not found in the list get configured answers instead of a lookup.
         /// </summary>
-        public static bool TE(List<UU> _list, string _name)
+        public static bool TE(List<Peak> _list, string _name)
         {
             bool result;
             if (_name == WC.E(164429))
@@ -1701,7 +1701,7 @@ namespace A
             }
             else
             {
-                int num = UU.PZ(_list, _name);
+                int num = Peak.PZ(_list, _name);
                 if (num < GC.T(141988))
                 {
                     result = GC.T(141992) != 0;
@@ -1767,7 +1767,7 @@ namespace A
                     }
                     else
                     {
-                        List<UU> list = global::A.UE.KK();
+                        List<Peak> list = global::A.UE.KK();
                         if (list == null)
                         {
                             result = GC.T(142024) != 0;
@@ -1780,7 +1780,7 @@ namespace A
                             }
                             else
                             {
-                                foreach (UU uu in list)
+                                foreach (Peak uu in list)
                                 {
                                     if (uu.Group.ToUpper() == _group.ToUpper())
                                     {
@@ -1823,7 +1823,7 @@ namespace A
                     }
                     else
                     {
-                        List<UU> list = NZ.NT();
+                        List<Peak> list = NZ.NT();
                         if (list == null)
                         {
                             result = GC.T(142060) != 0;
@@ -1836,7 +1836,7 @@ namespace A
                             }
                             else
                             {
-                                foreach (UU uu in list)
+                                foreach (Peak uu in list)
                                 {
                                     if (uu.Group.ToUpper() == _group.ToUpper())
                                     {
@@ -1856,7 +1856,7 @@ namespace A
         /// Tells whether retention times are in order. Equal neighbouring times count as out of
         /// order, just as a decrease does. Example: 1.0, 2.0, 2.0 fails.
         /// </summary>
-        public static bool RE(List<UU> _list)
+        public static bool RE(List<Peak> _list)
         {
             bool result = GC.T(142080) != 0;
             bool flag = _list == null;
@@ -1892,7 +1892,7 @@ namespace A
         /// case-insensitively. The parameter is compared with groups, not names. Configured
         /// sentinels are returned for empty input and for no match.
         /// </summary>
-        public static double KE(List<UU> _Results, string _compName)
+        public static double KE(List<Peak> _Results, string _compName)
         {
             bool flag = _Results.Count == 0;
             double result;
@@ -1995,7 +1995,7 @@ namespace A
             return result;
         }
 
-        public static double HE(List<UU> _list, double _RI)
+        public static double HE(List<Peak> _list, double _RI)
         {
             return GC.I(142288);
         }
@@ -2026,7 +2026,7 @@ namespace A
                 }
                 else
                 {
-                    List<UU> list = new List<UU>();
+                    List<Peak> list = new List<Peak>();
                     if ((int)_CT == GC.T(142324))
                     {
                         list = NZ.JT();
@@ -2049,17 +2049,17 @@ namespace A
                         {
                             double num;
                             double num2;
-                            int num3 = UU.GZ(_RetTime, list);
+                            int num3 = Peak.GZ(_RetTime, list);
                             if (num3 != GC.T(142376))
                             {
-                                num = UU.KE(list, WC.E(2755) + (num3 - GC.T(142384)).ToString());
-                                num2 = UU.KE(list, WC.E(2755) + num3.ToString());
+                                num = Peak.KE(list, WC.E(2755) + (num3 - GC.T(142384)).ToString());
+                                num2 = Peak.KE(list, WC.E(2755) + num3.ToString());
                                 // Both anchors must lie above the configured floor. KE returns a
                                 // sentinel when a group is missing, and this check keeps that
                                 // sentinel out of the logarithm.
                                 if (num > GC.I(142388) && num2 > GC.I(142396))
                                 {
-                                    result = UU.YE(num3, _RetTime, num, num2);
+                                    result = Peak.YE(num3, _RetTime, num, num2);
                                 }
                                 else
                                 {
@@ -2077,7 +2077,7 @@ namespace A
             return result;
         }
 
-        public static double CE(List<UU> _list, double RI)
+        public static double CE(List<Peak> _list, double RI)
         {
             return GC.I(142424);
         }
@@ -2107,7 +2107,7 @@ namespace A
                 }
                 else
                 {
-                    List<UU> list = new List<UU>();
+                    List<Peak> list = new List<Peak>();
                     if ((int)_CT == GC.T(142460))
                     {
                         list = NZ.JT();
@@ -2130,14 +2130,14 @@ namespace A
                         {
                             double num;
                             double num2;
-                            int num3 = UU.JZ(_RI);
+                            int num3 = Peak.JZ(_RI);
                             if (num3 != GC.T(142504))
                             {
-                                num = UU.KE(list, WC.E(2755) + (num3 - GC.T(142512)).ToString());
-                                num2 = UU.KE(list, WC.E(2755) + num3.ToString());
+                                num = Peak.KE(list, WC.E(2755) + (num3 - GC.T(142512)).ToString());
+                                num2 = Peak.KE(list, WC.E(2755) + num3.ToString());
                                 if (num > GC.I(142516) && num2 > GC.I(142524))
                                 {
-                                    result = UU.CalculateRetentionTime(num3, _RI, num, num2);
+                                    result = Peak.CalculateRetentionTime(num3, _RI, num, num2);
                                 }
                                 else
                                 {
@@ -2159,7 +2159,7 @@ namespace A
         /// Returns the RI of the first peak with this name, compared case-insensitively, or a
         /// configured sentinel for empty or unmatched input.
         /// </summary>
-        public static double XE(List<UU> _list, string _compName)
+        public static double XE(List<Peak> _list, string _compName)
         {
             bool flag = _list == null;
             double result;
@@ -2187,7 +2187,7 @@ namespace A
                         }
                         else
                         {
-                            int num = _list.FindIndex((UU m) => m.Name.ToUpper() == _compName.ToUpper());
+                            int num = _list.FindIndex((Peak m) => m.Name.ToUpper() == _compName.ToUpper());
                             if (num < GC.T(142592))
                             {
                                 result = GC.I(142596);
@@ -2209,50 +2209,50 @@ namespace A
         /// Invalid input, or a neighbour farther away than the default window, gives
         /// DefaultPeakWindow.
         /// </summary>
-        public static double WE(List<UU> _list, double _retTime, double _window)
+        public static double WE(List<Peak> _list, double _retTime, double _window)
         {
             bool flag = _list == null;
             double defaultPeakWindow;
             if (flag)
             {
-                defaultPeakWindow = UU.DefaultPeakWindow;
+                defaultPeakWindow = Peak.DefaultPeakWindow;
             }
             else
             {
                 if (_list.Count == 0)
                 {
-                    defaultPeakWindow = UU.DefaultPeakWindow;
+                    defaultPeakWindow = Peak.DefaultPeakWindow;
                 }
                 else
                 {
                     if (double.IsNaN(_retTime))
                     {
-                        defaultPeakWindow = UU.DefaultPeakWindow;
+                        defaultPeakWindow = Peak.DefaultPeakWindow;
                     }
                     else
                     {
                         if (_retTime <= GC.I(142608))
                         {
-                            defaultPeakWindow = UU.DefaultPeakWindow;
+                            defaultPeakWindow = Peak.DefaultPeakWindow;
                         }
                         else
                         {
                             if (double.IsNaN(_window))
                             {
-                                defaultPeakWindow = UU.DefaultPeakWindow;
+                                defaultPeakWindow = Peak.DefaultPeakWindow;
                             }
                             else
                             {
                                 if (_window < GC.I(142620))
                                 {
-                                    defaultPeakWindow = UU.DefaultPeakWindow;
+                                    defaultPeakWindow = Peak.DefaultPeakWindow;
                                 }
                                 else
                                 {
                                     double num = _retTime - _window;
                                     double num2 = _retTime + _window;
                                     double num3 = GC.I(142628);
-                                    foreach (UU uu in _list)
+                                    foreach (Peak uu in _list)
                                     {
                                         if (uu.RetentionTime >= num && uu.RetentionTime <= num2)
                                         {
@@ -2279,15 +2279,15 @@ namespace A
                                     }
                                     else
                                     {
-                                        if (num3 > UU.DefaultPeakWindow)
+                                        if (num3 > Peak.DefaultPeakWindow)
                                         {
-                                            defaultPeakWindow = UU.DefaultPeakWindow;
+                                            defaultPeakWindow = Peak.DefaultPeakWindow;
                                         }
                                         else
                                         {
                                             if (num3 < GC.I(142660))
                                             {
-                                                defaultPeakWindow = UU.DefaultPeakWindow;
+                                                defaultPeakWindow = Peak.DefaultPeakWindow;
                                             }
                                             else
                                             {
@@ -2321,14 +2321,14 @@ namespace A
             }
             else
             {
-                UU uu = new UU();
+                Peak uu = new Peak();
                 if ((int)_CT == GC.T(142688))
                 {
-                    uu = UU.EZ();
+                    uu = Peak.EZ();
                 }
                 if ((int)_CT == GC.T(142692))
                 {
-                    uu = UU.ZZ();
+                    uu = Peak.ZZ();
                 }
                 if (uu == null)
                 {
@@ -2365,7 +2365,7 @@ namespace A
             }
             else
             {
-                List<UU> list = CD.KN();
+                List<Peak> list = CD.KN();
                 if (list == null)
                 {
                     result = num;
@@ -2378,8 +2378,8 @@ namespace A
                     }
                     else
                     {
-                        UU uu = list[list.Count - 1];
-                        UU uu2 = list[list.Count - 2];
+                        Peak uu = list[list.Count - 1];
+                        Peak uu2 = list[list.Count - 2];
                         if (uu == null)
                         {
                             result = num;
@@ -2504,8 +2504,8 @@ namespace A
         /// </summary>
         public static string ME(double _retTime)
         {
-            UU uu = new UU();
-            List<UU> list = CD.KN();
+            Peak uu = new Peak();
+            List<Peak> list = CD.KN();
             if (list == null)
             {
                 NU mZ = new NU();
@@ -2531,7 +2531,7 @@ namespace A
                 // Keeps the last entry whose time is strictly below _retTime, which assumes
                 // ascending order. If the first entry is already at or after the target, the
                 // freshly constructed peak with a null group is used.
-                foreach (UU uu2 in list)
+                foreach (Peak uu2 in list)
                 {
                     if (_retTime <= uu2.RetentionTime)
                     {
@@ -2555,14 +2555,14 @@ namespace A
         /// user-assigned. The name becomes the placeholder and the group null, and KL then
         /// reassigns the peak from its retention time.
         /// </summary>
-        public static void ZT(List<UU> _list)
+        public static void ZT(List<Peak> _list)
         {
             if (_list != null)
             {
                 if (_list.Count != 0)
                 {
                     double num = CD.MH();
-                    foreach (UU uu in _list)
+                    foreach (Peak uu in _list)
                     {
                         if (AH.AZ(uu.Group))
                         {
@@ -2572,8 +2572,8 @@ namespace A
                                 uu.Name = WC.E(7893);
                                 uu.Group = null;
                                 uu.IsUserAssigned = GC.T(142936) != 0;
-                                UU uu2 = uu;
-                                UU.KL(ref uu2, GC.T(142940) != 0);
+                                Peak uu2 = uu;
+                                Peak.KL(ref uu2, GC.T(142940) != 0);
                             }
                         }
                     }
@@ -2581,23 +2581,23 @@ namespace A
             }
         }
 
-        public static void ET(List<UU> _list, List<UU> _libResults)
+        public static void ET(List<Peak> _list, List<Peak> _libResults)
         {
         }
 
-        public static void TT(List<UU> _list, List<UU> _libResults)
+        public static void TT(List<Peak> _list, List<Peak> _libResults)
         {
         }
 
-        public static void LT(List<UU> _list, List<UU> _libResults)
+        public static void LT(List<Peak> _list, List<Peak> _libResults)
         {
         }
 
-        public static void BT(List<UU> _list, List<UU> _libResults)
+        public static void BT(List<Peak> _list, List<Peak> _libResults)
         {
         }
 
-        public static void DT(List<UU> _list, List<UU> _libResults, bool _disregardReported = false)
+        public static void DT(List<Peak> _list, List<Peak> _libResults, bool _disregardReported = false)
         {
         }
 
@@ -2605,7 +2605,7 @@ namespace A
         /// Copies the identity of the last library result onto the peak whose rounded retention
         /// time matches it. Only that single entry is transferred.
         /// </summary>
-        public static void YT(List<UU> _pliResults, List<UU> _libResults)
+        public static void YT(List<Peak> _pliResults, List<Peak> _libResults)
         {
             if (_pliResults != null)
             {
@@ -2615,9 +2615,9 @@ namespace A
                     {
                         if (_libResults.Count != 0)
                         {
-                            UU uu = _libResults[_libResults.Count - 1];
+                            Peak uu = _libResults[_libResults.Count - 1];
                             double retTime = Math.Round(uu.RetentionTime, GC.T(143124));
-                            int num = _pliResults.FindIndex((UU m) => Math.Round(m.RetentionTime, GC.T(155332)) == retTime);
+                            int num = _pliResults.FindIndex((Peak m) => Math.Round(m.RetentionTime, GC.T(155332)) == retTime);
                             if (num != GC.T(143132))
                             {
                                 _pliResults[num].Name = uu.Name;
@@ -2636,7 +2636,7 @@ namespace A
         /// Inserts a peak into the current H list so that it stays ordered by retention time. A
         /// peak with a time equal to an existing entry goes after it.
         /// </summary>
-        public static void FT(UU _pkitem)
+        public static void FT(Peak _pkitem)
         {
             NU mZ = new NU();
             if (mZ.H != null)
@@ -2661,7 +2661,7 @@ namespace A
                     else
                     {
                         int num = 0;
-                        foreach (UU uu in mZ.H)
+                        foreach (Peak uu in mZ.H)
                         {
                             if (uu.RetentionTime > _pkitem.RetentionTime)
                             {
@@ -2703,14 +2703,14 @@ namespace A
         /// Like ZT, but a user-assigned peak keeps its assignment only if its area is also above
         /// the CD.MH minimum. Smaller user-assigned peaks are reset as well.
         /// </summary>
-        public static void UT(List<UU> _d)
+        public static void UT(List<Peak> _d)
         {
             if (_d != null)
             {
                 if (_d.Count != 0)
                 {
                     double num = CD.MH();
-                    foreach (UU uu in _d)
+                    foreach (Peak uu in _d)
                     {
                         if (AH.AZ(uu.Group))
                         {
@@ -2719,8 +2719,8 @@ namespace A
                                 uu.Name = WC.E(7893);
                                 uu.Group = null;
                                 uu.IsUserAssigned = GC.T(143196) != 0;
-                                UU uu2 = uu;
-                                UU.KL(ref uu2, GC.T(143200) != 0);
+                                Peak uu2 = uu;
+                                Peak.KL(ref uu2, GC.T(143200) != 0);
                             }
                         }
                     }
@@ -2733,25 +2733,25 @@ namespace A
         /// inside that item's own window takes its name, group and RI, unless that peak is
         /// user-assigned.
         /// </summary>
-        public static void NT(List<UU> _list, List<UU> _libResults)
+        public static void NT(List<Peak> _list, List<Peak> _libResults)
         {
             double minArea = CD.MH();
-            foreach (UU libItem in _libResults)
+            foreach (Peak libItem in _libResults)
             {
                 double retTime = libItem.RetentionTime;
                 double window = libItem.Window;
-                if (UU.IE(libItem.Group))
+                if (Peak.IE(libItem.Group))
                 {
                     continue;
                 }
-                UU found = UU.FZ(_list, retTime, window, minArea);
+                Peak found = Peak.FZ(_list, retTime, window, minArea);
                 if (found == null)
                 {
                     continue;
                 }
                 // The chosen peak is found again by exact retention-time equality. If two peaks
                 // share a time, the first one is updated, which need not be the one FZ chose.
-                int index = _list.FindIndex((UU m) => m.RetentionTime == found.RetentionTime);
+                int index = _list.FindIndex((Peak m) => m.RetentionTime == found.RetentionTime);
                 if (index >= GC.T(143204))
                 {
                     if (_list[index].Area <= minArea)
@@ -2775,7 +2775,7 @@ namespace A
         /// YL, peaks at or below the RI floor go to KL, and the rest are looked up by RI.
         /// Duplicates are resolved by LL at the end.
         /// </summary>
-        public static void CT(List<UU> _list, List<AH> _comps)
+        public static void CT(List<Peak> _list, List<AH> _comps)
         {
             if (_list == null)
             {
@@ -2794,9 +2794,9 @@ namespace A
                 return;
             }
             double limit = NZ.KE();
-            foreach (UU uu in _list)
+            foreach (Peak uu in _list)
             {
-                UU _Current = uu;
+                Peak _Current = uu;
                 // A null name becomes the placeholder first, so name comparisons later in the pass
                 // do not throw on this peak.
                 if (_Current.Name == null)
@@ -2809,11 +2809,11 @@ namespace A
                 }
                 if (uu.RetentionTime > limit)
                 {
-                    UU.YL(ref _Current, (VD.TI)GC.T(143224));
+                    Peak.YL(ref _Current, (VD.TI)GC.T(143224));
                 }
                 else if (uu.RI <= GC.I(143228))
                 {
-                    UU.KL(ref _Current, GC.T(143240) != 0);
+                    Peak.KL(ref _Current, GC.T(143240) != 0);
                 }
                 else
                 {
@@ -2821,7 +2821,7 @@ namespace A
                     AH ah = AH.VZ(ri, _comps, GC.T(143244) != 0, GC.T(143248) != 0, GC.T(143252) != 0);
                     if (ah == null)
                     {
-                        UU.KL(ref _Current, GC.T(143256) != 0);
+                        Peak.KL(ref _Current, GC.T(143256) != 0);
                     }
                     else
                     {
@@ -2831,21 +2831,21 @@ namespace A
                         }
                         // If the component is already owned by a user-assigned peak, this peak is
                         // reset instead, which stops a second peak from taking the same component.
-                        bool assigned = UU.TE(_list, ah.ComponentName);
+                        bool assigned = Peak.TE(_list, ah.ComponentName);
                         if (assigned)
                         {
-                            UU.KL(ref _Current, GC.T(143260) != 0);
+                            Peak.KL(ref _Current, GC.T(143260) != 0);
                         }
                         else
                         {
-                            UU.FL(ref _Current, ah.ComponentName, ah.Group, GC.T(143268) != 0, GC.T(143272) != 0);
+                            Peak.FL(ref _Current, ah.ComponentName, ah.Group, GC.T(143268) != 0, GC.T(143272) != 0);
                         }
                     }
                 }
             }
             // This runs after every peak has been visited, so duplicate resolution sees the
             // complete set of assignments.
-            UU.LL(_list, (VD.TI)GC.T(143276));
+            Peak.LL(_list, (VD.TI)GC.T(143276));
         }
 
         public static void QT(QU _pli)
@@ -2862,14 +2862,14 @@ namespace A
             AddPeaksToDHAObject(_pli.F, _pli.DHAObj);
         }
 
-        private static void AddPeaksToDHAObject(List<UU> peaks, MELNETEC.DHAObject dhaObject)
+        private static void AddPeaksToDHAObject(List<Peak> peaks, MELNETEC.DHAObject dhaObject)
         {
             string message = string.Empty;
             bool success = GC.T(143280) != 0;
             List<PU.OU> library = PU.B(YF.MasterComponentLibraryPath, ref message, ref success);
-            foreach (UU uu in peaks)
+            foreach (Peak uu in peaks)
             {
-                UU current = uu;
+                Peak current = uu;
                 MELNETEC.PeakItem peakItem = new MELNETEC.PeakItem();
                 if (current.Name == WC.E(7893))
                 {
@@ -2911,7 +2911,7 @@ namespace A
         /// <summary>
         /// Ordered insertion into the QU H list, with the same rules as FT.
         /// </summary>
-        public static void XT(UU _pkitem)
+        public static void XT(Peak _pkitem)
         {
             QU qu = new QU();
             if (qu.H == null)
@@ -2936,7 +2936,7 @@ namespace A
             else
             {
                 int num = 0;
-                foreach (UU uu in qu.H)
+                foreach (Peak uu in qu.H)
                 {
                     if (uu.RetentionTime > _pkitem.RetentionTime)
                     {
@@ -2953,28 +2953,28 @@ namespace A
         /// that lie before the limit are reset, and for any other name that occurs more than once
         /// GT keeps only one peak.
         /// </summary>
-        public static void WT(List<UU> _list)
+        public static void WT(List<Peak> _list)
         {
             double limit = NZ.KE();
             for (int i = 0; i < _list.Count; i++)
             {
                 string name = _list[i].Name;
                 string group = _list[i].Group;
-                if (UU.LE(group))
+                if (Peak.LE(group))
                 {
                     if (_list[i].RetentionTime < limit)
                     {
-                        UU current = _list[i];
-                        UU.KL(ref current, GC.T(143320) != 0);
+                        Peak current = _list[i];
+                        Peak.KL(ref current, GC.T(143320) != 0);
                     }
                 }
                 else if (name != WC.E(7893))
                 {
-                    int count = UU.VE(_list, name);
+                    int count = Peak.VE(_list, name);
                     if (count > GC.T(143324))
                     {
-                        int[] indexes = UU.XZ(_list, name, count);
-                        UU.GT(_list, indexes, name);
+                        int[] indexes = Peak.XZ(_list, name, count);
+                        Peak.GT(_list, indexes, name);
                     }
                 }
             }
@@ -2985,14 +2985,14 @@ namespace A
         /// largest area found at that RI are reset first. Then every peak except the one with the
         /// largest area is reset.
         /// </summary>
-        public static void GT(List<UU> _list, int[] _indexes, string _compName)
+        public static void GT(List<Peak> _list, int[] _indexes, string _compName)
         {
             AH ah = AH.BZ(_compName);
             double referenceRI = ah.ReferenceRI;
             bool checkReference = GC.T(143336) != 0;
             if (checkReference)
             {
-                double referenceArea = UU.AT(_list, _indexes, referenceRI);
+                double referenceArea = Peak.AT(_list, _indexes, referenceRI);
                 foreach (int index in _indexes)
                 {
                     // The peak's RI is rounded but referenceRI is not, so this test matches only
@@ -3000,8 +3000,8 @@ namespace A
                     // keeps.
                     if (_list[index].Area < referenceArea && Math.Round(_list[index].RI, GC.T(143352)) == referenceRI)
                     {
-                        UU current = _list[index];
-                        UU.KL(ref current, GC.T(143360) != 0);
+                        Peak current = _list[index];
+                        Peak.KL(ref current, GC.T(143360) != 0);
                     }
                 }
             }
@@ -3020,8 +3020,8 @@ namespace A
             {
                 if (index != maxIndex)
                 {
-                    UU current = _list[index];
-                    UU.KL(ref current, GC.T(143404) != 0);
+                    Peak current = _list[index];
+                    Peak.KL(ref current, GC.T(143404) != 0);
                 }
             }
         }
@@ -3030,7 +3030,7 @@ namespace A
         /// Returns the largest area among the indexed peaks, or the configured floor if none
         /// exceeds it.
         /// </summary>
-        public static double JT(List<UU> _list, int[] _indexes)
+        public static double JT(List<Peak> _list, int[] _indexes)
         {
             double maxArea = GC.I(143412);
             if (_list == null)
@@ -3059,7 +3059,7 @@ namespace A
         /// Returns the largest area among the indexed peaks whose RI rounds to the same value as
         /// _RI.
         /// </summary>
-        public static double AT(List<UU> _list, int[] _indexes, double _RI)
+        public static double AT(List<Peak> _list, int[] _indexes, double _RI)
         {
             double maxArea = GC.I(143456);
             if (_list == null)
@@ -3087,11 +3087,11 @@ namespace A
             return maxArea;
         }
 
-        public static void ST(List<UU> _list, List<AH> _comps)
+        public static void ST(List<Peak> _list, List<AH> _comps)
         {
         }
 
-        public static void PT(List<UU> _list, List<AH> _comps)
+        public static void PT(List<Peak> _list, List<AH> _comps)
         {
         }
 
@@ -3101,7 +3101,7 @@ namespace A
         /// once their group is no longer disregarded. All other peaks follow the same time and RI
         /// rules as CT.
         /// </summary>
-        public static void MT(List<UU> _list, List<AH> _comps, bool _DisregardReport = false)
+        public static void MT(List<Peak> _list, List<AH> _comps, bool _DisregardReport = false)
         {
             if (_list != null)
             {
@@ -3130,9 +3130,9 @@ namespace A
                                 isRPRDisregarded = global::A.UE.YB();
                                 isPropaneDisregarded = global::A.UE.HB();
                             }
-                            foreach (UU uu in _list)
+                            foreach (Peak uu in _list)
                             {
-                                UU _Current = uu;
+                                Peak _Current = uu;
                                 bool isUserAssigned = uu.IsUserAssigned;
                                 if (isUserAssigned)
                                 {
@@ -3157,7 +3157,7 @@ namespace A
                                     // non-null whenever the flag is true.
                                     if (!AH.YE(_Current.DisregardedComponent.Group, isRPRDisregarded, isDWDisregarded, isPropaneDisregarded))
                                     {
-                                        UU.HL(ref _Current);
+                                        Peak.HL(ref _Current);
                                         _Current.IsUserAssignedAndDisregarded = GC.T(143556) != 0;
                                         _Current.DisregardedComponent = null;
                                         continue;
@@ -3167,13 +3167,13 @@ namespace A
                                 // the limit after rounding is not treated as past it.
                                 if (Math.Round(uu.RetentionTime, GC.T(143560)) > Math.Round(num, GC.T(143564)))
                                 {
-                                    UU.YL(ref _Current, (VD.TI)GC.T(143568));
+                                    Peak.YL(ref _Current, (VD.TI)GC.T(143568));
                                 }
                                 else
                                 {
                                     if (uu.RI <= GC.I(143572))
                                     {
-                                        UU.KL(ref _Current, GC.T(143584) != 0);
+                                        Peak.KL(ref _Current, GC.T(143584) != 0);
                                     }
                                     else
                                     {
@@ -3181,26 +3181,26 @@ namespace A
                                         AH ah = AH.P(ri, _comps, isRPRDisregarded, isDWDisregarded, isPropaneDisregarded);
                                         if (ah == null)
                                         {
-                                            UU.KL(ref _Current, GC.T(143588) != 0);
+                                            Peak.KL(ref _Current, GC.T(143588) != 0);
                                         }
                                         else
                                         {
                                             if (!AH.AZ(ah.Group))
                                             {
-                                                if (UU.TE(_list, ah.ComponentName))
+                                                if (Peak.TE(_list, ah.ComponentName))
                                                 {
-                                                    UU.KL(ref _Current, GC.T(143592) != 0);
+                                                    Peak.KL(ref _Current, GC.T(143592) != 0);
                                                 }
                                                 else
                                                 {
-                                                    UU.FL(ref _Current, ah.ComponentName, ah.Group, GC.T(143600) != 0, GC.T(143604) != 0);
+                                                    Peak.FL(ref _Current, ah.ComponentName, ah.Group, GC.T(143600) != 0, GC.T(143604) != 0);
                                                 }
                                             }
                                         }
                                     }
                                 }
                             }
-                            UU.LL(_list, (VD.TI)GC.T(143608));
+                            Peak.LL(_list, (VD.TI)GC.T(143608));
                         }
                     }
                 }
@@ -3211,7 +3211,7 @@ namespace A
         /// Re-identifies only the peaks whose RI lies in [RI1, RI2]. Both bounds must lie inside
         /// their configured ranges and RI1 must not exceed RI2, otherwise nothing happens.
         /// </summary>
-        public static void VL(List<UU> _list, List<AH> _libResults, double RI1, double RI2, bool _disregardReported)
+        public static void VL(List<Peak> _list, List<AH> _libResults, double RI1, double RI2, bool _disregardReported)
         {
             if (_list != null)
             {
@@ -3232,9 +3232,9 @@ namespace A
                                         {
                                             num = CD.W();
                                         }
-                                        foreach (UU uu in _list)
+                                        foreach (Peak uu in _list)
                                         {
-                                            UU _Current = uu;
+                                            Peak _Current = uu;
                                             bool flag9 = _Current.RI < RI1;
                                             if (!(!flag9))
                                             {
@@ -3252,7 +3252,7 @@ namespace A
                                             {
                                                 if (Math.Round(uu.RetentionTime, GC.T(143672)) > Math.Round(num, GC.T(143676)))
                                                 {
-                                                    UU.YL(ref _Current, (VD.TI)GC.T(143680));
+                                                    Peak.YL(ref _Current, (VD.TI)GC.T(143680));
                                                 }
                                                 else
                                                 {
@@ -3264,13 +3264,13 @@ namespace A
                                                         {
                                                             // Unlike MT, a lookup that finds nothing leaves the
                                                             // peak unchanged rather than resetting it.
-                                                            UU.FL(ref _Current, ah.ComponentName, ah.Group, _disregardReported, GC.T(143696) != 0);
+                                                            Peak.FL(ref _Current, ah.ComponentName, ah.Group, _disregardReported, GC.T(143696) != 0);
                                                         }
                                                     }
                                                 }
                                             }
                                         }
-                                        UU.LL(_list, (VD.TI)GC.T(143700));
+                                        Peak.LL(_list, (VD.TI)GC.T(143700));
                                     }
                                 }
                             }
@@ -3289,9 +3289,9 @@ namespace A
         /// fixed RI. All others are interpolated with YE between the two bracketing entries of
         /// _libResults, and when no bracket exists they keep the reset value.
         /// </summary>
-        public static void TL(List<UU> _list, List<UU> _libResults)
+        public static void TL(List<Peak> _list, List<Peak> _libResults)
         {
-            foreach (UU uu in _list)
+            foreach (Peak uu in _list)
             {
                 if (uu.Group != null)
                 {
@@ -3303,14 +3303,14 @@ namespace A
                 }
                 uu.RI = GC.I(143760);
                 double num3 = uu.RetentionTime;
-                int num4 = UU.GZ(num3, _libResults);
+                int num4 = Peak.GZ(num3, _libResults);
                 if (num4 != GC.T(143768))
                 {
-                    double num = UU.KE(_libResults, WC.E(2755) + (num4 - GC.T(143776)).ToString());
-                    double num2 = UU.KE(_libResults, WC.E(2755) + num4.ToString());
+                    double num = Peak.KE(_libResults, WC.E(2755) + (num4 - GC.T(143776)).ToString());
+                    double num2 = Peak.KE(_libResults, WC.E(2755) + num4.ToString());
                     if (num > GC.I(143780) && num2 > GC.I(143788))
                     {
-                        uu.RI = UU.YE(num4, uu.RetentionTime, num, num2);
+                        uu.RI = Peak.YE(num4, uu.RetentionTime, num, num2);
                     }
                 }
             }
@@ -3321,7 +3321,7 @@ namespace A
         /// reset. For every other name seen more than once, only the peak with the largest area
         /// keeps it.
         /// </summary>
-        public static void LL(List<UU> _list, VD.TI _CT)
+        public static void LL(List<Peak> _list, VD.TI _CT)
         {
             double limit = GC.I(143800);
             if ((int)_CT == GC.T(143808))
@@ -3336,20 +3336,20 @@ namespace A
             {
                 string name = _list[i].Name;
                 string group = _list[i].Group;
-                if (UU.LE(group))
+                if (Peak.LE(group))
                 {
                     if (Math.Round(_list[i].RetentionTime, GC.T(143820)) < Math.Round(limit, GC.T(143824)))
                     {
-                        UU current = _list[i];
-                        UU.KL(ref current, GC.T(143828) != 0);
+                        Peak current = _list[i];
+                        Peak.KL(ref current, GC.T(143828) != 0);
                     }
                 }
                 else if (name != WC.E(7893))
                 {
-                    int count = UU.VE(_list, name);
+                    int count = Peak.VE(_list, name);
                     if (count > GC.T(143832))
                     {
-                        int[] indexes = UU.XZ(_list, name, count);
+                        int[] indexes = Peak.XZ(_list, name, count);
                         // Ties in area keep the first index. If no area exceeds the configured
                         // floor, maxIndex keeps its configured start value and every duplicate may
                         // be reset.
@@ -3367,8 +3367,8 @@ namespace A
                         {
                             if (index != maxIndex)
                             {
-                                UU current = _list[index];
-                                UU.KL(ref current, GC.T(143868) != 0);
+                                Peak current = _list[index];
+                                Peak.KL(ref current, GC.T(143868) != 0);
                             }
                         }
                     }
@@ -3380,16 +3380,16 @@ namespace A
         /// Resets every peak with this name, compared case-insensitively. Peaks with a null name
         /// are skipped.
         /// </summary>
-        public static void BL(List<UU> _list, string _compName)
+        public static void BL(List<Peak> _list, string _compName)
         {
-            foreach (UU uu in _list)
+            foreach (Peak uu in _list)
             {
                 if (uu.Name != null)
                 {
                     if (uu.Name.ToUpper() == _compName.ToUpper())
                     {
-                        UU current = uu;
-                        UU.KL(ref current, GC.T(143880) != 0);
+                        Peak current = uu;
+                        Peak.KL(ref current, GC.T(143880) != 0);
                     }
                 }
             }
@@ -3399,7 +3399,7 @@ namespace A
         /// Fills a peak from an instrument peak item as unidentified. The placeholder name and
         /// group are used and a fresh component gets configured default properties.
         /// </summary>
-        public static void IL(ref UU _item, MELNETEC.PeakItem _peak)
+        public static void IL(ref Peak _item, MELNETEC.PeakItem _peak)
         {
             _item.Name = WC.E(7893);
             _item.Group = WC.E(7893);
@@ -3431,7 +3431,7 @@ namespace A
         /// property come from the item, with the master library filling in whatever the item leaves
         /// unset.
         /// </summary>
-        public static void RL(ref UU _item, MELNETEC.PeakItem _peak, List<PU.OU> _library, VD.WB _wb)
+        public static void RL(ref Peak _item, MELNETEC.PeakItem _peak, List<PU.OU> _library, VD.WB _wb)
         {
             _item.component = new AH();
             _item.Name = _peak.Name;
@@ -3498,7 +3498,7 @@ namespace A
             _item.component.CASNumber = AH.UT(_item.Name, _library, _peak.Component.CASNUM);
         }
 
-        public static void DL(ref UU _item, MELNETEC.PeakItem _peak, VD.WB _wb, List<PU.OU> _library)
+        public static void DL(ref Peak _item, MELNETEC.PeakItem _peak, VD.WB _wb, List<PU.OU> _library)
         {
         }
 
@@ -3507,7 +3507,7 @@ namespace A
         /// component property across. _item.component must already exist, because it is updated in
         /// place rather than replaced.
         /// </summary>
-        public static void KL(ref UU _item, bool _isUserAssigned)
+        public static void KL(ref Peak _item, bool _isUserAssigned)
         {
             _item.IsUserAssigned = _isUserAssigned;
             AH ah = AH.RZ(_item.RetentionTime);
@@ -3535,7 +3535,7 @@ namespace A
         /// Like KL, but the identity always comes from AH.FZ and the user-assigned flag is set from
         /// configuration. _CT is not used.
         /// </summary>
-        public static void YL(ref UU _item, VD.TI _CT)
+        public static void YL(ref Peak _item, VD.TI _CT)
         {
             _item.IsUserAssigned = GC.T(144032) != 0;
             AH ah = AH.FZ();
@@ -3564,7 +3564,7 @@ namespace A
         /// used when _useGroup is set. A group that passes AH.AZ also overrides RI with that
         /// group's fixed value when it is a number.
         /// </summary>
-        public static void FL(ref UU _item, string _compName, string _group, bool _isUserAssigned, bool _useGroup)
+        public static void FL(ref Peak _item, string _compName, string _group, bool _isUserAssigned, bool _useGroup)
         {
             _item.Name = _compName;
             _item.Group = _group;
@@ -3591,7 +3591,7 @@ namespace A
         /// Restores a peak saved by MT from its DisregardedComponent and clears the saved copy.
         /// DisregardedComponent must be non-null on entry.
         /// </summary>
-        public static void HL(ref UU _item)
+        public static void HL(ref Peak _item)
         {
             AH ah = AH.S(_item.DisregardedComponent);
             _item.Name = ah.ComponentName;
