@@ -14,7 +14,7 @@ namespace Tests
     {
         static BasicComponentResult Row(string name, string group, double mass, double volume, int dbe, double molecularWeight)
         {
-            return new BasicComponentResult { Name = name, Group = group, MassPercent = mass, VolumePercent = volume, component = new AH { DBE = dbe, MolecularWeight = molecularWeight } };
+            return new BasicComponentResult { Name = name, Group = group, MassPercent = mass, VolumePercent = volume, component = new ComponentInfo { DBE = dbe, MolecularWeight = molecularWeight } };
         }
 
         [Fact]
@@ -54,8 +54,8 @@ namespace Tests
             new DZ(new NU()).Z(System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "data", "sample.cdf"));
             var results = new List<BasicComponentResult>
             {
-                new BasicComponentResult { Group = "P50", MassPercent = 50, AccumulatedMassPercent = 50, VolumePercent = 50, AccumulatedVolumePercent = 50, component = new AH { BP_C = 36, BP_F = 96.8 } },
-                new BasicComponentResult { Group = "A70", MassPercent = 50, AccumulatedMassPercent = 100, VolumePercent = 50, AccumulatedVolumePercent = 100, component = new AH { BP_C = 110, BP_F = 230 } },
+                new BasicComponentResult { Group = "P50", MassPercent = 50, AccumulatedMassPercent = 50, VolumePercent = 50, AccumulatedVolumePercent = 50, component = new ComponentInfo { BP_C = 36, BP_F = 96.8 } },
+                new BasicComponentResult { Group = "A70", MassPercent = 50, AccumulatedMassPercent = 100, VolumePercent = 50, AccumulatedVolumePercent = 100, component = new ComponentInfo { BP_C = 110, BP_F = 230 } },
             };
 
             List<BPResult> points = new BoilingPointDistribution(results, 10, false).BPDistribution;

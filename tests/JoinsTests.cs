@@ -40,8 +40,8 @@ namespace Tests
         {
             var library = new List<PU.OU> { new PU.OU { ComponentName = "Toluene", BP_F = 0.0 } };
 
-            Assert.Equal(231.08, AH.MT("Toluene", library, double.NaN, 110.6), 6);
-            Assert.Equal(50.0, AH.MT("Toluene", library, 50.0, 110.6));
+            Assert.Equal(231.08, ComponentInfo.MT("Toluene", library, double.NaN, 110.6), 6);
+            Assert.Equal(50.0, ComponentInfo.MT("Toluene", library, 50.0, 110.6));
         }
 
         [Fact]

@@ -28,7 +28,7 @@ namespace MELNETEC
 			Helium_Hydrogen,
 			Helium_CarrierOmitted,
 			// The two methods the DHA program's Update sample stores (UE.N) are these two
-			// standards, in the order its response-factor read (AH.G through MDM) pairs them.
+			// standards, in the order its response-factor read (ComponentInfo.G through MDM) pairs them.
 			Method1 = mD6729,
 			Method2 = mD6730
 		}

@@ -55,7 +55,7 @@ namespace A
             var group = entry.Group;
             if ((name.ToUpper() ?? "") != (@"ID".ToUpper() ?? ""))
                 return false;
-            var id = AH.UZ(group);
+            var id = ComponentInfo.UZ(group);
             if (id < 0)
                 return false;
             foreach (var range in this.V)
@@ -79,7 +79,7 @@ namespace A
             var group = entry.Group;
             if ((name.ToUpper() ?? "") != (@"ID".ToUpper() ?? ""))
                 return string.Empty;
-            var id = AH.UZ(group);
+            var id = ComponentInfo.UZ(group);
             if (id < 0)
                 return string.Empty;
             foreach (var range in this.V)
@@ -108,7 +108,7 @@ namespace A
             var group = entry.Group;
             if ((name.ToUpper() ?? "") != (@"ID".ToUpper() ?? ""))
                 return string.Empty;
-            var id = AH.UZ(group);
+            var id = ComponentInfo.UZ(group);
             if (id < 0)
                 return string.Empty;
             foreach (var range in this.V)
@@ -259,7 +259,7 @@ namespace A
                 return false;
             if (!parts[0].ToUpper().StartsWith("ID"))
                 return false;
-            var idStart = AH.UZ(parts[1]);
+            var idStart = ComponentInfo.UZ(parts[1]);
             // The non-short-circuit | is harmless here because both sides are plain comparisons.
             if (idStart < 0 | idStart > 32767)
                 return false;
@@ -267,7 +267,7 @@ namespace A
                 return false;
             if (!parts[3].ToUpper().StartsWith("ID"))
                 return false;
-            var idEnd = AH.UZ(parts[3]);
+            var idEnd = ComponentInfo.UZ(parts[3]);
             if (idEnd < 0 | idEnd > 32767)
                 return false;
             if (parts[4] != ":")
@@ -293,8 +293,8 @@ namespace A
             var source = text;
             char[] separators = { ' ' };
             var parts = source.Split(separators);
-            var idStart = AH.UZ(parts[1]);
-            var idEnd = AH.UZ(parts[3]);
+            var idStart = ComponentInfo.UZ(parts[1]);
+            var idEnd = ComponentInfo.UZ(parts[3]);
             string group = R(parts[5]);
             if (string.IsNullOrEmpty(group))
                 return null;

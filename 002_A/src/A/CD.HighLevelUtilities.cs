@@ -581,8 +581,8 @@ namespace A
 			// The search runs only when the starting value is NaN, so the value read into
 			// responseFactor decides whether the factor list is read at all.
 			if (double.IsNaN(responseFactor)) {
-				List<AH> factors = EN();
-				int index = factors.FindIndex(new Predicate<AH>(matcher.Z));
+				List<ComponentInfo> factors = EN();
+				int index = factors.FindIndex(new Predicate<ComponentInfo>(matcher.Z));
 				// The found index is compared with a constant; FindIndex returns -1 when no entry
 				// matches, so the lookup leaves the value unchanged then.
 				if (index > GC.T(118144))
@@ -795,7 +795,7 @@ namespace A
 			// other branch both the group type and the carbon number must match.
 			if ((int)componentType == GC.T(118404)) {
 				foreach (BasicComponentResult result in componentResults) {
-					int resultCarbonNumber = global::A.AH.UZ(result.Group);
+					int resultCarbonNumber = global::A.ComponentInfo.UZ(result.Group);
 					if ((resultCarbonNumber == carbonNumber) == (GC.T(118408) != 0))
 						continue;
 					filteredResults.Add(result);
@@ -807,7 +807,7 @@ namespace A
 					VD.EI resultType = ID.VE(result.Group);
 					if ((resultType == componentType) == (GC.T(118420) != 0))
 						continue;
-					int resultCarbonNumber = global::A.AH.UZ(result.Group);
+					int resultCarbonNumber = global::A.ComponentInfo.UZ(result.Group);
 					if ((resultCarbonNumber == carbonNumber) == (GC.T(118424) != 0))
 						continue;
 					filteredResults.Add(result);

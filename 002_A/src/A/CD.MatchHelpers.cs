@@ -12,7 +12,7 @@ namespace A
 			  /// True when the component's group, upper-cased, equals a fixed group name; a null
 			  /// Group throws rather than returning false.
 			  /// </summary>
-			  internal bool I(global::A.AH component)
+			  internal bool I(global::A.ComponentInfo component)
 			{
 				 return component.Group.ToUpper() == global::A.WC.E(15023);
 			}
@@ -21,7 +21,7 @@ namespace A
 			  /// <summary>
 			  /// Orders two components by AverageRI ascending, for use as a sort comparison.
 			  /// </summary>
-			  internal int R(global::A.AH first, global::A.AH second)
+			  internal int R(global::A.ComponentInfo first, global::A.ComponentInfo second)
 			{
 				 return first.AverageRI.CompareTo(second.AverageRI);
 			}
@@ -30,7 +30,7 @@ namespace A
 			  /// <summary>
 			  /// Same ordering as R, reading the first value into a local before comparing.
 			  /// </summary>
-			  internal int D(global::A.AH first, global::A.AH second)
+			  internal int D(global::A.ComponentInfo first, global::A.ComponentInfo second)
 			{
 				 double value;
 				 value  = first.AverageRI;
@@ -46,7 +46,7 @@ namespace A
 		 
 		{
 			 
-			 public global::A.AH V;
+			 public global::A.ComponentInfo V;
 			 
 			 public  ap()
 			{
@@ -81,7 +81,7 @@ namespace A
 			  /// Name match that ignores case by upper-casing both sides; a null V or ComponentName
 			  /// throws.
 			  /// </summary>
-			  internal bool Z(global::A.AH component)
+			  internal bool Z(global::A.ComponentInfo component)
 			{
 				 return component.ComponentName.ToUpper() == this.V.ToUpper();
 			}
@@ -92,7 +92,7 @@ namespace A
 		 
 		{
 			 
-			 public global::A.AH V;
+			 public global::A.ComponentInfo V;
 			 
 			 public  ar()
 			{
@@ -104,7 +104,7 @@ namespace A
 			  /// Case-insensitive name match against the held component; V must be set before Z is
 			  /// used.
 			  /// </summary>
-			  internal bool Z(global::A.AH component)
+			  internal bool Z(global::A.ComponentInfo component)
 			{
 				 return component.ComponentName.ToUpper() == this.V.ComponentName.ToUpper();
 			}
@@ -115,7 +115,7 @@ namespace A
 		 
 		{
 			 
-			 public global::A.AH V;
+			 public global::A.ComponentInfo V;
 			 
 			 public  at()
 			{
@@ -123,7 +123,7 @@ namespace A
 			}
 
 			 
-			  internal bool Z(global::A.AH component)
+			  internal bool Z(global::A.ComponentInfo component)
 			{
 				 return component.ComponentName.ToUpper() == this.V.ComponentName.ToUpper();
 			}
@@ -142,7 +142,7 @@ namespace A
 			}
 
 			 
-			  internal bool Z(global::A.AH component)
+			  internal bool Z(global::A.ComponentInfo component)
 			{
 				 return component.ComponentName.ToUpper() == this.V.ToUpper();
 			}
@@ -164,7 +164,7 @@ namespace A
 			  /// <summary>
 			  /// Case-insensitive name match against the name of the held entry.
 			  /// </summary>
-			  internal bool Z(global::A.AH component)
+			  internal bool Z(global::A.ComponentInfo component)
 			{
 				 return component.ComponentName.ToUpper() == this.V.ComponentName.ToUpper();
 			}

@@ -857,7 +857,7 @@ namespace A
 				return GC.T(119560) != 0;
 			}
 
-			List<AH> entries = EN();
+			List<ComponentInfo> entries = EN();
 
 			if (entries == null)
 			{
@@ -869,10 +869,10 @@ namespace A
 				return GC.T(119572) != 0;
 			}
 
-			foreach (AH entry in entries)
+			foreach (ComponentInfo entry in entries)
 			{
 				// The factor is rounded before any comparison, so the equality tests below compare
-				// rounded values against the GC.I value and against AH.X and AH.W. The number of
+				// rounded values against the GC.I value and against ComponentInfo.X and ComponentInfo.W. The number of
 				// decimal places comes from GC.T.
 				double factor = Math.Round(entry.ResponseFactor, GC.T(119576));
 				string group = entry.Group;
@@ -910,15 +910,15 @@ namespace A
 					return GC.T(119596) != 0;
 				}
 				
-				// Only the first WC.E group is compared with AH.X. For any other group, the
+				// Only the first WC.E group is compared with ComponentInfo.X. For any other group, the
 				// conditional yields the GC.T value instead.
-				if ((group != global::A.WC.E(142094) ? GC.T(119604) : ((factor == global::A.AH.X ? 1 : 0) == GC.T(119600) ? 1 : 0)) != 0)
+				if ((group != global::A.WC.E(142094) ? GC.T(119604) : ((factor == global::A.ComponentInfo.X ? 1 : 0) == GC.T(119600) ? 1 : 0)) != 0)
 				{
 					return GC.T(119608) != 0;
 				}
 
-				// Likewise, only the second WC.E group is compared with AH.W.
-				if ((group != global::A.WC.E(142099) ? GC.T(119616) : ((factor == global::A.AH.W ? 1 : 0) == GC.T(119612) ? 1 : 0)) != 0)
+				// Likewise, only the second WC.E group is compared with ComponentInfo.W.
+				if ((group != global::A.WC.E(142099) ? GC.T(119616) : ((factor == global::A.ComponentInfo.W ? 1 : 0) == GC.T(119612) ? 1 : 0)) != 0)
 				{
 					return GC.T(119620) != 0;
 				}

@@ -271,7 +271,7 @@ namespace A
       MainForm.ShowSelectedReferenceChart();
 
       NU referenceCommon = new NU();
-      List<AH> uiGridComponents = MainForm.UIReferenceComponents;
+      List<ComponentInfo> uiGridComponents = MainForm.UIReferenceComponents;
       // Copies the NU component state into the main form's grid list so the grid shows the new
       // reference.
       S(ref uiGridComponents, referenceCommon.UIReferenceComponents);
@@ -340,7 +340,7 @@ namespace A
 
       //added to fix proper DataGridView display sizing and prevent the form from re-sizing and doing
       //a screen flickering             
-      List<AH> uiGridComponents = MainForm.UIReferenceComponents;
+      List<ComponentInfo> uiGridComponents = MainForm.UIReferenceComponents;
       NU referenceCommon = new NU();
       S(ref uiGridComponents, referenceCommon.UIReferenceComponents);
 
@@ -409,7 +409,7 @@ namespace A
       MainForm.UpdateReferencePlot();
       MainForm.ShowSelectedReferenceChart();
 
-      List<AH> uiGridComponents = MainForm.UIReferenceComponents;
+      List<ComponentInfo> uiGridComponents = MainForm.UIReferenceComponents;
       S(ref uiGridComponents, common.UIReferenceComponents);
       MainForm.Refresh();
       global::A.FB.LT(MainForm.ChartSampleMethod);
@@ -449,7 +449,7 @@ namespace A
       MainForm.UpdateReferencePlot();
       MainForm.ShowSelectedReferenceChart();
 
-      List<AH> uiGridComponents = MainForm.UIReferenceComponents;
+      List<ComponentInfo> uiGridComponents = MainForm.UIReferenceComponents;
       S(ref uiGridComponents, common.UIReferenceComponents);
 
       MainForm.Refresh();
@@ -559,7 +559,7 @@ namespace A
 
     /// <summary>
     /// Edits paraffins through a dialog by removing each edited entry and then adding it back. Only
-    /// entries whose Group passes AH.AZ take part.
+    /// entries whose Group passes ComponentInfo.AZ take part.
     /// </summary>
     public static void QE()
     {
@@ -594,7 +594,7 @@ namespace A
       {
         if (string.IsNullOrEmpty(paraffin.Group)) continue;
 
-        if (global::A.AH.AZ(paraffin.Group) == false)
+        if (global::A.ComponentInfo.AZ(paraffin.Group) == false)
         {
           continue;
         }
@@ -614,7 +614,7 @@ namespace A
     /// Assigns a component to a normal paraffin. doCalcsOK is set to false on entry and becomes
     /// true only when the whole assignment finishes, so every early return reports failure.
     /// </summary>
-    public static void XE(ref bool doCalcsOK, bool handleGridEvent, Peak normalParaffin, AH component)
+    public static void XE(ref bool doCalcsOK, bool handleGridEvent, Peak normalParaffin, ComponentInfo component)
     {
       doCalcsOK = false;
       if ((normalParaffin == null) || (component == null)) return;
@@ -662,7 +662,7 @@ namespace A
       global::A.UE.DZ(false);
 
       NU common = new NU();
-      List<AH> uiGridComponents = MainForm.UIReferenceComponents;
+      List<ComponentInfo> uiGridComponents = MainForm.UIReferenceComponents;
       S(ref uiGridComponents, common.UIReferenceComponents);
       MainForm.Refresh();
 
@@ -686,7 +686,7 @@ namespace A
 
       string paraffinName = samplePeak.Name;
       string paraffinGroup = samplePeak.Group;
-      if (global::A.AH.AZ(paraffinGroup))
+      if (global::A.ComponentInfo.AZ(paraffinGroup))
       {
         global::A.UE.FZ(samplePeak, Constants.UI_PARAFFIN_GROUP_UNUSED);
         global::A.UE.CZ(samplePeak, null);
@@ -696,7 +696,7 @@ namespace A
 
       // This repeats the unassignment above and then updates the reference peak. Only this block
       // redraws and recolours the peak.
-      if (global::A.AH.AZ(paraffinGroup))
+      if (global::A.ComponentInfo.AZ(paraffinGroup))
       {
         global::A.UE.FZ(samplePeak, Constants.UI_PARAFFIN_GROUP_UNUSED);
         global::A.UE.CZ(samplePeak, null);
@@ -729,7 +729,7 @@ namespace A
       global::A.UE.DZ(false);
 
       NU common = new NU();
-      List<AH> uiGridComponents = MainForm.UIReferenceComponents;
+      List<ComponentInfo> uiGridComponents = MainForm.UIReferenceComponents;
       S(ref uiGridComponents, common.UIReferenceComponents);
       MainForm.Refresh();
 
@@ -744,7 +744,7 @@ namespace A
 
     /// <summary>
     /// Deletes the selected grid row's paraffin after the user confirms. Rows whose component
-    /// passes AH.AZ cannot be deleted and show a message instead.
+    /// passes ComponentInfo.AZ cannot be deleted and show a message instead.
     /// </summary>
     public static void GE()
     {
@@ -761,7 +761,7 @@ namespace A
       if (string.IsNullOrEmpty(component)) return;
 
       string message = string.Empty;
-      if (global::A.AH.AZ(component))
+      if (global::A.ComponentInfo.AZ(component))
       {
         message = Constants.MSG_DT001;
         global::A.KB.B(message);
@@ -803,8 +803,8 @@ namespace A
     {
       if (!IsReferenceChart()) return;
 
-      List<AH> uISelectedComponents = SelectedComponents();
-      List<AH> uISelectedValidComponents = NZ(uISelectedComponents);
+      List<ComponentInfo> uISelectedComponents = SelectedComponents();
+      List<ComponentInfo> uISelectedValidComponents = NZ(uISelectedComponents);
       //No valid peaks selected from the Component gGrid
       if (uISelectedValidComponents.Count == 0)
       {
@@ -812,12 +812,12 @@ namespace A
         return;
       }
 
-      List<AH> uISelectedValidComponentsToRemove = DZ(uISelectedValidComponents);
+      List<ComponentInfo> uISelectedValidComponentsToRemove = DZ(uISelectedValidComponents);
       if (uISelectedValidComponentsToRemove == null) return;
 
 
       //Hide all selected valid and removable components
-      foreach (AH component in uISelectedValidComponentsToRemove)
+      foreach (ComponentInfo component in uISelectedValidComponentsToRemove)
       {
         MainForm.HideReferenceComponent(component);
       }
@@ -830,7 +830,7 @@ namespace A
       global::A.UE.DZ(false);
 
       NU common = new NU();
-      List<AH> uiGridComponents = MainForm.UIReferenceComponents;
+      List<ComponentInfo> uiGridComponents = MainForm.UIReferenceComponents;
       S(ref uiGridComponents, common.UIReferenceComponents);
       MainForm.UpdateGridRowColors(MainForm.ReferenceParaffinGrid);
       MainForm.UpdateGridRowVisibility(MainForm.ReferenceParaffinGrid);
@@ -869,7 +869,7 @@ namespace A
 
         // This reads the Group after FZ has already set it to the unused value, so the check
         // depends on what FZ leaves in Group.
-        if (global::A.AH.AZ(sampleSelectedPeaks.Group))
+        if (global::A.ComponentInfo.AZ(sampleSelectedPeaks.Group))
         {
           global::A.UE.G();
 
@@ -893,7 +893,7 @@ namespace A
       global::A.UE.DZ(false);
 
       NU common = new NU();
-      List<AH> uiGridComponents = MainForm.UIReferenceComponents;
+      List<ComponentInfo> uiGridComponents = MainForm.UIReferenceComponents;
       S(ref uiGridComponents, common.UIReferenceComponents);
       MainForm.Refresh();
 
@@ -915,7 +915,7 @@ namespace A
       if (MainForm.IsNewReference) return;
 
       global::A.UE.DZ(false);
-      List<AH> uiGridComponents = MainForm.UIReferenceComponents;
+      List<ComponentInfo> uiGridComponents = MainForm.UIReferenceComponents;
       NU referenceCommon = new NU();
       S(ref uiGridComponents, referenceCommon.UIReferenceComponents);
 
@@ -1050,7 +1050,7 @@ namespace A
     /// Same assignment flow as XE, but without redrawing the chart or updating the grid; those are
     /// left to the caller.
     /// </summary>
-    public static void BT(ref bool doCalcsOK, bool handleGridEvent, Peak normalParaffin, AH component)
+    public static void BT(ref bool doCalcsOK, bool handleGridEvent, Peak normalParaffin, ComponentInfo component)
     {
       global::A.KB.R(Constants.MSG_DT023);
       doCalcsOK = false;
@@ -1113,7 +1113,7 @@ namespace A
       global::A.UE.UZ(samplePeak, false);
       global::A.UE.OZ(samplePeak, false);
 
-      if (global::A.AH.AZ(paraffinGroup))
+      if (global::A.ComponentInfo.AZ(paraffinGroup))
       {
         samplePeak.IsUserAssigned = false;
         Peak newUserSelectedPeak = global::A.Peak.ZZ();

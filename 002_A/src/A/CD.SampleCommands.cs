@@ -50,10 +50,10 @@ namespace A
                 global::A.UE.CZ(peak, null);
                 global::A.UE.UZ(peak, global::A.GC.T(114336) != 0);
                 global::A.UE.OZ(peak, global::A.GC.T(114340) != 0);
-                // The group peak is refreshed only when the old group passes AH.AZ. The data is
+                // The group peak is refreshed only when the old group passes ComponentInfo.AZ. The data is
                 // regenerated through UE.G before looking the group up, so GT sees the peak
                 // already unassigned.
-                if (global::A.AH.AZ(group))
+                if (global::A.ComponentInfo.AZ(group))
                 {
                     global::A.UE.G();
                     Peak groupPeak = global::A.NZ.GT(group);
@@ -142,7 +142,7 @@ namespace A
             // These lists are read from the loaded file before UE.G regenerates the data. The
             // normal paraffins are later passed to Peak.TL together with the sample peaks.
             normalParaffins = global::A.UE.JK();
-            List<AH> components = new List<AH>();
+            List<ComponentInfo> components = new List<ComponentInfo>();
             components = global::A.UE.ZY();
             global::A.UE.G();
             // Cleared to null before reassigning. The UI setter then sees a change, even if DN
@@ -417,12 +417,12 @@ namespace A
             }
             return global::A.GC.T(115012) != 0;
         }
-        public static List<AH> LL(List<BasicComponentResult> componentResults, bool flag)
+        public static List<ComponentInfo> LL(List<BasicComponentResult> componentResults, bool flag)
         {
             // Always returns null, whatever the arguments are.
             return null;
         }
-        public static List<AH> BL(List<BasicComponentResult> componentResults, bool flag)
+        public static List<ComponentInfo> BL(List<BasicComponentResult> componentResults, bool flag)
         {
             // The combined list is built only when flag allows it and the results are not empty.
             // Otherwise the method returns null.
@@ -442,7 +442,7 @@ namespace A
             bool failed = global::A.GC.T(115024) != 0;
             // Loads the master component library. Failure is shown only by a null or empty result.
             // text and failed are filled in but not checked here.
-            List<AH> library = global::A.PU.Z(global::A.YF.MasterComponentLibraryPath, (VD.WB)global::A.GC.T(115028), global::A.GC.T(115032) != 0, ref text, ref failed);
+            List<ComponentInfo> library = global::A.PU.Z(global::A.YF.MasterComponentLibraryPath, (VD.WB)global::A.GC.T(115028), global::A.GC.T(115032) != 0, ref text, ref failed);
             if (library == null)
             {
                 return null;
@@ -451,8 +451,8 @@ namespace A
             {
                 return null;
             }
-            List<AH> list = new List<AH>();
-            foreach (AH current in library)
+            List<ComponentInfo> list = new List<ComponentInfo>();
+            foreach (ComponentInfo current in library)
             {
                 CD.ap match = new CD.ap();
                 match.V = current;
@@ -478,7 +478,7 @@ namespace A
             // its group, and a fixed CAS text.
             foreach (BasicComponentResult result in componentResults)
             {
-                AH component = new AH();
+                ComponentInfo component = new ComponentInfo();
                 component.ComponentName = result.Name;
                 component.AverageRI = result.RI;
                 component.Group = result.Group;
@@ -491,7 +491,7 @@ namespace A
             }
             // The merged list is sorted with the shared comparison, so callers receive library
             // entries and results in one ordered list.
-            list.Sort(new Comparison<AH>(CD.ao.V.R));
+            list.Sort(new Comparison<ComponentInfo>(CD.ao.V.R));
             return list;
         }
         public static void IL()
@@ -622,7 +622,7 @@ namespace A
             {
                 return;
             }
-            List<AH> list2 = new List<AH>();
+            List<ComponentInfo> list2 = new List<ComponentInfo>();
             // LZ and H split the chosen paraffins into components and peaks. Only the peak list
             // decides whether anything is assigned.
             LZ(paraffinsToAdd, ref list2);
@@ -649,9 +649,9 @@ namespace A
                 {
                     continue;
                 }
-                // Sample peaks that already belong to a group accepted by AH.AZ are never
+                // Sample peaks that already belong to a group accepted by ComponentInfo.AZ are never
                 // overwritten.
-                if (global::A.AH.AZ(samplePeak.Group))
+                if (global::A.ComponentInfo.AZ(samplePeak.Group))
                 {
                     continue;
                 }
@@ -718,7 +718,7 @@ namespace A
             {
                 return;
             }
-            List<AH> list = new List<AH>();
+            List<ComponentInfo> list = new List<ComponentInfo>();
             LZ(paraffins, ref list);
             List<Peak> list2 = new List<Peak>();
             H(paraffins, ref list2);
@@ -739,7 +739,7 @@ namespace A
                 {
                     continue;
                 }
-                if (global::A.AH.AZ(samplePeak.Group))
+                if (global::A.ComponentInfo.AZ(samplePeak.Group))
                 {
                     continue;
                 }
@@ -940,13 +940,13 @@ namespace A
             List<string> list2 = new List<string>();
             foreach (Peak current in paraffinsEdited)
             {
-                // Only edited paraffins with a non-empty group that passes AH.AZ are collected.
+                // Only edited paraffins with a non-empty group that passes ComponentInfo.AZ are collected.
                 // Their old assignments are removed before the new ones are added.
                 if (string.IsNullOrEmpty(current.Group))
                 {
                     continue;
                 }
-                if ((global::A.AH.AZ(current.Group) ? 1 : 0) == global::A.GC.T(115568))
+                if ((global::A.ComponentInfo.AZ(current.Group) ? 1 : 0) == global::A.GC.T(115568))
                 {
                     continue;
                 }

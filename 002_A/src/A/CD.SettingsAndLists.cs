@@ -663,12 +663,12 @@ namespace A
         }
 
         /// <summary>
-        /// A null or empty name returns a fixed code without calling AH.UZ.
+        /// A null or empty name returns a fixed code without calling ComponentInfo.UZ.
         /// </summary>
         public static int HU(string name)
         {
             if (string.IsNullOrEmpty(name)) return GC.T(120580);
-            else return global::A.AH.UZ(name);
+            else return global::A.ComponentInfo.UZ(name);
         }
 
         /// <summary>
@@ -693,11 +693,11 @@ namespace A
         /// <returns>A list of component names, or null if no components are available.</returns>
         public static List<String> NU()
         {
-            List<AH> components = EN();
+            List<ComponentInfo> components = EN();
             if (components == null) return null;
             else if (components.Count == GC.T(120596)) return null;
             List<String> names = new List<String>();
-            foreach (AH component in components)
+            foreach (ComponentInfo component in components)
             {
                 // Only components with a non-empty name are kept, so the result can be empty even
                 // when there are components.
@@ -902,7 +902,7 @@ namespace A
         /// <summary>
         /// Gets the UI reference components.
         /// </summary>
-        public static List<AH> EN()
+        public static List<ComponentInfo> EN()
         {
             // This returns the live list, not a copy, so a caller that changes it changes the UI
             // state. Use LN for a copy.
@@ -913,17 +913,17 @@ namespace A
         /// Gets a copy of the UI reference components.
         /// </summary>
         /// <returns>A list of reference components, or null if the UI reference components are empty.</returns>
-        public static List<AH> LN()
+        public static List<ComponentInfo> LN()
         {
-            // Each element is a new AH built property by property, so editing the copies leaves
+            // Each element is a new ComponentInfo built property by property, so editing the copies leaves
             // the UI list untouched.
-            List<AH> copies = new List<AH>();
-            List<AH> components = MainForm.UIReferenceComponents;
+            List<ComponentInfo> copies = new List<ComponentInfo>();
+            List<ComponentInfo> components = MainForm.UIReferenceComponents;
             if (components == null) return null;
             else if (components.Count == GC.T(120636)) return null;
-            foreach (AH component in components)
+            foreach (ComponentInfo component in components)
             {
-                AH copy = new AH();
+                ComponentInfo copy = new ComponentInfo();
                 // Copy the properties from the current component to the new component
                 copy.BP_C = component.BP_C;
                 copy.BP_F = component.BP_F;
@@ -932,7 +932,7 @@ namespace A
                 copy.DBE = component.DBE;
                 copy.Group = component.Group;
                 copy.AverageRI = component.AverageRI;
-                // ReferenceRI is copied only when it is above the threshold; otherwise the new AH
+                // ReferenceRI is copied only when it is above the threshold; otherwise the new ComponentInfo
                 // keeps its own initial ReferenceRI.
                 if (component.ReferenceRI > GC.I(120640))
                 {
@@ -954,7 +954,7 @@ namespace A
             return copies;
         }
 
-        public static List<AH> BN()
+        public static List<ComponentInfo> BN()
         {
             // A constructor never returns null, so this check never returns. The NU instance is
             // otherwise unused here.
@@ -962,13 +962,13 @@ namespace A
             if (manager == null) return null;
             // Same property-by-property copy as LN, but sourced from UE's component list instead
             // of the UI list.
-            List<AH> components = global::A.UE.ZY();
+            List<ComponentInfo> components = global::A.UE.ZY();
             if (components == null) return null;
             if (components.Count == GC.T(120652)) return null;
-            List<AH> copies = new List<AH>();
-            foreach (AH component in components)
+            List<ComponentInfo> copies = new List<ComponentInfo>();
+            foreach (ComponentInfo component in components)
             {
-                AH copy = new AH();
+                ComponentInfo copy = new ComponentInfo();
                 // Copy the properties from the existing component.
                 copy.BP_C = component.BP_C;
                 copy.BP_F = component.BP_F;
@@ -1004,13 +1004,13 @@ namespace A
         /// <param name="useMasterLibrary">Whether to add the master component library.</param>
         /// <param name="useReferenceLibrary">Whether to add the reference components.</param>
         /// <returns>A list of components, or null if none exist.</returns>
-        public static List<AH> IN(List<BasicComponentResult> results, bool useMasterLibrary, bool useReferenceLibrary)
+        public static List<ComponentInfo> IN(List<BasicComponentResult> results, bool useMasterLibrary, bool useReferenceLibrary)
         {
             // Result components come first, so they win name matches over reference and master
             // entries. The master library is only consulted after the reference list.
-            List<AH> components = new List<AH>();
-            List<AH> referenceComponents = null;
-            List<AH> masterComponents = null;
+            List<ComponentInfo> components = new List<ComponentInfo>();
+            List<ComponentInfo> referenceComponents = null;
+            List<ComponentInfo> masterComponents = null;
             if (useReferenceLibrary)
             {
                 referenceComponents = LN();
@@ -1030,13 +1030,13 @@ namespace A
             {
                 foreach (BasicComponentResult result in results)
                 {
-                    AH component = new AH();
+                    ComponentInfo component = new ComponentInfo();
                     component.ComponentName = result.Name;
-                    // For groups flagged by AH.LE, a synthetic RI is made by stepping past the
+                    // For groups flagged by ComponentInfo.LE, a synthetic RI is made by stepping past the
                     // previous maximum. The result's own RI is overwritten with it, so the input
                     // list is changed in place. For example, with a maximum of 700 and a step of
                     // 1, successive flagged entries get 701, then 702.
-                    if (global::A.AH.LE(result.Group))
+                    if (global::A.ComponentInfo.LE(result.Group))
                     {
                         lastRI += GC.I(120696);
                         component.AverageRI = lastRI;
@@ -1058,7 +1058,7 @@ namespace A
             }
             if ((referenceComponents != null) && (referenceComponents.Count > GC.T(120704)))
             {
-                foreach (AH item in referenceComponents)
+                foreach (ComponentInfo item in referenceComponents)
                 {
                     ar match = new ar();
                     match.V = item;
@@ -1077,7 +1077,7 @@ namespace A
             }
             if ((masterComponents != null) && (masterComponents.Count > GC.T(120716)))
             {
-                foreach (AH item in masterComponents)
+                foreach (ComponentInfo item in masterComponents)
                 {
                     at match = new at();
                     match.V = item;
@@ -1090,7 +1090,7 @@ namespace A
             }
             // Sorting uses a cached comparison delegate that is created once on first use.
             if (components.Count == GC.T(120728)) return null;
-            components.Sort(ao.L ?? (ao.L = new Comparison<AH>(ao.V.D)));
+            components.Sort(ao.L ?? (ao.L = new Comparison<ComponentInfo>(ao.V.D)));
             return components;
         }
 
@@ -1117,7 +1117,7 @@ namespace A
                 copy.Width = paraffin.Width;
                 copy.Window = paraffin.Window;
                 // The component reference is shared, not cloned, so the copies and the originals
-                // point at the same AH.
+                // point at the same ComponentInfo.
                 copy.component = paraffin.component;
                 copies.Add(copy);
             }
@@ -1464,13 +1464,13 @@ namespace A
         [Serializable]
         private sealed partial class ao
         {
-            public static Predicate<AH> Z;
-            public static Predicate<AH> E;
-            public static Comparison<AH> T;
-            public static Comparison<AH> L;
+            public static Predicate<ComponentInfo> Z;
+            public static Predicate<ComponentInfo> E;
+            public static Comparison<ComponentInfo> T;
+            public static Comparison<ComponentInfo> L;
             public static readonly ao V = new ao();
 
-            internal bool B(AH item)
+            internal bool B(ComponentInfo item)
             {
                 // Case-insensitive group match against a fixed name. A null Group throws.
                 return item.Group.ToUpper() == global::A.WC.E(14993);

@@ -159,7 +159,7 @@ namespace A
 
         public static void BI(double retentionTime) => global::Dragon.MainFormProcesses.SampleChart_MoveChartToLibraryRT(retentionTime);
 
-        public static List<AH> RB(VD.WB componentFileType) => global::Dragon.MainFormProcesses.LoadLibraryComponents(componentFileType);
+        public static List<ComponentInfo> RB(VD.WB componentFileType) => global::Dragon.MainFormProcesses.LoadLibraryComponents(componentFileType);
 
         public static void WT(string fileName, string folder) => global::Dragon.MainFormProcesses.LoadReference2File(fileName, folder);
 
@@ -208,29 +208,29 @@ namespace A
         public static void OE()
         {
             bool doCalcsOK = false;
-            AH component = SelectedComponent();
+            ComponentInfo component = SelectedComponent();
             if (component != null)
                 XE(ref doCalcsOK, true, global::A.FB.SamplePeakSelected, component);
         }
 
         public static void TT(ref bool doCalcsOK)
         {
-            AH component = SelectedComponent();
+            ComponentInfo component = SelectedComponent();
             if (component != null)
                 BT(ref doCalcsOK, true, global::A.FB.SamplePeakSelected, component);
         }
 
-        private static AH SelectedComponent() => MainForm.OL.CurrentRow == null ? null : MainForm.OL.CurrentRow.DataBoundItem as AH;
+        private static ComponentInfo SelectedComponent() => MainForm.OL.CurrentRow == null ? null : MainForm.OL.CurrentRow.DataBoundItem as ComponentInfo;
 
         /// <summary>
         /// The components of the rows selected in the component grid (JE hides these). A click
         /// selects cells, not rows (the grid shows no row headers), so each selected cell's row counts.
         /// </summary>
-        private static List<AH> SelectedComponents()
+        private static List<ComponentInfo> SelectedComponents()
         {
-            List<AH> components = new List<AH>();
+            List<ComponentInfo> components = new List<ComponentInfo>();
             foreach (DataGridViewCell cell in MainForm.OL.SelectedCells)
-                if (cell.OwningRow.DataBoundItem is AH component && !components.Contains(component))
+                if (cell.OwningRow.DataBoundItem is ComponentInfo component && !components.Contains(component))
                     components.Add(component);
             return components;
         }
@@ -323,7 +323,7 @@ namespace A
 
         public static string GU() => global::A.ID.HE().ToString();
 
-        public static List<AH> TN() => MainForm.UIReferenceComponents;
+        public static List<ComponentInfo> TN() => MainForm.UIReferenceComponents;
 
         /// <summary>
         /// Moves the sample chart to the paraffin named in the clicked paraffin grid row.

@@ -182,10 +182,10 @@ namespace A
 			{
 				return GC.T(112404) != 0;
 			}
-			int groupRank = global::A.AH.UZ(group);
+			int groupRank = global::A.ComponentInfo.UZ(group);
 			for (int i = GC.T(112408); i < peaks.Count; i += GC.T(112428))
 			{
-				int otherGroupRank = global::A.AH.UZ(peaks[i].Group);
+				int otherGroupRank = global::A.ComponentInfo.UZ(peaks[i].Group);
 				if (groupRank > otherGroupRank && (!(Math.Round(peak.RetentionTime, GC.T(112412)) <= Math.Round(peaks[i].RetentionTime, GC.T(112416))) ? 1 : 0) == GC.T(112420))
 				{
 					return GC.T(112424) != 0;
@@ -195,7 +195,7 @@ namespace A
 			// index of the forward pass.
 			for (int i = peaks.Count - GC.T(112432); i > GC.T(112456); i -= GC.T(112452))
 			{
-				int otherGroupRank = global::A.AH.UZ(peaks[i].Group);
+				int otherGroupRank = global::A.ComponentInfo.UZ(peaks[i].Group);
 				if (groupRank < otherGroupRank && (!(Math.Round(peak.RetentionTime, GC.T(112436)) >= Math.Round(peaks[i].RetentionTime, GC.T(112440))) ? 1 : 0) == GC.T(112444))
 				{
 					return GC.T(112448) != 0;
@@ -268,16 +268,16 @@ namespace A
 		/// <summary>
 		/// Fills each component's ReferenceRI from the first peak with the same name, compared
 		/// without case. Peaks whose area is below MH() are skipped, so small peaks never supply a
-		/// reference index. For groups that pass the AH.AZ test, the value is reset first, so a
+		/// reference index. For groups that pass the ComponentInfo.AZ test, the value is reset first, so a
 		/// component with no qualifying peak keeps that reset value.
 		/// </summary>
-		private static void S(ref List<AH> components, List<Peak> peaks)
+		private static void S(ref List<ComponentInfo> components, List<Peak> peaks)
 		{
 			double minimumArea = MH();
-			foreach (AH current in components)
+			foreach (ComponentInfo current in components)
 			{
 				string componentName = current.ComponentName;
-				if ((global::A.AH.AZ(current.Group) ? 1 : 0) == GC.T(112484))
+				if ((global::A.ComponentInfo.AZ(current.Group) ? 1 : 0) == GC.T(112484))
 				{
 					current.ReferenceRI = GC.I(112488);
 				}
@@ -301,7 +301,7 @@ namespace A
 		/// Asks the user to confirm the component. A null component skips the prompt and leaves
 		/// accepted at its initial value.
 		/// </summary>
-		private static void P(AH component, ref bool accepted)
+		private static void P(ComponentInfo component, ref bool accepted)
 		{
 			accepted = (GC.T(112496) != 0);
 			if (component != null)
@@ -317,7 +317,7 @@ namespace A
 			}
 		}
 
-		private static void M(AH component, ref bool accepted)
+		private static void M(ComponentInfo component, ref bool accepted)
 		{
 			accepted = (GC.T(112540) != 0);
 			string str = 
@@ -370,7 +370,7 @@ namespace A
             bool flag = GC.T(112588) != 0;
 			string empty = string.Empty;
 
-            List<AH> masterComponentList = global::A.PU.Z(global::A.YF.MasterComponentLibraryPath, type, GC.T(112592) != 0, ref empty, ref flag);
+            List<ComponentInfo> masterComponentList = global::A.PU.Z(global::A.YF.MasterComponentLibraryPath, type, GC.T(112592) != 0, ref empty, ref flag);
 
             // A failed library load shows the loader's message and leaves the grid untouched.
             if ((flag ? 1 : 0) == GC.T(112596))
@@ -459,8 +459,8 @@ namespace A
 		}
 
 		/// <summary>
-		/// Resets every row's activity index. Two group names, compared without case, map to AH.X
-		/// and AH.W. Every other name, and any row failing the name test, gets the default value.
+		/// Resets every row's activity index. Two group names, compared without case, map to ComponentInfo.X
+		/// and ComponentInfo.W. Every other name, and any row failing the name test, gets the default value.
 		/// </summary>
 		public static void TZ()
 		{
@@ -478,11 +478,11 @@ namespace A
 				}
 				if (text.ToUpper() == global::A.WC.E(142094))
 				{
-					activityIndex = global::A.AH.X;
+					activityIndex = global::A.ComponentInfo.X;
 				}
 				if (text.ToUpper() == global::A.WC.E(142099))
 				{
-					activityIndex = global::A.AH.W;
+					activityIndex = global::A.ComponentInfo.W;
 				}
 				dataGridViewRow.Cells[GC.T(112716)].Value = activityIndex;
 			}
@@ -501,7 +501,7 @@ namespace A
 		/// For each peak that YZ picks out, looks the name up in the library and adds it both to
 		/// the form and to components. Names the library doesn't know are skipped without notice.
 		/// </summary>
-		public static void LZ(List<Peak> peaks, ref List<AH> components)
+		public static void LZ(List<Peak> peaks, ref List<ComponentInfo> components)
 		{
             using (List<Peak>.Enumerator enumerator = peaks.GetEnumerator())
             {
@@ -510,7 +510,7 @@ namespace A
                     Peak current = enumerator.Current;
                     if ((CD.YZ(current.Name) ? 1 : 0) == GC.T(112720))
                     {
-                        AH aH = global::A.PU.T(current.Name, VD.WB.WB_0);
+                        ComponentInfo aH = global::A.PU.T(current.Name, VD.WB.WB_0);
                         if (aH == null)
                         {
                             continue;
@@ -529,7 +529,7 @@ namespace A
 			{
 				return;
 			}
-			AH aH = global::A.PU.T(componentName, VD.WB.WB_0);
+			ComponentInfo aH = global::A.PU.T(componentName, VD.WB.WB_0);
 			if (aH == null)
 			{
 				return;
@@ -570,7 +570,7 @@ namespace A
 
 			string errorMessage = string.Empty;
 
-            List<AH> masterComponentList = global::A.PU.Z(global::A.YF.MasterComponentLibraryPath, type, GC.T(112772) != 0, ref errorMessage, ref flag);
+            List<ComponentInfo> masterComponentList = global::A.PU.Z(global::A.YF.MasterComponentLibraryPath, type, GC.T(112772) != 0, ref errorMessage, ref flag);
 
             if ((flag ? 1 : 0) == GC.T(112776))
 			{
@@ -716,7 +716,7 @@ namespace A
 		/// Kinds TI_0 and TI_1 have no picker and return null. The result is null if the user
 		/// closes the dialog without choosing.
 		/// </summary>
-		private static AH RZ(VD.TI type)
+		private static ComponentInfo RZ(VD.TI type)
 		{
 			if (type == VD.TI.TI_0 || type == VD.TI.TI_1)
 			{
@@ -738,7 +738,7 @@ namespace A
 			return form.ComponentSelected;
         }
 
-		internal static List<AH> DZ(List<AH> missingComponents)
+		internal static List<ComponentInfo> DZ(List<ComponentInfo> missingComponents)
 		{
 			TL form = new TL();
 			form.IsAddingMissingComponents = GC.T(112976) != 0;
@@ -754,7 +754,7 @@ namespace A
 		/// neighbouring peaks found by retention time. A missing neighbour on one side leaves that
 		/// side unbounded.
 		/// </summary>
-		private static bool KZ(VD.TI type, Peak peak, AH component)
+		private static bool KZ(VD.TI type, Peak peak, ComponentInfo component)
 		{
 			if (component == null)
 			{
@@ -816,7 +816,7 @@ namespace A
             {
                 return GC.T(113064) != 0; 
             }
-			return global::A.AH.TE(name);
+			return global::A.ComponentInfo.TE(name);
 		}
 
 		public static bool HZ(string name)
@@ -825,10 +825,10 @@ namespace A
             {
                 return GC.T(113068) != 0; 
             }
-			return global::A.AH.ZE(name);
+			return global::A.ComponentInfo.ZE(name);
 		}
 
-		public static List<AH> UZ(VD.TI type)
+		public static List<ComponentInfo> UZ(VD.TI type)
 		{
 			if (type == VD.TI.TI_0)
 			{
@@ -850,7 +850,7 @@ namespace A
 		/// the marker, compared without case, are skipped. Names the library can't resolve are
 		/// dropped.
 		/// </summary>
-		private static List<AH> NZ(List<AH> components)
+		private static List<ComponentInfo> NZ(List<ComponentInfo> components)
 		{
             string errorMessage = string.Empty;
             bool hasError = GC.T(113084) != 0;
@@ -859,7 +859,7 @@ namespace A
 			if ((hasError ? 1 : 0) == GC.T(113088))
                 return null;
 			
-            var list = new List<AH>();
+            var list = new List<ComponentInfo>();
 			
             foreach (PU.OU entry in entries)
 			{
@@ -872,7 +872,7 @@ namespace A
                 int index = components.FindIndex(match.Z);
                 if (index < GC.T(113092))
                 {
-                    AH aH = global::A.PU.T(match.V.ComponentName, (VD.WB)GC.T(113096));
+                    ComponentInfo aH = global::A.PU.T(match.V.ComponentName, (VD.WB)GC.T(113096));
                     if (aH == null)
                         continue;
                     list.Add(aH);

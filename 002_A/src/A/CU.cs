@@ -99,7 +99,7 @@ namespace A
             set { EH.VH.PeakPairM = value; }
         }
 
-        public List<AH> CalConstants
+        public List<ComponentInfo> CalConstants
         {
             get { return EH.VH.CalConstants; }
             set { EH.VH.CalConstants = value; }

@@ -25,8 +25,8 @@ namespace A
         public static void set_F(this NU data, List<Peak> value) => data.F = value;
         public static List<Peak> get_H(this NU data) => data.H;
         public static void set_H(this NU data, List<Peak> value) => data.H = value;
-        public static List<AH> get_U(this NU data) => data.U;
-        public static void set_U(this NU data, List<AH> value) => data.U = value;
+        public static List<ComponentInfo> get_U(this NU data) => data.U;
+        public static void set_U(this NU data, List<ComponentInfo> value) => data.U = value;
         public static string get_N(this NU data) => data.N;
         public static void set_N(this NU data, string value) => data.N = value;
 
@@ -41,8 +41,8 @@ namespace A
         public static void set_F(this QU data, List<Peak> value) => data.F = value;
         public static List<Peak> get_H(this QU data) => data.H;
         public static void set_H(this QU data, List<Peak> value) => data.H = value;
-        public static List<AH> get_U(this QU data) => data.U;
-        public static void set_U(this QU data, List<AH> value) => data.U = value;
+        public static List<ComponentInfo> get_U(this QU data) => data.U;
+        public static void set_U(this QU data, List<ComponentInfo> value) => data.U = value;
         public static string get_N(this QU data) => data.N;
         public static void set_N(this QU data, string value) => data.N = value;
     }

@@ -30,7 +30,7 @@ namespace A
             public static List<Peak> PeakListOne;
             public static List<Peak> PeakListTwo;
             public static List<Peak> PeakListThree;
-            public static List<AH> GroupList;
+            public static List<ComponentInfo> GroupList;
             public static string Note;
         }
 
@@ -48,7 +48,7 @@ namespace A
             public static List<Peak> PeakListOne;
             public static List<Peak> PeakListTwo;
             public static List<Peak> PeakListThree;
-            public static List<AH> GroupList;
+            public static List<ComponentInfo> GroupList;
             public static string Note;
         }
 
@@ -70,7 +70,7 @@ namespace A
             public static List<Peak> PeakListOne;
             public static List<Peak> PeakListTwo;
             public static List<Peak> PeakListThree;
-            public static List<AH> GroupList;
+            public static List<ComponentInfo> GroupList;
             public static string Note;
         }
 

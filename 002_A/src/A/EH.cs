@@ -37,7 +37,7 @@ namespace A
             public List<Peak> K;
             public List<Peak> Y;
             public List<Peak> F;
-            public List<AH> H;
+            public List<ComponentInfo> H;
             public string U;
 
             public string AnalyteInfFileName;
@@ -52,7 +52,7 @@ namespace A
             public List<Peak> mBarcodeAcqPeakList;
             public List<Peak> m_Peaks;
             public List<Peak> PeakPairM;
-            public List<AH> CalConstants;
+            public List<ComponentInfo> CalConstants;
         }
 
         /// <summary>

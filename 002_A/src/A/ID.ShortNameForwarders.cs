@@ -152,7 +152,7 @@ namespace A
 
         /// <summary>
         /// Degrees Celsius to degrees Fahrenheit. (ID.cs's declaration order would give
-        /// ConvertFromWattoDaltons, but AH.MT fills a Fahrenheit boiling point with it.)
+        /// ConvertFromWattoDaltons, but ComponentInfo.MT fills a Fahrenheit boiling point with it.)
         /// </summary>
         public static double RE(double boilingPointC) { return boilingPointC * 9.0 / 5.0 + 32.0; }
 

@@ -1058,7 +1058,7 @@ namespace A
                 double normal_he = double.NaN;
                 double normal_h2 = double.NaN;
 
-                List<AH> methods = CD.EN();
+                List<ComponentInfo> methods = CD.EN();
                 if (methods == null)
                     return WB.Mixed2GasModel;
 

@@ -82,7 +82,7 @@ namespace A {
 			set { EH.PF.F = value; }
 		}
 
-		public List<AH> Annotations {
+		public List<ComponentInfo> Annotations {
 			get { return EH.PF.H; }
 			set { EH.PF.H = value; }
 		}
@@ -160,7 +160,7 @@ namespace A {
 			set { EH.VH.F = value; }
 		}
 
-		public List<AH> Annotations {
+		public List<ComponentInfo> Annotations {
 			get { return EH.VH.H; }
 			set { EH.VH.H = value; }
 		}
@@ -237,7 +237,7 @@ namespace A {
 			set { EH.MF.F = value; }
 		}
 
-		public List<AH> Annotations {
+		public List<ComponentInfo> Annotations {
 			get { return EH.MF.H; }
 			set { EH.MF.H = value; }
 		}

@@ -293,7 +293,7 @@ namespace A
         }
         /// <summary>
         /// Builds one user-assigned standard peak entry. The group label selects the compound name
-        /// and is also passed to AH.OT to set RI.
+        /// and is also passed to ComponentInfo.OT to set RI.
         /// </summary>
         private Peak QF(string group, Dictionary<string, string> compoundNames, string retentionTimeText, string windowText)
         {
@@ -309,7 +309,7 @@ namespace A
             // PU.I returns.
             string compoundName = compoundNames[group];
             result.Name = compoundName;
-            result.RI = AH.OT(group);
+            result.RI = ComponentInfo.OT(group);
             result.Group = group;
             result.Area = 0.0;
             result.RetentionTime = retentionTime;

@@ -280,7 +280,7 @@ namespace A
                         // The name comes from the table keyed by group. GetPeakName falls back
                         // when the key is absent.
                         peak.Name = this.GetPeakName(peak.Group, peakNames);
-                        peak.RI = AH.OT(peak.Group);
+                        peak.RI = ComponentInfo.OT(peak.Group);
 
                         // Energy is read from the text boxes at apply time, not from the
                         // calibration fields set by the change handlers.
@@ -304,7 +304,7 @@ namespace A
 
                         peak.Group = "Atom " + index.ToString();
                         peak.Name = "Peak " + index.ToString();
-                        peak.RI = AH.OT(peak.Group);
+                        peak.RI = ComponentInfo.OT(peak.Group);
                         peak.RetentionTime = this.GetPeakEnergy(index);
                         peak.Width = Peak.DefaultPeakWidth;
                         peak.Window = Peak.DefaultPeakWindow;
@@ -1457,7 +1457,7 @@ namespace A
 
         /// <summary>
         /// Returns "Peak*" when there is no group or no usable table. A group missing from a
-        /// non-empty table gets "Peak " plus AH.UZ of the group.
+        /// non-empty table gets "Peak " plus ComponentInfo.UZ of the group.
         /// </summary>
         private String GetPeakName(String group, Dictionary<String, String> names)
         {
@@ -1491,7 +1491,7 @@ namespace A
                             }
                             else
                             {
-                                return "Peak " + AH.UZ(group).ToString();
+                                return "Peak " + ComponentInfo.UZ(group).ToString();
                             }
                         }
                     }
@@ -1510,7 +1510,7 @@ namespace A
             peak.Name = name;
             peak.Group = group;
             peak.Area = 0.0;
-            peak.RI = AH.OT(group);
+            peak.RI = ComponentInfo.OT(group);
             peak.RetentionTime = 0.0;
             peak.Window = Peak.DefaultPeakWindow;
             peak.Width = Peak.DefaultPeakWidth;

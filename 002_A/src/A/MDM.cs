@@ -1,7 +1,7 @@
 namespace A
 {
     /// <summary>
-    /// The two analysis methods of a data object under the names AH uses: the D6729 and D6730
+    /// The two analysis methods of a data object under the names ComponentInfo uses: the D6729 and D6730
     /// methods OpenFile sets, whose response factors PU.H and PU.U read.
     /// </summary>
     public static class MDM

@@ -96,7 +96,7 @@ namespace A
             set { this.data.ThirdResults = value; }
         }
 
-        public List<AH> U
+        public List<ComponentInfo> U
         {
             get { return this.data.Annotations; }
             set { this.data.Annotations = value; }

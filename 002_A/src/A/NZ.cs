@@ -1658,7 +1658,7 @@ namespace A
 		/// Retrieves the list of components that make up the group and FormulaResults sections.
 		/// </summary>
 		/// <returns>The list of components that make up the group and FormulaResults sections.</returns>
-		public static List<AH> YT()
+		public static List<ComponentInfo> YT()
 		{
 			QU engine = new QU();
 			return engine.get_U();
@@ -1669,9 +1669,9 @@ namespace A
 		/// Retrieves the list of components that have no response factor assigned.
 		/// </summary>
 		/// <returns>The list of components that have no response factor assigned.</returns>
-		public static List<AH> FT()
+		public static List<ComponentInfo> FT()
 		{
-			return AH.J(VD.SH);
+			return ComponentInfo.J(VD.SH);
 		}
 
 
@@ -1873,18 +1873,18 @@ namespace A
 
 				string sComponent = string.Empty;
 				sComponent = primaryItem.Name;
-				// Names that AH.KE recognises are translated through AH.FT. Other names are used
+				// Names that ComponentInfo.KE recognises are translated through ComponentInfo.FT. Other names are used
 				// as stored.
-				if (AH.KE(primaryItem.Name) == true)
+				if (ComponentInfo.KE(primaryItem.Name) == true)
 				{
-					sComponent = AH.FT(primaryItem.Name, null);
+					sComponent = ComponentInfo.FT(primaryItem.Name, null);
 				}
 
 				if (string.IsNullOrEmpty(sComponent))
 					continue;
 
 				string sGroup = string.Empty;
-				sGroup = AH.YT(sComponent);
+				sGroup = ComponentInfo.YT(sComponent);
 
 				if (string.IsNullOrEmpty(sGroup))
 					continue;
@@ -1900,7 +1900,7 @@ namespace A
 				if (peak.Window > 1.0)
 					peak.Window = 1.0;
 
-				peak.RI = AH.OT(peak.Group);
+				peak.RI = ComponentInfo.OT(peak.Group);
 
 				// The area comes from the matching peak in the current chromatogram. It stays 0.0
 				// when no peak carries this component name.
@@ -2013,12 +2013,12 @@ namespace A
 
 			foreach (Peak item in engine.get_F())
 			{
-				// Only peaks whose group AH.AZ accepts get their name replaced. The name is kept
+				// Only peaks whose group ComponentInfo.AZ accepts get their name replaced. The name is kept
 				// when the lookup yields nothing.
-				if (AH.AZ(item.Group) == true)
+				if (ComponentInfo.AZ(item.Group) == true)
 				{
 					string sComponent = string.Empty;
-					sComponent = AH.FT(null, item.Group);
+					sComponent = ComponentInfo.FT(null, item.Group);
 					if (string.IsNullOrEmpty(sComponent) == false)
 						item.Name = sComponent;
 				}
@@ -2117,10 +2117,10 @@ namespace A
 		/// </summary>
 		public static void RL()
 		{
-			// The ordering type is read from the method settings and handed to AH, so the Find
+			// The ordering type is read from the method settings and handed to ComponentInfo, so the Find
 			// Results block sorts in that order.
 			VD.WB ReflectionRetentionTimeOrderBy = ID.UE(VD.TH);
-			AH.YL(VD.SH, ReflectionRetentionTimeOrderBy);
+			ComponentInfo.YL(VD.SH, ReflectionRetentionTimeOrderBy);
 		}
 
 
@@ -2131,7 +2131,7 @@ namespace A
 		{
 			EH.MF.H = null;
 			QU engine = new QU();
-			engine.set_U(AH.G(VD.SH));
+			engine.set_U(ComponentInfo.G(VD.SH));
 		}
 
 
@@ -2209,7 +2209,7 @@ namespace A
 			foreach (Peak item in engine.get_F())
 			{
 				// don't remove any user assigned peaks
-				if (AH.AZ(item.Group) == true)
+				if (ComponentInfo.AZ(item.Group) == true)
 				{
 					continue;
 				}
@@ -2352,7 +2352,7 @@ namespace A
 				return;
 
 			// only get it if we are going to be storing the values
-			List<AH> temp2 = CD.EN();
+			List<ComponentInfo> temp2 = CD.EN();
 			if (temp2 == null)
 				return;
 			if (temp2.Count == 0)
@@ -2373,8 +2373,8 @@ namespace A
 			// store them onto the engine object
 			Peak.UL(engine.get_DHAObj());
 			Peak.OT(engine);
-			AH.HL(engine.get_DHAObj());
-			AH.NL(engine.get_DHAObj(), temp2);
+			ComponentInfo.HL(engine.get_DHAObj());
+			ComponentInfo.NL(engine.get_DHAObj(), temp2);
 
 			// store them onto the engine object
 			JL();
@@ -2399,7 +2399,7 @@ namespace A
 
 		/// <summary>Inserts the provided group into the engine's group list, ordered by its average RI value.</summary>
 		/// <param name="group">The group to insert.</param>
-		public static void OL(AH group)
+		public static void OL(ComponentInfo group)
 		{
 			QU engine = new QU();
 			if (engine.get_U() == null)
@@ -2425,7 +2425,7 @@ namespace A
 				// The group is inserted before the first item with a larger AverageRI. The list
 				// stays in ascending order, and a group with an equal RI goes after the existing
 				// ones.
-				foreach (AH item in engine.get_U())
+				foreach (ComponentInfo item in engine.get_U())
 				{
 					if (item.AverageRI > group.AverageRI)
 						break;
@@ -2526,7 +2526,7 @@ namespace A
 
 		/// <summary>Assigns the response factors of the provided list to the matching components of the engine.</summary>
 		/// <param name="responseFactors">The list of response factors to validate within this engine.</param>
-		public static void AL(List<AH> responseFactors)
+		public static void AL(List<ComponentInfo> responseFactors)
 		{
 			QU engine = new QU();
 			if (engine == null)
@@ -2538,7 +2538,7 @@ namespace A
 			if (engine.get_U().Count == 0)
 				return;
 
-			foreach (AH item in engine.get_U())
+			foreach (ComponentInfo item in engine.get_U())
 			{
 				string componentName = item.ComponentName;
 
@@ -2707,17 +2707,17 @@ namespace A
 
 		#region Unused Code and OBSOLETED Public Methods
 
-		public static AH EB(double retentionTime)
+		public static ComponentInfo EB(double retentionTime)
 		{
 			return null;
 		}
 
-		public static int TB(AH component)
+		public static int TB(ComponentInfo component)
 		{
 			return 0;
 		}
 
-		public static List<AH> LB()
+		public static List<ComponentInfo> LB()
 		{
 			return null;
 		}

@@ -22,7 +22,7 @@ namespace A {
                     mon = components[index].BlendMon;
                 }
                 else {
-                    int carbonNumber = AH.UZ(item.Group);
+                    int carbonNumber = ComponentInfo.UZ(item.Group);
                     ron = GetRonAverage(item.Group, carbonNumber);
                     mon = GetMonAverage(item.Group, carbonNumber);
                 }

@@ -540,9 +540,9 @@ namespace A {
                     continue;
                 }
                 string group = item.Group;
-                // The carbon number is parsed from the group string by AH.UZ and only matters for
+                // The carbon number is parsed from the group string by ComponentInfo.UZ and only matters for
                 // tables keyed by carbon number.
-                int carbonNumber = AH.UZ(group);
+                int carbonNumber = ComponentInfo.UZ(group);
                 double ronIntercept
                     = GetRonIntercept(group, carbonNumber);
                 double monIntercept
@@ -567,34 +567,34 @@ namespace A {
         /// <param name="carbonNumber">碳数</param>
         private double GetRonIntercept(string group, int carbonNumber) {
             // The group tests run in a fixed order and the first match wins, so a group string
-            // that satisfies two AH tests always takes the earlier branch.
+            // that satisfies two ComponentInfo tests always takes the earlier branch.
             if (string.IsNullOrEmpty(group)) {
                 return GC.I(149752);
             }
-            else if (AH.SZ(group)) {
+            else if (ComponentInfo.SZ(group)) {
                 return RonInterceptGroup1;
             }
-            else if (AH.PZ(group)) {
+            else if (ComponentInfo.PZ(group)) {
                 return RonInterceptGroup2;
             }
-            else if (AH.EE(group)) {
+            else if (ComponentInfo.EE(group)) {
                 return RonInterceptGroup3;
             }
-            else if (AH.VE(group)) {
+            else if (ComponentInfo.VE(group)) {
                 return RonInterceptGroup4;
             }
-            else if (AH.ZE(group)) {
+            else if (ComponentInfo.ZE(group)) {
                 return RonInterceptGroup5;
             }
-            else if (AH.TE(group)) {
+            else if (ComponentInfo.TE(group)) {
                 // Only group 6 looks its intercept up by carbon number; a carbon number not in the
                 // table takes the GetByCarbonNumber fallback.
                 return GetByCarbonNumber(RonInterceptsGroup6, carbonNumber);
             }
-            else if (AH.AZ(group)) {
+            else if (ComponentInfo.AZ(group)) {
                 return RonInterceptGroup7;
             }
-            else if (AH.LE(group)) {
+            else if (ComponentInfo.LE(group)) {
                 return RonInterceptGroup8;
             }
             else {
@@ -615,28 +615,28 @@ namespace A {
             if (string.IsNullOrEmpty(group)) {
                 return GC.I(149768);
             }
-            else if (AH.SZ(group)) {
+            else if (ComponentInfo.SZ(group)) {
                 return MonInterceptGroup1;
             }
-            else if (AH.PZ(group)) {
+            else if (ComponentInfo.PZ(group)) {
                 return MonInterceptGroup2;
             }
-            else if (AH.EE(group)) {
+            else if (ComponentInfo.EE(group)) {
                 return MonInterceptGroup3;
             }
-            else if (AH.VE(group)) {
+            else if (ComponentInfo.VE(group)) {
                 return MonInterceptGroup4;
             }
-            else if (AH.ZE(group)) {
+            else if (ComponentInfo.ZE(group)) {
                 return MonInterceptGroup5;
             }
-            else if (AH.TE(group)) {
+            else if (ComponentInfo.TE(group)) {
                 return GetByCarbonNumber(MonInterceptsGroup6, carbonNumber);
             }
-            else if (AH.AZ(group)) {
+            else if (ComponentInfo.AZ(group)) {
                 return MonInterceptGroup7;
             }
-            else if (AH.LE(group)) {
+            else if (ComponentInfo.LE(group)) {
                 return MonInterceptGroup8;
             }
             else {
@@ -655,28 +655,28 @@ namespace A {
             if (string.IsNullOrEmpty(group)) {
                 return GC.I(149784);
             }
-            else if (AH.SZ(group)) {
+            else if (ComponentInfo.SZ(group)) {
                 return GetByCarbonNumber(RonAveragesGroup1, carbonNumber);
             }
-            else if (AH.PZ(group)) {
+            else if (ComponentInfo.PZ(group)) {
                 return GetByCarbonNumber(RonAveragesGroup2, carbonNumber);
             }
-            else if (AH.EE(group)) {
+            else if (ComponentInfo.EE(group)) {
                 return GetByCarbonNumber(RonAveragesGroup3, carbonNumber);
             }
-            else if (AH.VE(group)) {
+            else if (ComponentInfo.VE(group)) {
                 return GetByCarbonNumber(RonAveragesGroup4, carbonNumber);
             }
-            else if (AH.ZE(group)) {
+            else if (ComponentInfo.ZE(group)) {
                 return GetByCarbonNumber(RonAveragesGroup5, carbonNumber);
             }
-            else if (AH.TE(group)) {
+            else if (ComponentInfo.TE(group)) {
                 return GetByCarbonNumber(RonAveragesGroup6, carbonNumber);
             }
-            else if (AH.AZ(group)) {
+            else if (ComponentInfo.AZ(group)) {
                 return GetByCarbonNumber(RonAveragesGroup7, carbonNumber);
             }
-            else if (AH.LE(group)) {
+            else if (ComponentInfo.LE(group)) {
                 return GetByCarbonNumber(RonAveragesGroup8, carbonNumber);
             }
             else {
@@ -695,28 +695,28 @@ namespace A {
             if (string.IsNullOrEmpty(group)) {
                 return GC.I(149800);
             }
-            else if (AH.SZ(group)) {
+            else if (ComponentInfo.SZ(group)) {
                 return GetByCarbonNumber(MonAveragesGroup1, carbonNumber);
             }
-            else if (AH.PZ(group)) {
+            else if (ComponentInfo.PZ(group)) {
                 return GetByCarbonNumber(MonAveragesGroup2, carbonNumber);
             }
-            else if (AH.EE(group)) {
+            else if (ComponentInfo.EE(group)) {
                 return GetByCarbonNumber(MonAveragesGroup3, carbonNumber);
             }
-            else if (AH.VE(group)) {
+            else if (ComponentInfo.VE(group)) {
                 return GetByCarbonNumber(MonAveragesGroup4, carbonNumber);
             }
-            else if (AH.ZE(group)) {
+            else if (ComponentInfo.ZE(group)) {
                 return GetByCarbonNumber(MonAveragesGroup5, carbonNumber);
             }
-            else if (AH.TE(group)) {
+            else if (ComponentInfo.TE(group)) {
                 return GetByCarbonNumber(MonAveragesGroup6, carbonNumber);
             }
-            else if (AH.AZ(group)) {
+            else if (ComponentInfo.AZ(group)) {
                 return GetByCarbonNumber(MonAveragesGroup7, carbonNumber);
             }
-            else if (AH.LE(group)) {
+            else if (ComponentInfo.LE(group)) {
                 return GetByCarbonNumber(MonAveragesGroup8, carbonNumber);
             }
             else {

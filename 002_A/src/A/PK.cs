@@ -403,7 +403,7 @@ namespace A
 				YieldStructure componentSource = new YieldStructure(GC.T(127424) != 0, GC.T(127428) != 0, GC.T(127432) != 0);
 				List<BasicComponentResult> componentResults = componentSource.ComponentResults;
 				// A fourth GC.T flag is passed to CD.BL along with the fresh results.
-				List<AH> components = CD.BL(componentResults, GC.T(127436) != 0);
+				List<ComponentInfo> components = CD.BL(componentResults, GC.T(127436) != 0);
 				// A null or empty result is treated as "no components". The fixed items are kept
 				// and construction ends normally without throwing.
 				if (components == null || components.Count == 0)
@@ -411,7 +411,7 @@ namespace A
 					return;
 				}
 				// ComponentName is copied as given. A null or repeated name becomes its own item.
-				foreach (AH component in components)
+				foreach (ComponentInfo component in components)
 				{
 					this.items.Add(new SK
 					{
@@ -425,14 +425,14 @@ namespace A
 			{
 				// Stored components are used whenever the mode is not LZ or UZ. This path does not
 				// read GC.T.
-				List<AH> storedComponents = CD.LN();
+				List<ComponentInfo> storedComponents = CD.LN();
 				// Null and empty are handled the same way as in the computed branch, and only the
 				// fixed items remain.
 				if (storedComponents == null || storedComponents.Count == 0)
 				{
 					return;
 				}
-				foreach (AH component in storedComponents)
+				foreach (ComponentInfo component in storedComponents)
 				{
 					this.items.Add(new SK
 					{

@@ -8,7 +8,7 @@ namespace A
     /// </summary>
     public static partial class PU
     {
-        public static List<AH> Z(string filepath, VD.WB standardFile, bool loadFlaggedOnly, ref string errormsg, ref bool loadFailed)
+        public static List<ComponentInfo> Z(string filepath, VD.WB standardFile, bool loadFlaggedOnly, ref string errormsg, ref bool loadFailed)
         {
             return loadComponents(filepath, standardFile, loadFlaggedOnly, ref errormsg, ref loadFailed);
         }
@@ -23,17 +23,17 @@ namespace A
             return loadMasterComponentLibrary(ref errors, ref loadFailed);
         }
 
-        public static AH T(string compname, VD.WB userStandard)
+        public static ComponentInfo T(string compname, VD.WB userStandard)
         {
             return loadComponent(compname, userStandard);
         }
 
-        public static int K(string compname, List<AH> components)
+        public static int K(string compname, List<ComponentInfo> components)
         {
             return foundComponentNameIndex(compname, components);
         }
 
-        // Each AH filler (AH.JT, AT, PT, MT, VL, ZL, EL, TL, LL, UT, NT) takes its fallback from
+        // Each ComponentInfo filler (ComponentInfo.JT, AT, PT, MT, VL, ZL, EL, TL, LL, UT, NT) takes its fallback from
         // one of these, by the property it fills.
         public static double N(string compname, List<OU> library) { return getComponentMolecularWeight(compname, library); }
         public static double C(string compname, List<OU> library) { return getComponentRelativeDensity(compname, library); }
@@ -48,16 +48,16 @@ namespace A
         public static string TZ(string compname, List<OU> library) { return getComponentGroup(compname, library); }
 
         /// <summary>
-        /// H and U give the response factor for the two methods (AH.G), the library's D6729 and
+        /// H and U give the response factor for the two methods (ComponentInfo.G), the library's D6729 and
         /// D6730 factors.
         /// </summary>
         public static double H(string compname, List<OU> library) { return getComponentD6729_RRF(compname, library); }
         public static double U(string compname, List<OU> library) { return getComponentD6730_RRF(compname, library); }
 
         /// <summary>
-        /// AH.KZ's lookup: the master library component of that CAS number (loadCASNumber, L in
+        /// ComponentInfo.KZ's lookup: the master library component of that CAS number (loadCASNumber, L in
         /// PU.cs's declaration order after the two loadComponent).
         /// </summary>
-        public static AH L(string query) { return loadCASNumber(query); }
+        public static ComponentInfo L(string query) { return loadCASNumber(query); }
     }
 }

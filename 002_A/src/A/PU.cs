@@ -92,11 +92,11 @@ namespace A
 
         /// <summary>
         /// Returns null on a read failure, after the message has already been shown. Otherwise it
-        /// returns one AH for each data row whose active field matches and whose name is non-empty.
+        /// returns one ComponentInfo for each data row whose active field matches and whose name is non-empty.
         /// Every data row must split into at least 17 fields, or the indexing below throws
         /// IndexOutOfRangeException.
         /// </summary>
-        public static List<AH> loadComponents(string filepath, VD.WB StandardFile, bool loadFlaggedOnly, ref string errormsg, ref bool loadFailed)
+        public static List<ComponentInfo> loadComponents(string filepath, VD.WB StandardFile, bool loadFlaggedOnly, ref string errormsg, ref bool loadFailed)
         {
             var lines = loadStandardLines(filepath, out errormsg, out loadFailed);
 
@@ -117,7 +117,7 @@ namespace A
             // this removal always leaves at least one row.
             lines.RemoveAt(0);
 
-            var Components = new List<AH>();
+            var Components = new List<ComponentInfo>();
 
             var splitDelim = @";";
 
@@ -141,11 +141,11 @@ namespace A
 
                 if (loadFlaggedOnly == true)
                 {
-                    if (AH.BT(name) == true)
+                    if (ComponentInfo.BT(name) == true)
                         continue;
                 }
 
-                var tempComponent = new AH();
+                var tempComponent = new ComponentInfo();
 
                 tempComponent.ComponentName = name;
                 // TryParse uses the current culture, so a file written with a different decimal
@@ -160,10 +160,10 @@ namespace A
 
                 tempComponent.Group = split[(int)PU.XU.Y];
                 // Components whose group has no reference entry get ReferenceRI -1.
-                var HasRefRI = AH.hasReferenceDB(tempComponent.Group);
+                var HasRefRI = ComponentInfo.hasReferenceDB(tempComponent.Group);
 
                 if (HasRefRI == true)
-                    tempComponent.ReferenceRI = AH.getReferenceDBValue(tempComponent.Group);
+                    tempComponent.ReferenceRI = ComponentInfo.getReferenceDBValue(tempComponent.Group);
                 else
                     tempComponent.ReferenceRI = -1;
 
@@ -270,7 +270,7 @@ namespace A
         /// This one-argument overload always returns null. The optional parameter on the next
         /// overload does not make that overload take these calls.
         /// </summary>
-        public static AH loadComponent(string compname)
+        public static ComponentInfo loadComponent(string compname)
         {
             return null;
         }
@@ -279,7 +279,7 @@ namespace A
         /// Reloads and reparses the whole library file on every call. The name match ignores case
         /// and returns the first hit. Any load failure, or no match, yields null.
         /// </summary>
-        public static AH loadComponent(string compname, VD.WB userStandard = VD.WB.Null)
+        public static ComponentInfo loadComponent(string compname, VD.WB userStandard = VD.WB.Null)
         {
             var CompName = compname;
             var errormsg = string.Empty;
@@ -311,7 +311,7 @@ namespace A
         /// Only the stored CAS value is trimmed. The argument is compared as given, so leading or
         /// trailing spaces in casNumber prevent a match.
         /// </summary>
-        public static AH loadCASNumber(string casNumber)
+        public static ComponentInfo loadCASNumber(string casNumber)
         {
             var CASNum = casNumber;
             var errormsg = string.Empty;
@@ -516,7 +516,7 @@ namespace A
 
                 // Dictionary.Add throws ArgumentException if two active rows share a CAS number.
                 // Rows failing isCASNumber are left out, so some components have no entry.
-                if (AH.isCASNumber(tempName2) == true)
+                if (ComponentInfo.isCASNumber(tempName2) == true)
                     Components.Add(tempName2, tempName1);
             }
 
@@ -533,7 +533,7 @@ namespace A
         {
             var CompName = componentName;
 
-            var Components = new List<AH>();
+            var Components = new List<ComponentInfo>();
 
             var errormsg = string.Empty;
 
@@ -587,7 +587,7 @@ namespace A
         /// <summary>
         /// Same rules as the OU overload, applied to loaded components.
         /// </summary>
-        public static int foundComponentNameIndex(string compname, List<AH> Components)
+        public static int foundComponentNameIndex(string compname, List<ComponentInfo> Components)
         {
             var CompName = compname;
 
@@ -646,7 +646,7 @@ namespace A
                     tempName1 = split[(int)PU.XU.E];
                     tempName2 = split[(int)XU.Q];
 
-                    if (AH.isCASNumber(tempName2) == true)
+                    if (ComponentInfo.isCASNumber(tempName2) == true)
                         casnum = tempName2;
                 }
             }
@@ -654,7 +654,7 @@ namespace A
             if (string.IsNullOrEmpty(casnum))
                 return defaultType;
 
-            var Standard = AH.getUserStandardType(casnum);
+            var Standard = ComponentInfo.getUserStandardType(casnum);
             loadFailed = false;
 
             return Standard;

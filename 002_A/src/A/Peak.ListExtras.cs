@@ -128,13 +128,13 @@ namespace A
         }
 
         /// <summary>
-        /// The last peak of the list whose group has a fixed reference index (AH.AZ): EZ's
+        /// The last peak of the list whose group has a fixed reference index (ComponentInfo.AZ): EZ's
         /// backward scan over the given list; null when there is none.
         /// </summary>
         public static Peak M(List<Peak> _list)
         {
             for (int i = _list.Count - 1; i >= 0; i--)
-                if (_list[i].Group != null && AH.AZ(_list[i].Group))
+                if (_list[i].Group != null && ComponentInfo.AZ(_list[i].Group))
                     return _list[i];
             return null;
         }

@@ -62,11 +62,11 @@ namespace A
 
         public bool RejectPeak { get; set; }
 
-        public AH component { get; set; }
+        public ComponentInfo component { get; set; }
 
         public bool IsUserAssignedAndDisregarded { get; set; }
 
-        public AH DisregardedComponent { get; set; }
+        public ComponentInfo DisregardedComponent { get; set; }
 
         /// <summary>
         /// Builds the reference peak table for the given type. It starts from thirty fixed
@@ -649,7 +649,7 @@ namespace A
 
         /// <summary>
         /// Scans the current peak list from the end and returns the last peak whose group passes
-        /// AH.AZ, skipping peaks with no group and peaks whose upper-cased group equals the
+        /// ComponentInfo.AZ, skipping peaks with no group and peaks whose upper-cased group equals the
         /// excluded value. The loop stops before the index given by the configured lower bound, so
         /// entries at or below it are never examined.
         /// </summary>
@@ -674,7 +674,7 @@ namespace A
                 {
                     continue;
                 }
-                if (AH.AZ(nu.F[i].Group))
+                if (ComponentInfo.AZ(nu.F[i].Group))
                 {
                     return nu.F[i];
                 }
@@ -700,7 +700,7 @@ namespace A
             {
                 if (qu.F[i].Group != null)
                 {
-                    if (AH.AZ(qu.F[i].Group))
+                    if (ComponentInfo.AZ(qu.F[i].Group))
                     {
                         return qu.F[i];
                     }
@@ -796,7 +796,7 @@ namespace A
 
         /// <summary>
         /// Returns every peak whose name occurs more often than the configured threshold.
-        /// Placeholder names and groups that AH.LE accepts are ignored. Returns null when there is
+        /// Placeholder names and groups that ComponentInfo.LE accepts are ignored. Returns null when there is
         /// no source, when the source is smaller than the configured minimum, or when no duplicates
         /// are found.
         /// </summary>
@@ -834,7 +834,7 @@ namespace A
                     {
                         if (uu.Name.ToUpper() != WC.E(2914))
                         {
-                            if (!AH.LE(uu.Group))
+                            if (!ComponentInfo.LE(uu.Group))
                             {
                                 int num = 0;
                                 foreach (Peak uu2 in list)
@@ -1266,7 +1266,7 @@ namespace A
                                 {
                                     if (_RetTime >= _list[i - 1].RetentionTime)
                                     {
-                                        int count = AH.UZ(_list[i - 1].Group);
+                                        int count = ComponentInfo.UZ(_list[i - 1].Group);
                                         return count + GC.T(141332);
                                     }
                                 }
@@ -2523,8 +2523,8 @@ namespace A
             string result;
             if (flag5)
             {
-                string text = AH.HT(list[GC.T(142924)].Group);
-                result = AH.IT(text);
+                string text = ComponentInfo.HT(list[GC.T(142924)].Group);
+                result = ComponentInfo.IT(text);
             }
             else
             {
@@ -2540,7 +2540,7 @@ namespace A
                     uu = uu2;
                 }
                 string group = uu.Group;
-                result = AH.IT(group);
+                result = ComponentInfo.IT(group);
             }
             return result;
         }
@@ -2551,7 +2551,7 @@ namespace A
         }
 
         /// <summary>
-        /// Clears the identification of every peak whose group passes AH.AZ and that is not
+        /// Clears the identification of every peak whose group passes ComponentInfo.AZ and that is not
         /// user-assigned. The name becomes the placeholder and the group null, and KL then
         /// reassigns the peak from its retention time.
         /// </summary>
@@ -2564,7 +2564,7 @@ namespace A
                     double num = CD.MH();
                     foreach (Peak uu in _list)
                     {
-                        if (AH.AZ(uu.Group))
+                        if (ComponentInfo.AZ(uu.Group))
                         {
                             bool isUserAssigned = uu.IsUserAssigned;
                             if (!isUserAssigned)
@@ -2623,7 +2623,7 @@ namespace A
                                 _pliResults[num].Name = uu.Name;
                                 _pliResults[num].Group = uu.Group;
                                 VD.WB wb = ID.UE((VD.TI)GC.T(143136));
-                                AH component = PU.T(uu.Name, wb);
+                                ComponentInfo component = PU.T(uu.Name, wb);
                                 _pliResults[num].component = component;
                             }
                         }
@@ -2712,7 +2712,7 @@ namespace A
                     double num = CD.MH();
                     foreach (Peak uu in _d)
                     {
-                        if (AH.AZ(uu.Group))
+                        if (ComponentInfo.AZ(uu.Group))
                         {
                             if (!(uu.IsUserAssigned && uu.Area > num))
                             {
@@ -2765,7 +2765,7 @@ namespace A
                     _list[index].Name = libItem.Name;
                     _list[index].Group = libItem.Group;
                     _list[index].RI = libItem.RI;
-                    _list[index].component = AH.BZ(libItem.Name, _list[index].RetentionTime);
+                    _list[index].component = ComponentInfo.BZ(libItem.Name, _list[index].RetentionTime);
                 }
             }
         }
@@ -2775,7 +2775,7 @@ namespace A
         /// YL, peaks at or below the RI floor go to KL, and the rest are looked up by RI.
         /// Duplicates are resolved by LL at the end.
         /// </summary>
-        public static void CT(List<Peak> _list, List<AH> _comps)
+        public static void CT(List<Peak> _list, List<ComponentInfo> _comps)
         {
             if (_list == null)
             {
@@ -2818,14 +2818,14 @@ namespace A
                 else
                 {
                     double ri = uu.RI;
-                    AH ah = AH.VZ(ri, _comps, GC.T(143244) != 0, GC.T(143248) != 0, GC.T(143252) != 0);
+                    ComponentInfo ah = ComponentInfo.VZ(ri, _comps, GC.T(143244) != 0, GC.T(143248) != 0, GC.T(143252) != 0);
                     if (ah == null)
                     {
                         Peak.KL(ref _Current, GC.T(143256) != 0);
                     }
                     else
                     {
-                        if (AH.AZ(ah.Group))
+                        if (ComponentInfo.AZ(ah.Group))
                         {
                             continue;
                         }
@@ -2889,21 +2889,21 @@ namespace A
                 peakItem.Component.Group = current.component.Group;
                 peakItem.Component.Response_Factor = current.component.ResponseFactor;
                 peakItem.Component.Retention_Index = current.component.AverageRI;
-                peakItem.Component.Molecular_Weight = AH.JT(current.Name, library, current.component.MolecularWeight);
-                peakItem.Component.Relative_Density = AH.AT(current.Name, library, current.component.RelativeDensity);
-                peakItem.Component.Boil_Point_C = AH.PT(current.Name, library, current.component.BP_C);
+                peakItem.Component.Molecular_Weight = ComponentInfo.JT(current.Name, library, current.component.MolecularWeight);
+                peakItem.Component.Relative_Density = ComponentInfo.AT(current.Name, library, current.component.RelativeDensity);
+                peakItem.Component.Boil_Point_C = ComponentInfo.PT(current.Name, library, current.component.BP_C);
                 // Fahrenheit is derived with the Celsius value just computed, so this line must
                 // stay after the Celsius line.
-                peakItem.Component.Boil_Point_F = AH.MT(current.Name, library, current.component.BP_F, peakItem.Component.Boil_Point_C);
-                peakItem.Component.RON = AH.VL(current.Name, library, current.component.RON);
-                peakItem.Component.MON = AH.ZL(current.Name, library, current.component.MON);
-                peakItem.Component.RVP = AH.EL(current.Name, library, current.component.RVP);
-                peakItem.Component.VP_443 = AH.TL(current.Name, library, current.component.VaporPressure);
-                peakItem.Component.DBE = AH.JZ(current.Name, library, current.component.DBE, current.Group);
+                peakItem.Component.Boil_Point_F = ComponentInfo.MT(current.Name, library, current.component.BP_F, peakItem.Component.Boil_Point_C);
+                peakItem.Component.RON = ComponentInfo.VL(current.Name, library, current.component.RON);
+                peakItem.Component.MON = ComponentInfo.ZL(current.Name, library, current.component.MON);
+                peakItem.Component.RVP = ComponentInfo.EL(current.Name, library, current.component.RVP);
+                peakItem.Component.VP_443 = ComponentInfo.TL(current.Name, library, current.component.VaporPressure);
+                peakItem.Component.DBE = ComponentInfo.JZ(current.Name, library, current.component.DBE, current.Group);
                 // PMI depends on the vapour pressure and DBE values computed just above, so the
                 // order of these lines matters.
-                peakItem.Component.PMI = AH.LL(current.Name, library, current.component.PMI_Factor, peakItem.Component.VP_443, peakItem.Component.DBE);
-                peakItem.Component.CASNUM = AH.UT(current.Name, library, current.component.CASNumber);
+                peakItem.Component.PMI = ComponentInfo.LL(current.Name, library, current.component.PMI_Factor, peakItem.Component.VP_443, peakItem.Component.DBE);
+                peakItem.Component.CASNUM = ComponentInfo.UT(current.Name, library, current.component.CASNumber);
                 dhaObject.Peaks.Add(peakItem, null, null);
             }
         }
@@ -2949,7 +2949,7 @@ namespace A
         }
 
         /// <summary>
-        /// Resolves duplicates against the NZ.KE time limit. Peaks whose group passes AH.LE and
+        /// Resolves duplicates against the NZ.KE time limit. Peaks whose group passes ComponentInfo.LE and
         /// that lie before the limit are reset, and for any other name that occurs more than once
         /// GT keeps only one peak.
         /// </summary>
@@ -2987,7 +2987,7 @@ namespace A
         /// </summary>
         public static void GT(List<Peak> _list, int[] _indexes, string _compName)
         {
-            AH ah = AH.BZ(_compName);
+            ComponentInfo ah = ComponentInfo.BZ(_compName);
             double referenceRI = ah.ReferenceRI;
             bool checkReference = GC.T(143336) != 0;
             if (checkReference)
@@ -3087,11 +3087,11 @@ namespace A
             return maxArea;
         }
 
-        public static void ST(List<Peak> _list, List<AH> _comps)
+        public static void ST(List<Peak> _list, List<ComponentInfo> _comps)
         {
         }
 
-        public static void PT(List<Peak> _list, List<AH> _comps)
+        public static void PT(List<Peak> _list, List<ComponentInfo> _comps)
         {
         }
 
@@ -3101,7 +3101,7 @@ namespace A
         /// once their group is no longer disregarded. All other peaks follow the same time and RI
         /// rules as CT.
         /// </summary>
-        public static void MT(List<Peak> _list, List<AH> _comps, bool _DisregardReport = false)
+        public static void MT(List<Peak> _list, List<ComponentInfo> _comps, bool _DisregardReport = false)
         {
             if (_list != null)
             {
@@ -3138,13 +3138,13 @@ namespace A
                                 {
                                     // The disregarded component is saved before the peak falls
                                     // through to re-identification, so HL can restore it later.
-                                    if (AH.YE(_Current.Group, isRPRDisregarded, isDWDisregarded, isPropaneDisregarded))
+                                    if (ComponentInfo.YE(_Current.Group, isRPRDisregarded, isDWDisregarded, isPropaneDisregarded))
                                     {
                                         _Current.IsUserAssignedAndDisregarded = GC.T(143544) != 0;
-                                        AH disregardedComponent = AH.S(_Current.component);
+                                        ComponentInfo disregardedComponent = ComponentInfo.S(_Current.component);
                                         _Current.DisregardedComponent = disregardedComponent;
                                     }
-                                    if (!AH.YE(_Current.Group, isRPRDisregarded, isDWDisregarded, isPropaneDisregarded))
+                                    if (!ComponentInfo.YE(_Current.Group, isRPRDisregarded, isDWDisregarded, isPropaneDisregarded))
                                     {
                                         continue;
                                     }
@@ -3155,7 +3155,7 @@ namespace A
                                     // Only peaks that reached this point with the flag already set
                                     // are candidates for restoring. DisregardedComponent must be
                                     // non-null whenever the flag is true.
-                                    if (!AH.YE(_Current.DisregardedComponent.Group, isRPRDisregarded, isDWDisregarded, isPropaneDisregarded))
+                                    if (!ComponentInfo.YE(_Current.DisregardedComponent.Group, isRPRDisregarded, isDWDisregarded, isPropaneDisregarded))
                                     {
                                         Peak.HL(ref _Current);
                                         _Current.IsUserAssignedAndDisregarded = GC.T(143556) != 0;
@@ -3178,14 +3178,14 @@ namespace A
                                     else
                                     {
                                         double ri = uu.RI;
-                                        AH ah = AH.P(ri, _comps, isRPRDisregarded, isDWDisregarded, isPropaneDisregarded);
+                                        ComponentInfo ah = ComponentInfo.P(ri, _comps, isRPRDisregarded, isDWDisregarded, isPropaneDisregarded);
                                         if (ah == null)
                                         {
                                             Peak.KL(ref _Current, GC.T(143588) != 0);
                                         }
                                         else
                                         {
-                                            if (!AH.AZ(ah.Group))
+                                            if (!ComponentInfo.AZ(ah.Group))
                                             {
                                                 if (Peak.TE(_list, ah.ComponentName))
                                                 {
@@ -3211,7 +3211,7 @@ namespace A
         /// Re-identifies only the peaks whose RI lies in [RI1, RI2]. Both bounds must lie inside
         /// their configured ranges and RI1 must not exceed RI2, otherwise nothing happens.
         /// </summary>
-        public static void VL(List<Peak> _list, List<AH> _libResults, double RI1, double RI2, bool _disregardReported)
+        public static void VL(List<Peak> _list, List<ComponentInfo> _libResults, double RI1, double RI2, bool _disregardReported)
         {
             if (_list != null)
             {
@@ -3257,10 +3257,10 @@ namespace A
                                                 else
                                                 {
                                                     double ri = uu.RI;
-                                                    AH ah = AH.P(ri, _libResults, GC.T(143684) != 0, GC.T(143688) != 0, GC.T(143692) != 0);
+                                                    ComponentInfo ah = ComponentInfo.P(ri, _libResults, GC.T(143684) != 0, GC.T(143688) != 0, GC.T(143692) != 0);
                                                     if (ah != null)
                                                     {
-                                                        if (!AH.AZ(ah.Group))
+                                                        if (!ComponentInfo.AZ(ah.Group))
                                                         {
                                                             // Unlike MT, a lookup that finds nothing leaves the
                                                             // peak unchanged rather than resetting it.
@@ -3285,7 +3285,7 @@ namespace A
         }
 
         /// <summary>
-        /// Computes the RI of each peak. Peaks with a group that passes AH.AZ take that group's
+        /// Computes the RI of each peak. Peaks with a group that passes ComponentInfo.AZ take that group's
         /// fixed RI. All others are interpolated with YE between the two bracketing entries of
         /// _libResults, and when no bracket exists they keep the reset value.
         /// </summary>
@@ -3295,9 +3295,9 @@ namespace A
             {
                 if (uu.Group != null)
                 {
-                    if (AH.AZ(uu.Group))
+                    if (ComponentInfo.AZ(uu.Group))
                     {
-                        uu.RI = AH.OT(uu.Group);
+                        uu.RI = ComponentInfo.OT(uu.Group);
                         continue;
                     }
                 }
@@ -3317,7 +3317,7 @@ namespace A
         }
 
         /// <summary>
-        /// Resets duplicates. Before the type's time limit, peaks whose group passes AH.LE are
+        /// Resets duplicates. Before the type's time limit, peaks whose group passes ComponentInfo.LE are
         /// reset. For every other name seen more than once, only the peak with the largest area
         /// keeps it.
         /// </summary>
@@ -3407,7 +3407,7 @@ namespace A
             _item.RetentionTime = _peak.Time;
             _item.Width = _peak.Width;
             _item.Window = _peak.Window;
-            _item.component = new AH();
+            _item.component = new ComponentInfo();
             _item.component.ComponentName = WC.E(7893);
             _item.component.Group = WC.E(7893);
             _item.component.AverageRI = GC.I(143884);
@@ -3433,7 +3433,7 @@ namespace A
         /// </summary>
         public static void RL(ref Peak _item, MELNETEC.PeakItem _peak, List<PU.OU> _library, VD.WB _wb)
         {
-            _item.component = new AH();
+            _item.component = new ComponentInfo();
             _item.Name = _peak.Name;
             _item.component.ComponentName = _peak.Component.Name;
             // A mismatch between the peak name and the component name is logged but not corrected,
@@ -3450,11 +3450,11 @@ namespace A
             {
                 if ((int)_wb == GC.T(144004))
                 {
-                    _item.component.ResponseFactor = AH.BL(_item.Name, _library);
+                    _item.component.ResponseFactor = ComponentInfo.BL(_item.Name, _library);
                 }
                 if ((int)_wb == GC.T(144008))
                 {
-                    _item.component.ResponseFactor = AH.IL(_item.Name, _library);
+                    _item.component.ResponseFactor = ComponentInfo.IL(_item.Name, _library);
                 }
                 if ((int)_wb == GC.T(144012))
                 {
@@ -3470,7 +3470,7 @@ namespace A
             if (_peak.Component.Group == null)
             {
                 Console.WriteLine(WC.E(165577) + _peak.Name);
-                string group = AH.NT(_item.Name, _library);
+                string group = ComponentInfo.NT(_item.Name, _library);
                 _item.Group = group;
                 _item.component.Group = group;
             }
@@ -3485,17 +3485,17 @@ namespace A
             _item.Window = _peak.Window;
             _item.component.AverageRI = _peak.Component.Retention_Index;
             _item.component.ReferenceRI = GC.I(144024);
-            _item.component.MolecularWeight = AH.JT(_item.Name, _library, _peak.Component.Molecular_Weight);
-            _item.component.RelativeDensity = AH.AT(_item.Name, _library, _peak.Component.Relative_Density);
-            _item.component.BP_C = AH.PT(_item.Name, _library, _peak.Component.Boil_Point_C);
-            _item.component.BP_F = AH.MT(_item.Name, _library, _peak.Component.Boil_Point_F, _item.component.BP_C);
-            _item.component.RON = AH.VL(_item.Name, _library, _peak.Component.RON);
-            _item.component.MON = AH.ZL(_item.Name, _library, _peak.Component.MON);
-            _item.component.RVP = AH.EL(_item.Name, _library, _peak.Component.RVP);
-            _item.component.VaporPressure = AH.TL(_item.Name, _library, _peak.Component.VP_443);
-            _item.component.DBE = AH.JZ(_item.Name, _library, _peak.Component.DBE, _item.Group);
-            _item.component.PMI_Factor = AH.LL(_item.Name, _library, _peak.Component.PMI, _item.component.VaporPressure, _item.component.DBE);
-            _item.component.CASNumber = AH.UT(_item.Name, _library, _peak.Component.CASNUM);
+            _item.component.MolecularWeight = ComponentInfo.JT(_item.Name, _library, _peak.Component.Molecular_Weight);
+            _item.component.RelativeDensity = ComponentInfo.AT(_item.Name, _library, _peak.Component.Relative_Density);
+            _item.component.BP_C = ComponentInfo.PT(_item.Name, _library, _peak.Component.Boil_Point_C);
+            _item.component.BP_F = ComponentInfo.MT(_item.Name, _library, _peak.Component.Boil_Point_F, _item.component.BP_C);
+            _item.component.RON = ComponentInfo.VL(_item.Name, _library, _peak.Component.RON);
+            _item.component.MON = ComponentInfo.ZL(_item.Name, _library, _peak.Component.MON);
+            _item.component.RVP = ComponentInfo.EL(_item.Name, _library, _peak.Component.RVP);
+            _item.component.VaporPressure = ComponentInfo.TL(_item.Name, _library, _peak.Component.VP_443);
+            _item.component.DBE = ComponentInfo.JZ(_item.Name, _library, _peak.Component.DBE, _item.Group);
+            _item.component.PMI_Factor = ComponentInfo.LL(_item.Name, _library, _peak.Component.PMI, _item.component.VaporPressure, _item.component.DBE);
+            _item.component.CASNumber = ComponentInfo.UT(_item.Name, _library, _peak.Component.CASNUM);
         }
 
         public static void DL(ref Peak _item, MELNETEC.PeakItem _peak, VD.WB _wb, List<PU.OU> _library)
@@ -3503,14 +3503,14 @@ namespace A
         }
 
         /// <summary>
-        /// Reassigns the peak to whatever AH.RZ returns for its retention time and copies every
+        /// Reassigns the peak to whatever ComponentInfo.RZ returns for its retention time and copies every
         /// component property across. _item.component must already exist, because it is updated in
         /// place rather than replaced.
         /// </summary>
         public static void KL(ref Peak _item, bool _isUserAssigned)
         {
             _item.IsUserAssigned = _isUserAssigned;
-            AH ah = AH.RZ(_item.RetentionTime);
+            ComponentInfo ah = ComponentInfo.RZ(_item.RetentionTime);
             _item.Name = ah.ComponentName;
             _item.Group = ah.Group;
             _item.component.ComponentName = ah.ComponentName;
@@ -3532,13 +3532,13 @@ namespace A
         }
 
         /// <summary>
-        /// Like KL, but the identity always comes from AH.FZ and the user-assigned flag is set from
+        /// Like KL, but the identity always comes from ComponentInfo.FZ and the user-assigned flag is set from
         /// configuration. _CT is not used.
         /// </summary>
         public static void YL(ref Peak _item, VD.TI _CT)
         {
             _item.IsUserAssigned = GC.T(144032) != 0;
-            AH ah = AH.FZ();
+            ComponentInfo ah = ComponentInfo.FZ();
             _item.Name = ah.ComponentName;
             _item.Group = ah.Group;
             _item.component.ComponentName = ah.ComponentName;
@@ -3561,7 +3561,7 @@ namespace A
 
         /// <summary>
         /// Sets the name, group and flag, then replaces the component. The group-aware lookup is
-        /// used when _useGroup is set. A group that passes AH.AZ also overrides RI with that
+        /// used when _useGroup is set. A group that passes ComponentInfo.AZ also overrides RI with that
         /// group's fixed value when it is a number.
         /// </summary>
         public static void FL(ref Peak _item, string _compName, string _group, bool _isUserAssigned, bool _useGroup)
@@ -3571,15 +3571,15 @@ namespace A
             _item.IsUserAssigned = _isUserAssigned;
             if (!_useGroup)
             {
-                _item.component = AH.BZ(_compName, _item.RetentionTime);
+                _item.component = ComponentInfo.BZ(_compName, _item.RetentionTime);
             }
             if (_useGroup)
             {
-                _item.component = AH.IZ(_compName, _group, _item.RetentionTime);
+                _item.component = ComponentInfo.IZ(_compName, _group, _item.RetentionTime);
             }
-            if (AH.AZ(_group))
+            if (ComponentInfo.AZ(_group))
             {
-                double ri = AH.OT(_group);
+                double ri = ComponentInfo.OT(_group);
                 if (!double.IsNaN(ri))
                 {
                     _item.RI = ri;
@@ -3593,7 +3593,7 @@ namespace A
         /// </summary>
         public static void HL(ref Peak _item)
         {
-            AH ah = AH.S(_item.DisregardedComponent);
+            ComponentInfo ah = ComponentInfo.S(_item.DisregardedComponent);
             _item.Name = ah.ComponentName;
             _item.Group = _item.DisregardedComponent.Group;
             _item.component = ah;

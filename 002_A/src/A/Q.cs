@@ -363,13 +363,13 @@ namespace A
             {
                 case VD.EI.V:
                     List<BasicComponentResult> paraffins;
-                    // Each case picks components whose Group passes one AH test and then sends the
+                    // Each case picks components whose Group passes one ComponentInfo test and then sends the
                     // list to IZ for mass, RZ for volume or DZ for mole. The three basis checks in
                     // each case use different GC.T keys, so their values must stay in step with
                     // VD.LI.
                     paraffins = S.ComponentResults.Where(delegate(BasicComponentResult component)
                     {
-                        return AH.AZ(component.Group);
+                        return ComponentInfo.AZ(component.Group);
                     }).ToList();
                     if ((int)basis == GC.T(2232))
                     {
@@ -393,7 +393,7 @@ namespace A
                     List<BasicComponentResult> isoParaffins;
                     isoParaffins = S.ComponentResults.Where(delegate(BasicComponentResult component)
                     {
-                        return AH.SZ(component.Group);
+                        return ComponentInfo.SZ(component.Group);
                     }).ToList();
                     if ((int)basis == GC.T(2252))
                     {
@@ -415,7 +415,7 @@ namespace A
                     List<BasicComponentResult> aromatics;
                     aromatics = S.ComponentResults.Where(delegate(BasicComponentResult component)
                     {
-                        return AH.PZ(component.Group);
+                        return ComponentInfo.PZ(component.Group);
                     }).ToList();
                     if ((int)basis == GC.T(2272))
                     {
@@ -437,7 +437,7 @@ namespace A
                     List<BasicComponentResult> olefins;
                     olefins = S.ComponentResults.Where(delegate(BasicComponentResult component)
                     {
-                        return AH.EE(component.Group);
+                        return ComponentInfo.EE(component.Group);
                     }).ToList();
                     if ((int)basis == GC.T(2292))
                     {
@@ -459,7 +459,7 @@ namespace A
                     List<BasicComponentResult> oxygenates;
                     oxygenates = S.ComponentResults.Where(delegate(BasicComponentResult component)
                     {
-                        return AH.VE(component.Group);
+                        return ComponentInfo.VE(component.Group);
                     }).ToList();
                     if ((int)basis == GC.T(2312))
                     {
@@ -481,7 +481,7 @@ namespace A
                     List<BasicComponentResult> naphthenes;
                     naphthenes = S.ComponentResults.Where(delegate(BasicComponentResult component)
                     {
-                        return AH.ZE(component.Group);
+                        return ComponentInfo.ZE(component.Group);
                     }).ToList();
                     if ((int)basis == GC.T(2332))
                     {
@@ -503,7 +503,7 @@ namespace A
                     List<BasicComponentResult> otherComponents;
                     otherComponents = S.ComponentResults.Where(delegate(BasicComponentResult component)
                     {
-                        return AH.TE(component.Group);
+                        return ComponentInfo.TE(component.Group);
                     }).ToList();
                     if ((int)basis == GC.T(2352))
                     {
@@ -525,7 +525,7 @@ namespace A
                     List<BasicComponentResult> remainingComponents;
                     remainingComponents = S.ComponentResults.Where(delegate(BasicComponentResult component)
                     {
-                        return AH.LE(component.Group);
+                        return ComponentInfo.LE(component.Group);
                     }).ToList();
                     if ((int)basis == GC.T(2372))
                     {

@@ -43,14 +43,14 @@ namespace A
         /// Recalculates the results before UE.B rebuilds the chromatogram from them (CD.PT): the
         /// sample's component percentages are worked out again (TC.V), the component results are
         /// the yield structure of its accepted peaks, and the normal paraffins those of the groups
-        /// with a fixed reference index (AH.AZ), which CD.PT hands to the view through UE.SK.
+        /// with a fixed reference index (ComponentInfo.AZ), which CD.PT hands to the view through UE.SK.
         /// </summary>
         public static void G()
         {
             TC.V();
             SampleName = new NU().get_SampleName();
             ComponentResults = new YieldStructure(true, false, false).ComponentResults;
-            NormalParaffins = ComponentResults == null ? null : ComponentResults.FindAll(result => AH.AZ(result.Group));
+            NormalParaffins = ComponentResults == null ? null : ComponentResults.FindAll(result => ComponentInfo.AZ(result.Group));
         }
 
         /// <summary>

@@ -113,13 +113,13 @@ namespace A
 				if (peak.Name.ToUpper().Contains(Resources.Solvent) == true) continue;
 
 				double area = peak.Area;
-				double responseFactor = AH.XT(peak.component);
+				double responseFactor = ComponentInfo.XT(peak.component);
 
 				// For example, area 2000, response factor 0.5, composition molecular weight 100,
 				// system density 0.8 and concentration 2 give 2000 * 0.5 / 80 * 2 = 25.
 				peak.MassPercentNonNormalized = (area * responseFactor / (compositionMolecularWeight * systemDensity)) * calibrationConcentration;
 
-				double relativeDensity = AH.WT(peak.component);
+				double relativeDensity = ComponentInfo.WT(peak.component);
 
 				// The pair of tests also covers NaN: a missing or non-positive density gives a
 				// volume percent of 0, never a division by it. For example, mass 25 with density
@@ -130,7 +130,7 @@ namespace A
 				if ((relativeDensity > 0) == false)
 					peak.VolumePercentNonNormalized = 0;
 
-				double molecularWeight = AH.GT(peak.component);
+				double molecularWeight = ComponentInfo.GT(peak.component);
 				if (molecularWeight > 0)
 					peak.MolePercentNonNormalized = (peak.MassPercentNonNormalized / molecularWeight) * 100; //把质量百分比转为摩尔百分比
 
@@ -421,56 +421,56 @@ namespace A
 			switch (group)
 			{
 				case VD.EI.V:
-					var vResults = yieldData.ComponentResults.Where(result => AH.AZ(result.Group)).ToList();
+					var vResults = yieldData.ComponentResults.Where(result => ComponentInfo.AZ(result.Group)).ToList();
 					if (kind == VD.LI.V) return Q(vResults, decimals);
 					if (kind == VD.LI.Z) return O(vResults, decimals);
 					if (kind == VD.LI.E) return X(vResults, decimals);
 					return 0;
 
 				case VD.EI.Z:
-					var zResults = yieldData.ComponentResults.Where(result => AH.SZ(result.Group)).ToList();
+					var zResults = yieldData.ComponentResults.Where(result => ComponentInfo.SZ(result.Group)).ToList();
 					if (kind == VD.LI.V) return Q(zResults, decimals);
 					if (kind == VD.LI.Z) return O(zResults, decimals);
 					if (kind == VD.LI.E) return X(zResults, decimals);
 					return 0;
 
 				case VD.EI.E:
-					var eResults = yieldData.ComponentResults.Where(result => AH.PZ(result.Group)).ToList();
+					var eResults = yieldData.ComponentResults.Where(result => ComponentInfo.PZ(result.Group)).ToList();
 					if (kind == VD.LI.V) return Q(eResults, decimals);
 					if (kind == VD.LI.Z) return O(eResults, decimals);
 					if (kind == VD.LI.E) return X(eResults, decimals);
 					return 0;
 
 				case VD.EI.B:
-					var bResults = yieldData.ComponentResults.Where(result => AH.EE(result.Group)).ToList();
+					var bResults = yieldData.ComponentResults.Where(result => ComponentInfo.EE(result.Group)).ToList();
 					if (kind == VD.LI.V) return Q(bResults, decimals);
 					if (kind == VD.LI.Z) return O(bResults, decimals);
 					if (kind == VD.LI.E) return X(bResults, decimals);
 					return 0;
 
 				case VD.EI.T:
-					var tResults = yieldData.ComponentResults.Where(result => AH.VE(result.Group)).ToList();
+					var tResults = yieldData.ComponentResults.Where(result => ComponentInfo.VE(result.Group)).ToList();
 					if (kind == VD.LI.V) return Q(tResults, decimals);
 					if (kind == VD.LI.Z) return O(tResults, decimals);
 					if (kind == VD.LI.E) return X(tResults, decimals);
 					return 0;
 
 				case VD.EI.L:
-					var lResults = yieldData.ComponentResults.Where(result => AH.ZE(result.Group)).ToList();
+					var lResults = yieldData.ComponentResults.Where(result => ComponentInfo.ZE(result.Group)).ToList();
 					if (kind == VD.LI.V) return Q(lResults, decimals);
 					if (kind == VD.LI.Z) return O(lResults, decimals);
 					if (kind == VD.LI.E) return X(lResults, decimals);
 					return 0;
 
 				case VD.EI.I:
-					var iResults = yieldData.ComponentResults.Where(result => AH.TE(result.Group)).ToList();
+					var iResults = yieldData.ComponentResults.Where(result => ComponentInfo.TE(result.Group)).ToList();
 					if (kind == VD.LI.V) return Q(iResults, decimals);
 					if (kind == VD.LI.Z) return O(iResults, decimals);
 					if (kind == VD.LI.E) return X(iResults, decimals);
 					return 0;
 
 				case VD.EI.R:
-					var rResults = yieldData.ComponentResults.Where(result => AH.LE(result.Group)).ToList();
+					var rResults = yieldData.ComponentResults.Where(result => ComponentInfo.LE(result.Group)).ToList();
 					if (kind == VD.LI.V) return Q(rResults, decimals);
 					if (kind == VD.LI.Z) return O(rResults, decimals);
 					if (kind == VD.LI.E) return X(rResults, decimals);
@@ -553,7 +553,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Like C, but it keeps only the results whose AH.UZ value equals number. A number of zero
+		/// Like C, but it keeps only the results whose ComponentInfo.UZ value equals number. A number of zero
 		/// or less returns 0.
 		/// </summary>
 		public static double G(int number, VD.EI group, VD.LI kind)
@@ -572,56 +572,56 @@ namespace A
 			switch (group)
 			{
 				case VD.EI.V:
-					var vResults = yieldData.ComponentResults.Where(result => (AH.AZ(result.Group) == true) && (AH.UZ(result.Group) == number)).ToList();
+					var vResults = yieldData.ComponentResults.Where(result => (ComponentInfo.AZ(result.Group) == true) && (ComponentInfo.UZ(result.Group) == number)).ToList();
 					if (kind == VD.LI.V) return Q(vResults, decimals);
 					if (kind == VD.LI.Z) return O(vResults, decimals);
 					if (kind == VD.LI.E) return X(vResults, decimals);
 					return 0;
 
 				case VD.EI.Z:
-					var zResults = yieldData.ComponentResults.Where(result => (AH.SZ(result.Group) == true) && (AH.UZ(result.Group) == number)).ToList();
+					var zResults = yieldData.ComponentResults.Where(result => (ComponentInfo.SZ(result.Group) == true) && (ComponentInfo.UZ(result.Group) == number)).ToList();
 					if (kind == VD.LI.V) return Q(zResults, decimals);
 					if (kind == VD.LI.Z) return O(zResults, decimals);
 					if (kind == VD.LI.E) return X(zResults, decimals);
 					return 0;
 
 				case VD.EI.E:
-					var eResults = yieldData.ComponentResults.Where(result => (AH.PZ(result.Group) == true) && (AH.UZ(result.Group) == number)).ToList();
+					var eResults = yieldData.ComponentResults.Where(result => (ComponentInfo.PZ(result.Group) == true) && (ComponentInfo.UZ(result.Group) == number)).ToList();
 					if (kind == VD.LI.V) return Q(eResults, decimals);
 					if (kind == VD.LI.Z) return O(eResults, decimals);
 					if (kind == VD.LI.E) return X(eResults, decimals);
 					return 0;
 
 				case VD.EI.B:
-					var bResults = yieldData.ComponentResults.Where(result => (AH.EE(result.Group) == true) && (AH.UZ(result.Group) == number)).ToList();
+					var bResults = yieldData.ComponentResults.Where(result => (ComponentInfo.EE(result.Group) == true) && (ComponentInfo.UZ(result.Group) == number)).ToList();
 					if (kind == VD.LI.V) return Q(bResults, decimals);
 					if (kind == VD.LI.Z) return O(bResults, decimals);
 					if (kind == VD.LI.E) return X(bResults, decimals);
 					return 0;
 
 				case VD.EI.T:
-					var tResults = yieldData.ComponentResults.Where(result => (AH.VE(result.Group) == true) && (AH.UZ(result.Group) == number)).ToList();
+					var tResults = yieldData.ComponentResults.Where(result => (ComponentInfo.VE(result.Group) == true) && (ComponentInfo.UZ(result.Group) == number)).ToList();
 					if (kind == VD.LI.V) return Q(tResults, decimals);
 					if (kind == VD.LI.Z) return O(tResults, decimals);
 					if (kind == VD.LI.E) return X(tResults, decimals);
 					return 0;
 
 				case VD.EI.L:
-					var lResults = yieldData.ComponentResults.Where(result => (AH.ZE(result.Group) == true) && (AH.UZ(result.Group) == number)).ToList();
+					var lResults = yieldData.ComponentResults.Where(result => (ComponentInfo.ZE(result.Group) == true) && (ComponentInfo.UZ(result.Group) == number)).ToList();
 					if (kind == VD.LI.V) return Q(lResults, decimals);
 					if (kind == VD.LI.Z) return O(lResults, decimals);
 					if (kind == VD.LI.E) return X(lResults, decimals);
 					return 0;
 
 				case VD.EI.I:
-					var iResults = yieldData.ComponentResults.Where(result => (AH.TE(result.Group) == true) && (AH.UZ(result.Group) == number)).ToList();
+					var iResults = yieldData.ComponentResults.Where(result => (ComponentInfo.TE(result.Group) == true) && (ComponentInfo.UZ(result.Group) == number)).ToList();
 					if (kind == VD.LI.V) return Q(iResults, decimals);
 					if (kind == VD.LI.Z) return O(iResults, decimals);
 					if (kind == VD.LI.E) return X(iResults, decimals);
 					return 0;
 
 				case VD.EI.R:
-					var rResults = yieldData.ComponentResults.Where(result => (AH.LE(result.Group) == true) && (AH.UZ(result.Group) == number)).ToList();
+					var rResults = yieldData.ComponentResults.Where(result => (ComponentInfo.LE(result.Group) == true) && (ComponentInfo.UZ(result.Group) == number)).ToList();
 					if (kind == VD.LI.V) return Q(rResults, decimals);
 					if (kind == VD.LI.Z) return O(rResults, decimals);
 					if (kind == VD.LI.E) return X(rResults, decimals);

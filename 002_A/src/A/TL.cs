@@ -9,11 +9,11 @@ namespace A
         /// Fills the grid with the components in the column order StoreSelectedComponent reads
         /// back: RI (four decimals), name, group.
         /// </summary>
-        private void S(List<AH> components)
+        private void S(List<ComponentInfo> components)
         {
             if (components == null)
                 return;
-            foreach (AH component in components)
+            foreach (ComponentInfo component in components)
             {
                 int row = componentsDataGrid.Rows.Add();
                 componentsDataGrid.Rows[row].Cells[0].Value = component.AverageRI.ToString("F4");

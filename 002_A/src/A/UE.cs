@@ -204,8 +204,8 @@ namespace A
 			{
 				return;
 			}
-			// Peaks still in "DEFAULT" get the group from AH.KT, or "Unknown" when that is empty.
-			string group = AH.KT();
+			// Peaks still in "DEFAULT" get the group from ComponentInfo.KT, or "Unknown" when that is empty.
+			string group = ComponentInfo.KT();
 			if (string.IsNullOrEmpty(group))
 			{
 				group = "Unknown";
@@ -231,7 +231,7 @@ namespace A
 			}
 			foreach (Peak current in data.get_F())
 			{
-				if (AH.LE(current.Group))
+				if (ComponentInfo.LE(current.Group))
 				{
 					Peak peak = current;
 					Peak.YL(ref peak, default(VD.TI));
@@ -251,9 +251,9 @@ namespace A
 			}
 			foreach (Peak current in data.get_F())
 			{
-				if (AH.LE(current.Group))
+				if (ComponentInfo.LE(current.Group))
 				{
-					current.component = AH.FZ(current.Group);
+					current.component = ComponentInfo.FZ(current.Group);
 				}
 			}
 		}
@@ -274,7 +274,7 @@ namespace A
 			{
 				return;
 			}
-			List<AH> components = global::A.CD.EN();
+			List<ComponentInfo> components = global::A.CD.EN();
 			if (components == null)
 			{
 				return;
@@ -309,8 +309,8 @@ namespace A
 			// save would write stale data.
 			Peak.UL(data.get_DHAObj());
 			Peak.EL(data);
-			AH.HL(data.get_DHAObj());
-			AH.NL(data.get_DHAObj(), components);
+			ComponentInfo.HL(data.get_DHAObj());
+			ComponentInfo.NL(data.get_DHAObj(), components);
 			BZ();
 			LZ();
 			VB();
@@ -348,7 +348,7 @@ namespace A
 		{
 			EH.PF.H = null;
 			NU data = new NU();
-			data.set_U(AH.G(default(VD.TI)));
+			data.set_U(ComponentInfo.G(default(VD.TI)));
 		}
 		public static void O()
 		{
@@ -558,7 +558,7 @@ namespace A
 			}
 			Peak.IT(data.get_F(), peaks);
 		}
-		public static void P(List<Peak> peaks, List<AH> components)
+		public static void P(List<Peak> peaks, List<ComponentInfo> components)
 		{
 		}
 		public static void M()
@@ -735,7 +735,7 @@ namespace A
 			{
 				return;
 			}
-			List<AH> components = new List<AH>();
+			List<ComponentInfo> components = new List<ComponentInfo>();
 			components = global::A.CD.LN();
 			if (components == null)
 			{
@@ -766,7 +766,7 @@ namespace A
 			{
 				return;
 			}
-			List<AH> components = new List<AH>();
+			List<ComponentInfo> components = new List<ComponentInfo>();
 			components = global::A.CD.LN();
 			if (components == null)
 			{
@@ -988,21 +988,21 @@ namespace A
 			}
 			data.get_F()[index].Name = name;
 			data.get_F()[index].Group = group;
-			// RI is taken from the group only when AH.AZ accepts it. The component is then chosen
+			// RI is taken from the group only when ComponentInfo.AZ accepts it. The component is then chosen
 			// by name alone or by name and group.
-			if (AH.AZ(group))
+			if (ComponentInfo.AZ(group))
 			{
-				data.get_F()[index].RI = AH.OT(group);
+				data.get_F()[index].RI = ComponentInfo.OT(group);
 				ZZ(peak, name, group);
 			}
 			data.get_F()[index].IsUserAssigned = true;
 			if (!assignByGroup)
 			{
-				data.get_F()[index].component = AH.BZ(name, data.get_F()[index].RetentionTime);
+				data.get_F()[index].component = ComponentInfo.BZ(name, data.get_F()[index].RetentionTime);
 			}
 			if (assignByGroup)
 			{
-				data.get_F()[index].component = AH.IZ(name, group, data.get_F()[index].RetentionTime);
+				data.get_F()[index].component = ComponentInfo.IZ(name, group, data.get_F()[index].RetentionTime);
 			}
 		}
 		public static void WZ(string name)
@@ -1043,7 +1043,7 @@ namespace A
 			if (data.get_F().Count == 0) return;
 			foreach (Peak current in data.get_F())
 			{
-				if (AH.TE(current.Group)) current.RejectPeak = true;
+				if (ComponentInfo.TE(current.Group)) current.RejectPeak = true;
 			}
 		}
 		public static void MZ()
@@ -1054,10 +1054,10 @@ namespace A
 			double areaReject = ID();
 			foreach (Peak current in data.get_F())
 			{
-				// Peaks whose group passes AH.AZ are never rejected by area. ID() returns a large
+				// Peaks whose group passes ComponentInfo.AZ are never rejected by area. ID() returns a large
 				// negative sentinel when no positive area reject is stored, and then nothing is
 				// rejected.
-				if (AH.AZ(current.Group)) continue;
+				if (ComponentInfo.AZ(current.Group)) continue;
 				if (current.Area <= areaReject) current.RejectPeak = true;
 			}
 		}
@@ -3432,7 +3432,7 @@ namespace A
 			{
 				return "N/A";
 			}
-			AH component = AH.FZ();
+			ComponentInfo component = ComponentInfo.FZ();
 			if (string.IsNullOrEmpty(component.ComponentName))
 			{
 				return "N/A";
@@ -3764,8 +3764,8 @@ namespace A
 			return null;
 		}
 		/// <summary>
-		/// Rebuilds peak entries from the saved reference items. Names that fail AH.KE are mapped
-		/// through AH.FT, and the area comes from the live peak with that name or is the sentinel.
+		/// Rebuilds peak entries from the saved reference items. Names that fail ComponentInfo.KE are mapped
+		/// through ComponentInfo.FT, and the area comes from the live peak with that name or is the sentinel.
 		/// </summary>
 		public static List<Peak> JK()
 		{
@@ -3791,18 +3791,18 @@ namespace A
 				Peak peakInfo = new Peak();
 				string name = string.Empty;
 				name = current.Name;
-				if (!AH.KE(current.Name))
+				if (!ComponentInfo.KE(current.Name))
 				{
-					name = AH.FT(current.Name, null);
+					name = ComponentInfo.FT(current.Name, null);
 				}
 				peakInfo.Name = name;
 				peakInfo.RetentionTime = current.Retention_Time;
 				// The window is resolved against the current peaks and rounded to 5 decimals.
 				peakInfo.Window = Math.Round(Peak.WE(data.get_F(), current.Retention_Time, current.Percent_Window), 5);
 				string group = string.Empty;
-				group = AH.YT(name);
+				group = ComponentInfo.YT(name);
 				peakInfo.Group = group;
-				peakInfo.RI = AH.OT(peakInfo.Group);
+				peakInfo.RI = ComponentInfo.OT(peakInfo.Group);
 				Peak peak = FK(name);
 				double area = -9.999999997180224E+19;
 				if (peak != null)
@@ -3927,17 +3927,17 @@ namespace A
 			}
 			return result;
 		}
-		public static List<AH> MK()
+		public static List<ComponentInfo> MK()
 		{
 			NU data = new NU();
 			return data.get_U();
 		}
-		public static List<AH> VY()
+		public static List<ComponentInfo> VY()
 		{
-			List<AH> result = AH.J(default(VD.TI));
+			List<ComponentInfo> result = ComponentInfo.J(default(VD.TI));
 			return result;
 		}
-		public static List<AH> ZY()
+		public static List<ComponentInfo> ZY()
 		{
 			NU data = new NU();
 			if (data.get_DHAObj() == null)
@@ -3954,7 +3954,7 @@ namespace A
 				return null;
 			}
 			ComponentItem item = null;
-			List<AH> components = new List<AH>();
+			List<ComponentInfo> components = new List<ComponentInfo>();
 			string message = string.Empty;
 			bool showErrors = false;
 			// Master library values are used where available. The item's own values are passed as
@@ -3964,22 +3964,22 @@ namespace A
 			for (int i = 1; i <= count; i++)
 			{
 				item = (ComponentItem)data.get_DHAObj().Components.Get_Item(i);
-				AH component = new AH();
+				ComponentInfo component = new ComponentInfo();
 				component.ComponentName = item.Name;
 				component.Group = item.Group;
 				component.AverageRI = item.Retention_Index;
 				component.ResponseFactor = item.Response_Factor;
-				component.MolecularWeight = AH.JT(item.Name, library, item.Molecular_Weight);
-				component.RelativeDensity = AH.AT(item.Name, library, item.Relative_Density);
-				component.BP_C = AH.PT(item.Name, library, item.Boil_Point_C);
-				component.BP_F = AH.MT(item.Name, library, item.Boil_Point_F, component.BP_C);
-				component.RON = AH.VL(item.Name, library, item.RON);
-				component.MON = AH.ZL(item.Name, library, item.MON);
-				component.RVP = AH.EL(item.Name, library, item.RVP);
-				component.VaporPressure = AH.TL(item.Name, library, item.VP_443);
-				component.DBE = AH.JZ(item.Name, library, item.DBE, item.Group);
-				component.PMI_Factor = AH.LL(item.Name, library, item.PMI, component.VaporPressure, component.DBE);
-				component.CASNumber = AH.UT(item.Name, library, item.CASNUM);
+				component.MolecularWeight = ComponentInfo.JT(item.Name, library, item.Molecular_Weight);
+				component.RelativeDensity = ComponentInfo.AT(item.Name, library, item.Relative_Density);
+				component.BP_C = ComponentInfo.PT(item.Name, library, item.Boil_Point_C);
+				component.BP_F = ComponentInfo.MT(item.Name, library, item.Boil_Point_F, component.BP_C);
+				component.RON = ComponentInfo.VL(item.Name, library, item.RON);
+				component.MON = ComponentInfo.ZL(item.Name, library, item.MON);
+				component.RVP = ComponentInfo.EL(item.Name, library, item.RVP);
+				component.VaporPressure = ComponentInfo.TL(item.Name, library, item.VP_443);
+				component.DBE = ComponentInfo.JZ(item.Name, library, item.DBE, item.Group);
+				component.PMI_Factor = ComponentInfo.LL(item.Name, library, item.PMI, component.VaporPressure, component.DBE);
+				component.CASNumber = ComponentInfo.UT(item.Name, library, item.CASNUM);
 				components.Add(component);
 			}
 			return components;

@@ -24,13 +24,13 @@ namespace A
         private int bracketingComponentCount;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private List<AH> missingReferenceComponents;
+        private List<ComponentInfo> missingReferenceComponents;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private AH componentSelected;
+        private ComponentInfo componentSelected;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private List<AH> missingComponentsSelected;
+        private List<ComponentInfo> missingComponentsSelected;
 
         private IContainer components;
         private Button cancelButton;
@@ -106,7 +106,7 @@ namespace A
             }
         }
 
-        public List<AH> MissingReferenceComponents
+        public List<ComponentInfo> MissingReferenceComponents
         {
             get
             {
@@ -118,7 +118,7 @@ namespace A
             }
         }
 
-        public AH ComponentSelected
+        public ComponentInfo ComponentSelected
         {
             get
             {
@@ -130,7 +130,7 @@ namespace A
             }
         }
 
-        public List<AH> MissingComponentsSelected
+        public List<ComponentInfo> MissingComponentsSelected
         {
             get
             {
@@ -156,7 +156,7 @@ namespace A
             // Otherwise all references are listed and positioned as described below.
             if (IsNewReference)
             {
-                List<AH> references = new List<AH>();
+                List<ComponentInfo> references = new List<ComponentInfo>();
                 references = CD.EN();
                 this.S(references);
                 this.ColorRows(componentsDataGrid);
@@ -193,7 +193,7 @@ namespace A
                     // picked by retention index.
                     if (!(samplePeak.RI <= 10.0) == false)
                     {
-                        List<AH> references = new List<AH>();
+                        List<ComponentInfo> references = new List<ComponentInfo>();
                         references = CD.EN();
                         this.S(references);
                         this.ColorRows(componentsDataGrid);
@@ -203,7 +203,7 @@ namespace A
                     }
                     else
                     {
-                        List<AH> references = new List<AH>();
+                        List<ComponentInfo> references = new List<ComponentInfo>();
                         references = CD.EN();
                         this.S(references);
                         this.ColorRows(componentsDataGrid);
@@ -450,12 +450,12 @@ namespace A
 
             if (peak.RI > 10.0)
             {
-                List<AH> references = new List<AH>();
+                List<ComponentInfo> references = new List<ComponentInfo>();
                 references = CD.TN();
                 // The nearest reference is looked up in CD.TN(). Its index is then applied to grid
                 // rows directly, so the grid rows must be in the same order as that list.
-                AH nearest = AH.LZ(peak.RI, references);
-                int nearestIndex = AH.HZ(nearest, references);
+                ComponentInfo nearest = ComponentInfo.LZ(peak.RI, references);
+                int nearestIndex = ComponentInfo.HZ(nearest, references);
                 int halfBracket = numberOfBracketingComponents / 2;
 
                 // Centres the match in a window of bracketing rows. For example, nearestIndex 12
@@ -500,7 +500,7 @@ namespace A
 
             // Stores the choice and closes the form. Missing or empty name or group text closes
             // nothing and stores nothing.
-            ComponentSelected = new AH();
+            ComponentSelected = new ComponentInfo();
             ComponentSelected.ComponentName = name;
             ComponentSelected.Group = group;
             ComponentSelected.AverageRI = retentionIndex;
@@ -535,7 +535,7 @@ namespace A
                     // Empty name or group text leaves ComponentSelected unchanged.
                     if (name.Length > 0 && group.Length > 0)
                     {
-                        ComponentSelected = new AH();
+                        ComponentSelected = new ComponentInfo();
                         ComponentSelected.ComponentName = name;
                         ComponentSelected.Group = group;
                         ComponentSelected.AverageRI = retentionIndex;
@@ -558,8 +558,8 @@ namespace A
 
             string message = string.Empty;
             bool flag = true;
-            List<AH> library = PU.Z(YF.MasterComponentLibraryPath, VD.WB.MASTER, true, ref message, ref flag);
-            MissingComponentsSelected = new List<AH>();
+            List<ComponentInfo> library = PU.Z(YF.MasterComponentLibraryPath, VD.WB.MASTER, true, ref message, ref flag);
+            MissingComponentsSelected = new List<ComponentInfo>();
 
             // The library is read only when the flag comes back false. The message filled by the
             // loader is not shown here.

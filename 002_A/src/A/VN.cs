@@ -135,17 +135,17 @@ namespace A
 					{
 						continue;
 					}
-					int groupNumber = AH.UZ(componentGroup);
+					int groupNumber = ComponentInfo.UZ(componentGroup);
 					if (groupNumber < GC.T(145252))
 					{
 						continue;
 					}
-					int groupValue2 = AH.NZ(componentGroup);
+					int groupValue2 = ComponentInfo.NZ(componentGroup);
 					if (groupValue2 < GC.T(145256))
 					{
 						continue;
 					}
-					int groupValue3 = AH.CZ(componentGroup);
+					int groupValue3 = ComponentInfo.CZ(componentGroup);
 					if (groupValue3 < GC.T(145260))
 					{
 						continue;
@@ -156,7 +156,7 @@ namespace A
 					}
 					// For this kind of group the retention index is recalculated from the
 					// reference bounds and the group label is rebuilt from that index.
-					if (AH.LE(componentGroup))
+					if (ComponentInfo.LE(componentGroup))
 					{
 						peakName = string.Empty;
 						double upperBound = GC.I(145264);
@@ -180,7 +180,7 @@ namespace A
 						int intrange = (int)value_temp / GC.T(145280) + GC.T(145284);
 						componentGroup = WC.E(42109) + intrange.ToString();
 					}
-					if (AH.TE(componentGroup))
+					if (ComponentInfo.TE(componentGroup))
 					{
 						peakName = string.Empty;
 						componentGroup = WC.E(42109) + groupNumber.ToString();

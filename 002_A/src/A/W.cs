@@ -1,7 +1,7 @@
 namespace A
 {
     /// <summary>
-    /// A carbon-number component entry: AH.DZ builds a component from it for group "C" plus the
+    /// A carbon-number component entry: ComponentInfo.DZ builds a component from it for group "C" plus the
     /// carbon number.
     /// </summary>
     public sealed class W

@@ -543,7 +543,7 @@ namespace A
             {
                 return results.ComponentResults;
             }
-            if ((AH.LE(lastName) ? 1 : 0) == GC.T(101892))
+            if ((ComponentInfo.LE(lastName) ? 1 : 0) == GC.T(101892))
             {
                 return results.ComponentResults;
             }

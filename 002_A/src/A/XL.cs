@@ -1225,7 +1225,7 @@ namespace A
             return builder;
         }
 
-        private static StringBuilder GetComponentRow(BasicComponentResult result, AH libraryComponent, string delimiter)
+        private static StringBuilder GetComponentRow(BasicComponentResult result, ComponentInfo libraryComponent, string delimiter)
         {
             StringBuilder builder = new StringBuilder();
             string numberFormat = ID.CZ();
@@ -1279,7 +1279,7 @@ namespace A
             return null;
         }
 
-        private static StringBuilder GetDetailedComponentRow(BasicComponentResult result, AH libraryComponent, string delimiter)
+        private static StringBuilder GetDetailedComponentRow(BasicComponentResult result, ComponentInfo libraryComponent, string delimiter)
         {
             StringBuilder builder = new StringBuilder();
 
@@ -1322,7 +1322,7 @@ namespace A
             return null;
         }
 
-        private static StringBuilder GetDetailedComponentRowPlaceholder(BasicComponentResult result, AH libraryComponent, string delimiter)
+        private static StringBuilder GetDetailedComponentRowPlaceholder(BasicComponentResult result, ComponentInfo libraryComponent, string delimiter)
         {
             return null;
         }
@@ -1332,7 +1332,7 @@ namespace A
             return null;
         }
 
-        private static StringBuilder GetComponentResultRow(BasicComponentResult result, AH libraryComponent, string delimiter)
+        private static StringBuilder GetComponentResultRow(BasicComponentResult result, ComponentInfo libraryComponent, string delimiter)
         {
             StringBuilder builder = new StringBuilder();
 
@@ -1391,7 +1391,7 @@ namespace A
             return null;
         }
 
-        private static StringBuilder GetComponentResultRowPlain(BasicComponentResult result, AH libraryComponent, string delimiter)
+        private static StringBuilder GetComponentResultRowPlain(BasicComponentResult result, ComponentInfo libraryComponent, string delimiter)
         {
             StringBuilder builder = new StringBuilder();
 
@@ -1965,7 +1965,7 @@ namespace A
         private static StringBuilder GetComponentListSummary(string delimiter)
         {
             // List of components
-            List<AH> components = CD.LN();
+            List<ComponentInfo> components = CD.LN();
             // These are the configured components. Rows follow the order of this list, not the
             // order of the results.
             if (components == null)
@@ -1979,7 +1979,7 @@ namespace A
             StringBuilder builder = new StringBuilder();
 
             int index = GC.T(100768);
-            foreach (AH component in components)
+            foreach (ComponentInfo component in components)
             {
                 // Ignore null components
                 if (component == null)
@@ -2006,7 +2006,7 @@ namespace A
             // Add the last item
             index = componentResults.Count - GC.T(100788);
             // The index check keeps this safe when the result list is empty.
-            if (index >= 0 && index < componentResults.Count && AH.LE(componentResults[index].Group))
+            if (index >= 0 && index < componentResults.Count && ComponentInfo.LE(componentResults[index].Group))
             {
                 builder.Append(GetComponentDetails(componentResults[index], delimiter));
             }
@@ -2048,7 +2048,7 @@ namespace A
             bool error = false;
             // Errors from reading the master library end the method with the results added so far.
             // Nothing more is reported from here.
-            List<AH> masterComponents = PU.Z(YF.MasterComponentLibraryPath, VD.WB.ASTM, false, ref errorMessage, ref error);
+            List<ComponentInfo> masterComponents = PU.Z(YF.MasterComponentLibraryPath, VD.WB.ASTM, false, ref errorMessage, ref error);
 
             // Check for error reading the components
             if (error == true)
@@ -2060,7 +2060,7 @@ namespace A
             if (masterComponents.Count == GC.T(100824))
                 return builder;
 
-            foreach (AH component in masterComponents)
+            foreach (ComponentInfo component in masterComponents)
             {
                 if (component == null)
                     continue;
@@ -2081,7 +2081,7 @@ namespace A
             return builder;
         }
 
-        private static StringBuilder GetMissingComponentDetails(AH component, string delimiter)
+        private static StringBuilder GetMissingComponentDetails(ComponentInfo component, string delimiter)
         {
             StringBuilder builder = new StringBuilder();
 
@@ -2106,8 +2106,8 @@ namespace A
             string cas = component.CASNumber;
 
             // Get the group information
-            string groupNumber = AH.UZ(component.Group).ToString();
-            string groupName = AH.QT(component.Group);
+            string groupNumber = ComponentInfo.UZ(component.Group).ToString();
+            string groupName = ComponentInfo.QT(component.Group);
 
             builder.AppendLine(component.ComponentName + WC.E(115612) + delimiter + groupName);
             builder.AppendLine(component.ComponentName + WC.E(115623) + delimiter + groupNumber);
@@ -2151,8 +2151,8 @@ namespace A
             string cas = result.CAS;
 
             // Get the group information
-            string groupNumber = AH.UZ(group).ToString();
-            string groupName = AH.QT(group);
+            string groupNumber = ComponentInfo.UZ(group).ToString();
+            string groupName = ComponentInfo.QT(group);
 
             StringBuilder builder = new StringBuilder();
             string numberFormat = ID.CZ();

@@ -922,7 +922,7 @@ namespace A
             string fullFileName = OL.Rows[rowIndex].Cells["FullFileName"].Value.ToString();
             string tag = OL.Rows[rowIndex].Cells["ChromatogramTag"].Value.ToString();
 
-            if (global::A.AH.AZ(fullFileName)==false && columnIndex==2)
+            if (global::A.ComponentInfo.AZ(fullFileName)==false && columnIndex==2)
             {
                 global::A.KB.B("Cannot change the tag of " + tag + ", because the chromatogram does not exist on disk.", global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 

@@ -148,7 +148,7 @@ namespace A
             VZZ();
         }
 
-        public void HideReferenceComponent(AH component) => TTZ(component.ComponentName);
+        public void HideReferenceComponent(ComponentInfo component) => TTZ(component.ComponentName);
 
         private void ClearReferenceComponents(DataGridView grid)
         {

@@ -7,7 +7,7 @@ namespace A
     public sealed partial class XT : Form
     {
         /// <summary>
-        /// Cell validation for the component grid. The column index selects the AH check for the
+        /// Cell validation for the component grid. The column index selects the ComponentInfo check for the
         /// edited text. On failure it shows a message and sets e.Cancel, which keeps the user in
         /// the cell until the value passes.
         /// </summary>
@@ -22,10 +22,10 @@ namespace A
             if(columnIndex==0)
             {
                 cellValue = 0.0d;
-                // This parses the stored value, not the edited one; the AH check below reads
+                // This parses the stored value, not the edited one; the ComponentInfo check below reads
                 // EditedFormattedValue.
                 var value= double.TryParse(Convert.ToString(dgReferenceComponents[columnIndex, rowIndex].Value), out cellValue);
-                if (global::A.AH.UE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.ComponentInfo.UE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
                     global::A.KB.B(global::A.KB.N(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
@@ -35,7 +35,7 @@ namespace A
 
             if (columnIndex == 1)
             {
-                if (global::A.AH.SE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.ComponentInfo.SE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
                     global::A.KB.B(global::A.KB.C(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
@@ -45,7 +45,7 @@ namespace A
 
             if (columnIndex == 2)
             {
-                if (global::A.AH.GE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.ComponentInfo.GE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
                     global::A.KB.B(global::A.KB.C(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
@@ -55,7 +55,7 @@ namespace A
 
             if (columnIndex == 3)
             {
-                if (global::A.AH.JE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.ComponentInfo.JE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
                     global::A.KB.B(global::A.KB.O(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
@@ -65,7 +65,7 @@ namespace A
 
             if (columnIndex == 4)
             {
-                if (global::A.AH.PE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.ComponentInfo.PE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
                     global::A.KB.B(global::A.KB.W(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
@@ -76,7 +76,7 @@ namespace A
             // Columns 4 and 5 share the same check and message, as do columns 6 and 7.
             if (columnIndex == 5)
             {
-                if (global::A.AH.PE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.ComponentInfo.PE(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
                     global::A.KB.B(global::A.KB.W(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
@@ -86,7 +86,7 @@ namespace A
 
             if (columnIndex == 6)
             {
-                if (global::A.AH.ET(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.ComponentInfo.ET(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
                     global::A.KB.B(global::A.KB.G(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
@@ -96,7 +96,7 @@ namespace A
 
             if (columnIndex == 7)
             {
-                if (global::A.AH.ET(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.ComponentInfo.ET(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
                     global::A.KB.B(global::A.KB.G(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
@@ -106,7 +106,7 @@ namespace A
 
             if (columnIndex == 8)
             {
-                if (global::A.AH.ME(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.ComponentInfo.ME(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
                     global::A.KB.B(global::A.KB.J(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
@@ -116,7 +116,7 @@ namespace A
 
             if (columnIndex == 9)
             {
-                if (global::A.AH.ZT(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.ComponentInfo.ZT(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
                     global::A.KB.B(global::A.KB.J(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
@@ -126,7 +126,7 @@ namespace A
 
             if (columnIndex == 10)
             {
-                if (global::A.AH.VT(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.ComponentInfo.VT(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
                     global::A.KB.B(global::A.KB.A(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
@@ -136,7 +136,7 @@ namespace A
 
             if (columnIndex == 11)
             {
-                if (global::A.AH.TT(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.ComponentInfo.TT(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
                     global::A.KB.B(global::A.KB.S(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
@@ -146,7 +146,7 @@ namespace A
 
             if (columnIndex == 12)
             {
-                if (global::A.AH.LT(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
+                if (global::A.ComponentInfo.LT(dgReferenceComponents[columnIndex, rowIndex].EditedFormattedValue.ToString()) == true)
                 {
                     global::A.KB.B(global::A.KB.P(), global::A.RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Information, false);
                     e.Cancel = true;
@@ -565,7 +565,7 @@ namespace A
         /// Inserts a component so that UIReferenceComponents stays in ascending AverageRI order. It
         /// does nothing when the list is null.
         /// </summary>
-        public void PEZ(AH forReference)
+        public void PEZ(ComponentInfo forReference)
         {
             if (UIReferenceComponents == null) return;
             if (UIReferenceComponents.Count == 0)
@@ -583,7 +583,7 @@ namespace A
             // is placed after the existing equal values. For example, inserting 800 into [700,
             // 800, 900] gives R = 2.
             int R = 0;
-            foreach(AH i in UIReferenceComponents)
+            foreach(ComponentInfo i in UIReferenceComponents)
             {
                 if(i.AverageRI>forReference.AverageRI)
                 {

@@ -40,7 +40,7 @@ namespace A
 
         public bool ValidateNormalParaffinDataEntryRT { get; set; } = false;
 
-        public List<AH> UIReferenceComponents { get; set; }
+        public List<ComponentInfo> UIReferenceComponents { get; set; }
         public List<Peak> UIReferenceNormalParaffins { get; set; }
 
         private IContainer RZ = null;

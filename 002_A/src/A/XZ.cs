@@ -61,12 +61,12 @@ namespace A
             return global::DragonAPI.XZ.GetAnalytePeaksOnFinish();
         }
 
-        public static List<AH> J()
+        public static List<ComponentInfo> J()
         {
             return global::DragonAPI.XZ.GetFinalInfusions();
         }
 
-        public static List<AH> G()
+        public static List<ComponentInfo> G()
         {
             return global::DragonAPI.XZ.GetCalConstants();
         }

@@ -104,9 +104,9 @@ namespace A
             foreach (BasicComponentResult gt in groupTypes)
             {
                 if (string.IsNullOrEmpty(gt.Group)) continue;
-                // Only groups that AH.QE accepts count toward the value. Rows with an empty group,
+                // Only groups that ComponentInfo.QE accepts count toward the value. Rows with an empty group,
                 // NaN mass percent, or a missing or NaN molecular weight are also skipped.
-                if (AH.QE(gt.Group)==false) continue;
+                if (ComponentInfo.QE(gt.Group)==false) continue;
                 if (Double.IsNaN(gt.MassPercent)) continue;
                 if (gt.component == null) continue;
                 if (Double.IsNaN(gt.component.MolecularWeight)) continue;
@@ -380,10 +380,10 @@ namespace A
             foreach (BasicComponentResult t in test)
             {
                 if (t.component == null) continue;
-                // A null group is skipped before AH.UZ is called, but an empty group is still
+                // A null group is skipped before ComponentInfo.UZ is called, but an empty group is still
                 // passed on.
                 if (t.Group == null) continue;
-                int groupCarbonNumber = AH.UZ(t.Group);
+                int groupCarbonNumber = ComponentInfo.UZ(t.Group);
                 if (groupCarbonNumber != carbonNumber) continue;
                 if (Double.IsNaN(t.component.MolecularWeight)) continue;
                 // Zero, negative and NaN weights or percentages are all skipped, so they add
@@ -469,7 +469,7 @@ namespace A
             {
                 if (t.component == null) continue;
                 if (t.Group == null) continue;
-                int groupCarbonNumber = AH.UZ(t.Group);
+                int groupCarbonNumber = ComponentInfo.UZ(t.Group);
                 if (groupCarbonNumber != carbonNumber) continue;
                 if (Double.IsNaN(t.component.RelativeDensity)) continue;
                 if (t.component.RelativeDensity <= 0.0d) continue;

@@ -89,7 +89,7 @@ namespace Dragon
         }
 
         // The library of the current component file type
-        public static List<AH> GetLibraryComponents()
+        public static List<ComponentInfo> GetLibraryComponents()
         {
             return LoadLibraryComponents(ID.HE());
         }
@@ -98,14 +98,14 @@ namespace Dragon
         /// The library components whose name is not yet in the list NZ.OL adds to. A null library
         /// gives an empty list.
         /// </summary>
-        public static List<AH> GetComponentsNotInSample(List<AH> libraryComponents)
+        public static List<ComponentInfo> GetComponentsNotInSample(List<ComponentInfo> libraryComponents)
         {
-            List<AH> newComponents = new List<AH>();
+            List<ComponentInfo> newComponents = new List<ComponentInfo>();
             if (libraryComponents == null)
                 return newComponents;
 
-            List<AH> present = NZ.YT();
-            foreach (AH component in libraryComponents)
+            List<ComponentInfo> present = NZ.YT();
+            foreach (ComponentInfo component in libraryComponents)
             {
                 if (present != null && present.Any(p => p.ComponentName == component.ComponentName))
                     continue;
@@ -115,7 +115,7 @@ namespace Dragon
         }
 
         // The main window's picker for missing components; null when nothing is chosen
-        public static List<AH> SelectComponentsToAdd(List<AH> components)
+        public static List<ComponentInfo> SelectComponentsToAdd(List<ComponentInfo> components)
         {
             return CD.DZ(components);
         }
@@ -149,7 +149,7 @@ namespace Dragon
         /// Gives the peak the component by name (UE.XZ). isError is set when the peak did not
         /// take the name.
         /// </summary>
-        public static void Peaks_UpdateComponentIndex(ref bool isError, bool isUserAssigned, Peak peak, AH component)
+        public static void Peaks_UpdateComponentIndex(ref bool isError, bool isUserAssigned, Peak peak, ComponentInfo component)
         {
             UE.XZ(peak, component.ComponentName, component.Group, false);
             isError = peak.Name != component.ComponentName;
@@ -158,7 +158,7 @@ namespace Dragon
         }
 
         // As Peaks_UpdateComponentIndex, with the component chosen by name and group
-        public static void Peaks_UpdateComponentGroupIndex(ref bool isError, bool isUserAssigned, Peak peak, AH component)
+        public static void Peaks_UpdateComponentGroupIndex(ref bool isError, bool isUserAssigned, Peak peak, ComponentInfo component)
         {
             UE.XZ(peak, component.ComponentName, component.Group, true);
             isError = peak.Name != component.ComponentName;

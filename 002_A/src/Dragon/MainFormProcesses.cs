@@ -20,8 +20,8 @@ namespace Dragon
             if (SampleIsLocked() == true)
                 return;
 
-            List<AH> libraryComponents = GetLibraryComponents();
-            List<AH> newComponents = GetComponentsNotInSample(libraryComponents);
+            List<ComponentInfo> libraryComponents = GetLibraryComponents();
+            List<ComponentInfo> newComponents = GetComponentsNotInSample(libraryComponents);
 
             if (newComponents.Count == 0)
             {
@@ -29,7 +29,7 @@ namespace Dragon
                 return;
             }
 
-            List<AH> selectedComponents = SelectComponentsToAdd(newComponents);
+            List<ComponentInfo> selectedComponents = SelectComponentsToAdd(newComponents);
             if (selectedComponents == null)
                 return;
 
@@ -40,7 +40,7 @@ namespace Dragon
 
             // Each component is registered with NZ and MainForm, and MEZ runs once per item. The
             // three list updates after the loop run only once for the whole batch.
-            foreach (AH component in selectedComponents)
+            foreach (ComponentInfo component in selectedComponents)
             {
                 NZ.OL(component);
                 MainForm.PEZ(component);
@@ -318,7 +318,7 @@ namespace Dragon
             var result = frmIntegrationOptions.ShowDialog();
         }
 
-        public static List<AH> LoadLibraryComponents(VD.WB componentFileType)
+        public static List<ComponentInfo> LoadLibraryComponents(VD.WB componentFileType)
         {
             bool Result = true;
             string Message = string.Empty;
@@ -329,7 +329,7 @@ namespace Dragon
             if (componentFileType == VD.WB.UserLibrary)
                 UserAction = true;
 
-            List<AH> components =
+            List<ComponentInfo> components =
                 PU.Z(YF.MasterComponentLibraryPath, componentFileType, UserAction, ref Message, ref Result);
 
             if (Result == true)
@@ -415,7 +415,7 @@ namespace Dragon
 
             ID.F(MainForm, true, null);
 
-            // First pass handles peaks whose group fails AH.AZ. Grouped peaks are skipped here and
+            // First pass handles peaks whose group fails ComponentInfo.AZ. Grouped peaks are skipped here and
             // assigned in the second pass, so every group entry is applied after all the plain
             // assignments.
             foreach (DragonHoldingFileFunctions.HoldingPeak p in peaks)
@@ -425,13 +425,13 @@ namespace Dragon
 
                 if (selectPeak != null)
                 {
-                    if (AH.AZ(p.PeakGroup) == true)
+                    if (ComponentInfo.AZ(p.PeakGroup) == true)
                         continue;
 
                     sampleRequired = true;
 
-                    AH component =
-                        AH.BZ(p.ComponentName);
+                    ComponentInfo component =
+                        ComponentInfo.BZ(p.ComponentName);
                     if (component != null)
                     {
                         Peaks_UpdateComponentIndex(ref isError, true, selectPeak, component);
@@ -452,7 +452,7 @@ namespace Dragon
 
                 if (selectPeak != null)
                 {
-                    if (AH.AZ(p.PeakGroup) == false)
+                    if (ComponentInfo.AZ(p.PeakGroup) == false)
                         continue;
 
                     groupSame = true;
@@ -468,8 +468,8 @@ namespace Dragon
                     }
                     else
                     {
-                        AH component =
-                            AH.BZ(p.ComponentName);
+                        ComponentInfo component =
+                            ComponentInfo.BZ(p.ComponentName);
                         if (component != null)
                         {
                             Peaks_UpdateComponentIndex(ref isError, true, selectPeak, component);
@@ -668,19 +668,19 @@ namespace Dragon
 
                 if (selectPeak != null)
                 {
-                    if (AH.AZ(p.PeakGroup) == true)
+                    if (ComponentInfo.AZ(p.PeakGroup) == true)
                         continue;
 
                     sampleRequired = true;
 
                     // Use component list and group to find unique component
-                    AH component =
-                            AH.IZ(p.PeakName, p.PeakGroup, selectPeak.RetentionTime);
+                    ComponentInfo component =
+                            ComponentInfo.IZ(p.PeakName, p.PeakGroup, selectPeak.RetentionTime);
                     if (component != null)
                     {
-                        // A component with a group that fails AH.AZ, or whose group differs from
+                        // A component with a group that fails ComponentInfo.AZ, or whose group differs from
                         // the file entry, is not assigned. It only sets groupMissing.
-                        if (AH.AZ(component.Group) == true)
+                        if (ComponentInfo.AZ(component.Group) == true)
                         {
                             groupMissing = true;
                             continue;
@@ -710,13 +710,13 @@ namespace Dragon
 
                 if (selectPeak != null)
                 {
-                    if (AH.AZ(p.PeakGroup) == false)
+                    if (ComponentInfo.AZ(p.PeakGroup) == false)
                         continue;
 
                     groupSame = true;
 
-                    AH component =
-                            AH.IZ(p.PeakName, p.PeakGroup, selectPeak.RetentionTime);
+                    ComponentInfo component =
+                            ComponentInfo.IZ(p.PeakName, p.PeakGroup, selectPeak.RetentionTime);
                     if (component != null)
                     {
                         Peaks_UpdateComponentGroupIndex(ref isError, true, selectPeak, component);

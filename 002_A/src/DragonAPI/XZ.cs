@@ -83,7 +83,7 @@ namespace DragonAPI
             foreach (Peak p in thePDHA.m_Peaks)
             {
                 // Final-infusion peaks are never rejected for area.
-                if (AH.IsFinalInfusion(p.Group))
+                if (ComponentInfo.IsFinalInfusion(p.Group))
                     continue;
                 // Peaks whose area is at or below the limit are rejected. With the -1 default,
                 // only peaks of zero or positive area pass.
@@ -285,15 +285,15 @@ namespace DragonAPI
             return thePDHA.SampleName;
         }
 
-        public static List<AH> GetCalConstants()
+        public static List<ComponentInfo> GetCalConstants()
         {
             var thePDHA = new CU();
             return thePDHA.CalConstants;
         }
 
-        public static List<AH> GetFinalInfusions()
+        public static List<ComponentInfo> GetFinalInfusions()
         {
-            return AH.GetCalConstants(VD.TI.FinalInfusion);
+            return ComponentInfo.GetCalConstants(VD.TI.FinalInfusion);
         }
 
         public static List<Peak> GetAnalytePeaksFromDHA() {
@@ -405,7 +405,7 @@ namespace DragonAPI
         {
             EH.VH.CalConstants = null;
             var thePDHA = new CU();
-            thePDHA.CalConstants = AH.ProcessCalConstants(VD.TI.Info);
+            thePDHA.CalConstants = ComponentInfo.ProcessCalConstants(VD.TI.Info);
         }
 
     }

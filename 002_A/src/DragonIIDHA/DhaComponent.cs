@@ -4,7 +4,7 @@ namespace DragonIIDHA
 {
     /// <summary>
     /// Group and CAS rules used by the result calculators. The component records themselves are
-    /// A.AH; these helpers hand on to its group and CAS checks where it has them.
+    /// A.ComponentInfo; these helpers hand on to its group and CAS checks where it has them.
     /// </summary>
     public static class DhaComponent
     {
@@ -14,7 +14,7 @@ namespace DragonIIDHA
         /// </summary>
         public static int CarbonAtoms(string group)
         {
-            return AH.UZ(group);
+            return ComponentInfo.UZ(group);
         }
 
         /// <summary>
@@ -22,7 +22,7 @@ namespace DragonIIDHA
         /// </summary>
         public static bool IsValidCAS(string casNumber)
         {
-            return AH.LT(casNumber);
+            return ComponentInfo.LT(casNumber);
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace DragonIIDHA
         public static bool IsUnidentifiedGroup(string group)
         {
             if (string.IsNullOrEmpty(group)) return false;
-            if (AH.LE(group)) return true;
+            if (ComponentInfo.LE(group)) return true;
             return group.ToUpper() == "UNKNOWN";
         }
 
@@ -48,12 +48,12 @@ namespace DragonIIDHA
 
         /// <summary>
         /// Bromine adds only to olefinic double bonds, so the saturated and aromatic groups are
-        /// left out of the bromine number: the A, P and N groups (AH.VE), ISO (AH.ZE) and NAPH
-        /// (AH.EE).
+        /// left out of the bromine number: the A, P and N groups (ComponentInfo.VE), ISO (ComponentInfo.ZE) and NAPH
+        /// (ComponentInfo.EE).
         /// </summary>
         public static bool ExcludeFromBromine(string group)
         {
-            return AH.VE(group) || AH.ZE(group) || AH.EE(group);
+            return ComponentInfo.VE(group) || ComponentInfo.ZE(group) || ComponentInfo.EE(group);
         }
     }
 }

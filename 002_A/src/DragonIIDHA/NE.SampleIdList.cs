@@ -18,7 +18,7 @@ namespace DragonIIDHA
             foreach (Peak peak in peaks)
             {
                 if (peak.Name == null || peak.Name.ToUpper() != "ID") continue;
-                if (AH.UZ(peak.Group) < 0) continue;
+                if (ComponentInfo.UZ(peak.Group) < 0) continue;
                 if (!comboBox.Items.Contains(peak.Group)) comboBox.Items.Add(peak.Group);
             }
         }

@@ -199,8 +199,8 @@ namespace DragonIIDHA
             var startText = startComboBox.Text;
             var endText = endComboBox.Text;
 
-            var start = AH.UZ(startText);
-            var end = AH.UZ(endText);
+            var start = ComponentInfo.UZ(startText);
+            var end = ComponentInfo.UZ(endText);
             // Start must be strictly below end, so a zero-length range such as 10=10 is rejected.
             if (start >= end)
             {
@@ -349,8 +349,8 @@ namespace DragonIIDHA
             if (String.IsNullOrEmpty(endText)) return overlaps;
             if (endingsListBox.Items.Count == 0) return overlaps;
 
-            var start = AH.UZ(startText);
-            var end = AH.UZ(endText);
+            var start = ComponentInfo.UZ(startText);
+            var end = ComponentInfo.UZ(endText);
 
             foreach (var item in endingsListBox.Items)
             {
@@ -362,8 +362,8 @@ namespace DragonIIDHA
                 var existingStartText = parts[0];
                 var existingEndText = parts[1];
 
-                var existingStart = AH.UZ(existingStartText);
-                var existingEnd = AH.UZ(existingEndText);
+                var existingStart = ComponentInfo.UZ(existingStartText);
+                var existingEnd = ComponentInfo.UZ(existingEndText);
 
                 if (start == existingStart) overlaps = true;
                 if (start > existingStart && start < existingEnd) overlaps = true;

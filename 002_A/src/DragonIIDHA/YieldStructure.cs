@@ -227,7 +227,7 @@ namespace DragonIIDHA
 			double bpF = firstPeak.component.BP_F;
 			double bpC = firstPeak.component.BP_C;
 			string group = firstPeak.Group;
-			A.AH component = firstPeak.component;
+			A.ComponentInfo component = firstPeak.component;
 			double thresholdArea = CommonMethods.ThresholdArea();
 
 			// Only peaks above the threshold area are summed.

@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using A;
-using Component = A.AH;
 
 namespace ADragonApp.DI
 {
@@ -73,7 +72,7 @@ namespace ADragonApp.DI
             // The library count is taken from the master library as loaded at save time.
             // OpenDragonHoldingResultFileFormatCheck compares it with the library loaded when the
             // file is opened.
-            List<Component> masterLibrary = MasterComponentLibraryFileFunctions.loadCurrentMasterLibrary();
+            List<ComponentInfo> masterLibrary = MasterComponentLibraryFileFunctions.loadCurrentMasterLibrary();
             strContent.AppendLine(SharedConstants.TAG_HOLDING_FILE_LIBRARY_COUNT + masterLibrary.Count);
             strContent.AppendLine(SharedConstants.TAG_HOLDING_FILE_END);
 
@@ -454,7 +453,7 @@ namespace ADragonApp.DI
 
             // The current master library is loaded once before the scan. A null library counts as
             // a count mismatch.
-            List<Component> masterLibrary = MasterComponentLibraryFileFunctions.loadCurrentMasterLibrary();
+            List<ComponentInfo> masterLibrary = MasterComponentLibraryFileFunctions.loadCurrentMasterLibrary();
 
             do
             {

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Component = A.AH;
+using A;
 
 namespace ADragonApp.DI
 {
@@ -9,11 +9,11 @@ namespace ADragonApp.DI
         /// The components of the master component library for the current standard (PU resolves
         /// VD.WB.Null to it). Null when the library cannot be read; PU has shown why.
         /// </summary>
-        public static List<Component> loadCurrentMasterLibrary()
+        public static List<ComponentInfo> loadCurrentMasterLibrary()
         {
             string errors = string.Empty;
             bool loadFailed = false;
-            List<Component> components = global::A.PU.loadComponents(GlobalParameters.MasterComponentLibraryPath, global::VD.WB.Null, false, ref errors, ref loadFailed);
+            List<ComponentInfo> components = global::A.PU.loadComponents(GlobalParameters.MasterComponentLibraryPath, global::VD.WB.Null, false, ref errors, ref loadFailed);
             if (loadFailed)
                 return null;
 

@@ -1,5 +1,5 @@
 using System;
-using ComponentInfo = A.AH;
+using A;
 
 namespace Dragon.DHA
 {

@@ -10,7 +10,7 @@ namespace Dragon.DHA
     /// </summary>
     public static class LibraryHandler
     {
-        private static List<AH> components;
+        private static List<ComponentInfo> components;
 
         public static bool IsLoaded()
         {
@@ -24,7 +24,7 @@ namespace Dragon.DHA
         {
             string errors = string.Empty;
             bool loadFailed = false;
-            List<AH> loaded = PU.loadComponents(YF.MasterComponentLibraryPath, global::VD.WB.Null, false, ref errors, ref loadFailed);
+            List<ComponentInfo> loaded = PU.loadComponents(YF.MasterComponentLibraryPath, global::VD.WB.Null, false, ref errors, ref loadFailed);
             components = loadFailed ? null : loaded;
         }
 

@@ -28,7 +28,7 @@ namespace DragonIIDHA.Reporting
         public Double BP_F { get; set; }
         public Double BP_C { get; set; }
         public String CAS { get; set; }
-        public AH component { get; set; }
+        public ComponentInfo component { get; set; }
         /// <summary>
         /// Starts empty rather than null so text binding never sees null.
         /// </summary>

@@ -5,12 +5,12 @@ using static VD;
 namespace A
 {
     /// <summary>
-    /// Members that PU.cs and the other callers use on AH under names AH.cs does not hold.
+    /// Members that PU.cs and the other callers use on ComponentInfo under names ComponentInfo.cs does not hold.
     /// </summary>
-    public sealed partial class AH
+    public sealed partial class ComponentInfo
     {
         /// <summary>
-        /// PU.cs asks these in the same order AH.G does with AZ and OT: a group with a fixed
+        /// PU.cs asks these in the same order ComponentInfo.G does with AZ and OT: a group with a fixed
         /// reference index ("N40" to "N100") takes that index.
         /// </summary>
         public static bool hasReferenceDB(string group) { return AZ(group); }
@@ -39,9 +39,9 @@ namespace A
         /// The group-aware twin of BZ(name, retention time): the Reference 1 library component of
         /// that name and group (both case-insensitive), else BZ's lookup by name alone.
         /// </summary>
-        public static AH IZ(string name, string group, double retentionTime)
+        public static ComponentInfo IZ(string name, string group, double retentionTime)
         {
-            List<AH> library = global::A.NZ.FT();
+            List<ComponentInfo> library = global::A.NZ.FT();
             if (library == null || library.Count == 0 || name == null || group == null)
                 return BZ(name, retentionTime);
             int position = library.FindIndex(candidate => candidate.ComponentName.ToUpper() == name.ToUpper() && candidate.Group != null && candidate.Group.ToUpper() == group.ToUpper());
@@ -53,15 +53,15 @@ namespace A
         /// the three disregard flags (UE.YB, FB, HB) do not drop (YE); null when none is near.
         /// Peak.MT and VL look up by RI through P, Peak.CT through VZ: the same lookup.
         /// </summary>
-        public static AH P(double retentionIndex, List<AH> components, bool rprDisregarded, bool dwDisregarded, bool propaneDisregarded)
+        public static ComponentInfo P(double retentionIndex, List<ComponentInfo> components, bool rprDisregarded, bool dwDisregarded, bool propaneDisregarded)
         {
-            List<AH> candidates = components;
+            List<ComponentInfo> candidates = components;
             if (rprDisregarded || dwDisregarded || propaneDisregarded)
                 candidates = components.FindAll(component => !YE(component.Group, rprDisregarded, dwDisregarded, propaneDisregarded));
             return candidates.Count == 0 ? null : TZ(retentionIndex, candidates);
         }
 
-        public static AH VZ(double retentionIndex, List<AH> components, bool rprDisregarded, bool dwDisregarded, bool propaneDisregarded)
+        public static ComponentInfo VZ(double retentionIndex, List<ComponentInfo> components, bool rprDisregarded, bool dwDisregarded, bool propaneDisregarded)
         {
             return P(retentionIndex, components, rprDisregarded, dwDisregarded, propaneDisregarded);
         }
@@ -89,7 +89,7 @@ namespace A
             if (string.IsNullOrEmpty(group) && !string.IsNullOrEmpty(name))
             {
                 if (YT(name) != "") return name;
-                AH component = PU.T(name, WB.Null);
+                ComponentInfo component = PU.T(name, WB.Null);
                 group = component == null ? null : component.Group;
             }
             if (string.IsNullOrEmpty(group)) return name ?? "";
@@ -102,9 +102,9 @@ namespace A
         /// components with their response factors are the calibration constants; ProcessCalConstants
         /// gives fresh copies of them (J), as NZ.FT and UE.VY do for the other stores.
         /// </summary>
-        public static List<AH> GetCalConstants(TI kind) { return G(kind == TI.FinalInfusion || kind == TI.Info ? TI.GAB : kind); }
+        public static List<ComponentInfo> GetCalConstants(TI kind) { return G(kind == TI.FinalInfusion || kind == TI.Info ? TI.GAB : kind); }
 
-        public static List<AH> ProcessCalConstants(TI kind) { return J(kind == TI.FinalInfusion || kind == TI.Info ? TI.GAB : kind); }
+        public static List<ComponentInfo> ProcessCalConstants(TI kind) { return J(kind == TI.FinalInfusion || kind == TI.Info ? TI.GAB : kind); }
 
         /// <summary>
         /// The peaks CheckPeakAreas never rejects for area: NZ.FL, its Reference 1 twin, spares the
@@ -118,7 +118,7 @@ namespace A
 
         private static NotSupportedException NotInSource(string name)
         {
-            return new NotSupportedException("The rule of AH." + name + " is not in this source.");
+            return new NotSupportedException("The rule of ComponentInfo." + name + " is not in this source.");
         }
     }
 }

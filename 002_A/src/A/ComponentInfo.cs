@@ -10,7 +10,7 @@ using static VD;
 
 namespace A
 {
-    public sealed partial class AH
+    public sealed partial class ComponentInfo
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private string _componentName;
@@ -155,7 +155,7 @@ namespace A
         /// </summary>
         /// <param name="databaseType"></param>
         /// <returns></returns>
-        public static List<A.AH> G(TI databaseType)
+        public static List<A.ComponentInfo> G(TI databaseType)
         {
             DHAObject dhaObject = null;
             // Call the selected DHA Database to Retrieve the Components
@@ -163,7 +163,7 @@ namespace A
             if (databaseType == TI.CPHA) dhaObject = global::A.NZ.Z();
             if (databaseType == TI.GAB) dhaObject = global::A.XZ.L();
 
-            List<A.AH> components = new List<A.AH>();
+            List<A.ComponentInfo> components = new List<A.ComponentInfo>();
 
             string errorMessage = string.Empty;
             bool hasError = false;
@@ -192,15 +192,15 @@ namespace A
                     if (string.IsNullOrEmpty(group)) continue;
                 }
 
-                A.AH component = new A.AH();
+                A.ComponentInfo component = new A.ComponentInfo();
                 component.ComponentName = item.Name;
                 component.Group = group;
                 component.AverageRI = item.Retention_Index;
                 // N40..N100 groups take a fixed reference index from OT, for example "N45" gives
                 // 45. Other components look up a reference index by name.
-                if (AH.AZ(component.Group))
+                if (ComponentInfo.AZ(component.Group))
                 {
-                    component.ReferenceRI = AH.OT(component.Group);
+                    component.ReferenceRI = ComponentInfo.OT(component.Group);
                 }
                 else
                 {
@@ -219,22 +219,22 @@ namespace A
                 // Each property prefers the analysis value and falls back to the library. BP_F is
                 // filled after BP_C because it can be derived from BP_C. PMI is filled after
                 // VaporPressure and DBE because its fallback formula uses both.
-                component.MolecularWeight = AH.JT(component.ComponentName, library, item.Molecular_Weight);
-                component.RelativeDensity = AH.AT(component.ComponentName, library, item.Relative_Density);
-                component.BP_C = AH.PT(component.ComponentName, library, item.Boil_Point_C);
-                component.BP_F = AH.MT(component.ComponentName, library, item.Boil_Point_F, component.BP_C);
-                component.RON = AH.VL(component.ComponentName, library, item.RON);
-                component.MON = AH.ZL(component.ComponentName, library, item.MON);
-                component.RVP = AH.EL(component.ComponentName, library, item.RVP);
-                component.VaporPressure = AH.TL(component.ComponentName, library, item.VP_443);
-                component.DBE = AH.JZ(component.ComponentName, library, item.DBE, component.Group);
-                component.PMI_Factor = AH.LL(component.ComponentName, library, item.PMI, component.VaporPressure, component.DBE);
-                component.CASNumber = AH.UT(component.ComponentName, library, item.CASNUM);
+                component.MolecularWeight = ComponentInfo.JT(component.ComponentName, library, item.Molecular_Weight);
+                component.RelativeDensity = ComponentInfo.AT(component.ComponentName, library, item.Relative_Density);
+                component.BP_C = ComponentInfo.PT(component.ComponentName, library, item.Boil_Point_C);
+                component.BP_F = ComponentInfo.MT(component.ComponentName, library, item.Boil_Point_F, component.BP_C);
+                component.RON = ComponentInfo.VL(component.ComponentName, library, item.RON);
+                component.MON = ComponentInfo.ZL(component.ComponentName, library, item.MON);
+                component.RVP = ComponentInfo.EL(component.ComponentName, library, item.RVP);
+                component.VaporPressure = ComponentInfo.TL(component.ComponentName, library, item.VP_443);
+                component.DBE = ComponentInfo.JZ(component.ComponentName, library, item.DBE, component.Group);
+                component.PMI_Factor = ComponentInfo.LL(component.ComponentName, library, item.PMI, component.VaporPressure, component.DBE);
+                component.CASNumber = ComponentInfo.UT(component.ComponentName, library, item.CASNUM);
                 components.Add(component);
             }
 
             // Sort the list by average retention index
-            components.Sort((A.AH first, A.AH second) => first.AverageRI.CompareTo(second.AverageRI));
+            components.Sort((A.ComponentInfo first, A.ComponentInfo second) => first.AverageRI.CompareTo(second.AverageRI));
 
             // Check if there were any results to retrieve
             if (components.Count > 0) return components;
@@ -246,20 +246,20 @@ namespace A
         /// result do not touch the cached objects. Returns null when the database is unknown or
         /// holds no components.
         /// </summary>
-        public static List<A.AH> J(TI databaseType)
+        public static List<A.ComponentInfo> J(TI databaseType)
         {
-            List<A.AH> result = new List<A.AH>();
+            List<A.ComponentInfo> result = new List<A.ComponentInfo>();
 
             // Call the selected DHA Database to Retrieve the Components
-            List<A.AH> source = null;
+            List<A.ComponentInfo> source = null;
             if (databaseType == TI.CPHA) source = global::A.NZ.YT();
             if (databaseType == TI.GAB) source = global::A.XZ.G();
             if (databaseType == TI.AB) source = global::A.UE.MK();
             if (source is null) return null;
 
-            foreach (AH original in source)
+            foreach (ComponentInfo original in source)
             {
-                A.AH copy = new A.AH();
+                A.ComponentInfo copy = new A.ComponentInfo();
                 copy.BP_C = original.BP_C;
                 copy.BP_F = original.BP_F;
                 copy.CASNumber = original.CASNumber;
@@ -288,15 +288,15 @@ namespace A
         }
 
         /// <summary>
-        /// Clones an AH component
+        /// Clones an ComponentInfo component
         /// </summary>
         /// <param name="source"></param>
         /// <returns></returns>
-        public static AH S(AH source)
+        public static ComponentInfo S(ComponentInfo source)
         {
             if (source is null) return null;
 
-            AH copy = new AH();
+            ComponentInfo copy = new ComponentInfo();
 
             // Copy all relevant properties
             copy.BP_C = source.BP_C;
@@ -330,7 +330,7 @@ namespace A
         /// <param name="retentionIndex"></param>
         /// <param name="components"></param>
         /// <returns></returns>
-        public static A.AH TZ(double retentionIndex, List<A.AH> components)
+        public static A.ComponentInfo TZ(double retentionIndex, List<A.ComponentInfo> components)
         {
             // Initial tolerance based on Retention Index value
             double tolerance = 0.0;
@@ -380,7 +380,7 @@ namespace A
             }
             // On equal distances the later element wins, because the comparison uses a strict "<".
             // Aggregate needs a non-empty list.
-            A.AH closest = components.Aggregate((A.AH first, A.AH second) => Math.Abs(first.AverageRI - retentionIndex) < Math.Abs(second.AverageRI - retentionIndex) ? first : second);
+            A.ComponentInfo closest = components.Aggregate((A.ComponentInfo first, A.ComponentInfo second) => Math.Abs(first.AverageRI - retentionIndex) < Math.Abs(second.AverageRI - retentionIndex) ? first : second);
             if (closest is null) return null;
             if (closest.AverageRI >= lowerBound && closest.AverageRI <= upperBound)
             {
@@ -395,11 +395,11 @@ namespace A
         /// <param name="retentionIndex"></param>
         /// <param name="components"></param>
         /// <returns></returns>
-        public static A.AH LZ(double retentionIndex, List<A.AH> components)
+        public static A.ComponentInfo LZ(double retentionIndex, List<A.ComponentInfo> components)
         {
             if (components is null) return null;
             if (components.Count == 0) return null;
-            A.AH closest = components.Aggregate((A.AH first, A.AH second) => Math.Abs(first.AverageRI - retentionIndex) < Math.Abs(second.AverageRI - retentionIndex) ? first : second);
+            A.ComponentInfo closest = components.Aggregate((A.ComponentInfo first, A.ComponentInfo second) => Math.Abs(first.AverageRI - retentionIndex) < Math.Abs(second.AverageRI - retentionIndex) ? first : second);
             if (closest is null) return null;
             return closest;
         }
@@ -408,34 +408,34 @@ namespace A
         /// Name lookup is case-insensitive. When the library is missing or has no match, a
         /// placeholder is built from the group of the retention index.
         /// </summary>
-        public static A.AH BZ(string componentName, double retentionIndex)
+        public static A.ComponentInfo BZ(string componentName, double retentionIndex)
         {
-            List<A.AH> library = global::A.NZ.FT();
+            List<A.ComponentInfo> library = global::A.NZ.FT();
             if (library is null) return RZ(retentionIndex);
             if (library.Count == 0) return RZ(retentionIndex);
-            int position = library.FindIndex((A.AH candidate) => candidate.ComponentName.ToUpper() == componentName.ToUpper());  // Use lambda with FindIndex
+            int position = library.FindIndex((A.ComponentInfo candidate) => candidate.ComponentName.ToUpper() == componentName.ToUpper());  // Use lambda with FindIndex
             if (position < 0) return RZ(retentionIndex);
             return library[position];
         }
 
-        public static A.AH BZ(string componentName)
+        public static A.ComponentInfo BZ(string componentName)
         {
-            List<A.AH> library = global::A.NZ.FT();
+            List<A.ComponentInfo> library = global::A.NZ.FT();
             if (library is null) return null;
             if (library.Count == 0) return null;
-            int position = library.FindIndex((A.AH candidate) => candidate.ComponentName.ToUpper() == componentName.ToUpper());  // Use lambda with FindIndex
+            int position = library.FindIndex((A.ComponentInfo candidate) => candidate.ComponentName.ToUpper() == componentName.ToUpper());  // Use lambda with FindIndex
             if (position < 0) return null;
             return library[position];
         }
 
 
-        public static A.AH BZ(double referenceRI)
+        public static A.ComponentInfo BZ(double referenceRI)
         {
-            List<A.AH> library = global::A.NZ.FT();
+            List<A.ComponentInfo> library = global::A.NZ.FT();
             if (library is null) return null;
             if (library.Count == 0) return null;
             // Both values are rounded to whole numbers, so 45.4 matches a ReferenceRI of 45.
-            int position = library.FindIndex((A.AH candidate) => Math.Round(candidate.ReferenceRI) == Math.Round(referenceRI, 0));  // Use lambda with FindIndex
+            int position = library.FindIndex((A.ComponentInfo candidate) => Math.Round(candidate.ReferenceRI) == Math.Round(referenceRI, 0));  // Use lambda with FindIndex
             if (position < 0) return null;
             return library[position];
         }
@@ -446,9 +446,9 @@ namespace A
         /// </summary>
         /// <param name="retentionIndex"></param>
         /// <returns></returns>
-        public static A.AH RZ(double retentionIndex)
+        public static A.ComponentInfo RZ(double retentionIndex)
         {
-            A.AH component = new A.AH();
+            A.ComponentInfo component = new A.ComponentInfo();
             string name = "";
             string group = Peak.ME(retentionIndex);
             component.ComponentName = name;
@@ -475,14 +475,14 @@ namespace A
         /// Only carbon numbers up to 12 are handled. For example, carbon number 7 looks up row "C7"
         /// and returns null if CD has no such row. DBE becomes 1 for A/P/N40..100 groups.
         /// </summary>
-        public static A.AH DZ(W item, string group)
+        public static A.ComponentInfo DZ(W item, string group)
         {
             if (item.CarbonNumber > 12) return null;
             string carbonGroup = "C" + item.CarbonNumber.ToString() + "";
             int position = CD.OZ(carbonGroup);
             if (position == -1) return null;
 
-            A.AH component = new A.AH();
+            A.ComponentInfo component = new A.ComponentInfo();
             component.ComponentName = item.ComponentName;
             component.Group = group;
             component.AverageRI = 1.0;
@@ -510,15 +510,15 @@ namespace A
         /// </summary>
         /// <param name="query"></param>
         /// <returns></returns>
-        public static A.AH KZ(string query)
+        public static A.ComponentInfo KZ(string query)
         {
             if (string.IsNullOrEmpty(query)) return null;
-            A.AH component = new A.AH();
+            A.ComponentInfo component = new A.ComponentInfo();
             component = PU.L(query);
             return component;
         }
 
-        public static A.AH YZ(TI databaseType)
+        public static A.ComponentInfo YZ(TI databaseType)
         {
             return null;
         }
@@ -529,12 +529,12 @@ namespace A
         /// gives name "C46+" and group "A45+". The "+" is stripped before the CD lookup. AverageRI
         /// 999 marks this entry.
         /// </summary>
-        public static A.AH FZ()
+        public static A.ComponentInfo FZ()
         {
             string lastGroup = CD.UU();
-            string name = AH.CT(lastGroup);
-            string group = AH.KT();
-            A.AH component = new A.AH();
+            string name = ComponentInfo.CT(lastGroup);
+            string group = ComponentInfo.KT();
+            A.ComponentInfo component = new A.ComponentInfo();
             component.ComponentName = name;
             component.Group = group;
             string baseGroup = group.Replace("+", "");
@@ -560,9 +560,9 @@ namespace A
         /// Same as FZ() but for a given group, used as both name and group. It is marked with
         /// AverageRI 998.
         /// </summary>
-        public static A.AH FZ(string group)
+        public static A.ComponentInfo FZ(string group)
         {
-            A.AH component = new A.AH();
+            A.ComponentInfo component = new A.ComponentInfo();
             component.ComponentName = group;
             component.Group = group;
             string baseGroup = group.Replace("+", "");
@@ -586,18 +586,18 @@ namespace A
 
 
         /// <summary>
-        /// Finds the Index Position of an AH component in List
+        /// Finds the Index Position of an ComponentInfo component in List
         /// </summary>
         /// <param name="component"></param>
         /// <param name="components"></param>
         /// <returns></returns>
-        public static int HZ(A.AH component, List<A.AH> components)
+        public static int HZ(A.ComponentInfo component, List<A.ComponentInfo> components)
         {
             // Validate input parameters
             if (component == null) return -1;
             if (components == null) return -1;
             if (components.Count == 0) return -1;
-            return components.FindIndex((A.AH candidate) => candidate.AverageRI == component.AverageRI);  // Use lambda with FindIndex
+            return components.FindIndex((A.ComponentInfo candidate) => candidate.AverageRI == component.AverageRI);  // Use lambda with FindIndex
         }
 
         /// <summary>
@@ -666,12 +666,12 @@ namespace A
         /// <param name="components"></param>
         /// <param name="retentionIndex"></param>
         /// <returns></returns>
-        public static int QZ(List<AH> components, double retentionIndex)
+        public static int QZ(List<ComponentInfo> components, double retentionIndex)
         {
             if (components == null) return -3;
             if (components.Count == 0) return -4;
             if (double.IsNaN(retentionIndex)) return -5;
-            int position = components.FindIndex((A.AH candidate) => candidate.AverageRI == retentionIndex);  // Use lambda with FindIndex
+            int position = components.FindIndex((A.ComponentInfo candidate) => candidate.AverageRI == retentionIndex);  // Use lambda with FindIndex
             if (position >= 0)
             {
                 return position;
@@ -685,13 +685,13 @@ namespace A
         /// <param name="group"></param>
         /// <param name="components"></param>
         /// <returns></returns>
-        public static int OZ(string group, List<AH> components)
+        public static int OZ(string group, List<ComponentInfo> components)
         {
             if (string.IsNullOrEmpty(group)) return -3;
             if (components == null) return -4;
             if (components.Count == 0) return -5;
             int count = 0;
-            count = components.Count((A.AH candidate) => candidate.Group.ToUpper() == group.ToUpper());  // Use lambda with Count
+            count = components.Count((A.ComponentInfo candidate) => candidate.Group.ToUpper() == group.ToUpper());  // Use lambda with Count
             return count;
         }
 
@@ -952,12 +952,12 @@ namespace A
         /// True when the name is absent from the list, matched case-insensitively, meaning it can
         /// be added without a duplicate.
         /// </summary>
-        public static bool FE(List<A.AH> components, string name)
+        public static bool FE(List<A.ComponentInfo> components, string name)
         {
             if (components == null) return false;
             if (components.Count == 0) return !string.IsNullOrEmpty(name);
             if (string.IsNullOrEmpty(name)) return false;
-            int position = components.FindIndex((A.AH candidate) => candidate.ComponentName.ToUpper() == name.ToUpper());  // Use lambda with FindIndex
+            int position = components.FindIndex((A.ComponentInfo candidate) => candidate.ComponentName.ToUpper() == name.ToUpper());  // Use lambda with FindIndex
             if (position >= 0)
             {
                 return false;
@@ -1014,7 +1014,7 @@ namespace A
             if (text.Length > 4) return false;
             string allowedFirst = "CQ-";
             string digits = "123456789";
-            int number = A.AH.UZ(text);
+            int number = A.ComponentInfo.UZ(text);
             if (number < 0 || number > _maxGroupNumber) return false;
             string firstChar = text.Substring(0, 1);
             if (allowedFirst.IndexOf(firstChar) < 0) return false;
@@ -1725,7 +1725,7 @@ namespace A
         /// NaN gives 0, zero or negative gives 1, and any positive value is returned unchanged. WT
         /// and GT follow the same rule.
         /// </summary>
-        public static double XT(AH component)
+        public static double XT(ComponentInfo component)
         {
             double value = component.ResponseFactor;
             if (double.IsNaN(value)) return 0.0;
@@ -1733,7 +1733,7 @@ namespace A
             return 1.0;
         }
 
-        public static double WT(AH component)
+        public static double WT(ComponentInfo component)
         {
             double value = component.RelativeDensity;
             if (double.IsNaN(value) == true) return 0.0;
@@ -1741,7 +1741,7 @@ namespace A
             return 1.0;
         }
 
-        public static double GT(AH component)
+        public static double GT(ComponentInfo component)
         {
             double value = component.MolecularWeight;
             if (double.IsNaN(value) == true) return 0.0;
@@ -1942,7 +1942,7 @@ namespace A
             for (int index = count; index >= 1; index -= 1)
             {
                 ComponentItem item = (ComponentItem)dhaObject.Components.Get_Item(index);
-                if (A.AH.LE(item.Group))
+                if (A.ComponentInfo.LE(item.Group))
                 {
                     dhaObject.Components.Remove(index);
                 }
@@ -1970,7 +1970,7 @@ namespace A
                 position = items.FindIndex((ComponentItem existing) => existing.Name == unit.Name);
                 if (position == -1)
                 {
-                    A.AH component = PU.T(unit.Name, method);
+                    A.ComponentInfo component = PU.T(unit.Name, method);
                     if (component == null)
                     {
                         continue;
@@ -2023,7 +2023,7 @@ namespace A
             while (!(dhaObject.Components.Get_Count() <= 0));
         }
 
-        public static void UL(DHAObject dhaObject, List<AH> components)
+        public static void UL(DHAObject dhaObject, List<ComponentInfo> components)
         {
         }
 
@@ -2032,14 +2032,14 @@ namespace A
         /// </summary>
         /// <param name="dhaObject"></param>
         /// <param name="components"></param>
-        public static void NL(DHAObject dhaObject, List<AH> components)
+        public static void NL(DHAObject dhaObject, List<ComponentInfo> components)
         {
             string errorMessage = string.Empty;
             bool hasError = false;
             List<PU.OU> library = PU.B(YF.MasterComponentLibraryPath, ref errorMessage, ref hasError);
-            foreach (AH entry in components)
+            foreach (ComponentInfo entry in components)
             {
-                AH component = entry;
+                ComponentInfo component = entry;
                 if (component == null)
                 {
                     continue;
@@ -2066,17 +2066,17 @@ namespace A
                     item.Retention_Index = 0.0;
                 }
                 else item.Retention_Index = component.AverageRI;
-                item.Molecular_Weight = AH.JT(component.ComponentName, library, component.MolecularWeight);
-                item.Relative_Density = AH.AT(component.ComponentName, library, component.RelativeDensity);
-                item.Boil_Point_C = AH.PT(component.ComponentName, library, component.BP_C);
-                item.Boil_Point_F = AH.MT(component.ComponentName, library, component.BP_F, item.Boil_Point_C);
-                item.RON = AH.VL(component.ComponentName, library, component.RON);
-                item.MON = AH.ZL(component.ComponentName, library, component.MON);
-                item.RVP = AH.EL(component.ComponentName, library, component.RVP);
-                item.VP_443 = AH.TL(component.ComponentName, library, component.VaporPressure);
-                item.DBE = AH.JZ(component.ComponentName, library, component.DBE, component.Group);
-                item.PMI = AH.LL(component.ComponentName, library, component.PMI_Factor, item.VP_443, item.DBE);
-                item.CASNUM = AH.UT(component.ComponentName, library, component.CASNumber);
+                item.Molecular_Weight = ComponentInfo.JT(component.ComponentName, library, component.MolecularWeight);
+                item.Relative_Density = ComponentInfo.AT(component.ComponentName, library, component.RelativeDensity);
+                item.Boil_Point_C = ComponentInfo.PT(component.ComponentName, library, component.BP_C);
+                item.Boil_Point_F = ComponentInfo.MT(component.ComponentName, library, component.BP_F, item.Boil_Point_C);
+                item.RON = ComponentInfo.VL(component.ComponentName, library, component.RON);
+                item.MON = ComponentInfo.ZL(component.ComponentName, library, component.MON);
+                item.RVP = ComponentInfo.EL(component.ComponentName, library, component.RVP);
+                item.VP_443 = ComponentInfo.TL(component.ComponentName, library, component.VaporPressure);
+                item.DBE = ComponentInfo.JZ(component.ComponentName, library, component.DBE, component.Group);
+                item.PMI = ComponentInfo.LL(component.ComponentName, library, component.PMI_Factor, item.VP_443, item.DBE);
+                item.CASNUM = ComponentInfo.UT(component.ComponentName, library, component.CASNumber);
                 item.Net_CV = 0.0;
                 item.Gross_CV = 0.0;
                 // Add the component to the Analysis object
@@ -2090,7 +2090,7 @@ namespace A
         /// </summary>
         /// <param name="dhaObject"></param>
         /// <param name="component"></param>
-        public static void CL(DHAObject dhaObject, A.AH component)
+        public static void CL(DHAObject dhaObject, A.ComponentInfo component)
         {
             if (dhaObject is null) return;
             if (component is null) return;
