@@ -21,10 +21,10 @@ namespace Tests
         public void FormulaVariablesReadTheValueTypeTheEditorSaves()
         {
             var results = new List<BasicComponentResult> { Row("Toluene", "A70", 12.5, 10, 4, 92.14) };
-            var variables = new List<LF>
+            var variables = new List<Variable>
             {
-                new LF { Name = "M", Element = "Toluene", ValueType = ResultUnits.FromDisplayText("Weight %") },
-                new LF { Name = "V", Element = "Toluene", ValueType = ResultUnits.FromDisplayText("Vol. %") },
+                new Variable { Name = "M", Element = "Toluene", ValueType = ResultUnits.FromDisplayText("Weight %") },
+                new Variable { Name = "V", Element = "Toluene", ValueType = ResultUnits.FromDisplayText("Vol. %") },
             };
             string outcome = string.Empty;
             string report = string.Empty;

@@ -17,17 +17,17 @@ namespace Tests
         public void ChangeLogResetEmptiesItsFile()
         {
             string file = Path.GetTempFileName();
-            string before = YF.ChangeLogFile;
+            string before = ApplicationPaths.ChangeLogFile;
             try
             {
                 File.WriteAllText(file, "peak assigned");
-                YF.ChangeLogFile = file;
+                ApplicationPaths.ChangeLogFile = file;
                 CD.CB();
                 Assert.Equal(string.Empty, File.ReadAllText(file));
             }
             finally
             {
-                YF.ChangeLogFile = before;
+                ApplicationPaths.ChangeLogFile = before;
                 File.Delete(file);
             }
         }

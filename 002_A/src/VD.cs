@@ -216,8 +216,8 @@ public static class VD
         Olefin = Olefins,
         Oxygenate = Oxygenates,
         // The groups TC sums and Q totals (V paraffins ... T oxygenates, D unknowns, R plus) are
-        // the same classes, as are the categories the group totals (LC) and the carbon-number
-        // rows (ZC) ask TC for.
+        // the same classes, as are the categories the group totals (GroupTypeTotals) and the carbon-number
+        // rows (CarbonNumberandGroupType) ask TC for.
         V = Paraffins,
         Z = IsoParaffins,
         E = Aromatics,
@@ -448,7 +448,7 @@ public static class VD
         Ie,
         Ce,
         // The bases TC sums by (V mass, Z volume, E mole, as FormulaTools asks for them) under
-        // the names the group totals (LC) use, and under those the results refresh fills the
+        // the names the group totals (GroupTypeTotals) use, and under those the results refresh fills the
         // three carbon-number grids with (PB, VI, TI, the grids CD.JT fills by three kinds).
         MASS = V,
         VOLUME = Z,

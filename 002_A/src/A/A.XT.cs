@@ -560,7 +560,7 @@ namespace A
 			{
 				grid.Rows.Clear();
 			}
-			List<ZC> list = global::A.ZC.F(listType);
+			List<CarbonNumberandGroupType> list = global::A.CarbonNumberandGroupType.F(listType);
 			if (list == null)
 			{
 				return;

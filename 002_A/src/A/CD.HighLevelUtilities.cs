@@ -207,12 +207,12 @@ namespace A
 			bool displayStatusBox = GC.T(117596) != 0;
 
 			// The status box is needed only when batch results have not been computed yet; once
-			// WN.FormulaResults is set, no batch run starts and the box never shows.
-			if (HasBatchFilesForProcessing() && global::A.WN.FormulaResults == null && IH() &&
+			// WindowsFormulationPropertyTables.FormulaResults is set, no batch run starts and the box never shows.
+			if (HasBatchFilesForProcessing() && global::A.WindowsFormulationPropertyTables.FormulaResults == null && IH() &&
 				((int)ML.V == GC.T(117600) || (int)ML.V == GC.T(117604)))
 				displayStatusBox = GC.T(117616) != 0;
 
-			if (HasBatchFilesForProcessing() && global::A.WN.FormulaResults == null) {
+			if (HasBatchFilesForProcessing() && global::A.WindowsFormulationPropertyTables.FormulaResults == null) {
 
 				if (displayStatusBox) {
 
@@ -224,9 +224,9 @@ namespace A
 
 				}
 
-				// Constructing WN runs the batch; the instance is not kept, so the results must be
-				// read later from the static WN.FormulaResults.
-				new WN((VD.BI)GC.T(117624));
+				// Constructing WindowsFormulationPropertyTables runs the batch; the instance is not kept, so the results must be
+				// read later from the static WindowsFormulationPropertyTables.FormulaResults.
+				new WindowsFormulationPropertyTables((VD.BI)GC.T(117624));
 
 				// Closes the status box only if it was opened above, so every KB.Z has a matching
 				// KB.E.
@@ -269,11 +269,11 @@ namespace A
 
 			bool displayStatusBox = GC.T(117728) != 0;
 
-			if (HasBatchFilesForProcessing() && global::A.WN.FormulaResults == null &&
+			if (HasBatchFilesForProcessing() && global::A.WindowsFormulationPropertyTables.FormulaResults == null &&
 				((int)ML.V == GC.T(117732) || (int)ML.V == GC.T(117736)))
 				displayStatusBox = GC.T(117748) != 0;
 
-			if (HasBatchFilesForProcessing() && global::A.WN.FormulaResults == null) {
+			if (HasBatchFilesForProcessing() && global::A.WindowsFormulationPropertyTables.FormulaResults == null) {
 
 				if (displayStatusBox) {
 					List<string> fileList = BatchFilesForProcessing();
@@ -281,7 +281,7 @@ namespace A
 					System.Windows.Forms.Application.DoEvents();
 				}
 
-				new WN((VD.BI)GC.T(117756));
+				new WindowsFormulationPropertyTables((VD.BI)GC.T(117756));
 
 				if (displayStatusBox) {
 					global::A.KB.E();
@@ -345,10 +345,10 @@ namespace A
 			if (selected == (GC.T(117820) != 0))
 				return;
 
-			// Runs the batch just before writing, so WL.ZL never writes while WN.FormulaResults is
+			// Runs the batch just before writing, so WL.ZL never writes while WindowsFormulationPropertyTables.FormulaResults is
 			// still null.
-			if (HasBatchFilesForProcessing() && global::A.WN.FormulaResults == null)
-				new WN((VD.BI)GC.T(117828));
+			if (HasBatchFilesForProcessing() && global::A.WindowsFormulationPropertyTables.FormulaResults == null)
+				new WindowsFormulationPropertyTables((VD.BI)GC.T(117828));
 
 			global::A.WL.ZL(fileName);
 			NC();
@@ -361,11 +361,11 @@ namespace A
 
 			bool displayStatusBox = GC.T(117836) != 0;
 
-			if (HasBatchFilesForProcessing() && global::A.WN.FormulaResults == null && IH() &&
+			if (HasBatchFilesForProcessing() && global::A.WindowsFormulationPropertyTables.FormulaResults == null && IH() &&
 				((int)ML.V == GC.T(117840) || (int)ML.V == GC.T(117844)))
 				displayStatusBox = GC.T(117856) != 0;
 
-			if (HasBatchFilesForProcessing() && global::A.WN.FormulaResults == null) {
+			if (HasBatchFilesForProcessing() && global::A.WindowsFormulationPropertyTables.FormulaResults == null) {
 
 				if (displayStatusBox) {
 					List<string> fileList = BatchFilesForProcessing();
@@ -373,7 +373,7 @@ namespace A
 					System.Windows.Forms.Application.DoEvents();
 				}
 
-				new WN((VD.BI)GC.T(117864));
+				new WindowsFormulationPropertyTables((VD.BI)GC.T(117864));
 
 				if (displayStatusBox) {
 					global::A.KB.E();
@@ -710,7 +710,7 @@ namespace A
 
 		static public List<string> FormulaNames() {
 
-			string folder = global::A.YF.FormulaFolder;
+			string folder = global::A.ApplicationPaths.FormulaFolder;
 			if (string.IsNullOrEmpty(folder))
 				return null;
 			if (Directory.Exists(folder) == (GC.T(118328) != 0))
@@ -834,7 +834,7 @@ namespace A
 
         static public void ViewLogFile() {
 
-            string fileName = global::A.YF.ErrorLogFile;
+            string fileName = global::A.ApplicationPaths.ErrorLogFile;
             bool errorCondition = GC.T(118432) != 0;
             string messageString = global::A.WC.E(155546) + Environment.NewLine + fileName;
             // The message holds the path even when it is empty, so the user sees which log
@@ -855,7 +855,7 @@ namespace A
 
         static public void ViewMessageLogFile() {
 
-            string fileName = global::A.YF.MessageLogFile;
+            string fileName = global::A.ApplicationPaths.MessageLogFile;
             bool errorCondition = GC.T(118460) != 0;
             string messageString = global::A.WC.E(155667) + Environment.NewLine + fileName;
             if (String.IsNullOrEmpty(fileName))
@@ -871,7 +871,7 @@ namespace A
         } // End method ViewMessageLogFile()
 
         static public void ViewTraceLogFile() {
-            string fileName = global::A.YF.TraceLogFile;
+            string fileName = global::A.ApplicationPaths.TraceLogFile;
             bool errorCondition = GC.T(118488) != 0;
             string messageString = global::A.WC.E(155792) + Environment.NewLine + fileName;
             if (String.IsNullOrEmpty(fileName))

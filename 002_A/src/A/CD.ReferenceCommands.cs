@@ -943,7 +943,7 @@ namespace A
 
       bool positionChecked = false;
       VD.WB fileExtension = ID.HE();
-      string fileName = global::A.YF.DefaultLocationReferencesFolder + @"\" + fileExtension.ToString() + @"_iso_ref" + @"." + VD.OB.DHAReferenceFileExtension;
+      string fileName = global::A.ApplicationPaths.DefaultLocationReferencesFolder + @"\" + fileExtension.ToString() + @"_iso_ref" + @"." + VD.OB.DHAReferenceFileExtension;
       ID.R(ref fileName, ref positionChecked, Constants.H);
       // A true positionChecked from ID.R aborts the save.
       if (positionChecked == true)

@@ -442,7 +442,7 @@ namespace A
             bool failed = global::A.GC.T(115024) != 0;
             // Loads the master component library. Failure is shown only by a null or empty result.
             // text and failed are filled in but not checked here.
-            List<ComponentInfo> library = global::A.PU.Z(global::A.YF.MasterComponentLibraryPath, (VD.WB)global::A.GC.T(115028), global::A.GC.T(115032) != 0, ref text, ref failed);
+            List<ComponentInfo> library = global::A.PU.Z(global::A.ApplicationPaths.MasterComponentLibraryPath, (VD.WB)global::A.GC.T(115028), global::A.GC.T(115032) != 0, ref text, ref failed);
             if (library == null)
             {
                 return null;

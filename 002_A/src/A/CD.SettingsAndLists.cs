@@ -1022,7 +1022,7 @@ namespace A
                 bool success = GC.T(120668) != 0;
                 // A load failure is reported through message and success, which are not inspected
                 // here, so a failed load simply leaves masterComponents null or empty.
-                masterComponents = global::A.PU.Z(global::A.YF.MasterComponentLibraryPath, (VD.WB)GC.T(120672), GC.T(120676) != 0, ref message, ref success);
+                masterComponents = global::A.PU.Z(global::A.ApplicationPaths.MasterComponentLibraryPath, (VD.WB)GC.T(120672), GC.T(120676) != 0, ref message, ref success);
             }
             // lastRI tracks the highest retention index seen so far, in result order.
             double lastRI = GC.I(120680);

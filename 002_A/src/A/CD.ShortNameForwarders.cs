@@ -188,7 +188,7 @@ namespace A
         /// </summary>
         public static void CB()
         {
-            string changeLogFile = global::A.YF.ChangeLogFile;
+            string changeLogFile = global::A.ApplicationPaths.ChangeLogFile;
             if (string.IsNullOrEmpty(changeLogFile) || !File.Exists(changeLogFile))
                 return;
             File.WriteAllText(changeLogFile, string.Empty);

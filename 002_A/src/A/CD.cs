@@ -370,7 +370,7 @@ namespace A
             bool flag = GC.T(112588) != 0;
 			string empty = string.Empty;
 
-            List<ComponentInfo> masterComponentList = global::A.PU.Z(global::A.YF.MasterComponentLibraryPath, type, GC.T(112592) != 0, ref empty, ref flag);
+            List<ComponentInfo> masterComponentList = global::A.PU.Z(global::A.ApplicationPaths.MasterComponentLibraryPath, type, GC.T(112592) != 0, ref empty, ref flag);
 
             // A failed library load shows the loader's message and leaves the grid untouched.
             if ((flag ? 1 : 0) == GC.T(112596))
@@ -570,7 +570,7 @@ namespace A
 
 			string errorMessage = string.Empty;
 
-            List<ComponentInfo> masterComponentList = global::A.PU.Z(global::A.YF.MasterComponentLibraryPath, type, GC.T(112772) != 0, ref errorMessage, ref flag);
+            List<ComponentInfo> masterComponentList = global::A.PU.Z(global::A.ApplicationPaths.MasterComponentLibraryPath, type, GC.T(112772) != 0, ref errorMessage, ref flag);
 
             if ((flag ? 1 : 0) == GC.T(112776))
 			{
@@ -694,7 +694,7 @@ namespace A
 				return;
 			}
 			// Nothing is written or opened without a configured log path.
-			string commonLogFile = global::A.YF.CommonLogFile;
+			string commonLogFile = global::A.ApplicationPaths.CommonLogFile;
 			if (string.IsNullOrEmpty(commonLogFile))
 			{
 				return;
@@ -854,7 +854,7 @@ namespace A
 		{
             string errorMessage = string.Empty;
             bool hasError = GC.T(113084) != 0;
-            List<PU.OU> entries = global::A.PU.B(global::A.YF.MasterComponentLibraryPath, ref errorMessage, ref hasError);
+            List<PU.OU> entries = global::A.PU.B(global::A.ApplicationPaths.MasterComponentLibraryPath, ref errorMessage, ref hasError);
 
 			if ((hasError ? 1 : 0) == GC.T(113088))
                 return null;

@@ -355,7 +355,7 @@ namespace A
     {
         /// <summary>
         /// One section name serves every view. Separation between views comes only from the path
-        /// that YF.YZ returns.
+        /// that ApplicationPaths.YZ returns.
         /// </summary>
         private static string SectionName = WC.E(158039);
 
@@ -365,13 +365,13 @@ namespace A
         /// </summary>
         public static void SetFlag(VD.ZI type, string name, byte @value)
         {
-            var path = YF.YZ(type);
+            var path = ApplicationPaths.YZ(type);
             OK.E(path, SectionName, name, @value.ToString());
         }
 
         public static byte GetFlag(VD.ZI type, string name)
         {
-            var path = YF.YZ(type);
+            var path = ApplicationPaths.YZ(type);
             string data = OK.T(path, SectionName, name);
             // This is the starting value for the out parameter of the parse.
             byte Nvalue = (byte)GC.T(124824);

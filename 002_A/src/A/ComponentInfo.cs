@@ -167,7 +167,7 @@ namespace A
 
             string errorMessage = string.Empty;
             bool hasError = false;
-            List<PU.OU> library = PU.B(YF.MasterComponentLibraryPath, ref errorMessage, ref hasError);
+            List<PU.OU> library = PU.B(ApplicationPaths.MasterComponentLibraryPath, ref errorMessage, ref hasError);
             if (hasError == true)
             {
                 KB.B(errorMessage, RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, false);
@@ -2036,7 +2036,7 @@ namespace A
         {
             string errorMessage = string.Empty;
             bool hasError = false;
-            List<PU.OU> library = PU.B(YF.MasterComponentLibraryPath, ref errorMessage, ref hasError);
+            List<PU.OU> library = PU.B(ApplicationPaths.MasterComponentLibraryPath, ref errorMessage, ref hasError);
             foreach (ComponentInfo entry in components)
             {
                 ComponentInfo component = entry;

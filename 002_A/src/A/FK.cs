@@ -140,7 +140,7 @@ namespace A
             int last = System.Math.Min(count, IK.Max_Files_Number);
             for (int slot = 0; slot <= last; slot++)
             {
-                string file = OK.T(YF.AppIniPath, "FK" + list, slot.ToString());
+                string file = OK.T(ApplicationPaths.AppIniPath, "FK" + list, slot.ToString());
                 if (!string.IsNullOrEmpty(file)) files.Add(file);
             }
             return files;
@@ -148,12 +148,12 @@ namespace A
 
         private static void Clear(int list)
         {
-            OK.E(YF.AppIniPath, "FK" + list, null, null);
+            OK.E(ApplicationPaths.AppIniPath, "FK" + list, null, null);
         }
 
         private static void Save(int list, int index, string file)
         {
-            OK.E(YF.AppIniPath, "FK" + list, index.ToString(), file);
+            OK.E(ApplicationPaths.AppIniPath, "FK" + list, index.ToString(), file);
         }
     }
 }

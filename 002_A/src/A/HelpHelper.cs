@@ -91,8 +91,8 @@ namespace A
             /// Gets the fully qualified path to the help file
             /// </summary>
             /// <returns>The full path</returns>
-            string path = YF.HelpFolder;
-            string fileName = YF.HelpFileName;
+            string path = ApplicationPaths.HelpFolder;
+            string fileName = ApplicationPaths.HelpFileName;
             if (string.IsNullOrEmpty(path))
             {
                 return string.Empty;
@@ -137,8 +137,8 @@ namespace A
             /// Gets the help INI filename
             /// </summary>
             /// <returns>The full path of the INI file</returns>
-            string path = YF.HelpFolder;
-            string fileName = YF.HelpFileIni;
+            string path = ApplicationPaths.HelpFolder;
+            string fileName = ApplicationPaths.HelpFileIni;
 
             if (string.IsNullOrEmpty(path))
             {

@@ -93,12 +93,12 @@ namespace A
         /// </summary>
         public static string MasterComponentLibrary
         {
-            get { return Path.GetFileName(YF.MasterComponentLibraryPath); }
+            get { return Path.GetFileName(ApplicationPaths.MasterComponentLibraryPath); }
         }
 
         public static string BackUp
         {
-            get { return Path.GetFileName(YF.MasterComponentLibraryRestorePath); }
+            get { return Path.GetFileName(ApplicationPaths.MasterComponentLibraryRestorePath); }
         }
 
         /// <summary>

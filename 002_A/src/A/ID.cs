@@ -159,13 +159,13 @@ namespace A
                 //如果目錄不曾設定過或是被刪除，則使用應用程式運行目錄
                 if (string.IsNullOrEmpty(directory) == true && (fileType == ZI.Formulation) == false)
                 {
-                    openFileDialog.InitialDirectory = YF.AppDirectory;
+                    openFileDialog.InitialDirectory = ApplicationPaths.AppDirectory;
                     returnResult = openFileDialog.ShowDialog();
                 }
                 //新加目錄設置
                 if (string.IsNullOrEmpty(directory) == true && (fileType == ZI.Formulation))
                 {
-                    openFileDialog.InitialDirectory = (YF.FormulaFolder);
+                    openFileDialog.InitialDirectory = (ApplicationPaths.FormulaFolder);
                     returnResult = openFileDialog.ShowDialog();
                 }
 
@@ -616,13 +616,13 @@ namespace A
         /// </summary>
         public static string GetAppSettingFilePath()
         {
-            if (File.Exists(YF.AppIniPath) == false)
+            if (File.Exists(ApplicationPaths.AppIniPath) == false)
             {
                 KB.B(WC.E(141167), RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Error, false);
                 return string.Empty;
             }
 
-            return YF.AppIniPath;
+            return ApplicationPaths.AppIniPath;
         }
 
         /// <summary>
@@ -631,32 +631,32 @@ namespace A
         /// </summary>
         public static string GetD8612AppSettingFilePath()
         {
-            if (File.Exists(YF.D8612IniPath) == false)
+            if (File.Exists(ApplicationPaths.D8612IniPath) == false)
             {
                 return string.Empty;
             }
 
-            return YF.D8612IniPath;
+            return ApplicationPaths.D8612IniPath;
         }
 
         public static string GetVUVAppSettingFilePath()
         {
-            if (File.Exists(YF.VUVIniPath) == false)
+            if (File.Exists(ApplicationPaths.VUVIniPath) == false)
             {
                 return string.Empty;
             }
 
-            return YF.VUVIniPath;
+            return ApplicationPaths.VUVIniPath;
         }
 
         public static string GetAppVHAPMIConfigFilePath()
         {
-            return YF.VHAPMIConfigPath;
+            return ApplicationPaths.VHAPMIConfigPath;
         }
 
         public static string GetAppVHAFormulaFilePath()
         {
-            return YF.VHAFormulasConfigPath;
+            return ApplicationPaths.VHAFormulasConfigPath;
         }
 
 

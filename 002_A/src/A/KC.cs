@@ -1,9 +1,9 @@
 using ADragonApp.DI;
 namespace A
 {
-    public sealed class LF
+    public sealed class Variable
     {
-        public LF()
+        public Variable()
         {
             
         }
@@ -217,9 +217,9 @@ namespace A
     /// Application.StartupPath at type initialisation. Each value has a public setter, so any code
     /// can redirect a location for the rest of the process.
     /// </summary>
-    public  sealed class YF 
+    public  sealed class ApplicationPaths 
     {
-        public YF()
+        public ApplicationPaths()
         {
         }
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

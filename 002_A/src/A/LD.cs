@@ -22,7 +22,7 @@ namespace A
         /// </summary>
         public static void V(String S)
         {
-            String UU = YF.DebugDirectory;
+            String UU = ApplicationPaths.DebugDirectory;
             // The directory is created before anything else, so it exists even when the early
             // returns below write no file.
             if(Directory.Exists(UU) == false)
@@ -110,7 +110,7 @@ namespace A
         /// </summary>
         public static void Z(String S, List<BasicComponentResult> ComponentResults)
         {
-            String UU = YF.DebugDirectory;
+            String UU = ApplicationPaths.DebugDirectory;
             if (Directory.Exists(UU) == false)
             {
                 DirectoryInfo ND = Directory.CreateDirectory(UU);
@@ -196,7 +196,7 @@ namespace A
 
             if (U == null) { return; }
 
-            String K = YF.DebugDirectory;
+            String K = ApplicationPaths.DebugDirectory;
             
             if(Directory.Exists(K) == false)
             {
@@ -290,7 +290,7 @@ namespace A
 
             if (U == null) { return; }
 
-            String K = YF.DebugDirectory;
+            String K = ApplicationPaths.DebugDirectory;
 
             if (Directory.Exists(K) == false)
             {
@@ -403,7 +403,7 @@ namespace A
 
             if (U == null) { return; }
 
-            String K = YF.DebugDirectory;
+            String K = ApplicationPaths.DebugDirectory;
 
             if (Directory.Exists(K) == false)
             {
@@ -481,7 +481,7 @@ namespace A
         /// </summary>
         public static void B(List<BasicComponentResult> L)
         {
-            ON PropMap = new ON(L);
+            CalculatedOctane PropMap = new CalculatedOctane(L);
             Console.WriteLine(PropMap.RON);
             Console.WriteLine(PropMap.MON);
         }
@@ -491,7 +491,7 @@ namespace A
         /// </summary>
         public static void I(string TSV)
         {
-            String UU = YF.DebugDirectory;
+            String UU = ApplicationPaths.DebugDirectory;
             if(Directory.Exists(UU) == false)
             {
                 Directory.CreateDirectory(UU);
@@ -565,9 +565,9 @@ namespace A
         public static bool R()
         {
             // A missing settings file counts as disabled, not enabled.
-            if (File.Exists(YF.AppIniPath) == false) { return true; }
+            if (File.Exists(ApplicationPaths.AppIniPath) == false) { return true; }
 
-            String P = OK.T(YF.AppIniPath, "Advanced Options", "Disable Logging");
+            String P = OK.T(ApplicationPaths.AppIniPath, "Advanced Options", "Disable Logging");
             // The match is ordinal and case-sensitive, so "on", "ON" or " On" all read as false.
             bool TF = String.Equals(P, "On");
 
@@ -585,9 +585,9 @@ namespace A
         /// </summary>
         public static bool D()
         {
-            if (File.Exists(YF.AppIniPath) == false) { return true; }
+            if (File.Exists(ApplicationPaths.AppIniPath) == false) { return true; }
 
-            String P = OK.T(YF.AppIniPath, "Advanced Options", "Disable Export-All");
+            String P = OK.T(ApplicationPaths.AppIniPath, "Advanced Options", "Disable Export-All");
             bool TF = String.Equals(P, "On");
 
             if (TF == true)
@@ -603,9 +603,9 @@ namespace A
         /// </summary>
         public static bool K()
         {
-            if (File.Exists(YF.AppIniPath) == false) { return true; }
+            if (File.Exists(ApplicationPaths.AppIniPath) == false) { return true; }
 
-            String P = OK.T(YF.AppIniPath, "Advanced Options", "Disable");
+            String P = OK.T(ApplicationPaths.AppIniPath, "Advanced Options", "Disable");
             bool TF = String.Equals(P, "On");
 
             if (TF == true)

@@ -260,16 +260,16 @@ namespace A
 
         /// <summary>
         /// The starting folder is chosen as follows. An existing path is used as given, a missing
-        /// path falls back to YF.AppIniPath, and an empty or null path uses YF.AppDirectory.
+        /// path falls back to ApplicationPaths.AppIniPath, and an empty or null path uses ApplicationPaths.AppDirectory.
         /// </summary>
         private string REZ(string path)
         {
             if ((string.IsNullOrEmpty(path) ? 1 : 0) == global::A.GC.T(69608))
             {
                 if (Directory.Exists(path)) OL.SelectedPath = path;
-                if ((Directory.Exists(path) ? 1 : 0) == global::A.GC.T(69612)) OL.SelectedPath = global::A.YF.AppIniPath;
+                if ((Directory.Exists(path) ? 1 : 0) == global::A.GC.T(69612)) OL.SelectedPath = global::A.ApplicationPaths.AppIniPath;
             }
-            if (string.IsNullOrEmpty(path)) OL.SelectedPath = global::A.YF.AppDirectory;
+            if (string.IsNullOrEmpty(path)) OL.SelectedPath = global::A.ApplicationPaths.AppDirectory;
             System.Windows.Forms.DialogResult dialogResult = OL.ShowDialog();
             // When the dialog result matches the compared value, the caller's path is returned
             // unchanged and the dialog's selection is discarded.

@@ -29,7 +29,7 @@ namespace A
 				global::System.String text;
 				global::System.String path = global::A.ID.LZ();
 				text = global::A.OK.T(path, global::A.OD.SectionName, ((global::A.OD.Key) global::A.GC.T(121816)).ToString());
-				if (global::System.String.IsNullOrEmpty(text)) return global::A.YF.ClientCHM;
+				if (global::System.String.IsNullOrEmpty(text)) return global::A.ApplicationPaths.ClientCHM;
 				return text;
 			}
 		}

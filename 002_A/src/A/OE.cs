@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace A
 {
     /// <summary>
-    /// Lists the formulas in YF.FormulaFolder (files named by formula name plus
+    /// Lists the formulas in ApplicationPaths.FormulaFolder (files named by formula name plus
     /// HF.FormulaFileExtension) with a check box each. OK hands the checked names back in
     /// FormulaNamesSelected; Cancel or closing the window leaves it null.
     /// </summary>
@@ -30,7 +30,7 @@ namespace A
 
         private void OnFormLoad(object sender, EventArgs e)
         {
-            string folder = YF.FormulaFolder;
+            string folder = ApplicationPaths.FormulaFolder;
             if (string.IsNullOrEmpty(folder) || !Directory.Exists(folder)) return;
             string extension = HF.FormulaFileExtension;
             foreach (string file in Directory.GetFiles(folder, "*" + extension))

@@ -592,7 +592,7 @@ namespace A
             // stored value.
             string folder = global::A.ZK.SZ;
             if (string.IsNullOrEmpty(folder))
-                folder = global::A.YF.DefaultVHAReportsFolder;
+                folder = global::A.ApplicationPaths.DefaultVHAReportsFolder;
             UQ.Text = folder;
             UQ.Tag = global::A.GC.T(75324);
 

@@ -286,7 +286,7 @@ namespace A
 
             var loadFailed = false;
 
-            var Components = loadComponents(YF.MasterComponentLibraryPath, userStandard, true, ref errormsg, ref loadFailed);
+            var Components = loadComponents(ApplicationPaths.MasterComponentLibraryPath, userStandard, true, ref errormsg, ref loadFailed);
 
             if (loadFailed == true)
                 return null;
@@ -318,7 +318,7 @@ namespace A
 
             var loadFailed = false;
 
-            var Components = loadComponents(YF.MasterComponentLibraryPath, VD.WB.Null, true, ref errormsg, ref loadFailed);
+            var Components = loadComponents(ApplicationPaths.MasterComponentLibraryPath, VD.WB.Null, true, ref errormsg, ref loadFailed);
 
             if (loadFailed == true)
                 return null;
@@ -481,7 +481,7 @@ namespace A
         /// </summary>
         public static Dictionary<string, string> loadMasterComponentLibrary(ref string errors, ref bool loadFailed)
         {
-            var lines = loadStandardLines(YF.MasterComponentLibraryPath, out errors, out loadFailed);
+            var lines = loadStandardLines(ApplicationPaths.MasterComponentLibraryPath, out errors, out loadFailed);
 
             if (loadFailed == true)
             {
@@ -539,7 +539,7 @@ namespace A
 
             var tempFailed = false;
 
-            Components = loadComponents(YF.MasterComponentLibraryPath, VD.WB.Null, true, ref errormsg, ref tempFailed);
+            Components = loadComponents(ApplicationPaths.MasterComponentLibraryPath, VD.WB.Null, true, ref errormsg, ref tempFailed);
 
             if (tempFailed == true)
                 return true;
@@ -616,7 +616,7 @@ namespace A
         {
             var defaultType = -1;
             var errormsg = string.Empty;
-            var lines = loadStandardLines(YF.MasterComponentLibraryPath, out errormsg, out loadFailed);
+            var lines = loadStandardLines(ApplicationPaths.MasterComponentLibraryPath, out errormsg, out loadFailed);
 
             if (loadFailed == true)
                 return defaultType;

@@ -111,7 +111,7 @@ namespace A
                 return null;
             string message = string.Empty;
             bool failed = false;
-            List<PU.OU> library = PU.B(YF.MasterComponentLibraryPath, ref message, ref failed);
+            List<PU.OU> library = PU.B(ApplicationPaths.MasterComponentLibraryPath, ref message, ref failed);
             VD.WB method = ID.HE();
             List<Peak> list = new List<Peak>();
             for (int i = 1; i <= dhaObject.Peaks.Get_Count(); i++)

@@ -2866,7 +2866,7 @@ namespace A
         {
             string message = string.Empty;
             bool success = GC.T(143280) != 0;
-            List<PU.OU> library = PU.B(YF.MasterComponentLibraryPath, ref message, ref success);
+            List<PU.OU> library = PU.B(ApplicationPaths.MasterComponentLibraryPath, ref message, ref success);
             foreach (Peak uu in peaks)
             {
                 Peak current = uu;

@@ -31,7 +31,7 @@ namespace A
 
         /// <summary>
         /// The name shown for the outliers row in place of a component name: the plus component's
-        /// name, which LC gives the same row (CD.FU).
+        /// name, which GroupTypeTotals gives the same row (CD.FU).
         /// </summary>
         public static string OutliersReportingName => CD.FU();
 

@@ -136,7 +136,7 @@ namespace A
             }
             // One message is shared by every failure path below.
             String errorMessage = WC.E(161250);
-            String tempPath = YF.UnknownComponentDefaultsPath.Replace(WC.E(58161), WC.E(58170));
+            String tempPath = ApplicationPaths.UnknownComponentDefaultsPath.Replace(WC.E(58161), WC.E(58170));
             // A stale temporary file from an earlier run is removed first. If it cannot be
             // removed, nothing is written.
             if (File.Exists(tempPath)) {
@@ -182,11 +182,11 @@ namespace A
             if (File.Exists(tempPath)) {
                 // The old file must be deleted before the move, because File.Move fails when the
                 // target already exists.
-                if (File.Exists(YF.UnknownComponentDefaultsPath)) {
+                if (File.Exists(ApplicationPaths.UnknownComponentDefaultsPath)) {
                     try {
-                        File.Delete(YF.UnknownComponentDefaultsPath);
+                        File.Delete(ApplicationPaths.UnknownComponentDefaultsPath);
                         try {
-                            File.Move(tempPath, YF.UnknownComponentDefaultsPath);
+                            File.Move(tempPath, ApplicationPaths.UnknownComponentDefaultsPath);
                             saved = true;
                             return;
                         } catch (Exception) {
@@ -198,9 +198,9 @@ namespace A
                         return;
                     }
                 }
-                if (File.Exists(YF.UnknownComponentDefaultsPath) == false) {
+                if (File.Exists(ApplicationPaths.UnknownComponentDefaultsPath) == false) {
                     try {
-                        File.Move(tempPath, YF.UnknownComponentDefaultsPath);
+                        File.Move(tempPath, ApplicationPaths.UnknownComponentDefaultsPath);
                         saved = true;
                     } catch (Exception) {
                         KB.B(errorMessage, RB.MessageBoxTitle, MessageBoxButtons.OK, MessageBoxIcon.Hand, false);
@@ -223,10 +223,10 @@ namespace A
             Boolean failed = false;
             List<SF> properties = new List<SF>();
             if (restore == false) {
-                properties = SF.F(YF.UnknownComponentDefaultsPath, ref failed);
+                properties = SF.F(ApplicationPaths.UnknownComponentDefaultsPath, ref failed);
             }
             if (restore) {
-                properties = SF.F(YF.UnknownComponentDefaultsRestorePath, ref failed);
+                properties = SF.F(ApplicationPaths.UnknownComponentDefaultsRestorePath, ref failed);
             }
             if (failed) {
                 return null;

@@ -16,7 +16,7 @@ namespace A
 			var peakData = new NU();
 			if (peakData.F != null && peakData.F.Count > 0 && UE.TD() > 0 && F() > 0)
 				NormalizeResults(ref peakData, UE.TD(), F(), H(), U());
-			WN.B();
+			WindowsFormulationPropertyTables.B();
 		}
 	}
 }

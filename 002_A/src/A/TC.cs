@@ -46,7 +46,7 @@ namespace A
 			UE.MZ();
 			B();
 			UE.JE();
-			WN.B();
+			WindowsFormulationPropertyTables.B();
 
 		}
 

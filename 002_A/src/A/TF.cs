@@ -14,7 +14,7 @@ namespace A
     {
         public TF()
         {
-            this.Variables = new List<LF>();
+            this.Variables = new List<Variable>();
         }
 
         /// <summary>
@@ -25,19 +25,19 @@ namespace A
             FormulaTools formula = new FormulaTools(path);
             this.FormulaName = formula.FormulaName;
             this.Expression = formula.Expression;
-            this.Variables = formula.Variables ?? new List<LF>();
+            this.Variables = formula.Variables ?? new List<Variable>();
         }
 
         public string FormulaName { get; set; }
 
         public string Expression { get; set; }
 
-        public List<LF> Variables { get; set; }
+        public List<Variable> Variables { get; set; }
 
         /// <summary>
         /// Creates the formula file. saved is true only when every part was written.
         /// </summary>
-        public void I(string path, string formulaName, int variableCount, string expression, List<LF> variables, ref bool saved)
+        public void I(string path, string formulaName, int variableCount, string expression, List<Variable> variables, ref bool saved)
         {
             new FormulaTools().CreateNewFormula(path, formulaName, variableCount, expression, variables, ref saved);
         }
@@ -46,7 +46,7 @@ namespace A
         /// Replaces the expression and variables of an existing formula file. saved is true only
         /// when the file existed and every variable was written.
         /// </summary>
-        public void B(string path, int variableCount, string expression, List<LF> variables, ref bool saved)
+        public void B(string path, int variableCount, string expression, List<Variable> variables, ref bool saved)
         {
             new FormulaTools().UpdateFormula(path, variableCount, expression, variables, ref saved);
         }
@@ -56,7 +56,7 @@ namespace A
         /// the calculation report, or stays empty when the evaluation reports an error, which is
         /// then in error.
         /// </summary>
-        public static void D(string expression, ref string result, ref string error, List<LF> variables, List<BasicComponentResult> components)
+        public static void D(string expression, ref string result, ref string error, List<Variable> variables, List<BasicComponentResult> components)
         {
             string outcome = string.Empty;
             string report = string.Empty;

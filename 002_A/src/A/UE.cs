@@ -3960,7 +3960,7 @@ namespace A
 			// Master library values are used where available. The item's own values are passed as
 			// fallbacks, and some values derive from others worked out just before, so the order
 			// of these calls matters.
-			List<PU.OU> library = PU.B(YF.MasterComponentLibraryPath, ref message, ref showErrors);
+			List<PU.OU> library = PU.B(ApplicationPaths.MasterComponentLibraryPath, ref message, ref showErrors);
 			for (int i = 1; i <= count; i++)
 			{
 				item = (ComponentItem)data.get_DHAObj().Components.Get_Item(i);

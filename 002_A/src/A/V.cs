@@ -558,7 +558,7 @@ namespace A
 
             string message = string.Empty;
             bool flag = true;
-            List<ComponentInfo> library = PU.Z(YF.MasterComponentLibraryPath, VD.WB.MASTER, true, ref message, ref flag);
+            List<ComponentInfo> library = PU.Z(ApplicationPaths.MasterComponentLibraryPath, VD.WB.MASTER, true, ref message, ref flag);
             MissingComponentsSelected = new List<ComponentInfo>();
 
             // The library is read only when the flag comes back false. The message filled by the

@@ -889,7 +889,7 @@ namespace A
 
             // Without the application settings file nothing else is set up; the caller is expected
             // to read NotifyAppToClose and exit.
-            if (File.Exists(YF.AppIniPath) == false)
+            if (File.Exists(ApplicationPaths.AppIniPath) == false)
             {
                 System.Windows.Forms.MessageBox.Show("Application Ini File Not Found", RB.MessageBoxTitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 this.NotifyAppToClose = true;

@@ -15,7 +15,7 @@ namespace A
             string name = userDataRadioButton.Checked ? userDataNameTextBox.Text : element;
             if (string.IsNullOrEmpty(name) || QuantityExists(name))
                 return;
-            LF variable = new LF();
+            Variable variable = new Variable();
             variable.VariableNumber = QuantityCount() + 1;
             variable.Name = name;
             variable.ValueType = SelectedInputType();

@@ -422,13 +422,13 @@ namespace A
             }
             measureComboBox.SelectedIndex = 0;
         }
-        private void ShowVariables(List<LF> variables)
+        private void ShowVariables(List<Variable> variables)
         {
             DataGridView grid = this.C;
             // The grid is emptied first so that a loaded formula replaces, rather than adds to,
             // the rows of the previous one.
             if (grid.Rows.Count > 0) grid.Rows.Clear();
-            foreach (LF variable in variables)
+            foreach (Variable variable in variables)
             {
                 grid.Rows.Add();
                 grid.Rows[grid.RowCount - 1].Cells[0].Value = variable.Name;
@@ -436,7 +436,7 @@ namespace A
                 grid.Rows[grid.RowCount - 1].Cells[2].Value = variable.Element;
             }
         }
-        private void AddVariable(LF variable)
+        private void AddVariable(Variable variable)
         {
             DataGridView grid = this.C;
             grid.Rows.Add();
@@ -750,7 +750,7 @@ namespace A
             // cancelled starts true so that a dialog which never sets it counts as cancelled.
             var cancelled = true;
             var path = string.Empty;
-            ID.I(VD.ZI.Z, ref path, ref cancelled, YF.FormulaFolder);
+            ID.I(VD.ZI.Z, ref path, ref cancelled, ApplicationPaths.FormulaFolder);
             if (cancelled == true) return;
             if (File.Exists(path) == false) return;
             // Files that HF.IZ rejects are ignored without a message.
@@ -875,7 +875,7 @@ namespace A
             if (ML.V != VT.aj.V) return;
             var cancelled = true;
             var path = string.Empty;
-            ID.I(VD.ZI.Z, ref path, ref cancelled, YF.FormulaFolder);
+            ID.I(VD.ZI.Z, ref path, ref cancelled, ApplicationPaths.FormulaFolder);
             if (cancelled == true) return;
             if (File.Exists(path) == false) return;
             if (HF.IZ(path) == false)
@@ -967,16 +967,16 @@ namespace A
             if (this.valueRadioButton.Checked) return inputTypes.Value;
             return 0;
         }
-        private List<LF> GetVariables()
+        private List<Variable> GetVariables()
         {
             var count = this.QuantityCount();
             // With an empty quantity grid this returns null rather than an empty list, and TF.D
             // and TF.I receive that null.
             if (count == 0) return null;
-            List<LF> variables = new List<LF>();
+            List<Variable> variables = new List<Variable>();
             foreach (DataGridViewRow row in this.C.Rows)
             {
-                LF variable = new LF();
+                Variable variable = new Variable();
                 variable.Name = row.Cells[0].Value.ToString();
                 // The input type cell holds the display text from ToDisplayText, and FromDisplayText
                 // maps it back to a value.
@@ -1036,10 +1036,10 @@ namespace A
         }
         private string GetFormulaPath(string name)
         {
-            // Formula files sit directly in YF.FormulaFolder, named by formula name plus
+            // Formula files sit directly in ApplicationPaths.FormulaFolder, named by formula name plus
             // HF.FormulaFileExtension, for example "ABC" gives FormulaFolder\ABC plus that
             // extension.
-            return YF.FormulaFolder + @"\" + name + HF.FormulaFileExtension;
+            return ApplicationPaths.FormulaFolder + @"\" + name + HF.FormulaFileExtension;
         }
         #endregion
         #region Dispose

@@ -26,7 +26,7 @@ namespace A
 
         /// <summary>
         /// Writes the report to the given file. It is WL's one public file writer, and its report
-        /// reads WN.FormulaResults, which CD fills just before it calls ZL.
+        /// reads WindowsFormulationPropertyTables.FormulaResults, which CD fills just before it calls ZL.
         /// </summary>
         public static void ZL(string fileName) { Report_SaveFile(fileName); }
 

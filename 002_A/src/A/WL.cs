@@ -477,9 +477,9 @@ namespace A
         {
             return TN.T(components);
         }
-        private static AN PreserveData()
+        private static OctaneNumber PreserveData()
         {
-            AN data = new AN(components);
+            OctaneNumber data = new OctaneNumber(components);
             return data;
         }
         private static List<DieneItem> DienesList()
@@ -492,17 +492,17 @@ namespace A
             AmoniaImpurity linearity = new AmoniaImpurity(components);
             return linearity.Linearity;
         }
-        private static List<ZC> TemperatureList()
+        private static List<CarbonNumberandGroupType> TemperatureList()
         {
-            return ZC.F((VD.LI)GC.T(101840));
+            return CarbonNumberandGroupType.F((VD.LI)GC.T(101840));
         }
-        private static List<ZC> TimeList()
+        private static List<CarbonNumberandGroupType> TimeList()
         {
-            return ZC.F((VD.LI)GC.T(101844));
+            return CarbonNumberandGroupType.F((VD.LI)GC.T(101844));
         }
-        private static List<ZC> ValveList()
+        private static List<CarbonNumberandGroupType> ValveList()
         {
-            return ZC.F((VD.LI)GC.T(101848));
+            return CarbonNumberandGroupType.F((VD.LI)GC.T(101848));
         }
         /// <summary>
         /// Rounds the percentages in place on the component objects returned by YN. Rounding uses
@@ -845,12 +845,12 @@ namespace A
             return source;
         }
         /// <summary>
-        /// Outside the mode test, an LC with default values is returned. Inside it, the fixed
+        /// Outside the mode test, a GroupTypeTotals with default values is returned. Inside it, the fixed
         /// percentages are replaced by S values only when ZK.LE matches.
         /// </summary>
-        private static LC PlusComponentData()
+        private static GroupTypeTotals PlusComponentData()
         {
-            LC data = new LC();
+            GroupTypeTotals data = new GroupTypeTotals();
             if ((int)ML.V == GC.T(101956) ? GC.T(101964) != 0 : (int)ML.V == GC.T(101960))
             {
                 double massPercent = GC.I(101968);
@@ -909,14 +909,14 @@ namespace A
             DieneImpurity data = new DieneImpurity(components);
             return data;
         }
-        private static AN PreserveDetailData()
+        private static OctaneNumber PreserveDetailData()
         {
-            AN data = new AN(components);
+            OctaneNumber data = new OctaneNumber(components);
             return data;
         }
-        private static ON Table5Data()
+        private static CalculatedOctane Table5Data()
         {
-            ON data = new ON(components);
+            CalculatedOctane data = new CalculatedOctane(components);
             return data;
         }
         private static JN Table6Data()
@@ -929,9 +929,9 @@ namespace A
             GN data = new GN(components);
             return data;
         }
-        private static PN Table8Data()
+        private static VaporPressure Table8Data()
         {
-            PN data = new PN(components);
+            VaporPressure data = new VaporPressure(components);
             return data;
         }
         private static SN Table9Data()
@@ -941,8 +941,8 @@ namespace A
         }
         private static List<XN> FormulaResultList()
         {
-            WN formula = new WN((VD.BI)GC.T(102004));
-            return WN.FormulaResults;
+            WindowsFormulationPropertyTables formula = new WindowsFormulationPropertyTables((VD.BI)GC.T(102004));
+            return WindowsFormulationPropertyTables.FormulaResults;
         }
         /// <summary>
         /// A NaN cutoff and a cutoff below the lower bound are both replaced by fixed values. If

@@ -55,7 +55,7 @@ namespace A
         public static void C(VD.ZI reportType, List<string> options, bool rvpReport, bool distillationReport, bool ronMonReport)
         {
             // Get the output type list
-            string savePath = YF.YZ(reportType);
+            string savePath = ApplicationPaths.YZ(reportType);
             // Without a save path for this report type no option state is changed at all. N has no
             // such check and always writes.
             if (string.IsNullOrEmpty(savePath))
@@ -119,7 +119,7 @@ namespace A
                 return;
 
             // Get the save path
-            string savePath = YF.YZ(reportType);
+            string savePath = ApplicationPaths.YZ(reportType);
             if (string.IsNullOrEmpty(savePath))
                 return;
             // The save path must name a file that already exists. A path that is set but points to
@@ -327,7 +327,7 @@ namespace A
             // A null result means there is no save path for this report type or no options at all.
             // An empty list means options exist but none has the requested state. Callers check
             // for both.
-            string savePath = YF.YZ(reportType);
+            string savePath = ApplicationPaths.YZ(reportType);
             if (string.IsNullOrEmpty(savePath))
                 return null;
 
@@ -689,7 +689,7 @@ namespace A
             // volume, mole.
             string headerLine = WC.E(112648) + delimiter + WC.E(112669) + delimiter + WC.E(112692) + delimiter + WC.E(112713);
             string numberFormat = ID.CZ();
-            LC groupTypes = new LC();
+            GroupTypeTotals groupTypes = new GroupTypeTotals();
             string paraffins = WC.E(112734) + delimiter + groupTypes.ParaffinsMassPercent.ToString(numberFormat) + delimiter + groupTypes.ParaffinsVolumePercent.ToString(numberFormat) + delimiter + groupTypes.ParaffinsMolePercent.ToString(numberFormat);
             string isoParaffins = WC.E(112757) + delimiter + groupTypes.IsoParaffinsMassPercent.ToString(numberFormat) + delimiter + groupTypes.IsoParaffinsVolumePercent.ToString(numberFormat) + delimiter + groupTypes.IsoParaffinsMolePercent.ToString(numberFormat);
             string olefins = WC.E(112788) + delimiter + groupTypes.OlefinsMassPercent.ToString(numberFormat) + delimiter + groupTypes.OlefinsVolumePercent.ToString(numberFormat) + delimiter + groupTypes.OlefinsMolePercent.ToString(numberFormat);
@@ -700,7 +700,7 @@ namespace A
             string plus = WC.E(112855) + groupTypes.PlusComponentName + WC.E(5570) + delimiter + groupTypes.PlusMassPercent.ToString(numberFormat) + delimiter + groupTypes.PlusVolumePercent.ToString(numberFormat) + delimiter + groupTypes.PlusMolePercent.ToString(numberFormat);
             string unknowns = WC.E(112870) + delimiter + groupTypes.UnknownsMassPercent.ToString(numberFormat) + delimiter + groupTypes.UnknownsVolumePercent.ToString(numberFormat) + delimiter + groupTypes.UnknownsMolePercent.ToString(numberFormat);
             string oxygenates = WC.E(112903) + delimiter + groupTypes.OxygenatesMassPercent.ToString(numberFormat) + delimiter + groupTypes.OxygenatesVolumePercent.ToString(numberFormat) + delimiter + groupTypes.OxygenatesMolePercent.ToString(numberFormat);
-            // Total is written as the totals reported by LC. It is not summed from the rows above.
+            // Total is written as the totals reported by GroupTypeTotals. It is not summed from the rows above.
             string total = WC.E(112940) + delimiter + groupTypes.TotalMassPercent.ToString(numberFormat) + delimiter + groupTypes.TotalVolumePercent.ToString(numberFormat) + delimiter + groupTypes.TotalMolePercent.ToString(numberFormat);
 
             StringBuilder builder = new StringBuilder();
@@ -725,7 +725,7 @@ namespace A
         {
             string headerLine = WC.E(112648) + delimiter + WC.E(112669) + delimiter + WC.E(112692) + delimiter + WC.E(112713);
             string numberFormat = ID.CZ();
-            LC groupTypes = new LC();
+            GroupTypeTotals groupTypes = new GroupTypeTotals();
             string paraffins = WC.E(112734) + delimiter + groupTypes.ParaffinsMassPercent.ToString(numberFormat) + delimiter + groupTypes.ParaffinsVolumePercent.ToString(numberFormat) + delimiter + groupTypes.ParaffinsMolePercent.ToString(numberFormat);
             string isoParaffins = WC.E(112757) + delimiter + groupTypes.IsoParaffinsMassPercent.ToString(numberFormat) + delimiter + groupTypes.IsoParaffinsVolumePercent.ToString(numberFormat) + delimiter + groupTypes.IsoParaffinsMolePercent.ToString(numberFormat);
             string olefins = WC.E(112788) + delimiter + groupTypes.OlefinsMassPercent.ToString(numberFormat) + delimiter + groupTypes.OlefinsVolumePercent.ToString(numberFormat) + delimiter + groupTypes.OlefinsMolePercent.ToString(numberFormat);
@@ -857,23 +857,23 @@ namespace A
         {
             StringBuilder builder = new StringBuilder();
             string headerLine = string.Empty;
-            List<ZC> carbonNumbers = null;
+            List<CarbonNumberandGroupType> carbonNumbers = null;
             // Any group type other than Iu or Ie falls through to Ce, both for the header and for
             // the data.
             if (groupType == VD.LI.Iu)
             {
                 headerLine = WC.E(113071) + delimiter + WC.E(34702) + delimiter + WC.E(113110) + delimiter + WC.E(34746) + delimiter + WC.E(34761) + delimiter + WC.E(34782) + delimiter + WC.E(34801) + delimiter + WC.E(34818) + delimiter + WC.E(34926);
-                carbonNumbers = ZC.F(VD.LI.Iu);
+                carbonNumbers = CarbonNumberandGroupType.F(VD.LI.Iu);
             }
             else if (groupType == VD.LI.Ie)
             {
                 headerLine = WC.E(113133) + delimiter + WC.E(34702) + delimiter + WC.E(113110) + delimiter + WC.E(34746) + delimiter + WC.E(34761) + delimiter + WC.E(34782) + delimiter + WC.E(34801) + delimiter + WC.E(34818) + delimiter + WC.E(34926);
-                carbonNumbers = ZC.F(VD.LI.Ie);
+                carbonNumbers = CarbonNumberandGroupType.F(VD.LI.Ie);
             }
             else
             {
                 headerLine = WC.E(113176) + delimiter + WC.E(34702) + delimiter + WC.E(113110) + delimiter + WC.E(34746) + delimiter + WC.E(34761) + delimiter + WC.E(34782) + delimiter + WC.E(34801) + delimiter + WC.E(34818) + delimiter + WC.E(34926);
-                carbonNumbers = ZC.F(VD.LI.Ce);
+                carbonNumbers = CarbonNumberandGroupType.F(VD.LI.Ce);
             }
 
             if (header == true)
@@ -891,7 +891,7 @@ namespace A
             // Get the number format
             string numberFormat = ID.CZ();
 
-            foreach (ZC carbonNumber in carbonNumbers)
+            foreach (CarbonNumberandGroupType carbonNumber in carbonNumbers)
             {
                 // CarbonNumber is text and is wrapped as written. The summary version upper-cases
                 // it instead.
@@ -915,23 +915,23 @@ namespace A
         {
             StringBuilder builder = new StringBuilder();
             string headerLine = string.Empty;
-            List<ZC> carbonNumbers = null;
+            List<CarbonNumberandGroupType> carbonNumbers = null;
             if (groupType == VD.LI.Iu)
             {
                 // These headers have eight parts: the oxygenates column is left out of both the
                 // header and the rows.
                 headerLine = WC.E(113071) + delimiter + WC.E(34702) + delimiter + WC.E(113110) + delimiter + WC.E(34746) + delimiter + WC.E(34761) + delimiter + WC.E(34782) + delimiter + WC.E(34801) + delimiter + WC.E(34926);
-                carbonNumbers = ZC.F(VD.LI.Iu);
+                carbonNumbers = CarbonNumberandGroupType.F(VD.LI.Iu);
             }
             else if (groupType == VD.LI.Ie)
             {
                 headerLine = WC.E(113133) + delimiter + WC.E(34702) + delimiter + WC.E(113110) + delimiter + WC.E(34746) + delimiter + WC.E(34761) + delimiter + WC.E(34782) + delimiter + WC.E(34801) + delimiter + WC.E(34926);
-                carbonNumbers = ZC.F(VD.LI.Ie);
+                carbonNumbers = CarbonNumberandGroupType.F(VD.LI.Ie);
             }
             else
             {
                 headerLine = WC.E(113176) + delimiter + WC.E(34702) + delimiter + WC.E(113110) + delimiter + WC.E(34746) + delimiter + WC.E(34761) + delimiter + WC.E(34782) + delimiter + WC.E(34801) + delimiter + WC.E(34926);
-                carbonNumbers = ZC.F(VD.LI.Ce);
+                carbonNumbers = CarbonNumberandGroupType.F(VD.LI.Ce);
             }
 
             if (header == true)
@@ -943,7 +943,7 @@ namespace A
 
             // Get the number format
             string numberFormat = ID.CZ();
-            foreach (ZC carbonNumber in carbonNumbers)
+            foreach (CarbonNumberandGroupType carbonNumber in carbonNumbers)
             {
                 string name = WC.E(5570) + carbonNumber.CarbonNumber + WC.E(5570);
                 string paraffins = carbonNumber.ParaffinTotal.ToString(numberFormat);
@@ -1002,7 +1002,7 @@ namespace A
         private static string GetRvpPsi(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.RvpPsi);
-            PN rvp = new PN(componentResults);
+            VaporPressure rvp = new VaporPressure(componentResults);
             double value = rvp.RVP_PSI;
             if (valueOnly == true)
                 return value.ToString(number_format_rvp);
@@ -1012,7 +1012,7 @@ namespace A
         private static string GetRvpKpa(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.RvpKpa);
-            PN rvp = new PN(componentResults);
+            VaporPressure rvp = new VaporPressure(componentResults);
             double value = rvp.RVP_KPA;
             if (valueOnly == true)
                 return value.ToString(number_format_rvp);
@@ -1022,7 +1022,7 @@ namespace A
         private static string GetMon(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.MON);
-            AN octane = new AN(componentResults);
+            OctaneNumber octane = new OctaneNumber(componentResults);
             double value = octane.MON;
             if (valueOnly == true)
                 return value.ToString(number_format_octane);
@@ -1032,7 +1032,7 @@ namespace A
         private static string GetRon(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.RON);
-            AN octane = new AN(componentResults);
+            OctaneNumber octane = new OctaneNumber(componentResults);
             double value = octane.RON;
             if (valueOnly == true)
                 return value.ToString(number_format_octane);
@@ -1042,9 +1042,9 @@ namespace A
         private static string GetMonIndex(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.MONIndex);
-            // The index getters read from ON. The plain getters read from AN. Both expose RON and
+            // The index getters read from CalculatedOctane. The plain getters read from OctaneNumber. Both expose RON and
             // MON, so the two types must not be mixed up.
-            ON octane = new ON(componentResults);
+            CalculatedOctane octane = new CalculatedOctane(componentResults);
             double value = octane.MON;
             if (valueOnly == true)
                 return value.ToString(number_format_octane);
@@ -1054,7 +1054,7 @@ namespace A
         private static string GetRonIndex(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
             string label = VD.Z(VD.OutputFileOptions.RONIndex);
-            ON octane = new ON(componentResults);
+            CalculatedOctane octane = new CalculatedOctane(componentResults);
             double value = octane.RON;
             if (valueOnly == true)
                 return value.ToString(number_format_octane);
@@ -1063,7 +1063,7 @@ namespace A
 
         private static string GetMonIndexLabeled(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
-            ON octane = new ON(componentResults);
+            CalculatedOctane octane = new CalculatedOctane(componentResults);
             double value = octane.MON;
             if (valueOnly == true)
                 return value.ToString(number_format_octane);
@@ -1074,7 +1074,7 @@ namespace A
 
         private static string GetRonIndexLabeled(string delimiter, List<BasicComponentResult> componentResults, bool valueOnly)
         {
-            ON octane = new ON(componentResults);
+            CalculatedOctane octane = new CalculatedOctane(componentResults);
             double value = octane.RON;
             if (valueOnly == true)
                 return value.ToString(number_format_octane);
@@ -1190,18 +1190,18 @@ namespace A
                 builder.AppendLine(headerLine);
             }
 
-            // Formula results are read from the static WN.FormulaResults after this instance is
+            // Formula results are read from the static WindowsFormulationPropertyTables.FormulaResults after this instance is
             // built. The instance itself is not used again.
-            WN formulas = new WN(VD.BI.Ca);
+            WindowsFormulationPropertyTables formulas = new WindowsFormulationPropertyTables(VD.BI.Ca);
 
             // Check if there is any results
-            if (WN.FormulaResults == null)
+            if (WindowsFormulationPropertyTables.FormulaResults == null)
                 return builder;
-            if (WN.FormulaResults.Count == GC.T(98528))
+            if (WindowsFormulationPropertyTables.FormulaResults.Count == GC.T(98528))
                 return builder;
 
             string numberFormat = ID.CZ();
-            foreach (XN formula in WN.FormulaResults)
+            foreach (XN formula in WindowsFormulationPropertyTables.FormulaResults)
             {
                 // Formulas with no name are skipped. Results for the others are written in list
                 // order.
@@ -1590,7 +1590,7 @@ namespace A
 
         private static StringBuilder GetGroupTypeSummary(string delimiter)
         {
-            LC groupTypes = new LC();
+            GroupTypeTotals groupTypes = new GroupTypeTotals();
             // A constructor never returns null, so this check never stops the method.
             if (groupTypes == null)
                 return null;
@@ -1634,7 +1634,7 @@ namespace A
 
         private static StringBuilder GetGroupTypeSummaryWithOutliers(string delimiter)
         {
-            LC groupTypes = new LC();
+            GroupTypeTotals groupTypes = new GroupTypeTotals();
             if (groupTypes == null)
                 return null;
 
@@ -1679,7 +1679,7 @@ namespace A
             builder.AppendLine(string.Concat(WC.E(114555), delimiter, groupTypes.OxygenatesMassPercent.ToString(numberFormat)));
             builder.AppendLine(string.Concat(WC.E(114588), delimiter, groupTypes.OxygenatesVolumePercent.ToString(numberFormat)));
             builder.AppendLine(string.Concat(WC.E(114623), delimiter, groupTypes.OxygenatesMolePercent.ToString(numberFormat)));
-            // Unlike the outlier table, the totals here come from LC alone. Outlier amounts are
+            // Unlike the outlier table, the totals here come from GroupTypeTotals alone. Outlier amounts are
             // not added in.
             builder.AppendLine(string.Concat(WC.E(114658), delimiter, groupTypes.TotalMassPercent.ToString(numberFormat)));
             builder.AppendLine(string.Concat(WC.E(114683), delimiter, groupTypes.TotalVolumePercent.ToString(numberFormat)));
@@ -1759,7 +1759,7 @@ namespace A
 
         private static StringBuilder GetCarbonNumberSummary(string delimiter, VD.LI groupType)
         {
-            List<ZC> carbonNumbers = ZC.F(groupType);
+            List<CarbonNumberandGroupType> carbonNumbers = CarbonNumberandGroupType.F(groupType);
             if (carbonNumbers == null)
                 return null;
 
@@ -1778,7 +1778,7 @@ namespace A
                 suffix = WC.E(114800);
             if (groupType == VD.LI.Ce)
                 suffix = WC.E(114809);
-            foreach (ZC carbonNumber in carbonNumbers)
+            foreach (CarbonNumberandGroupType carbonNumber in carbonNumbers)
             {
                 // The carbon-number text is upper-cased so the labels are consistent across kinds.
                 string name = carbonNumber.CarbonNumber.ToUpper();
@@ -1844,7 +1844,7 @@ namespace A
 
         private static StringBuilder GetRvpSummary(string delimiter, List<BasicComponentResult> componentResults)
         {
-            PN rvp = new PN(componentResults);
+            VaporPressure rvp = new VaporPressure(componentResults);
             string psi = rvp.RVP_PSI.ToString(number_format_rvp);
             string kpa = rvp.RVP_KPA.ToString(number_format_rvp);
 
@@ -1857,7 +1857,7 @@ namespace A
 
         private static StringBuilder GetOctaneSummary(string delimiter, List<BasicComponentResult> componentResults)
         {
-            AN octane = new AN(componentResults);
+            OctaneNumber octane = new OctaneNumber(componentResults);
             string ron = octane.RON.ToString(number_format_octane);
             string mon = octane.MON.ToString(number_format_octane);
 
@@ -1870,7 +1870,7 @@ namespace A
 
         private static StringBuilder GetOctaneIndexSummary(string delimiter, List<BasicComponentResult> componentResults)
         {
-            ON octane = new ON(componentResults);
+            CalculatedOctane octane = new CalculatedOctane(componentResults);
             string ron = octane.RON.ToString(number_format_octane);
             string mon = octane.MON.ToString(number_format_octane);
 
@@ -1935,17 +1935,17 @@ namespace A
         private static StringBuilder GetFormulaResultsSummary(string delimiter)
         {
             StringBuilder builder = new StringBuilder();
-            WN formulas = new WN(VD.BI.Ca);
-            // The result set is static. Building the WN just above may fill or refresh it, so it
+            WindowsFormulationPropertyTables formulas = new WindowsFormulationPropertyTables(VD.BI.Ca);
+            // The result set is static. Building the WindowsFormulationPropertyTables just above may fill or refresh it, so it
             // is read only after that line.
-            if (WN.FormulaResults == null)
+            if (WindowsFormulationPropertyTables.FormulaResults == null)
                 return builder;
-            if (WN.FormulaResults.Count == GC.T(100748))
+            if (WindowsFormulationPropertyTables.FormulaResults.Count == GC.T(100748))
                 return builder;
             // Get the number format for results
             string numberFormat = ID.CZ();
 
-            foreach (XN formula in WN.FormulaResults)
+            foreach (XN formula in WindowsFormulationPropertyTables.FormulaResults)
             {
                 if (string.IsNullOrEmpty(formula.FormulaName))
                     continue;
@@ -2048,7 +2048,7 @@ namespace A
             bool error = false;
             // Errors from reading the master library end the method with the results added so far.
             // Nothing more is reported from here.
-            List<ComponentInfo> masterComponents = PU.Z(YF.MasterComponentLibraryPath, VD.WB.ASTM, false, ref errorMessage, ref error);
+            List<ComponentInfo> masterComponents = PU.Z(ApplicationPaths.MasterComponentLibraryPath, VD.WB.ASTM, false, ref errorMessage, ref error);
 
             // Check for error reading the components
             if (error == true)

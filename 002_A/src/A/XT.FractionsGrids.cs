@@ -25,7 +25,7 @@ namespace A
         {
             RR.Rows.Clear();
 
-            LC lc = new LC();
+            GroupTypeTotals lc = new GroupTypeTotals();
             int Row = 0;
             // Column 1 is skipped, and columns 2 to 4 hold the mass, volume and mole values.
             int Mass = RR.Columns[2].Index;

@@ -814,7 +814,7 @@ namespace A {
         {
             NE.DropDown.Close();
 
-            string ChangeLogFile = global::A.YF.ChangeLogFile;
+            string ChangeLogFile = global::A.ApplicationPaths.ChangeLogFile;
 
             bool ShowChangeLogErr = false;
 

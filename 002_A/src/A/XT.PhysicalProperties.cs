@@ -160,15 +160,15 @@ namespace A
             if (grid.Rows.Count > global::A.GC.T(41512))
                 grid.Rows.Clear();
 
-            // The instance is discarded; the results are read from the static WN.FormulaResults
+            // The instance is discarded; the results are read from the static WindowsFormulationPropertyTables.FormulaResults
             // that this constructor is expected to fill.
-            new global::A.WN((global::VD.BI)global::A.GC.T(41516));
-            if (global::A.WN.FormulaResults == null)
+            new global::A.WindowsFormulationPropertyTables((global::VD.BI)global::A.GC.T(41516));
+            if (global::A.WindowsFormulationPropertyTables.FormulaResults == null)
                 return;
-            if (global::A.WN.FormulaResults.Count == global::A.GC.T(41520))
+            if (global::A.WindowsFormulationPropertyTables.FormulaResults.Count == global::A.GC.T(41520))
                 return;
 
-            foreach (XN result in global::A.WN.FormulaResults)
+            foreach (XN result in global::A.WindowsFormulationPropertyTables.FormulaResults)
             {
                 grid.Rows.Add();
                 // RowCount minus the constant targets the row just appended, which is why each
@@ -252,12 +252,12 @@ namespace A
 
             // Both octane calculators share one format string, so the four octane fields always
             // show the same precision.
-            global::A.AN octane = new global::A.AN(components);
+            global::A.OctaneNumber octane = new global::A.OctaneNumber(components);
             string octaneFormat = global::A.JL.V();
             ED.Text = octane.RON.ToString(octaneFormat);
             ZD.Text = octane.MON.ToString(octaneFormat);
 
-            global::A.ON blendOctane = new global::A.ON(components);
+            global::A.CalculatedOctane blendOctane = new global::A.CalculatedOctane(components);
             SY.Text = blendOctane.RON.ToString(octaneFormat);
             VF.Text = blendOctane.MON.ToString(octaneFormat);
 
@@ -279,7 +279,7 @@ namespace A
             string particulateFormat = global::A.JL.D();
             ZF.Text = particulates.TotalParticulateMatter.ToString(particulateFormat);
 
-            global::A.PN vaporPressure = new global::A.PN(components);
+            global::A.VaporPressure vaporPressure = new global::A.VaporPressure(components);
             string vaporPressureFormat = global::A.JL.L();
             MR.Text = vaporPressure.RVP_PSI.ToString(vaporPressureFormat);
             // PSI and kPa use the same format string, so both units show the same number of

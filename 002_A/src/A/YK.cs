@@ -17,12 +17,12 @@ namespace A
         private static bool Flag(string key)
         {
             bool value;
-            return bool.TryParse(OK.T(YF.AppIniPath, "YK", key), out value) && value;
+            return bool.TryParse(OK.T(ApplicationPaths.AppIniPath, "YK", key), out value) && value;
         }
 
         private static void Write(string key, bool value)
         {
-            OK.E(YF.AppIniPath, "YK", key, value.ToString());
+            OK.E(ApplicationPaths.AppIniPath, "YK", key, value.ToString());
         }
 
         /// <summary>

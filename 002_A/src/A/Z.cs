@@ -9,26 +9,26 @@ namespace A
     /// This class holds the shared result lists as statics, so every instance and caller sees, and
     /// can replace, the same lists.
     /// </summary>
-    public sealed class WN
+    public sealed class WindowsFormulationPropertyTables
     {
         #region Members
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         private static List<XN> formulaResults;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private static List<ZC> carbonNumberAndGroupMass;
+        private static List<CarbonNumberandGroupType> carbonNumberAndGroupMass;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private static List<ZC> carbonNumberAndGroupVolume;
+        private static List<CarbonNumberandGroupType> carbonNumberAndGroupVolume;
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
-        private static List<ZC> carbonNumberAndGroupMole; 
+        private static List<CarbonNumberandGroupType> carbonNumberAndGroupMole; 
         #endregion
         #region Properties
         public static List<XN> FormulaResults { get => formulaResults; set => formulaResults = value; }
-        public static List<ZC> CarbonNumberAndGroupMass { get => carbonNumberAndGroupMass; set => carbonNumberAndGroupMass = value; }
-        public static List<ZC> CarbonNumberAndGroupVolume { get => carbonNumberAndGroupVolume; set => carbonNumberAndGroupVolume = value; }
-        public static List<ZC> CarbonNumberAndGroupMole { get => carbonNumberAndGroupMole; set => carbonNumberAndGroupMole = value; } 
+        public static List<CarbonNumberandGroupType> CarbonNumberAndGroupMass { get => carbonNumberAndGroupMass; set => carbonNumberAndGroupMass = value; }
+        public static List<CarbonNumberandGroupType> CarbonNumberAndGroupVolume { get => carbonNumberAndGroupVolume; set => carbonNumberAndGroupVolume = value; }
+        public static List<CarbonNumberandGroupType> CarbonNumberAndGroupMole { get => carbonNumberAndGroupMole; set => carbonNumberAndGroupMole = value; } 
         #endregion
         #region Initialization
-        public WN()
+        public WindowsFormulationPropertyTables()
         {
 
         }
@@ -38,7 +38,7 @@ namespace A
         /// worked out through FormulaTools from the current component results, and the results
         /// replace FormulaResults.
         /// </summary>
-        public WN(VD.BI kind)
+        public WindowsFormulationPropertyTables(VD.BI kind)
         {
             List<XN> results = new List<XN>();
             List<string> names = CD.PR();
@@ -54,7 +54,7 @@ namespace A
                     results.Add(result);
                 }
             }
-            WN.FormulaResults = results;
+            WindowsFormulationPropertyTables.FormulaResults = results;
         }
         #endregion
         #region Methods
@@ -68,10 +68,10 @@ namespace A
         /// </summary>
         public static void B()
         {
-            WN.FormulaResults = null;
-            WN.CarbonNumberAndGroupMass = null;
-            WN.CarbonNumberAndGroupVolume = null;
-            WN.CarbonNumberAndGroupMole = null;
+            WindowsFormulationPropertyTables.FormulaResults = null;
+            WindowsFormulationPropertyTables.CarbonNumberAndGroupMass = null;
+            WindowsFormulationPropertyTables.CarbonNumberAndGroupVolume = null;
+            WindowsFormulationPropertyTables.CarbonNumberAndGroupMole = null;
         } 
         #endregion
     }
@@ -147,7 +147,7 @@ namespace A
         } 
         #endregion
     }
-    public sealed class AN
+    public sealed class OctaneNumber
     {
         #region Members
         private double ronTotal = 0.0d;
@@ -165,7 +165,7 @@ namespace A
         /// <summary>
         /// A null or empty list leaves RON and MON at 0.0.
         /// </summary>
-        public AN(List<BasicComponentResult> test)
+        public OctaneNumber(List<BasicComponentResult> test)
         {
             if (test == null) return;
             if (test.Count == 0) return;
@@ -272,7 +272,7 @@ namespace A
         } 
         #endregion
     }
-    public sealed class PN
+    public sealed class VaporPressure
     {
         #region Members
         private double rvpPsiTotal = 0.0d;
@@ -290,7 +290,7 @@ namespace A
         /// <summary>
         /// A null or empty list leaves both RVP values at 0.0.
         /// </summary>
-        public PN(List<BasicComponentResult> test)
+        public VaporPressure(List<BasicComponentResult> test)
         {
             if (test == null) return;
             if (test.Count == 0) return;
@@ -507,7 +507,7 @@ namespace A
         } 
         #endregion
     }
-    public sealed class ZC
+    public sealed class CarbonNumberandGroupType
     {
         #region Members
         [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
@@ -547,9 +547,9 @@ namespace A
         public LI Concentration { get => this.concentration; set => this.concentration = value;} 
         #endregion
         #region Methods
-        public static List<ZC> F(LI concentration)
+        public static List<CarbonNumberandGroupType> F(LI concentration)
         {
-            List<ZC> op = new List<ZC>();
+            List<CarbonNumberandGroupType> op = new List<CarbonNumberandGroupType>();
             string cutPoints = CD.UU();
             if (string.IsNullOrEmpty(cutPoints)) return null;
             int maxCarbonNumber = CD.HU(cutPoints);
@@ -559,7 +559,7 @@ namespace A
             // C1 to C13.
             for (int index = 0; index < maxCarbonNumber + 1; index += 1)
             {
-                ZC item = new ZC();
+                CarbonNumberandGroupType item = new CarbonNumberandGroupType();
                 // The label is one-based ("C" prefix plus index + 1) and the value passed to H
                 // below is the same one-based number, so the row labelled C1 holds the totals for
                 // carbon number 1.
@@ -568,14 +568,14 @@ namespace A
                 // match. Changing either side shifts every row's totals against its label.
                 int number = index + 1;
                 item.CarbonNumber = label;
-                item.ParaffinTotal = ZC.H(number, EI.Pro, concentration);
-                item.IsoParaffinTotal = ZC.H(number, EI.Iso, concentration);
-                item.AromaticsTotal = ZC.H(number, EI.Aro, concentration);
-                item.NaphthenesTotal = ZC.H(number, EI.Nap, concentration);
-                item.OlefinsTotal = ZC.H(number, EI.Ole, concentration);
-                item.OxygenatesTotal = ZC.H(number, EI.Oxy, concentration);
-                item.UnknownsTotal = ZC.H(number, EI.Una, concentration);
-                item.PlusTotal = ZC.H(number, EI.PluCar, concentration);
+                item.ParaffinTotal = CarbonNumberandGroupType.H(number, EI.Pro, concentration);
+                item.IsoParaffinTotal = CarbonNumberandGroupType.H(number, EI.Iso, concentration);
+                item.AromaticsTotal = CarbonNumberandGroupType.H(number, EI.Aro, concentration);
+                item.NaphthenesTotal = CarbonNumberandGroupType.H(number, EI.Nap, concentration);
+                item.OlefinsTotal = CarbonNumberandGroupType.H(number, EI.Ole, concentration);
+                item.OxygenatesTotal = CarbonNumberandGroupType.H(number, EI.Oxy, concentration);
+                item.UnknownsTotal = CarbonNumberandGroupType.H(number, EI.Una, concentration);
+                item.PlusTotal = CarbonNumberandGroupType.H(number, EI.PluCar, concentration);
                 // This sums the eight group totals after each was rounded by H. The row total is
                 // then rounded again, so it can differ in the last digit from a sum of unrounded
                 // values.

@@ -12,23 +12,10 @@ using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using A;
+using DragonIIDHA;
 
-// Classes of this program that stand under other names. ZC.F takes the basis that TC.G reads:
-// V mass, Z volume, E mole.
-using Result = DragonIIDHA.Reporting.BasicComponentResult;
-using Variable = A.LF;
-using GroupTypeTotals = DragonIIDHA.Reporting.LC;
-using Dienes = DragonIIDHA.DieneImpurity;
-using ElementalComposition = DragonIIDHA.CarbonHydOxMassBalance;
-using Bromine = DragonIIDHA.BromineNumberCalculation;
-using BoilingPoint = DragonIIDHA.BPResult;
-using BoilingPointDistribution = DragonIIDHA.BoilingPointDistribution;
-using OctaneNumber = A.AN;
-using CalculatedOctane = A.ON;
-using VaporPressure = A.PN;
-using WindowsFormulationPropertyTables = A.WN;
-using CarbonNumberandGroupType = A.ZC;
-using ApplicationPaths = A.YF;
+// CarbonNumberandGroupType.F takes the basis that TC.G reads: V mass, Z volume, E mole.
 
 namespace DIIDHA
 {
@@ -258,7 +245,7 @@ namespace DIIDHA
         /// Resolves every variable of a stored formula against results and evaluates it. It returns
         /// NullValue on any failure, and outcome holds the script error message, if any.
         /// </summary>
-        public static double AttemptToCalculateFormula(string formulaCode, List<Result> results, ref string outcome)
+        public static double AttemptToCalculateFormula(string formulaCode, List<BasicComponentResult> results, ref string outcome)
         {
             if (String.IsNullOrEmpty(formulaCode)) { return DIIDHAConstants.General.NullValue; }
 
@@ -352,7 +339,7 @@ namespace DIIDHA
         /// builds a readable report of each variable's resolved value. An empty or null variable
         /// list returns NullValue before anything is evaluated.
         /// </summary>
-        public static double PerformTestCalculation(string formulaCode, ref string outcome, ref string report, List<Variable> vars, List<Result> results)
+        public static double PerformTestCalculation(string formulaCode, ref string outcome, ref string report, List<Variable> vars, List<BasicComponentResult> results)
         {
             if (String.IsNullOrEmpty(formulaCode)) { return DIIDHAConstants.General.NullValue; }
 
@@ -421,7 +408,7 @@ namespace DIIDHA
         /// Resolves one non-formula variable to a number by finding the first category its element
         /// name belongs to. An unrecognised element gives NullValue.
         /// </summary>
-        public static double AttemptToCalculateVariable(string element, int valueType, List<Result> results)
+        public static double AttemptToCalculateVariable(string element, int valueType, List<BasicComponentResult> results)
         {
             if (String.IsNullOrEmpty(element)) { return DIIDHAConstants.General.NullValue; }
 
@@ -844,7 +831,7 @@ namespace DIIDHA
         #endregion
 
         #region Calculate Distillation Type
-        public static double CalculateDistillation(string distillation, DIIDHATools.VariableValueType type, List<Result> results)
+        public static double CalculateDistillation(string distillation, DIIDHATools.VariableValueType type, List<BasicComponentResult> results)
         {
             if (String.IsNullOrEmpty(distillation)) { return DIIDHAConstants.General.NullValue; }
 
@@ -868,7 +855,7 @@ namespace DIIDHA
 
             BoilingPointDistribution distribution = new BoilingPointDistribution(results, 0, false);
 
-            List<BoilingPoint> boilingPoints = distribution.BPDistribution;
+            List<BPResult> boilingPoints = distribution.BPDistribution;
 
             if (boilingPoints == null) { return DIIDHAConstants.General.NullValue; }
 
@@ -882,7 +869,7 @@ namespace DIIDHA
             // a formula's result changes with that setting.
             bool isMetric = UserPreferences.IsMetric;
 
-            foreach (BoilingPoint bp in boilingPoints)
+            foreach (BPResult bp in boilingPoints)
             {
                 // PercentOff is compared with exact double equality against 0, 5, 10 and so on up
                 // to 100, so the distribution must produce those exact values.
@@ -934,7 +921,7 @@ namespace DIIDHA
         #endregion
 
         #region Calculate Compound Chars
-        public static double CalculateCompoundChar(string developerName, int valueType, List<Result> results)
+        public static double CalculateCompoundChar(string developerName, int valueType, List<BasicComponentResult> results)
         {
             if (String.IsNullOrEmpty(developerName)) { return DIIDHAConstants.General.NullValue; }
 
@@ -962,7 +949,7 @@ namespace DIIDHA
         #endregion
 
         #region Calculate Elemental Composition
-        public static double CalculateElementalComposition(string developerName, List<Result> results)
+        public static double CalculateElementalComposition(string developerName, List<BasicComponentResult> results)
         {
             if (String.IsNullOrEmpty(developerName)) { return DIIDHAConstants.General.NullValue; }
 
@@ -978,7 +965,7 @@ namespace DIIDHA
 
             DIIDHATools.ElementType elementType = DIIDHATools.ToEnum<DIIDHATools.ElementType>(devName);
 
-            ElementalComposition composition = new ElementalComposition(results);
+            CarbonHydOxMassBalance composition = new CarbonHydOxMassBalance(results);
 
             switch (elementType)
             {
@@ -994,7 +981,7 @@ namespace DIIDHA
         #endregion
 
         #region Calculate Octane
-        public static double CalculateCalculatedOctane(string developerName, List<Result> results)
+        public static double CalculateCalculatedOctane(string developerName, List<BasicComponentResult> results)
         {
             if (String.IsNullOrEmpty(developerName)) { return DIIDHAConstants.General.NullValue; }
 
@@ -1022,7 +1009,7 @@ namespace DIIDHA
             return DIIDHAConstants.General.NullValue;
         }
 
-        public static double CalculateOctaneNumber(string developerName, List<Result> results)
+        public static double CalculateOctaneNumber(string developerName, List<BasicComponentResult> results)
         {
             if (String.IsNullOrEmpty(developerName)) { return DIIDHAConstants.General.NullValue; }
 
@@ -1052,7 +1039,7 @@ namespace DIIDHA
         #endregion
 
         #region Calculate Bromine
-        public static double CalculateBromine(string developerName, List<Result> results)
+        public static double CalculateBromine(string developerName, List<BasicComponentResult> results)
         {
             if (String.IsNullOrEmpty(developerName)) { return DIIDHAConstants.General.NullValue; }
 
@@ -1068,7 +1055,7 @@ namespace DIIDHA
 
             DIIDHATools.BromineType bromineType = DIIDHATools.ToEnum<DIIDHATools.BromineType>(devName);
 
-            Bromine bromine = new Bromine(results);
+            BromineNumberCalculation bromine = new BromineNumberCalculation(results);
 
             switch (bromineType)
             {
@@ -1082,7 +1069,7 @@ namespace DIIDHA
         #endregion
 
         #region Calculate Dienes
-        public static double CalculateDienes(string developerName, DIIDHATools.VariableValueType type, List<Result> results)
+        public static double CalculateDienes(string developerName, DIIDHATools.VariableValueType type, List<BasicComponentResult> results)
         {
             if (String.IsNullOrEmpty(developerName)) { return DIIDHAConstants.General.NullValue; }
 
@@ -1098,7 +1085,7 @@ namespace DIIDHA
 
             DIIDHATools.DieneType dieneType = DIIDHATools.ToEnum<DIIDHATools.DieneType>(devName);
 
-            Dienes dienes = new Dienes(results);
+            DieneImpurity dienes = new DieneImpurity(results);
 
             if (dieneType == DIIDHATools.DieneType.TotalDienes)
             {
@@ -1112,7 +1099,7 @@ namespace DIIDHA
         #endregion
 
         #region Calculate Vapor Pressure
-        public static double CalculateVaporPressure(string developerName, List<Result> results)
+        public static double CalculateVaporPressure(string developerName, List<BasicComponentResult> results)
         {
             if (String.IsNullOrEmpty(developerName)) { return DIIDHAConstants.General.NullValue; }
 
@@ -1142,7 +1129,7 @@ namespace DIIDHA
         #endregion
 
         #region Calculate Sums
-        public static double CalculateInertGasSum(string developerName, List<Result> results)
+        public static double CalculateInertGasSum(string developerName, List<BasicComponentResult> results)
         {
             if (String.IsNullOrEmpty(developerName)) { return DIIDHAConstants.General.NullValue; }
 
@@ -1163,7 +1150,7 @@ namespace DIIDHA
             return DIIDHAConstants.General.NullValue;
         }
 
-        public static double CalculateOxygenateSum(string developerName, List<Result> results)
+        public static double CalculateOxygenateSum(string developerName, List<BasicComponentResult> results)
         {
             if (String.IsNullOrEmpty(developerName)) { return DIIDHAConstants.General.NullValue; }
 
@@ -1184,7 +1171,7 @@ namespace DIIDHA
             return DIIDHAConstants.General.NullValue;
         }
 
-        public static double CalculateCalculatedProperty(string calculatedProperty, List<Result> results)
+        public static double CalculateCalculatedProperty(string calculatedProperty, List<BasicComponentResult> results)
         {
             return DIIDHAConstants.General.NullValue;
         }
@@ -1250,7 +1237,7 @@ namespace DIIDHA
             return true;
         }
 
-        public static bool CheckIfVariableIsACompoundChar(string element, List<Result> results)
+        public static bool CheckIfVariableIsACompoundChar(string element, List<BasicComponentResult> results)
         {
             if (String.IsNullOrEmpty(element)) { return false; }
 

@@ -7,7 +7,7 @@ namespace DIIDHA
     public static class OxygenateSum
     {
         /// <summary>
-        /// The oxygenates' mass percent, as the group-type totals (LC) give it: TC.C's sum for the
+        /// The oxygenates' mass percent, as the group-type totals (GroupTypeTotals) give it: TC.C's sum for the
         /// oxygenate category, rounded to the report's decimal places.
         /// </summary>
         public static double Calculate(List<BasicComponentResult> results)

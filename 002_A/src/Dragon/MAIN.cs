@@ -7,7 +7,7 @@ namespace Dragon
         /// </summary>
         public static string INIPath
         {
-            get => global::A.YF.AppIniPath;
+            get => global::A.ApplicationPaths.AppIniPath;
         }
     }
 }

@@ -22,7 +22,7 @@ namespace Dragon
         // Folder the reference files are kept in by default
         private static string T
         {
-            get => YF.DefaultLocationReferencesFolder;
+            get => ApplicationPaths.DefaultLocationReferencesFolder;
         }
 
         // The same tests the main window draws its sample and Reference 2 charts by

@@ -330,7 +330,7 @@ namespace Dragon
                 UserAction = true;
 
             List<ComponentInfo> components =
-                PU.Z(YF.MasterComponentLibraryPath, componentFileType, UserAction, ref Message, ref Result);
+                PU.Z(ApplicationPaths.MasterComponentLibraryPath, componentFileType, UserAction, ref Message, ref Result);
 
             if (Result == true)
                 return components;
@@ -758,7 +758,7 @@ namespace Dragon
 
             bool cancelled = false;
 
-            string folder = YF.DefaultHoldingFolder;
+            string folder = ApplicationPaths.DefaultHoldingFolder;
 
             ID.I(VD.ZI.DeleteSampleDataFile, ref fileName, ref cancelled, folder);
             if (cancelled == true)

@@ -271,7 +271,7 @@ namespace DragonIIDHA
 
             if (TB.Q(rRefLinkDBData) == false) sTempWorkingFolder = rRefLinkDBData.ReferenceFolder + WC.E(24435) + DragonHoldingFileFunctions.HoldingFolderName;
 
-            if (TB.Q(rRefLinkDBData)) sTempWorkingFolder = YF.DefaultHoldingFolder;
+            if (TB.Q(rRefLinkDBData)) sTempWorkingFolder = ApplicationPaths.DefaultHoldingFolder;
 
             // When IK.U is set, a subfolder named for the current time is added. Two calls that
             // straddle a time boundary return different folders.
@@ -332,7 +332,7 @@ namespace DragonIIDHA
 
             if (String.IsNullOrEmpty(sReferenceFileName))
             {
-                sTempReportFolder = YF.DefaultReportsFolder;
+                sTempReportFolder = ApplicationPaths.DefaultReportsFolder;
             }
             else
             {
@@ -346,7 +346,7 @@ namespace DragonIIDHA
 
                 if (TB.Q(rRefLinkDBData))
 
-                    sTempReportFolder = YF.DefaultReportsFolder;
+                    sTempReportFolder = ApplicationPaths.DefaultReportsFolder;
             }
 
 
@@ -378,7 +378,7 @@ namespace DragonIIDHA
 
             if (String.IsNullOrEmpty(sReferenceFileName))
             {
-                sTempReportFolder = YF.DefaultReportsFolder;
+                sTempReportFolder = ApplicationPaths.DefaultReportsFolder;
             }
             else
             {
@@ -392,7 +392,7 @@ namespace DragonIIDHA
 
                 if (TB.Q(rRefLinkDBData))
 
-                    sTempReportFolder = YF.DefaultReportsFolder;
+                    sTempReportFolder = ApplicationPaths.DefaultReportsFolder;
             }
 
 
@@ -422,7 +422,7 @@ namespace DragonIIDHA
 
             sTempReportFolder = ZK.SZ;
 
-            if ( (String.IsNullOrEmpty(sTempReportFolder) == true) || (Directory.Exists(sTempReportFolder)== false) ) sTempReportFolder = YF.DefaultVHAReportsFolder;
+            if ( (String.IsNullOrEmpty(sTempReportFolder) == true) || (Directory.Exists(sTempReportFolder)== false) ) sTempReportFolder = ApplicationPaths.DefaultVHAReportsFolder;
 
             if (IK.U == false) sRetMyIMP = sTempReportFolder;
             if (IK.U) sRetMyIMP = GetWorkingFolderFullPath(sTempReportFolder);
@@ -536,7 +536,7 @@ namespace DragonIIDHA
 
         public static string GetHoldingFileNameMyIMP()
         {
-            string sFormName = YF.FormulaFolder + WC.E(161156);
+            string sFormName = ApplicationPaths.FormulaFolder + WC.E(161156);
 
             return sFormName;
         }
@@ -548,7 +548,7 @@ namespace DragonIIDHA
         /// </summary>
         public static string GetAppIconFilePath(int i_iIconNumber, int i_iAppIconsSizesInPx)
         {
-            string sFileFolderPathMS = YF.TempFolder;
+            string sFileFolderPathMS = ApplicationPaths.TempFolder;
             string sFileName = FB.ChartImageFileName;
             string sFileExtensionMS = FB.ChartImageFileExtension;
 
@@ -574,7 +574,7 @@ namespace DragonIIDHA
 
             if (String.IsNullOrEmpty(sReferenceFileName))
             {
-                sTempResultFolder = YF.DefaultResultsFolder;
+                sTempResultFolder = ApplicationPaths.DefaultResultsFolder;
             }
             else
             {
@@ -586,7 +586,7 @@ namespace DragonIIDHA
                     sTempResultFolder = rRefLinkDBData.ResultFolder;
 
                 if (TB.Q(rRefLinkDBData))
-                    sTempResultFolder = YF.DefaultResultsFolder;
+                    sTempResultFolder = ApplicationPaths.DefaultResultsFolder;
             }
 
             if (IK.U == false) sRetMyIMP = sTempResultFolder;
@@ -657,7 +657,7 @@ namespace DragonIIDHA
 
         public static string GetDefaultValuePairFileName()
         {
-            return YF.DefaultValuePairFileName;
+            return ApplicationPaths.DefaultValuePairFileName;
         }
         /// <summary>
         /// The test compares the last four characters in upper case, so the matching extension

@@ -23,43 +23,43 @@ namespace DragonIIDHA
            // makes the whole call report success even if the others fail.
            bool  bOK = false;
 
-            DirectoryCreateMyIMP(YF.DebugDirectory, ref bOK);
+            DirectoryCreateMyIMP(ApplicationPaths.DebugDirectory, ref bOK);
             if (bOK == true) bSucceeded = true;
 
             bOK = false;
-            DirectoryCreateMyIMP(YF.DefaultLocationReferencesFolder, ref bOK);
+            DirectoryCreateMyIMP(ApplicationPaths.DefaultLocationReferencesFolder, ref bOK);
             if (bOK == true) bSucceeded = true;
 
             bOK = false;
-            DirectoryCreateMyIMP(YF.DefaultLocationSamplesFolder, ref bOK);
+            DirectoryCreateMyIMP(ApplicationPaths.DefaultLocationSamplesFolder, ref bOK);
             if (bOK == true) bSucceeded = true;
 
             bOK = false;
-            DirectoryCreateMyIMP(YF.DefaultLocationReportsFolder, ref bOK);
+            DirectoryCreateMyIMP(ApplicationPaths.DefaultLocationReportsFolder, ref bOK);
             if (bOK == true) bSucceeded = true;
 
             bOK = false;
-            DirectoryCreateMyIMP(YF.DefaultLocationResultsFolder, ref bOK);
+            DirectoryCreateMyIMP(ApplicationPaths.DefaultLocationResultsFolder, ref bOK);
             if (bOK == true) bSucceeded = true;
 
             bOK = false;
-            DirectoryCreateMyIMP(YF.DefaultHoldingFolder, ref bOK);
+            DirectoryCreateMyIMP(ApplicationPaths.DefaultHoldingFolder, ref bOK);
             if (bOK == true) bSucceeded = true;
 
             bOK = false;
-            DirectoryCreateMyIMP(YF.DefaultReportsFolder, ref bOK);
+            DirectoryCreateMyIMP(ApplicationPaths.DefaultReportsFolder, ref bOK);
             if (bOK == true) bSucceeded = true;
 
             bOK = false;
-            DirectoryCreateMyIMP(YF.DefaultResultsFolder, ref bOK);
+            DirectoryCreateMyIMP(ApplicationPaths.DefaultResultsFolder, ref bOK);
             if (bOK == true) bSucceeded = true;
 
             bOK = false;
-            DirectoryCreateMyIMP(YF.FormulaFolder, ref bOK);
+            DirectoryCreateMyIMP(ApplicationPaths.FormulaFolder, ref bOK);
             if (bOK == true) bSucceeded = true;
 
             bOK = false;
-            DirectoryCreateMyIMP(YF.TempFolder, ref bOK);
+            DirectoryCreateMyIMP(ApplicationPaths.TempFolder, ref bOK);
             if (bOK == true) bSucceeded = true;
         }
         /// <summary>
@@ -105,7 +105,7 @@ namespace DragonIIDHA
             string sDirectoryPath;
             string sTempFileExtension;
 
-            sDirectoryPath = YF.TempFolder;
+            sDirectoryPath = ApplicationPaths.TempFolder;
             sTempFileExtension = FB.ChartImageFileExtension;
 
             if (Directory.Exists(sDirectoryPath) == false) return;
@@ -147,7 +147,7 @@ namespace DragonIIDHA
             string sDirectoryPath;
             string sTempFileExtension;
 
-            sDirectoryPath = YF.TempFolder;
+            sDirectoryPath = ApplicationPaths.TempFolder;
             sTempFileExtension = FB.ChartImageFileExtension;
 
             if (Directory.Exists(sDirectoryPath) == false) return;
@@ -436,7 +436,7 @@ namespace DragonIIDHA
         {
             bSucceeded = false;
 
-            string sCommonLogFilePath = YF.CommonLogFile;
+            string sCommonLogFilePath = ApplicationPaths.CommonLogFile;
             if (String.IsNullOrEmpty(sCommonLogFilePath)) return;
 
             // File.Delete is not wrapped, so a locked log file throws to the caller.

@@ -1314,7 +1314,7 @@ namespace DragonIIDHA
             string errorMessage = WC.String_404_OriginalFileAtRisk();
             // The backup path is found by swapping the library's file-name part with the backup
             // name. If the path does not contain that name, backup and library are the same file.
-            string backupFilePath = YF.MasterComponentLibraryPath.Replace(ID.MasterComponentLibrary, ID.BackUp);
+            string backupFilePath = ApplicationPaths.MasterComponentLibraryPath.Replace(ID.MasterComponentLibrary, ID.BackUp);
             List<string> allRowsInBackup;
             string delimiter;
 
@@ -1380,17 +1380,17 @@ namespace DragonIIDHA
 
             if (File.Exists(backupFilePath))
             {
-                if (File.Exists(YF.MasterComponentLibraryPath))
+                if (File.Exists(ApplicationPaths.MasterComponentLibraryPath))
                 {
                     try
                     {
                         // Between this delete and the move below, no library file exists. If the
                         // move fails, the data is only in the backup file.
-                        File.Delete(YF.MasterComponentLibraryPath);
+                        File.Delete(ApplicationPaths.MasterComponentLibraryPath);
 
                         try
                         {
-                            File.Move(backupFilePath, YF.MasterComponentLibraryPath);
+                            File.Move(backupFilePath, ApplicationPaths.MasterComponentLibraryPath);
 
                             success = true;
                         }
@@ -1409,11 +1409,11 @@ namespace DragonIIDHA
                     }
                 }
 
-                else if (File.Exists(YF.MasterComponentLibraryPath) == false)
+                else if (File.Exists(ApplicationPaths.MasterComponentLibraryPath) == false)
                 {
                     try
                     {
-                        File.Move(backupFilePath, YF.MasterComponentLibraryPath);
+                        File.Move(backupFilePath, ApplicationPaths.MasterComponentLibraryPath);
 
                         success = true;
                     }
@@ -1486,8 +1486,8 @@ namespace DragonIIDHA
 
             string filePath = string.Empty;
 
-            if (isRestoreMasterComponentLibraryPath == false) filePath = YF.MasterComponentLibraryPath;
-            if (isRestoreMasterComponentLibraryPath) filePath = YF.MasterComponentLibraryRestorePath;
+            if (isRestoreMasterComponentLibraryPath == false) filePath = ApplicationPaths.MasterComponentLibraryPath;
+            if (isRestoreMasterComponentLibraryPath) filePath = ApplicationPaths.MasterComponentLibraryRestorePath;
 
             string sourceError = String.Empty;
 

@@ -40,7 +40,7 @@ namespace DragonIIDHA
         private static string FilePath(string name)
         {
             if (string.IsNullOrEmpty(name)) return null;
-            return Path.Combine(YF.DebugDirectory, name);
+            return Path.Combine(ApplicationPaths.DebugDirectory, name);
         }
     }
 }

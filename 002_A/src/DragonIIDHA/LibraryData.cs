@@ -61,7 +61,7 @@ namespace DragonIIDHA
 
         private static string LibraryFolder()
         {
-            string library = YF.MasterComponentLibraryPath;
+            string library = ApplicationPaths.MasterComponentLibraryPath;
             if (string.IsNullOrEmpty(library)) return null;
             return Path.GetDirectoryName(library);
         }

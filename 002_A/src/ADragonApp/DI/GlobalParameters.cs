@@ -9,7 +9,7 @@ namespace ADragonApp.DI
 
         public static string MasterComponentLibraryPath
         {
-            get => global::A.YF.MasterComponentLibraryPath;
+            get => global::A.ApplicationPaths.MasterComponentLibraryPath;
         }
     }
 }

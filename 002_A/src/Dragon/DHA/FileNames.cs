@@ -36,7 +36,7 @@ namespace Dragon.DHA
         /// </summary>
         public static string GetLibraryBackupFileName()
         {
-            return YF.MasterComponentLibraryRestorePath;
+            return ApplicationPaths.MasterComponentLibraryRestorePath;
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Dragon.DHA
         {
             string errors = string.Empty;
             bool loadFailed = false;
-            List<ComponentInfo> loaded = PU.loadComponents(YF.MasterComponentLibraryPath, global::VD.WB.Null, false, ref errors, ref loadFailed);
+            List<ComponentInfo> loaded = PU.loadComponents(ApplicationPaths.MasterComponentLibraryPath, global::VD.WB.Null, false, ref errors, ref loadFailed);
             components = loadFailed ? null : loaded;
         }
 
@@ -36,7 +36,7 @@ namespace Dragon.DHA
             if (!File.Exists(backupFileName))
                 return;
 
-            File.Copy(backupFileName, YF.MasterComponentLibraryPath, true);
+            File.Copy(backupFileName, ApplicationPaths.MasterComponentLibraryPath, true);
 
             if (IsLoaded())
                 Load();

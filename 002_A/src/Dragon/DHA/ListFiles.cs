@@ -10,7 +10,7 @@ namespace Dragon.DHA
         /// </summary>
         public static string GetSpectraListFileName()
         {
-            return Path.Combine(YF.AppDirectory, "SpectraList.txt");
+            return Path.Combine(ApplicationPaths.AppDirectory, "SpectraList.txt");
         }
     }
 }

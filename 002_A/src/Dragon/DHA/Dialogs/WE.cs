@@ -106,11 +106,11 @@ namespace Dragon.DHA.Dialogs
 
         /// <summary>
         /// Builds the support log as a blank line, a three-line header, a local-time timestamp and
-        /// the text from KB.BE(), writes it to YF.SupportLogFile, then opens it with WC.E(13135).
+        /// the text from KB.BE(), writes it to ApplicationPaths.SupportLogFile, then opens it with WC.E(13135).
         /// </summary>
         void CreateDiagnosticReport()
         {
-            String supportDoc = YF.SupportLogFile;
+            String supportDoc = ApplicationPaths.SupportLogFile;
 
             StringBuilder diagnosticReport = new StringBuilder();
 
@@ -158,7 +158,7 @@ namespace Dragon.DHA.Dialogs
         /// </summary>
         void ShowDestroyLicenseKeyDocument()
         {
-            String doc = YF.DestroyLicenseKeyDoc;
+            String doc = ApplicationPaths.DestroyLicenseKeyDoc;
             Boolean showWarning = false;
             String message = WC.E(13273) + Environment.NewLine + doc;
 

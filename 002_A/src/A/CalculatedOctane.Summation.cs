@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 
 namespace A {
-    public sealed partial class ON {
+    public sealed partial class CalculatedOctane {
         /// <summary>
         /// The last step of the constructor: each row adds its mass share times its blending
         /// octane numbers when the component is in the reference list, else times its group's
         /// average for its carbon number; RON and MON are the intercept and average sums per 100
-        /// of mass, rounded as AN rounds them.
+        /// of mass, rounded as OctaneNumber rounds them.
         /// </summary>
         private void CZ(List<BasicComponentResult> @as) {
             foreach (BasicComponentResult item in @as) {

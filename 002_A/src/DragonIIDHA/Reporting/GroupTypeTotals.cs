@@ -7,9 +7,9 @@ namespace DragonIIDHA.Reporting
     /// Group totals for the report, computed once in the constructor; create a new instance to pick
     /// up changed results.
     /// </summary>
-    public sealed class LC
+    public sealed class GroupTypeTotals
     {
-        public LC()
+        public GroupTypeTotals()
         {
             // Every property is filled here, so a constructed instance never holds default zeros
             // for groups that have data.

@@ -5,7 +5,7 @@ namespace A {
     /// <summary>
     /// 辛烷值计算公式
     /// </summary>
-    public sealed partial class ON {
+    public sealed partial class CalculatedOctane {
         /// <summary>
         /// Both results start from a GC.I table value and stay there when the constructor returns
         /// early on a null or empty list, so an instance built from no data still reports that
@@ -16,7 +16,7 @@ namespace A {
         public double MON { get; set; } = GC.I(149872);
 
         /// <summary>
-        /// These four sums are static, so every ON instance shares them; constructing a second
+        /// These four sums are static, so every CalculatedOctane instance shares them; constructing a second
         /// instance resets and refills them, and two instances built at once on different threads
         /// would mix their totals.
         /// </summary>
@@ -38,7 +38,7 @@ namespace A {
         /// the component list untouched, so components stays null and any later lookup through it
         /// would throw.
         /// </summary>
-        public ON(List<BasicComponentResult> @as) {
+        public CalculatedOctane(List<BasicComponentResult> @as) {
             if (@as == null) {
                 return;
             }
