@@ -1,6 +1,5 @@
 namespace A
 {
-    using GT = GC;
     using System.Collections.Generic;
 
     public sealed partial class RZ
@@ -26,7 +25,7 @@ namespace A
 
             // The slots are those W fills, in the same order.
             List<string> args = new List<string>();
-            foreach (int slot in new int[] { GT.T(5680), GT.T(5684), GT.T(5688), GT.T(5692) })
+            foreach (int slot in new int[] { GC.T(5680), GC.T(5684), GC.T(5688), GC.T(5692) })
             {
                 string value = GetParamValue(app, slot);
                 if (string.IsNullOrEmpty(value) == false) args.Add(value);

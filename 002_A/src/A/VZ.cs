@@ -1,7 +1,5 @@
 namespace A
 {
-    using GT = GC;
-    using WT = WC;
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;
@@ -20,7 +18,7 @@ namespace A
         /// <summary>
         /// maximum allowed user programs
         /// </summary>
-        static private readonly int _maxUserPrograms = GT.T(5308);
+        static private readonly int _maxUserPrograms = GC.T(5308);
         /// <summary>
         /// gets and set batch file name
         /// </summary>
@@ -132,7 +130,7 @@ namespace A
             // Null means the profile list was missing or empty; an empty id list means no profile
             // asked to run after the report.
             if (IDs == null) return;
-            if (IDs.Count == GT.T(5376)) return;
+            if (IDs.Count == GC.T(5376)) return;
             foreach (int id in IDs)
             {
                 // Each program runs in turn; a failure in one throws out of this loop and the
@@ -159,17 +157,17 @@ namespace A
         {
             // The flag is cleared first, so any early return below leaves it reporting that no
             // report was produced.
-            reportGenerated = GT.T(5432) != 0;
+            reportGenerated = GC.T(5432) != 0;
             // With no target name there is nothing to write, and the flag stays cleared.
             if (string.IsNullOrEmpty(IDName)) return;
             string file_ext = Path.GetExtension(IDName);
-            bool reportIsPDF = GT.T(5436) != 0;
+            bool reportIsPDF = GC.T(5436) != 0;
             // The copy flag is read before any file work, so it follows the profile as it stood
             // when this call began.
             bool CopytoLIMS = RZ.U(ID);
             // The extension is compared in upper case, so a target's extension is matched whatever
             // its case in the name.
-            if (file_ext.ToUpper() == WT.E(5543)) reportIsPDF = GT.T(5440) != 0;
+            if (file_ext.ToUpper() == WC.E(5543)) reportIsPDF = GC.T(5440) != 0;
             // Another profile may have written a file of the same name, so it is removed to keep a
             // stale copy from passing the existence check below.
             if (File.Exists(IDName)) File.Delete(IDName);//people can generate same name file with multiple functions, so we will delete and recreate
@@ -177,17 +175,17 @@ namespace A
             {
                 // Both branches write to the same path and differ only in the report kind passed
                 // in.
-                XL.Q((VD.ZI)GT.T(5444), IDName);
+                XL.Q((VD.ZI)GC.T(5444), IDName);
             }
             else
             {
-                XL.Q((VD.ZI)GT.T(5448), IDName);
+                XL.Q((VD.ZI)GC.T(5448), IDName);
             }
             // If the writer left no file behind, the report counts as not generated and nothing is
             // copied.
-            if ((File.Exists(IDName) ? 1 : 0) == GT.T(5452)) return;
+            if ((File.Exists(IDName) ? 1 : 0) == GC.T(5452)) return;
             // The flag is set only once the file is known to exist on disk.
-            reportGenerated = GT.T(5456) != 0;
+            reportGenerated = GC.T(5456) != 0;
             // The copy happens only after a file was confirmed, so a failed write never sends
             // anything.
             if (CopytoLIMS)
@@ -205,12 +203,12 @@ namespace A
         {
             string guiDetailedFile = string.Empty;
             // With no file name, an empty path is passed on to the opener below.
-            if ((string.IsNullOrEmpty(actionFilename) ? 1 : 0) == GT.T(5460))
+            if ((string.IsNullOrEmpty(actionFilename) ? 1 : 0) == GC.T(5460))
             {
                 string file_ext = Path.GetExtension(actionFilename);
                 // Replace swaps every occurrence of the extension text anywhere in the path, not
                 // only the one at the end.
-                guiDetailedFile = actionFilename.Replace(file_ext, WT.E(5561));
+                guiDetailedFile = actionFilename.Replace(file_ext, WC.E(5561));
             }
             WL.ZL(guiDetailedFile);
         }
@@ -229,13 +227,13 @@ namespace A
                 {
                     // Each argument is wrapped in the same delimiters, so values that contain
                     // spaces stay as one argument.
-                    arguments += WT.E(5570) + v + WT.E(5573);
+                    arguments += WC.E(5570) + v + WC.E(5573);
                 }
             }
             ProcessStartInfo pi = new ProcessStartInfo();
             // The program path is wrapped too, so a path with spaces is read as a single file
             // name.
-            pi.FileName = WT.E(5570) + actionFilename + WT.E(5570);
+            pi.FileName = WC.E(5570) + actionFilename + WC.E(5570);
             pi.Arguments = arguments;
             // The program is started and left to run; this call does not wait for it or look at
             // its exit code.
@@ -251,11 +249,11 @@ namespace A
             {
                 // Menu text is matched without regard to case, and the ID check decides whether a
                 // match counts, so a profile can be compared against its own entry.
-                int match = z.ItemText.ToUpper() == filename.ToUpper() ? ((z.IDNumber == ID ? 1 : 0) == GT.T(5464) ? 1 : 0) : GT.T(5468);
+                int match = z.ItemText.ToUpper() == filename.ToUpper() ? ((z.IDNumber == ID ? 1 : 0) == GC.T(5464) ? 1 : 0) : GC.T(5468);
                 if (match != 0)
-                    return GT.T(5472) != 0;
+                    return GC.T(5472) != 0;
             }
-            return GT.T(5476) != 0;
+            return GC.T(5476) != 0;
         }
 
         static public bool Y(string IDName, int ID)
@@ -264,11 +262,11 @@ namespace A
             foreach (ZZ z in apps)
             {
                 // Same check as the one above, but keyed on IDName instead of the menu text.
-                int match = z.IDName.ToUpper() == IDName.ToUpper() ? ((z.IDNumber == ID ? 1 : 0) == GT.T(5480) ? 1 : 0) : GT.T(5484);
+                int match = z.IDName.ToUpper() == IDName.ToUpper() ? ((z.IDNumber == ID ? 1 : 0) == GC.T(5480) ? 1 : 0) : GC.T(5484);
                 if (match != 0)
-                    return GT.T(5488) != 0;
+                    return GC.T(5488) != 0;
             }
-            return GT.T(5492) != 0;
+            return GC.T(5492) != 0;
         }
 
         /// <summary>
@@ -278,11 +276,11 @@ namespace A
         /// <returns></returns>
         static public bool F(int ID)
         {
-            int index = GT.T(5496);
+            int index = GC.T(5496);
             var appList = VZ.Z();
             index = appList.FindIndex(z => z.IDNumber == ID);
             // FindIndex gives -1 when no profile has the ID; an unknown ID reads as disabled.
-            if (index == GT.T(5500)) return GT.T(5504) != 0;//return false if not found
+            if (index == GC.T(5500)) return GC.T(5504) != 0;//return false if not found
             return appList[index].AppEnabled;
         }
 
@@ -293,21 +291,21 @@ namespace A
         /// <returns></returns>
         static public bool H(int ID)
         {
-            int index = GT.T(5508);
+            int index = GC.T(5508);
             var appList = VZ.Z();
             index = appList.FindIndex(z => z.IDNumber == ID);
             // An unknown ID reads as not saving a PDF.
-            if (index == GT.T(5512)) return GT.T(5516) != 0;//return false if not found
+            if (index == GC.T(5512)) return GC.T(5516) != 0;//return false if not found
             return appList[index].SavePDF;
         }
 
         static public bool U(int ID)
         {
-            int index = GT.T(5520);
+            int index = GC.T(5520);
             var appList = VZ.Z();
             index = appList.FindIndex(z => z.IDNumber == ID);
             // An unknown ID reads as not copying to LIMS.
-            if (index == GT.T(5524)) return GT.T(5528) != 0;//return false if not found
+            if (index == GC.T(5524)) return GC.T(5528) != 0;//return false if not found
             return appList[index].CopyCSVorTXTtoLIMS;
         }
 
@@ -320,7 +318,7 @@ namespace A
         {
             // Every match is returned in the order it appears; if there are none, the list is
             // empty.
-            List<string> stringList = Regex.Matches(input, WT.E(5578)).Cast<Match>().Select(z => z.Value).ToList();
+            List<string> stringList = Regex.Matches(input, WC.E(5578)).Cast<Match>().Select(z => z.Value).ToList();
             return stringList;
         }
         /// <summary>
@@ -331,7 +329,7 @@ namespace A
         static private string RemoveBraces(string inputString)
         {
             if (string.IsNullOrEmpty(inputString)) return string.Empty;
-            string ret = inputString.Replace(WT.E(5570), "");
+            string ret = inputString.Replace(WC.E(5570), "");
             return ret;
         }
 
@@ -341,15 +339,15 @@ namespace A
 
             // The first opening and the first closing delimiter are used, so text inside nested
             // pairs is cut at the first closing one.
-            int indexPr = inputString.IndexOf((char)GT.T(5532));
-            int indexCpr = inputString.IndexOf((char)GT.T(5536));
-            if (indexPr == GT.T(5540)) return string.Empty;
-            if (indexCpr == GT.T(5544)) return string.Empty;
+            int indexPr = inputString.IndexOf((char)GC.T(5532));
+            int indexCpr = inputString.IndexOf((char)GC.T(5536));
+            if (indexPr == GC.T(5540)) return string.Empty;
+            if (indexCpr == GC.T(5544)) return string.Empty;
             // A closing delimiter that comes before the opening one yields an empty result instead
             // of a negative-length substring.
-            if ((indexPr < indexCpr ? 1 : 0) == GT.T(5548)) return string.Empty;
+            if ((indexPr < indexCpr ? 1 : 0) == GC.T(5548)) return string.Empty;
             // The start skips the opening delimiter and the length leaves out both delimiters.
-            string param = inputString.Substring(indexPr + GT.T(5552), indexCpr - indexPr - GT.T(5556));
+            string param = inputString.Substring(indexPr + GC.T(5552), indexCpr - indexPr - GC.T(5556));
             return param;
         }
 
@@ -357,14 +355,14 @@ namespace A
         {
             if (string.IsNullOrEmpty(inputString)) return string.Empty;
 
-            int indexPr = inputString.IndexOf((char)GT.T(5560));
+            int indexPr = inputString.IndexOf((char)GC.T(5560));
             // LastIndexOf takes the outermost closing delimiter, so any nested pairs are kept
             // inside the result.
-            int indexCpr = inputString.LastIndexOf((char)GT.T(5564));
-            if (indexPr == GT.T(5568)) return string.Empty;
-            if (indexCpr == GT.T(5572)) return string.Empty;
-            if ((indexPr < indexCpr ? 1 : 0) == GT.T(5576)) return string.Empty;
-            string param = inputString.Substring(indexPr + GT.T(5580), indexCpr - indexPr - GT.T(5584));
+            int indexCpr = inputString.LastIndexOf((char)GC.T(5564));
+            if (indexPr == GC.T(5568)) return string.Empty;
+            if (indexCpr == GC.T(5572)) return string.Empty;
+            if ((indexPr < indexCpr ? 1 : 0) == GC.T(5576)) return string.Empty;
+            string param = inputString.Substring(indexPr + GC.T(5580), indexCpr - indexPr - GC.T(5584));
             return param;
         }
         /// <summary>
@@ -374,36 +372,36 @@ namespace A
         /// <returns></returns>
         static public string X(int ID)
         {
-            int index = GT.T(5588);
+            int index = GC.T(5588);
             var appList = VZ.Z();
             index = appList.FindIndex(z => z.IDNumber == ID);
-            if (index == GT.T(5592)) return string.Empty;//return empty if not found
+            if (index == GC.T(5592)) return string.Empty;//return empty if not found
             // This line is the display form: it uses placeholder names and file extensions, not
             // the resolved paths.
             string argString = appList[index].FileName;
-            string param1String = GetParamPlaceholder(appList[index], GT.T(5596));
-            string param1StringExt = GetParamFileExtension(appList[index], GT.T(5600));
-            string param2String = GetParamPlaceholder(appList[index], GT.T(5604));
-            string param2StringExt = GetParamFileExtension(appList[index], GT.T(5608));
-            string param3String = GetParamPlaceholder(appList[index], GT.T(5612));
-            string param3StringExt = GetParamFileExtension(appList[index], GT.T(5616));
-            string param4String = GetParamPlaceholder(appList[index], GT.T(5620));
-            string param4StringExt = GetParamFileExtension(appList[index], GT.T(5624));
+            string param1String = GetParamPlaceholder(appList[index], GC.T(5596));
+            string param1StringExt = GetParamFileExtension(appList[index], GC.T(5600));
+            string param2String = GetParamPlaceholder(appList[index], GC.T(5604));
+            string param2StringExt = GetParamFileExtension(appList[index], GC.T(5608));
+            string param3String = GetParamPlaceholder(appList[index], GC.T(5612));
+            string param3StringExt = GetParamFileExtension(appList[index], GC.T(5616));
+            string param4String = GetParamPlaceholder(appList[index], GC.T(5620));
+            string param4StringExt = GetParamFileExtension(appList[index], GC.T(5624));
             string csvP1Value = string.Empty;
             string csvP2Value = string.Empty;
             string csvP3Value = string.Empty;
             string csvP4Value = string.Empty;
             // A placeholder is added only when its slot resolves to text; an empty slot adds
             // nothing to the line.
-            if ((string.IsNullOrEmpty(param1String) ? 1 : 0) == GT.T(5628)) csvP1Value = WT.E(5570) + param1String + param1StringExt + WT.E(5573);
-            if ((string.IsNullOrEmpty(param2String) ? 1 : 0) == GT.T(5632)) csvP2Value = WT.E(5570) + param2String + param2StringExt + WT.E(5573);
-            if ((string.IsNullOrEmpty(param3String) ? 1 : 0) == GT.T(5636)) csvP3Value = WT.E(5570) + param3String + param3StringExt + WT.E(5573);
+            if ((string.IsNullOrEmpty(param1String) ? 1 : 0) == GC.T(5628)) csvP1Value = WC.E(5570) + param1String + param1StringExt + WC.E(5573);
+            if ((string.IsNullOrEmpty(param2String) ? 1 : 0) == GC.T(5632)) csvP2Value = WC.E(5570) + param2String + param2StringExt + WC.E(5573);
+            if ((string.IsNullOrEmpty(param3String) ? 1 : 0) == GC.T(5636)) csvP3Value = WC.E(5570) + param3String + param3StringExt + WC.E(5573);
             // The fourth value ends with the opening delimiter, not the trailing one the first
             // three use.
-            if ((string.IsNullOrEmpty(param4String) ? 1 : 0) == GT.T(5640)) csvP4Value = WT.E(5570) + param4String + param4StringExt + WT.E(5570);
+            if ((string.IsNullOrEmpty(param4String) ? 1 : 0) == GC.T(5640)) csvP4Value = WC.E(5570) + param4String + param4StringExt + WC.E(5570);
             return
                argString +
-               WT.E(5613) +
+               WC.E(5613) +
                csvP1Value +
                csvP2Value +
                csvP3Value +
@@ -415,25 +413,25 @@ namespace A
         /// </summary>
         static public string W(int ID)
         {
-            int index = GT.T(5672);
+            int index = GC.T(5672);
             var appList = VZ.Z();
             index = appList.FindIndex(z => z.IDNumber == ID);
-            if (index == GT.T(5676)) return string.Empty;//return empty if not found
+            if (index == GC.T(5676)) return string.Empty;//return empty if not found
             // The program path is wrapped so that one with spaces stays a single token.
-            string argString = WT.E(5570) + appList[index].FileName + WT.E(5570);
-            string param1String = GetParamValue(appList[index], GT.T(5680));
-            string param2String = GetParamValue(appList[index], GT.T(5684));
-            string param3String = GetParamValue(appList[index], GT.T(5688));
-            string param4String = GetParamValue(appList[index], GT.T(5692));
+            string argString = WC.E(5570) + appList[index].FileName + WC.E(5570);
+            string param1String = GetParamValue(appList[index], GC.T(5680));
+            string param2String = GetParamValue(appList[index], GC.T(5684));
+            string param3String = GetParamValue(appList[index], GC.T(5688));
+            string param4String = GetParamValue(appList[index], GC.T(5692));
             // Empty values are left empty, so unused slots do not leave blank quoted arguments
             // behind.
-            if ((string.IsNullOrEmpty(param1String) ? 1 : 0) == GT.T(5696)) param1String = WT.E(5570) + param1String + WT.E(5573);
-            if ((string.IsNullOrEmpty(param2String) ? 1 : 0) == GT.T(5700)) param2String = WT.E(5570) + param2String + WT.E(5573);
-            if ((string.IsNullOrEmpty(param3String) ? 1 : 0) == GT.T(5704)) param3String = WT.E(5570) + param3String + WT.E(5573);
-            if ((string.IsNullOrEmpty(param4String) ? 1 : 0) == GT.T(5708)) param4String = WT.E(5570) + param4String + WT.E(5570);
+            if ((string.IsNullOrEmpty(param1String) ? 1 : 0) == GC.T(5696)) param1String = WC.E(5570) + param1String + WC.E(5573);
+            if ((string.IsNullOrEmpty(param2String) ? 1 : 0) == GC.T(5700)) param2String = WC.E(5570) + param2String + WC.E(5573);
+            if ((string.IsNullOrEmpty(param3String) ? 1 : 0) == GC.T(5704)) param3String = WC.E(5570) + param3String + WC.E(5573);
+            if ((string.IsNullOrEmpty(param4String) ? 1 : 0) == GC.T(5708)) param4String = WC.E(5570) + param4String + WC.E(5570);
             return
                argString +
-               WT.E(5613) +
+               WC.E(5613) +
                param1String +
                param2String +
                param3String +
@@ -449,45 +447,45 @@ namespace A
         {
             // The index is taken relative to the first slot, so the four slots map to cases 0 to
             // 3.
-            switch (index - GT.T(5740))
+            switch (index - GC.T(5740))
             {
                 case 0:
                     // Any type value not listed falls through to an empty string, so an unknown
                     // type simply drops that argument.
-                    if (appProfile.Param1Type == GT.T(5744)) return string.Empty;
-                    else if (appProfile.Param1Type == GT.T(5748)) return WT.E(5616);
-                    else if (appProfile.Param1Type == GT.T(5752)) return WT.E(5649);
-                    else if (appProfile.Param1Type == GT.T(5756)) return WT.E(5682);
-                    else if (appProfile.Param1Type == GT.T(5760)) return WT.E(5705);
-                    else if (appProfile.Param1Type == GT.T(5764)) return WT.E(5748);
-                    else if (appProfile.Param1Type == GT.T(5768)) return appProfile.Param1OtherText;
+                    if (appProfile.Param1Type == GC.T(5744)) return string.Empty;
+                    else if (appProfile.Param1Type == GC.T(5748)) return WC.E(5616);
+                    else if (appProfile.Param1Type == GC.T(5752)) return WC.E(5649);
+                    else if (appProfile.Param1Type == GC.T(5756)) return WC.E(5682);
+                    else if (appProfile.Param1Type == GC.T(5760)) return WC.E(5705);
+                    else if (appProfile.Param1Type == GC.T(5764)) return WC.E(5748);
+                    else if (appProfile.Param1Type == GC.T(5768)) return appProfile.Param1OtherText;
                     else return string.Empty;
                 case 1:
-                    if (appProfile.Param2Type == GT.T(5772)) return string.Empty;
-                    else if (appProfile.Param2Type == GT.T(5776)) return WT.E(5616);
-                    else if (appProfile.Param2Type == GT.T(5780)) return WT.E(5649);
-                    else if (appProfile.Param2Type == GT.T(5784)) return WT.E(5682);
-                    else if (appProfile.Param2Type == GT.T(5788)) return WT.E(5705);
-                    else if (appProfile.Param2Type == GT.T(5792)) return WT.E(5748);
-                    else if (appProfile.Param2Type == GT.T(5796)) return appProfile.Param2OtherText;
+                    if (appProfile.Param2Type == GC.T(5772)) return string.Empty;
+                    else if (appProfile.Param2Type == GC.T(5776)) return WC.E(5616);
+                    else if (appProfile.Param2Type == GC.T(5780)) return WC.E(5649);
+                    else if (appProfile.Param2Type == GC.T(5784)) return WC.E(5682);
+                    else if (appProfile.Param2Type == GC.T(5788)) return WC.E(5705);
+                    else if (appProfile.Param2Type == GC.T(5792)) return WC.E(5748);
+                    else if (appProfile.Param2Type == GC.T(5796)) return appProfile.Param2OtherText;
                     else return string.Empty;
                 case 2:
-                    if (appProfile.Param3Type == GT.T(5800)) return string.Empty;
-                    else if (appProfile.Param3Type == GT.T(5804)) return WT.E(5616);
-                    else if (appProfile.Param3Type == GT.T(5808)) return WT.E(5649);
-                    else if (appProfile.Param3Type == GT.T(5812)) return WT.E(5682);
-                    else if (appProfile.Param3Type == GT.T(5816)) return WT.E(5705);
-                    else if (appProfile.Param3Type == GT.T(5820)) return WT.E(5748);
-                    else if (appProfile.Param3Type == GT.T(5824)) return appProfile.Param3OtherText;
+                    if (appProfile.Param3Type == GC.T(5800)) return string.Empty;
+                    else if (appProfile.Param3Type == GC.T(5804)) return WC.E(5616);
+                    else if (appProfile.Param3Type == GC.T(5808)) return WC.E(5649);
+                    else if (appProfile.Param3Type == GC.T(5812)) return WC.E(5682);
+                    else if (appProfile.Param3Type == GC.T(5816)) return WC.E(5705);
+                    else if (appProfile.Param3Type == GC.T(5820)) return WC.E(5748);
+                    else if (appProfile.Param3Type == GC.T(5824)) return appProfile.Param3OtherText;
                     else return string.Empty;
                 case 3:
-                    if (appProfile.Param4Type == GT.T(5828)) return string.Empty;
-                    else if (appProfile.Param4Type == GT.T(5832)) return WT.E(5616);
-                    else if (appProfile.Param4Type == GT.T(5836)) return WT.E(5649);
-                    else if (appProfile.Param4Type == GT.T(5840)) return WT.E(5682);
-                    else if (appProfile.Param4Type == GT.T(5844)) return WT.E(5705);
-                    else if (appProfile.Param4Type == GT.T(5848)) return WT.E(5748);
-                    else if (appProfile.Param4Type == GT.T(5852)) return appProfile.Param4OtherText;
+                    if (appProfile.Param4Type == GC.T(5828)) return string.Empty;
+                    else if (appProfile.Param4Type == GC.T(5832)) return WC.E(5616);
+                    else if (appProfile.Param4Type == GC.T(5836)) return WC.E(5649);
+                    else if (appProfile.Param4Type == GC.T(5840)) return WC.E(5682);
+                    else if (appProfile.Param4Type == GC.T(5844)) return WC.E(5705);
+                    else if (appProfile.Param4Type == GC.T(5848)) return WC.E(5748);
+                    else if (appProfile.Param4Type == GC.T(5852)) return appProfile.Param4OtherText;
                     else return string.Empty;
                 default:
                     return string.Empty;
@@ -500,49 +498,49 @@ namespace A
             string fileext = string.Empty;
             // An index outside the four slots falls through the switch and returns an empty
             // string.
-            switch (index - GT.T(5856))
+            switch (index - GC.T(5856))
             {
                 case 0:
                     fileext = appProfile.Param1FileExtension;
                     // These are separate ifs, not an else chain; each type is tested, and the last
                     // one that matches sets the value.
-                    if (appProfile.Param1Type == GT.T(5860)) str = string.Empty;
-                    if (appProfile.Param1Type == GT.T(5864)) str = GetLIMSParam(fileext);
-                    if (appProfile.Param1Type == GT.T(5868)) str = GetUserFolderParam(fileext);
-                    if (appProfile.Param1Type == GT.T(5872)) str = GetUserProgramsBinParam();
-                    if (appProfile.Param1Type == GT.T(5876)) str = GetUserProgramsParam();
-                    if (appProfile.Param1Type == GT.T(5880)) str = GetBatchFileParam(fileext);
-                    if (appProfile.Param1Type == GT.T(5884)) str = appProfile.Param1OtherText;
+                    if (appProfile.Param1Type == GC.T(5860)) str = string.Empty;
+                    if (appProfile.Param1Type == GC.T(5864)) str = GetLIMSParam(fileext);
+                    if (appProfile.Param1Type == GC.T(5868)) str = GetUserFolderParam(fileext);
+                    if (appProfile.Param1Type == GC.T(5872)) str = GetUserProgramsBinParam();
+                    if (appProfile.Param1Type == GC.T(5876)) str = GetUserProgramsParam();
+                    if (appProfile.Param1Type == GC.T(5880)) str = GetBatchFileParam(fileext);
+                    if (appProfile.Param1Type == GC.T(5884)) str = appProfile.Param1OtherText;
                     break;
                 case 1:
                     fileext = appProfile.Param2FileExtension;
-                    if (appProfile.Param2Type == GT.T(5888)) str = string.Empty;
-                    if (appProfile.Param2Type == GT.T(5892)) str = GetLIMSParam(fileext);
-                    if (appProfile.Param2Type == GT.T(5896)) str = GetUserFolderParam(fileext);
-                    if (appProfile.Param2Type == GT.T(5900)) str = GetUserProgramsBinParam();
-                    if (appProfile.Param2Type == GT.T(5904)) str = GetUserProgramsParam();
-                    if (appProfile.Param2Type == GT.T(5908)) str = GetBatchFileParam(fileext);
-                    if (appProfile.Param2Type == GT.T(5912)) str = appProfile.Param2OtherText;
+                    if (appProfile.Param2Type == GC.T(5888)) str = string.Empty;
+                    if (appProfile.Param2Type == GC.T(5892)) str = GetLIMSParam(fileext);
+                    if (appProfile.Param2Type == GC.T(5896)) str = GetUserFolderParam(fileext);
+                    if (appProfile.Param2Type == GC.T(5900)) str = GetUserProgramsBinParam();
+                    if (appProfile.Param2Type == GC.T(5904)) str = GetUserProgramsParam();
+                    if (appProfile.Param2Type == GC.T(5908)) str = GetBatchFileParam(fileext);
+                    if (appProfile.Param2Type == GC.T(5912)) str = appProfile.Param2OtherText;
                     break;
                 case 2:
                     fileext = appProfile.Param3FileExtension;
-                    if (appProfile.Param3Type == GT.T(5916)) str = string.Empty;
-                    if (appProfile.Param3Type == GT.T(5920)) str = GetLIMSParam(fileext);
-                    if (appProfile.Param3Type == GT.T(5924)) str = GetUserFolderParam(fileext);
-                    if (appProfile.Param3Type == GT.T(5928)) str = GetUserProgramsBinParam();
-                    if (appProfile.Param3Type == GT.T(5932)) str = GetUserProgramsParam();
-                    if (appProfile.Param3Type == GT.T(5936)) str = GetBatchFileParam(fileext);
-                    if (appProfile.Param3Type == GT.T(5940)) str = appProfile.Param3OtherText;
+                    if (appProfile.Param3Type == GC.T(5916)) str = string.Empty;
+                    if (appProfile.Param3Type == GC.T(5920)) str = GetLIMSParam(fileext);
+                    if (appProfile.Param3Type == GC.T(5924)) str = GetUserFolderParam(fileext);
+                    if (appProfile.Param3Type == GC.T(5928)) str = GetUserProgramsBinParam();
+                    if (appProfile.Param3Type == GC.T(5932)) str = GetUserProgramsParam();
+                    if (appProfile.Param3Type == GC.T(5936)) str = GetBatchFileParam(fileext);
+                    if (appProfile.Param3Type == GC.T(5940)) str = appProfile.Param3OtherText;
                     break;
                 case 3:
                     fileext = appProfile.Param4FileExtension;
-                    if (appProfile.Param4Type == GT.T(5944)) str = string.Empty;
-                    if (appProfile.Param4Type == GT.T(5948)) str = GetLIMSParam(fileext);
-                    if (appProfile.Param4Type == GT.T(5952)) str = GetUserFolderParam(fileext);
-                    if (appProfile.Param4Type == GT.T(5956)) str = GetUserProgramsBinParam();
-                    if (appProfile.Param4Type == GT.T(5960)) str = GetUserProgramsParam();
-                    if (appProfile.Param4Type == GT.T(5964)) str = GetBatchFileParam(fileext);
-                    if (appProfile.Param4Type == GT.T(5968)) str = appProfile.Param4OtherText;
+                    if (appProfile.Param4Type == GC.T(5944)) str = string.Empty;
+                    if (appProfile.Param4Type == GC.T(5948)) str = GetLIMSParam(fileext);
+                    if (appProfile.Param4Type == GC.T(5952)) str = GetUserFolderParam(fileext);
+                    if (appProfile.Param4Type == GC.T(5956)) str = GetUserProgramsBinParam();
+                    if (appProfile.Param4Type == GC.T(5960)) str = GetUserProgramsParam();
+                    if (appProfile.Param4Type == GC.T(5964)) str = GetBatchFileParam(fileext);
+                    if (appProfile.Param4Type == GC.T(5968)) str = appProfile.Param4OtherText;
                     break;
             }
             return str;
@@ -555,13 +553,13 @@ namespace A
         /// <returns></returns>
         static private string GetParamFileExtension(ZZ appProfile, int index)
         {
-            if (index == GT.T(5972))
+            if (index == GC.T(5972))
                 return appProfile.Param1FileExtension;
-            else if (index == GT.T(5976))
+            else if (index == GC.T(5976))
                 return appProfile.Param2FileExtension;
-            else if (index == GT.T(5980))
+            else if (index == GC.T(5980))
                 return appProfile.Param3FileExtension;
-            else if (index == GT.T(5984))
+            else if (index == GC.T(5984))
                 return appProfile.Param4FileExtension;
             else
                 return string.Empty;
@@ -572,10 +570,10 @@ namespace A
             string LIMSPath = UE.CD();
             // The extension is joined only when one is given; with none, the bare folder path is
             // used.
-            if ((string.IsNullOrEmpty(fileExt) ? 1 : 0) == GT.T(5988)) LIMSPath = ID.XZ(LIMSPath, fileExt);
+            if ((string.IsNullOrEmpty(fileExt) ? 1 : 0) == GC.T(5988)) LIMSPath = ID.XZ(LIMSPath, fileExt);
             // Every resolved value has the form prefix, kind name, separator, path, so the
             // receiving program can tell the kinds apart.
-            return WT.E(5775) + ((VD.YI)GT.T(5992)).ToString() + WT.E(5778) + LIMSPath;
+            return WC.E(5775) + ((VD.YI)GC.T(5992)).ToString() + WC.E(5778) + LIMSPath;
         }
 
         static private string GetUserFolderParam(string fileExt)
@@ -583,20 +581,20 @@ namespace A
             NU ep = new NU();
             QU up = new QU();
             string dhaUserFolder = HF.B(ep, up);
-            if ((string.IsNullOrEmpty(fileExt) ? 1 : 0) == GT.T(5996)) dhaUserFolder = ID.XZ(dhaUserFolder, fileExt);
-            return WT.E(5775) + ((VD.YI)GT.T(6000)).ToString() + WT.E(5778) + dhaUserFolder;
+            if ((string.IsNullOrEmpty(fileExt) ? 1 : 0) == GC.T(5996)) dhaUserFolder = ID.XZ(dhaUserFolder, fileExt);
+            return WC.E(5775) + ((VD.YI)GC.T(6000)).ToString() + WC.E(5778) + dhaUserFolder;
         }
 
         static private string GetUserProgramsBinParam()
         {
             string str = UE.QD();
-            return WT.E(5775) + ((VD.YI)GT.T(6004)).ToString() + WT.E(5778) + str;
+            return WC.E(5775) + ((VD.YI)GC.T(6004)).ToString() + WC.E(5778) + str;
         }
 
         static private string GetUserProgramsParam()
         {
             string str = NZ.PE();
-            return WT.E(5775) + ((VD.YI)GT.T(6008)).ToString() + WT.E(5778) + str;
+            return WC.E(5775) + ((VD.YI)GC.T(6008)).ToString() + WC.E(5778) + str;
         }
 
         static private string GetBatchFileParam(string fileExt)
@@ -605,9 +603,9 @@ namespace A
             QU up = new QU();
             // The batch file path is resolved with the same settings objects the user-folder
             // lookup uses.
-            string batchPath = HF.C(ep, up, (VD.ZI)GT.T(6012));
-            if ((string.IsNullOrEmpty(fileExt) ? 1 : 0) == GT.T(6016)) batchPath = ID.XZ(batchPath, fileExt);
-            return WT.E(5775) + ((VD.YI)GT.T(6020)).ToString() + WT.E(5778) + batchPath;
+            string batchPath = HF.C(ep, up, (VD.ZI)GC.T(6012));
+            if ((string.IsNullOrEmpty(fileExt) ? 1 : 0) == GC.T(6016)) batchPath = ID.XZ(batchPath, fileExt);
+            return WC.E(5775) + ((VD.YI)GC.T(6020)).ToString() + WC.E(5778) + batchPath;
         }
         /// <summary>
         /// return the number of apps
@@ -617,7 +615,7 @@ namespace A
         {
             var apps = VZ.Z();
             // A missing list is counted as zero instead of throwing.
-            if (apps == null) return GT.T(6024);
+            if (apps == null) return GC.T(6024);
             return apps.Count;
         }
 
@@ -630,7 +628,7 @@ namespace A
             var apps = VZ.Z();
             if (apps == null) return null;
             // An empty profile list is treated the same as a missing one.
-            if (apps.Count == GT.T(6028)) return null;
+            if (apps.Count == GC.T(6028)) return null;
             List<int> ID = new List<int>();
             foreach (ZZ r in apps)
             {
@@ -644,7 +642,7 @@ namespace A
             Dictionary<int, string> ID = new Dictionary<int, string>();
             var apps = VZ.Z();
             if (apps == null) return ID;
-            if (apps.Count == GT.T(6032)) return ID;
+            if (apps.Count == GC.T(6032)) return ID;
             foreach (ZZ z in apps)
             {
                 // Dictionary.Add throws on a duplicate key, so two profiles that share an IDNumber

@@ -4,7 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using Dragon;
-using INISetting = A.IniFile;
+using A;
 
 namespace Dragon
 {
@@ -60,7 +60,7 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, Section, EK.AutoLoad.ToString());
+                    string value = IniFile.Read(path, Section, EK.AutoLoad.ToString());
                     // Only the exact string "True" counts as true. A missing key, "true" or any
                     // other text reads as false.
                     return value == TRUE_STRING ? true : false;
@@ -70,12 +70,12 @@ namespace Dragon
                     if (value)
                     {
                         string path = MAIN.INIPath;
-                        INISetting.Write(path, Section, EK.AutoLoad.ToString(), TRUE_STRING);
+                        IniFile.Write(path, Section, EK.AutoLoad.ToString(), TRUE_STRING);
                     }
                     else
                     {
                         string path = MAIN.INIPath;
-                        INISetting.Write(path, Section, EK.AutoLoad.ToString(), FALSE_STRING);
+                        IniFile.Write(path, Section, EK.AutoLoad.ToString(), FALSE_STRING);
                     }
                 }
             }
@@ -84,7 +84,7 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, Section, EK.EnableAlternativeCompIdentifications.ToString());
+                    string value = IniFile.Read(path, Section, EK.EnableAlternativeCompIdentifications.ToString());
                     return value == TRUE_STRING ? true : false;
                 }
                 set
@@ -92,12 +92,12 @@ namespace Dragon
                     if (value)
                     {
                         string path = MAIN.INIPath;
-                        INISetting.Write(path, Section, EK.EnableAlternativeCompIdentifications.ToString(), TRUE_STRING);
+                        IniFile.Write(path, Section, EK.EnableAlternativeCompIdentifications.ToString(), TRUE_STRING);
                     }
                     else
                     {
                         string path = MAIN.INIPath;
-                        INISetting.Write(path, Section, EK.EnableAlternativeCompIdentifications.ToString(), FALSE_STRING);
+                        IniFile.Write(path, Section, EK.EnableAlternativeCompIdentifications.ToString(), FALSE_STRING);
                     }
                 }
             }
@@ -106,7 +106,7 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, Section, EK.IsCelsius.ToString());
+                    string value = IniFile.Read(path, Section, EK.IsCelsius.ToString());
                     return value == TRUE_STRING ? true : false;
                 }
                 set
@@ -114,12 +114,12 @@ namespace Dragon
                     if (value)
                     {
                         string path = MAIN.INIPath;
-                        INISetting.Write(path, Section, EK.IsCelsius.ToString(), TRUE_STRING);
+                        IniFile.Write(path, Section, EK.IsCelsius.ToString(), TRUE_STRING);
                     }
                     else
                     {
                         string path = MAIN.INIPath;
-                        INISetting.Write(path, Section, EK.IsCelsius.ToString(), FALSE_STRING);
+                        IniFile.Write(path, Section, EK.IsCelsius.ToString(), FALSE_STRING);
                     }
                 }
             }
@@ -128,7 +128,7 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, Section, EK.AutoCalc.ToString());
+                    string value = IniFile.Read(path, Section, EK.AutoCalc.ToString());
                     return value == TRUE_STRING ? true : false;
                 }
                 set
@@ -136,12 +136,12 @@ namespace Dragon
                     if (value)
                     {
                         string path = MAIN.INIPath;
-                        INISetting.Write(path, Section, EK.AutoCalc.ToString(), TRUE_STRING);
+                        IniFile.Write(path, Section, EK.AutoCalc.ToString(), TRUE_STRING);
                     }
                     else
                     {
                         string path = MAIN.INIPath;
-                        INISetting.Write(path, Section, EK.AutoCalc.ToString(), FALSE_STRING);
+                        IniFile.Write(path, Section, EK.AutoCalc.ToString(), FALSE_STRING);
                     }
                 }
             }
@@ -152,13 +152,13 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, Section, EK.Ref_File.ToString());
+                    string value = IniFile.Read(path, Section, EK.Ref_File.ToString());
                     return value;
                 }
                 set
                 {
                     string path = MAIN.INIPath;
-                    INISetting.Write(path, Section, EK.Ref_File.ToString(), value);
+                    IniFile.Write(path, Section, EK.Ref_File.ToString(), value);
                 }
             }
             public static string Mode
@@ -166,7 +166,7 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, Section, EK.Mode.ToString());
+                    string value = IniFile.Read(path, Section, EK.Mode.ToString());
                     // Both an empty and a missing value map to "N", and the setter stores "N" for
                     // null or empty. This way callers never see an empty mode.
                     if (string.IsNullOrEmpty(value))
@@ -179,7 +179,7 @@ namespace Dragon
                     string path = MAIN.INIPath;
                     if (string.IsNullOrEmpty(value))
                         value = "N";
-                    INISetting.Write(path, Section, EK.Mode.ToString(), value);
+                    IniFile.Write(path, Section, EK.Mode.ToString(), value);
                 }
             }
             #endregion
@@ -189,7 +189,7 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, Section, EK.IBPDefinition.ToString());
+                    string value = IniFile.Read(path, Section, EK.IBPDefinition.ToString());
                     if (string.IsNullOrEmpty(value)) return 900;
                     if (!string.IsNullOrEmpty(value))
                     {
@@ -211,7 +211,7 @@ namespace Dragon
                     string path = MAIN.INIPath;
                     if (Double.IsNaN(val_value))
                     {
-                        INISetting.Write(path, Section, EK.IBPDefinition.ToString(), "900");
+                        IniFile.Write(path, Section, EK.IBPDefinition.ToString(), "900");
                     }
                     else
                     {
@@ -219,9 +219,9 @@ namespace Dragon
                         // any value written here reads back unchanged. The exception is the
                         // culture of ToString below.
                         if (val_value <= 0 || val_value > 10000)
-                            INISetting.Write(path, Section, EK.IBPDefinition.ToString(), "900");
+                            IniFile.Write(path, Section, EK.IBPDefinition.ToString(), "900");
                         else
-                            INISetting.Write(path, Section, EK.IBPDefinition.ToString(), val_value.ToString());
+                            IniFile.Write(path, Section, EK.IBPDefinition.ToString(), val_value.ToString());
                     }
                 }
             }
@@ -230,7 +230,7 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, Section, EK.FBPDefinition.ToString());
+                    string value = IniFile.Read(path, Section, EK.FBPDefinition.ToString());
                     if (string.IsNullOrEmpty(value)) return 1200;
                     if (!string.IsNullOrEmpty(value))
                     {
@@ -251,14 +251,14 @@ namespace Dragon
                     string path = MAIN.INIPath;
                     if (Double.IsNaN(val_value))
                     {
-                        INISetting.Write(path, Section, EK.FBPDefinition.ToString(), "1200");
+                        IniFile.Write(path, Section, EK.FBPDefinition.ToString(), "1200");
                     }
                     else
                     {
                         if (val_value <= 0 || val_value > 10000)
-                            INISetting.Write(path, Section, EK.FBPDefinition.ToString(), "1200");
+                            IniFile.Write(path, Section, EK.FBPDefinition.ToString(), "1200");
                         else
-                            INISetting.Write(path, Section, EK.FBPDefinition.ToString(), val_value.ToString());
+                            IniFile.Write(path, Section, EK.FBPDefinition.ToString(), val_value.ToString());
                     }
                 }
             }
@@ -267,7 +267,7 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, Section, EK.AlternativeCompRISearchWindow.ToString());
+                    string value = IniFile.Read(path, Section, EK.AlternativeCompRISearchWindow.ToString());
                     if (string.IsNullOrEmpty(value)) return AlternativeCompRISearchWindowDefault;
                     if (!string.IsNullOrEmpty(value))
                     {
@@ -287,16 +287,16 @@ namespace Dragon
                     string path = MAIN.INIPath;
                     if (Double.IsNaN(val_value))
                     {
-                        INISetting.Write(path, Section, EK.AlternativeCompRISearchWindow.ToString(), AlternativeCompRISearchWindowDefault.ToString());
+                        IniFile.Write(path, Section, EK.AlternativeCompRISearchWindow.ToString(), AlternativeCompRISearchWindowDefault.ToString());
                     }
                     else
                     {
                         // Both bounds are inclusive, so 0 and 100 are stored as given. For
                         // example, 150 is written as the default 10, and 0 is kept as 0.
                         if (val_value < AlternativeCompRISearchWindowMin || val_value > AlternativeCompRISearchWindowMax)
-                            INISetting.Write(path, Section, EK.AlternativeCompRISearchWindow.ToString(), AlternativeCompRISearchWindowDefault.ToString());
+                            IniFile.Write(path, Section, EK.AlternativeCompRISearchWindow.ToString(), AlternativeCompRISearchWindowDefault.ToString());
                         else
-                            INISetting.Write(path, Section, EK.AlternativeCompRISearchWindow.ToString(), val_value.ToString());
+                            IniFile.Write(path, Section, EK.AlternativeCompRISearchWindow.ToString(), val_value.ToString());
                     }
                 }
             }
@@ -376,8 +376,8 @@ namespace Dragon
                 if (string.IsNullOrEmpty(path)) return;
                 string _path_mru = MAIN.INIPath;
                 // The path itself is used as the section name, with a null key and value. The
-                // effect depends on how INISetting.Write passes the nulls on.
-                INISetting.Write(_path_mru, path, null, null);
+                // effect depends on how IniFile.Write passes the nulls on.
+                IniFile.Write(_path_mru, path, null, null);
             }
             #endregion
 
@@ -389,31 +389,31 @@ namespace Dragon
             public static string UserName(string section)
             {
                 string _path_mru = MAIN.INIPath;
-                string _value = INISetting.Read(_path_mru, section, EK.Name.ToString());
+                string _value = IniFile.Read(_path_mru, section, EK.Name.ToString());
                 return _value;
             }
             public static string ReferenceFolder(string section)
             {
                 string path = MAIN.INIPath;
-                string value = INISetting.Read(path, section, EK.ReferenceFolder.ToString());
+                string value = IniFile.Read(path, section, EK.ReferenceFolder.ToString());
                 return value;
             }
             public static string ReportFolder(string section)
             {
                 string path = MAIN.INIPath;
-                string value = INISetting.Read(path, section, EK.ReportFolder.ToString());
+                string value = IniFile.Read(path, section, EK.ReportFolder.ToString());
                 return value;
             }
             public static string ResultFolder(string section)
             {
                 string path = MAIN.INIPath;
-                string value = INISetting.Read(path, section, EK.ResultFolder.ToString());
+                string value = IniFile.Read(path, section, EK.ResultFolder.ToString());
                 return value;
             }
             public static string CDFFolder(string section)
             {
                 string path = MAIN.INIPath;
-                string value = INISetting.Read(path, section, EK.CDFFolder.ToString());
+                string value = IniFile.Read(path, section, EK.CDFFolder.ToString());
                 return value;
             }
             #endregion
@@ -426,7 +426,7 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, Section, BK.CreateDayFolders.ToString());
+                    string value = IniFile.Read(path, Section, BK.CreateDayFolders.ToString());
                     return value == TRUE_STRING ? true : false;
                 }
                 set
@@ -434,11 +434,11 @@ namespace Dragon
                     string path = MAIN.INIPath;
                     if (value)
                     {
-                        INISetting.Write(path, Section, BK.CreateDayFolders.ToString(), TRUE_STRING);
+                        IniFile.Write(path, Section, BK.CreateDayFolders.ToString(), TRUE_STRING);
                     }
                     else
                     {
-                        INISetting.Write(path, Section, BK.CreateDayFolders.ToString(), FALSE_STRING);
+                        IniFile.Write(path, Section, BK.CreateDayFolders.ToString(), FALSE_STRING);
                     }
                 }
             }
@@ -447,7 +447,7 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, Section, BK.SaveAllToCDFFolder.ToString());
+                    string value = IniFile.Read(path, Section, BK.SaveAllToCDFFolder.ToString());
                     return value == TRUE_STRING ? true : false;
                 }
                 set
@@ -455,11 +455,11 @@ namespace Dragon
                     string path = MAIN.INIPath;
                     if (value)
                     {
-                        INISetting.Write(path, Section, BK.SaveAllToCDFFolder.ToString(), TRUE_STRING);
+                        IniFile.Write(path, Section, BK.SaveAllToCDFFolder.ToString(), TRUE_STRING);
                     }
                     else
                     {
-                        INISetting.Write(path, Section, BK.SaveAllToCDFFolder.ToString(), FALSE_STRING);
+                        IniFile.Write(path, Section, BK.SaveAllToCDFFolder.ToString(), FALSE_STRING);
                     }
                 }
             }
@@ -468,7 +468,7 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, Section, BK.CreateAutomatedSampleReportDHA.ToString());
+                    string value = IniFile.Read(path, Section, BK.CreateAutomatedSampleReportDHA.ToString());
                     return value == TRUE_STRING ? true : false;
                 }
                 set
@@ -476,11 +476,11 @@ namespace Dragon
                     string path = MAIN.INIPath;
                     if (value)
                     {
-                        INISetting.Write(path, Section, BK.CreateAutomatedSampleReportDHA.ToString(), TRUE_STRING);
+                        IniFile.Write(path, Section, BK.CreateAutomatedSampleReportDHA.ToString(), TRUE_STRING);
                     }
                     else
                     {
-                        INISetting.Write(path, Section, BK.CreateAutomatedSampleReportDHA.ToString(), FALSE_STRING);
+                        IniFile.Write(path, Section, BK.CreateAutomatedSampleReportDHA.ToString(), FALSE_STRING);
                     }
                 }
             }
@@ -489,7 +489,7 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, Section, BK.CreateAutomatedSampleReportPDF.ToString());
+                    string value = IniFile.Read(path, Section, BK.CreateAutomatedSampleReportPDF.ToString());
                     return value == TRUE_STRING ? true : false;
                 }
                 set
@@ -497,11 +497,11 @@ namespace Dragon
                     string path = MAIN.INIPath;
                     if (value)
                     {
-                        INISetting.Write(path, Section, BK.CreateAutomatedSampleReportPDF.ToString(), TRUE_STRING);
+                        IniFile.Write(path, Section, BK.CreateAutomatedSampleReportPDF.ToString(), TRUE_STRING);
                     }
                     else
                     {
-                        INISetting.Write(path, Section, BK.CreateAutomatedSampleReportPDF.ToString(), FALSE_STRING);
+                        IniFile.Write(path, Section, BK.CreateAutomatedSampleReportPDF.ToString(), FALSE_STRING);
                     }
                 }
             }
@@ -510,7 +510,7 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, Section, BK.CreateHoldingFileWithResults.ToString());
+                    string value = IniFile.Read(path, Section, BK.CreateHoldingFileWithResults.ToString());
                     return value == TRUE_STRING ? true : false;
                 }
                 set
@@ -518,11 +518,11 @@ namespace Dragon
                     string path = MAIN.INIPath;
                     if (value)
                     {
-                        INISetting.Write(path, Section, BK.CreateHoldingFileWithResults.ToString(), TRUE_STRING);
+                        IniFile.Write(path, Section, BK.CreateHoldingFileWithResults.ToString(), TRUE_STRING);
                     }
                     else
                     {
-                        INISetting.Write(path, Section, BK.CreateHoldingFileWithResults.ToString(), FALSE_STRING);
+                        IniFile.Write(path, Section, BK.CreateHoldingFileWithResults.ToString(), FALSE_STRING);
                     }
                 }
             }
@@ -534,7 +534,7 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, Section, BK.MRULimit.ToString());
+                    string value = IniFile.Read(path, Section, BK.MRULimit.ToString());
                     // Only an exact empty string gives the default 10. Text that fails to parse
                     // also gives 10, while a parsed negative or 0 is returned as it is.
                     if (value == "")
@@ -561,11 +561,11 @@ namespace Dragon
                     // including negatives, is written as given.
                     if (value_val == null)
                     {
-                        INISetting.Write(path, Section, BK.MRULimit.ToString(), "10");
+                        IniFile.Write(path, Section, BK.MRULimit.ToString(), "10");
                     }
                     else
                     {
-                        INISetting.Write(path, Section, BK.MRULimit.ToString(), value.ToString());
+                        IniFile.Write(path, Section, BK.MRULimit.ToString(), value.ToString());
                     }
                 }
             }
@@ -574,7 +574,7 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, Section, BK.SaveType.ToString());
+                    string value = IniFile.Read(path, Section, BK.SaveType.ToString());
                     // An empty value or text that fails to parse gives 0. Any parsed integer is
                     // returned without range checks.
                     if (value == "")
@@ -599,11 +599,11 @@ namespace Dragon
                     string path = MAIN.INIPath;
                     if (value_val == null)
                     {
-                        INISetting.Write(path, Section, BK.SaveType.ToString(), "0");
+                        IniFile.Write(path, Section, BK.SaveType.ToString(), "0");
                     }
                     else
                     {
-                        INISetting.Write(path, Section, BK.SaveType.ToString(), value.ToString());
+                        IniFile.Write(path, Section, BK.SaveType.ToString(), value.ToString());
                     }
                 }
             }
@@ -643,11 +643,11 @@ namespace Dragon
             {
                 get
                 {
-                    // This guard keeps INISetting from being called with an empty file path before
+                    // This guard keeps IniFile from being called with an empty file path before
                     // a holding file has been chosen.
                     if (string.IsNullOrEmpty(HoldingFilePath)) return string.Empty;
                     string path = HoldingFilePath;
-                    string value = INISetting.Read(path, Section, EK.File_Path.ToString());
+                    string value = IniFile.Read(path, Section, EK.File_Path.ToString());
                     return value;
                 }
                 set
@@ -655,7 +655,7 @@ namespace Dragon
                     if (string.IsNullOrEmpty(HoldingFilePath)) return;
                     string path = HoldingFilePath;
                     string val_value = value;
-                    INISetting.Write(path, Section, EK.File_Path.ToString(), val_value);
+                    IniFile.Write(path, Section, EK.File_Path.ToString(), val_value);
                 }
             }
             public static string Name
@@ -664,7 +664,7 @@ namespace Dragon
                 {
                     if (string.IsNullOrEmpty(HoldingFilePath)) return string.Empty;
                     string path = HoldingFilePath;
-                    string value = INISetting.Read(path, Section, EK.Name.ToString());
+                    string value = IniFile.Read(path, Section, EK.Name.ToString());
                     return value;
                 }
                 set
@@ -672,7 +672,7 @@ namespace Dragon
                     if (string.IsNullOrEmpty(HoldingFilePath)) return;
                     string path = HoldingFilePath;
                     string val_value = value;
-                    INISetting.Write(path, Section, EK.Name.ToString(), val_value);
+                    IniFile.Write(path, Section, EK.Name.ToString(), val_value);
                 }
             }
             #endregion
@@ -712,7 +712,7 @@ namespace Dragon
                     string path = MAIN.INIPath;
                     // The diagnostic settings share the fixed section "System" rather than a
                     // section named after this class.
-                    string value = INISetting.Read(path, "System", EK.EnableErrorLog.ToString());
+                    string value = IniFile.Read(path, "System", EK.EnableErrorLog.ToString());
                     return value == TRUE_STRING ? true : false;
                 }
                 set
@@ -720,12 +720,12 @@ namespace Dragon
                     if (value)
                     {
                         string path = MAIN.INIPath;
-                        INISetting.Write(path, "System", EK.EnableErrorLog.ToString(), TRUE_STRING);
+                        IniFile.Write(path, "System", EK.EnableErrorLog.ToString(), TRUE_STRING);
                     }
                     else
                     {
                         string path = MAIN.INIPath;
-                        INISetting.Write(path, "System", EK.EnableErrorLog.ToString(), FALSE_STRING);
+                        IniFile.Write(path, "System", EK.EnableErrorLog.ToString(), FALSE_STRING);
                     }
                 }
             }
@@ -734,7 +734,7 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, "System", EK.EnableTraceLog.ToString());
+                    string value = IniFile.Read(path, "System", EK.EnableTraceLog.ToString());
                     return value == TRUE_STRING ? true : false;
                 }
                 set
@@ -742,12 +742,12 @@ namespace Dragon
                     if (value)
                     {
                         string path = MAIN.INIPath;
-                        INISetting.Write(path, "System", EK.EnableTraceLog.ToString(), TRUE_STRING);
+                        IniFile.Write(path, "System", EK.EnableTraceLog.ToString(), TRUE_STRING);
                     }
                     else
                     {
                         string path = MAIN.INIPath;
-                        INISetting.Write(path, "System", EK.EnableTraceLog.ToString(), FALSE_STRING);
+                        IniFile.Write(path, "System", EK.EnableTraceLog.ToString(), FALSE_STRING);
                     }
                 }
             }
@@ -756,7 +756,7 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, "System", EK.EnableMessageLog.ToString());
+                    string value = IniFile.Read(path, "System", EK.EnableMessageLog.ToString());
                     return value == TRUE_STRING ? true : false;
                 }
                 set
@@ -764,12 +764,12 @@ namespace Dragon
                     if (value)
                     {
                         string path = MAIN.INIPath;
-                        INISetting.Write(path, "System", EK.EnableMessageLog.ToString(), TRUE_STRING);
+                        IniFile.Write(path, "System", EK.EnableMessageLog.ToString(), TRUE_STRING);
                     }
                     else
                     {
                         string path = MAIN.INIPath;
-                        INISetting.Write(path, "System", EK.EnableMessageLog.ToString(), FALSE_STRING);
+                        IniFile.Write(path, "System", EK.EnableMessageLog.ToString(), FALSE_STRING);
                     }
                 }
             }
@@ -780,7 +780,7 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, "System", EK.ErrorLogMaxKB.ToString());
+                    string value = IniFile.Read(path, "System", EK.ErrorLogMaxKB.ToString());
                     if (value == "")
                     {
                         return DefaultLogMaxKB;
@@ -813,7 +813,7 @@ namespace Dragon
                     // check below is what applies the default.
                     if (_value == null)
                     {
-                        INISetting.Write(path, "System", EK.ErrorLogMaxKB.ToString(), DefaultLogMaxKB.ToString());
+                        IniFile.Write(path, "System", EK.ErrorLogMaxKB.ToString(), DefaultLogMaxKB.ToString());
                     }
                     else
                     {
@@ -822,11 +822,11 @@ namespace Dragon
                         // 1024.
                         if (value > Int32.MaxValue || value < 0)
                         {
-                            INISetting.Write(path, "System", EK.ErrorLogMaxKB.ToString(), DefaultLogMaxKB.ToString());
+                            IniFile.Write(path, "System", EK.ErrorLogMaxKB.ToString(), DefaultLogMaxKB.ToString());
                         }
                         else
                         {
-                            INISetting.Write(path, "System", EK.ErrorLogMaxKB.ToString(), value.ToString());
+                            IniFile.Write(path, "System", EK.ErrorLogMaxKB.ToString(), value.ToString());
                         }
                     }
                 }
@@ -836,7 +836,7 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, "System", EK.TraceLogMaxKB.ToString());
+                    string value = IniFile.Read(path, "System", EK.TraceLogMaxKB.ToString());
                     if (value == "")
                     {
                         return DefaultLogMaxKB;
@@ -862,17 +862,17 @@ namespace Dragon
                     long? _value = value;
                     if (_value == null)
                     {
-                        INISetting.Write(path, "System", EK.TraceLogMaxKB.ToString(), DefaultLogMaxKB.ToString());
+                        IniFile.Write(path, "System", EK.TraceLogMaxKB.ToString(), DefaultLogMaxKB.ToString());
                     }
                     else
                     {
                         if (value > Int32.MaxValue || value < 0)
                         {
-                            INISetting.Write(path, "System", EK.TraceLogMaxKB.ToString(), DefaultLogMaxKB.ToString());
+                            IniFile.Write(path, "System", EK.TraceLogMaxKB.ToString(), DefaultLogMaxKB.ToString());
                         }
                         else
                         {
-                            INISetting.Write(path, "System", EK.TraceLogMaxKB.ToString(), value.ToString());
+                            IniFile.Write(path, "System", EK.TraceLogMaxKB.ToString(), value.ToString());
                         }
                     }
                 }
@@ -882,7 +882,7 @@ namespace Dragon
                 get
                 {
                     string path = MAIN.INIPath;
-                    string value = INISetting.Read(path, "System", EK.MessageLogMaxKB.ToString());
+                    string value = IniFile.Read(path, "System", EK.MessageLogMaxKB.ToString());
                     if (value == "")
                     {
                         return DefaultLogMaxKB;
@@ -908,17 +908,17 @@ namespace Dragon
                     long? _value = value;
                     if (_value == null)
                     {
-                        INISetting.Write(path, "System", EK.MessageLogMaxKB.ToString(), DefaultLogMaxKB.ToString());
+                        IniFile.Write(path, "System", EK.MessageLogMaxKB.ToString(), DefaultLogMaxKB.ToString());
                     }
                     else
                     {
                         if (value > Int32.MaxValue || value < 0)
                         {
-                            INISetting.Write(path, "System", EK.MessageLogMaxKB.ToString(), DefaultLogMaxKB.ToString());
+                            IniFile.Write(path, "System", EK.MessageLogMaxKB.ToString(), DefaultLogMaxKB.ToString());
                         }
                         else
                         {
-                            INISetting.Write(path, "System", EK.MessageLogMaxKB.ToString(), value.ToString());
+                            IniFile.Write(path, "System", EK.MessageLogMaxKB.ToString(), value.ToString());
                         }
                     }
                 }
