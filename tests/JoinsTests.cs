@@ -8,7 +8,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Short names joined to the first commit's readable members, and members written from their
+    /// Short names joined to their readable members, and members written from their
     /// callers, run through the program's own code.
     /// </summary>
     public class JoinsTests
