@@ -332,8 +332,9 @@ namespace A
 		}
 
 		/// <summary>
-		/// Kinds WB_0 and WB_1 are never rescaled. After the dialog, E cancels, Z reloads factors
-		/// from the library, and otherwise factors are divided by a reference factor.
+		/// Kinds WB_0 and WB_1 are never rescaled. After the dialog, Cancelled cancels,
+		/// ReloadFromLibrary reloads factors from the library, and otherwise factors are divided by
+		/// a reference factor.
 		/// </summary>
 		public static void VZ(VD.WB type)
 		{
@@ -341,14 +342,14 @@ namespace A
 			{
 				return;
 			}
-			KL dialog = new KL(type);
+			HitFeatureDialog dialog = new HitFeatureDialog(type);
 			dialog.StartPosition = (FormStartPosition)GC.T(112572);
 			DialogResult dialogResult = dialog.ShowDialog();
-			if (dialog.E)
+			if (dialog.Cancelled)
 			{
 				return;
 			}
-			if (dialog.Z)
+			if (dialog.ReloadFromLibrary)
 			{
 				CD.ZZ(type);
 				return;

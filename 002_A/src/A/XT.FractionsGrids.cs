@@ -240,7 +240,7 @@ namespace A
 
             if (this.FB.Rows[e.RowIndex].Cells[global::A.IL.B].Value == null) return;
 
-            double Value = global::A.KL.B;
+            double Value = global::A.HitFeatureDialog.B;
             double value;
             // IL.T is not null-checked, so a row with a null IL.T cell throws here.
             if (double.TryParse(this.FB.Rows[e.RowIndex].Cells[global::A.IL.T].Value.ToString(), out value))

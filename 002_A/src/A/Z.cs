@@ -563,7 +563,7 @@ namespace A
                 // The label is one-based ("C" prefix plus index + 1) and the value passed to H
                 // below is the same one-based number, so the row labelled C1 holds the totals for
                 // carbon number 1.
-                string label = CArbonNUMb.CarbonNumber + (index + 1);
+                string label = CarbonNumberLabel.CarbonNumber + (index + 1);
                 // This is the same loop that builds label index + 1, so label and lookup always
                 // match. Changing either side shifts every row's totals against its label.
                 int number = index + 1;

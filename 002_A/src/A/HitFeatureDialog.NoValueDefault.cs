@@ -1,6 +1,6 @@
 namespace A
 {
-    public sealed partial class KL
+    public sealed partial class HitFeatureDialog
     {
         /// <summary>
         /// The value XT starts from before it reads a row's value: none.

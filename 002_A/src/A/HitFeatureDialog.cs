@@ -7,19 +7,19 @@ namespace A
     /// Dialog that picks between two feature views for a WB value. Callers read Z and E after it
     /// closes.
     /// </summary>
-    public sealed partial class KL : Form
+    public sealed partial class HitFeatureDialog : Form
     {
         // fields
         public VD.WB     V;
         /// <summary>
-        /// Z is true when the top option was checked at the moment View was handled.
+        /// ReloadFromLibrary is true when the top option was checked at the moment View was handled.
         /// </summary>
-        public Boolean   Z;
+        public Boolean   ReloadFromLibrary;
         /// <summary>
-        /// E is true when the dialog was dismissed through the close path. A caller should check it
-        /// before trusting Z.
+        /// Cancelled is true when the dialog was dismissed through the close path. A caller should
+        /// check it before trusting ReloadFromLibrary.
         /// </summary>
-        public Boolean   E;
+        public Boolean   Cancelled;
         private System.Windows.Forms.RadioButton FeatureTop;
         private System.Windows.Forms.RadioButton FeatureBottom;
         private System.Windows.Forms.Button btnView;
@@ -27,10 +27,10 @@ namespace A
         
 
         // methods
-        public KL(VD.WB inFeat)
+        public HitFeatureDialog(VD.WB inFeat)
         {
-            Z = false;
-            E = false;
+            ReloadFromLibrary = false;
+            Cancelled = false;
             components = null;
 
             InitializeComponent();
@@ -55,18 +55,18 @@ namespace A
 
         private void btnView_Click(object sender, EventArgs e)
         {
-            // E is cleared here so that a View after an earlier close attempt still reports a
-            // selection.
-            this.Z = FeatureTop.Checked;
+            // Cancelled is cleared here so that a View after an earlier close attempt still reports
+            // a selection.
+            this.ReloadFromLibrary = FeatureTop.Checked;
 
-            this.E = false;
+            this.Cancelled = false;
 
             Close();
         }
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            this.E = true;
+            this.Cancelled = true;
 
             Close();
         }

@@ -3,7 +3,7 @@ namespace A
     /// <summary>
     /// The prefix of carbon-number labels and groups ("C7").
     /// </summary>
-    public static class CArbonNUMb
+    public static class CarbonNumberLabel
     {
         public const string CarbonNumber = "C";
     }
