@@ -284,8 +284,17 @@ namespace A
             // GetDirectoryName returns null for a root path and an empty string for a bare file
             // name. In both cases Directory.Exists is false and the dialog opens at its default
             // location.
-            string directory = System.IO.Path.GetDirectoryName(path);
-            string fileName = System.IO.Path.GetFileName(path);
+            string directory = null;
+            string fileName = string.Empty;
+            try
+            {
+                directory = System.IO.Path.GetDirectoryName(path);
+                fileName = System.IO.Path.GetFileName(path);
+            }
+            catch (ArgumentException)
+            {
+                // Text with a character a path cannot hold gives no folder and no file name.
+            }
             // A folder that no longer exists is cleared so it is never handed to
             // FolderBrowserDialog.SelectedPath.
             if ((System.IO.Directory.Exists(directory) ? 1 : 0) == global::A.GC.T(73708))
@@ -317,8 +326,17 @@ namespace A
             string path = textBox.Text;
             // This mirrors BrowseLNFolder_Click for ZN, so the same null and empty cases for
             // GetDirectoryName apply here.
-            string directory = System.IO.Path.GetDirectoryName(path);
-            string fileName = System.IO.Path.GetFileName(path);
+            string directory = null;
+            string fileName = string.Empty;
+            try
+            {
+                directory = System.IO.Path.GetDirectoryName(path);
+                fileName = System.IO.Path.GetFileName(path);
+            }
+            catch (ArgumentException)
+            {
+                // Text with a character a path cannot hold gives no folder and no file name.
+            }
             if ((System.IO.Directory.Exists(directory) ? 1 : 0) == global::A.GC.T(73728))
             {
                 directory = string.Empty;
@@ -346,8 +364,17 @@ namespace A
         {
             TextBox textBox = PU;
             string path = textBox.Text;
-            string directory = System.IO.Path.GetDirectoryName(path);
-            string fileName = System.IO.Path.GetFileName(path);
+            string directory = null;
+            string fileName = string.Empty;
+            try
+            {
+                directory = System.IO.Path.GetDirectoryName(path);
+                fileName = System.IO.Path.GetFileName(path);
+            }
+            catch (ArgumentException)
+            {
+                // Text with a character a path cannot hold gives no folder and no file name.
+            }
             bool selected = global::A.GC.T(73748) != 0;
             if (System.IO.Directory.Exists(directory))
             {
