@@ -75,6 +75,27 @@ namespace A
         }
 
         /// <summary>
+        /// Splits typed text into its folder and file name. On .NET Framework GetDirectoryName
+        /// throws ArgumentException for a character a path cannot hold; such text gives false, no
+        /// folder and no file name.
+        /// </summary>
+        private static bool TrySplitPath(string path, out string directory, out string fileName)
+        {
+            directory = null;
+            fileName = string.Empty;
+            try
+            {
+                directory = System.IO.Path.GetDirectoryName(path);
+                fileName = System.IO.Path.GetFileName(path);
+                return true;
+            }
+            catch (ArgumentException)
+            {
+                return false;
+            }
+        }
+
+        /// <summary>
         /// The checks run in a fixed order: empty text, then folder existence, then the file name
         /// ending, then a clash with ZN. Only the first failing check's message is shown.
         /// </summary>
@@ -95,15 +116,9 @@ namespace A
             }
             else
             {
-                // On .NET Framework, GetDirectoryName throws ArgumentException if the path
-                // contains invalid characters. Text typed here reaches it unfiltered once it is
-                // non-empty.
+                // Text with a character a path cannot hold is flagged like a missing folder.
                 string directory;
-                try
-                {
-                    directory = System.IO.Path.GetDirectoryName(path);
-                }
-                catch (ArgumentException)
+                if (!TrySplitPath(path, out directory, out _))
                 {
                     JFZ(textBox, folderMessage);
                     return;
@@ -155,11 +170,7 @@ namespace A
             else
             {
                 string directory;
-                try
-                {
-                    directory = System.IO.Path.GetDirectoryName(path);
-                }
-                catch (ArgumentException)
+                if (!TrySplitPath(path, out directory, out _))
                 {
                     JFZ(textBox, folderMessage);
                     return;
@@ -210,11 +221,7 @@ namespace A
             else
             {
                 string directory;
-                try
-                {
-                    directory = System.IO.Path.GetDirectoryName(path);
-                }
-                catch (ArgumentException)
+                if (!TrySplitPath(path, out directory, out _))
                 {
                     JFZ(textBox, folderMessage);
                     return;
@@ -284,17 +291,9 @@ namespace A
             // GetDirectoryName returns null for a root path and an empty string for a bare file
             // name. In both cases Directory.Exists is false and the dialog opens at its default
             // location.
-            string directory = null;
-            string fileName = string.Empty;
-            try
-            {
-                directory = System.IO.Path.GetDirectoryName(path);
-                fileName = System.IO.Path.GetFileName(path);
-            }
-            catch (ArgumentException)
-            {
-                // Text with a character a path cannot hold gives no folder and no file name.
-            }
+            string directory;
+            string fileName;
+            TrySplitPath(path, out directory, out fileName);
             // A folder that no longer exists is cleared so it is never handed to
             // FolderBrowserDialog.SelectedPath.
             if ((System.IO.Directory.Exists(directory) ? 1 : 0) == global::A.GC.T(73708))
@@ -326,17 +325,9 @@ namespace A
             string path = textBox.Text;
             // This mirrors BrowseLNFolder_Click for ZN, so the same null and empty cases for
             // GetDirectoryName apply here.
-            string directory = null;
-            string fileName = string.Empty;
-            try
-            {
-                directory = System.IO.Path.GetDirectoryName(path);
-                fileName = System.IO.Path.GetFileName(path);
-            }
-            catch (ArgumentException)
-            {
-                // Text with a character a path cannot hold gives no folder and no file name.
-            }
+            string directory;
+            string fileName;
+            TrySplitPath(path, out directory, out fileName);
             if ((System.IO.Directory.Exists(directory) ? 1 : 0) == global::A.GC.T(73728))
             {
                 directory = string.Empty;
@@ -364,17 +355,9 @@ namespace A
         {
             TextBox textBox = PU;
             string path = textBox.Text;
-            string directory = null;
-            string fileName = string.Empty;
-            try
-            {
-                directory = System.IO.Path.GetDirectoryName(path);
-                fileName = System.IO.Path.GetFileName(path);
-            }
-            catch (ArgumentException)
-            {
-                // Text with a character a path cannot hold gives no folder and no file name.
-            }
+            string directory;
+            string fileName;
+            TrySplitPath(path, out directory, out fileName);
             bool selected = global::A.GC.T(73748) != 0;
             if (System.IO.Directory.Exists(directory))
             {
