@@ -76,13 +76,13 @@ namespace DragonIIDHA
 				if (double.IsNaN(tmpComp.MassPercent)) { continue; }
 				if (tmpComp.component == null) { continue; }
 				if (double.IsNaN(tmpComp.component.MolecularWeight)) { continue; }
-				// DBE writes back into the shared component, so a NaN or 0 stays at 1 for later
-				// users of that component.
-				if (double.IsNaN(tmpComp.component.DBE)) tmpComp.component.DBE = 0;
+				// The DBE is read into a local, so the shared component keeps its own value.
+				double dbe = tmpComp.component.DBE;
+				if (double.IsNaN(dbe)) dbe = 0;
 				// Components with no double bond are still counted with a factor of 1.
-				if (tmpComp.component.DBE == 0) tmpComp.component.DBE = 1;
+				if (dbe == 0) dbe = 1;
 				double val = (tmpComp.MassPercent / tmpComp.component.MolecularWeight );
-				pubCom += ( val * cfactor * tmpComp.component.DBE);
+				pubCom += ( val * cfactor * dbe);
 			}
 
 			int rounder = 2;
