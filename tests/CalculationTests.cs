@@ -30,6 +30,10 @@ namespace Tests
             string report = string.Empty;
 
             Assert.Equal(22.5, FormulaTools.PerformTestCalculation("M+V", ref outcome, ref report, variables, results));
+            // The editor's grid names the unit the calculation reads, and a batch with no sample
+            // lists no formulas.
+            Assert.Equal("Mole %", ResultUnits.ToDisplayText((int)DIIDHATools.VariableValueType.Mole));
+            Assert.Null(KF.E(default(VD.TI)));
         }
 
         [Fact]
@@ -75,6 +79,11 @@ namespace Tests
             };
 
             Assert.Equal(3.8, new BromineNumberCalculation(results).BromineNumber);
+
+            // An olefin lump without a DBE counts as one double bond, and its component keeps its DBE.
+            var lump = Row("C7 olefins", "O70", 1, 1, 0, 98.19);
+            Assert.Equal(1.63, new BromineNumberCalculation(new List<BasicComponentResult> { lump }).BromineNumber);
+            Assert.Equal(0, lump.component.DBE);
         }
     }
 }

@@ -107,9 +107,10 @@ namespace A
             MELNETEC.DHAObject owner = null;
             if (formulaType == VD.TI.AdjustmentFormula) owner = UE.LB();
             if (formulaType == VD.TI.VHAFormula) owner = NZ.Z();
-            // When the type matches neither branch, owner stays null and the next line throws
-            // NullReferenceException. Only AdjustmentFormula and VHAFormula return a usable owner.
+            // Only AdjustmentFormula and VHAFormula give an owner; with none loaded there are no
+            // names, as in V and Z.
             if (formulaType == VD.TI.UnitProperty) return null; 
+            if (owner == null) return null;
             int count = owner.Formulas.Get_Count();
             // An empty collection returns null rather than an empty list, so callers must check
             // for both.

@@ -71,9 +71,6 @@ namespace A
             }
         }
 
-        /// <summary>
-        /// Code 2 shows "Liq. Vol. %", even though the MolePercent property also returns 2.
-        /// </summary>
         public static string ToDisplayText(int unit)
         {
             if (unit == 0)
@@ -81,7 +78,7 @@ namespace A
             if (unit == 1)
                 return "Vol. %";
             if (unit == 2)
-                return "Liq. Vol. %";
+                return "Mole %";
             if (unit == 3)
                 return "Area";
             if (unit == 4)
@@ -101,7 +98,7 @@ namespace A
                 return 0;
             if (text == "Vol. %")
                 return 1;
-            if (text == "Liq. Vol. %")
+            if (text == "Mole %")
                 return 2;
             if (text == "Area")
                 return 3;
@@ -129,7 +126,7 @@ namespace A
             }
             else if (unit == 2)
             {
-                return VD.LI.LiquidVolumePercent;
+                return VD.LI.MolePercent;
             }
             return VD.LI.MolePercent;
         }
