@@ -77,11 +77,46 @@ namespace Tests
         }
 
         [Fact]
+        public void RetentionIndexSettingsReadBackUnderACommaCulture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            double ibp = TK.U, fbp = TK.N, window = TK.C;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                // The options form writes them through TK (MT).
+                TK.set_U(950.5);
+                TK.set_N(1150.5);
+                TK.set_C(12.5);
+                Assert.Equal(new[] { 950.5, 1150.5, 12.5 }, new[] { Dragon.Settings.CONFIG.RetentionIndex_IBP_Min, Dragon.Settings.CONFIG.RetentionIndex_FBP_Max, Dragon.Settings.CONFIG.RetentionIndex_AlternativeCompRISearchWindow });
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                TK.set_U(ibp);
+                TK.set_N(fbp);
+                TK.set_C(window);
+            }
+        }
+
+        [Fact]
         public void HoldingFilePeaksAreReadBetweenTheTags()
         {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
             string file = Path.GetTempFileName();
             File.WriteAllLines(file, new[]
             {
+                "[HOLDING FILE]",
+                "FileName=" + file,
+                "DataFilePath=" + Path.GetDirectoryName(file),
+                "SampleName=Gasoline A",
+                "PeakCount=0",
+                "[END]",
+                "[MASTER LIBRARY]",
+                "FileName=DataBase.dat",
+                "[LIBRARY]",
+                "LibraryCount=412",
+                "[END]",
                 "[PEAKS]",
                 "Peak 1,P5,12.5,500,n-Pentane,P5,500",
                 "short,line",
@@ -99,9 +134,19 @@ namespace Tests
                 Assert.Equal(new[] { "Peak 1", "Peak 3" }, peaks.ConvertAll(p => p.PeakName));
                 Assert.Equal(765.4, peaks[1].PeakRI);
                 Assert.Equal("Toluene", peaks[1].ComponentName);
+
+                // The open check reads the header the save writes.
+                string error = string.Empty;
+                var open = new ADragonApp.DI.DragonFile { ShortFileName = file, SampleName = "Gasoline A" };
+                Assert.True(ADragonApp.DI.DragonHoldingFileFunctions.OpenDragonHoldingFileSaveCheck(open, file, ref error), error);
+
+                // The numbers keep their point under a comma culture.
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                Assert.Equal(765.4, ADragonApp.DI.DragonHoldingFileFunctions.getHoldingPeaks(file, ref valid)[1].PeakRI);
             }
             finally
             {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
                 File.Delete(file);
             }
         }

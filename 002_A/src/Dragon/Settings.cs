@@ -215,13 +215,13 @@ namespace Dragon
                     }
                     else
                     {
-                        // The getter applies the same range, 0 exclusive to 10000 inclusive, so
-                        // any value written here reads back unchanged. The exception is the
-                        // culture of ToString below.
+                        // The getter applies the same range, 0 exclusive to 10000 inclusive, and
+                        // the same invariant culture, so any value written here reads back
+                        // unchanged.
                         if (val_value <= 0 || val_value > 10000)
                             IniFile.Write(path, Section, EK.IBPDefinition.ToString(), "900");
                         else
-                            IniFile.Write(path, Section, EK.IBPDefinition.ToString(), val_value.ToString());
+                            IniFile.Write(path, Section, EK.IBPDefinition.ToString(), val_value.ToString(System.Globalization.CultureInfo.InvariantCulture));
                     }
                 }
             }
@@ -258,7 +258,7 @@ namespace Dragon
                         if (val_value <= 0 || val_value > 10000)
                             IniFile.Write(path, Section, EK.FBPDefinition.ToString(), "1200");
                         else
-                            IniFile.Write(path, Section, EK.FBPDefinition.ToString(), val_value.ToString());
+                            IniFile.Write(path, Section, EK.FBPDefinition.ToString(), val_value.ToString(System.Globalization.CultureInfo.InvariantCulture));
                     }
                 }
             }
@@ -296,7 +296,7 @@ namespace Dragon
                         if (val_value < AlternativeCompRISearchWindowMin || val_value > AlternativeCompRISearchWindowMax)
                             IniFile.Write(path, Section, EK.AlternativeCompRISearchWindow.ToString(), AlternativeCompRISearchWindowDefault.ToString());
                         else
-                            IniFile.Write(path, Section, EK.AlternativeCompRISearchWindow.ToString(), val_value.ToString());
+                            IniFile.Write(path, Section, EK.AlternativeCompRISearchWindow.ToString(), val_value.ToString(System.Globalization.CultureInfo.InvariantCulture));
                     }
                 }
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -71,9 +72,9 @@ namespace ADragonApp.DI
             strContent.AppendLine(SharedConstants.TAG_HOLDING_FILE_LIBRARY_START);
             // The library count is taken from the master library as loaded at save time.
             // OpenDragonHoldingResultFileFormatCheck compares it with the library loaded when the
-            // file is opened.
+            // file is opened. A library that does not load leaves the count empty.
             List<ComponentInfo> masterLibrary = MasterComponentLibraryFileFunctions.loadCurrentMasterLibrary();
-            strContent.AppendLine(SharedConstants.TAG_HOLDING_FILE_LIBRARY_COUNT + masterLibrary.Count);
+            strContent.AppendLine(SharedConstants.TAG_HOLDING_FILE_LIBRARY_COUNT + masterLibrary?.Count);
             strContent.AppendLine(SharedConstants.TAG_HOLDING_FILE_END);
 
             strContent.AppendLine(SharedConstants.TAG_HOLDING_FILE_PEAK_START);
@@ -87,17 +88,17 @@ namespace ADragonApp.DI
                 {
 
                     // The three numeric fields use "F5", five decimals, so a retention time of
-                    // 12.3 is written as 12.30000. ToString takes the current culture here, which
-                    // decides the decimal mark on the line.
+                    // 12.3 is written as 12.30000, with a point in every culture so that the
+                    // comma stays the field separator.
                     string[] strPeakData = new string[]
                                          {
                                              peak.Name,
                                              peak.Group,
-                                             peak.RetentionTime.ToString("F5"),
-                                             peak.RI.ToString("F5"),
+                                             peak.RetentionTime.ToString("F5", CultureInfo.InvariantCulture),
+                                             peak.RI.ToString("F5", CultureInfo.InvariantCulture),
                                              peak.component.ComponentName,
                                              peak.component.Group,
-                                             peak.component.ReferenceRI.ToString("F5")
+                                             peak.component.ReferenceRI.ToString("F5", CultureInfo.InvariantCulture)
                                          };
 
                     // Each peak becomes one line of seven fields joined by SEPERATE_COMMA_CHAR, in
@@ -162,10 +163,9 @@ namespace ADragonApp.DI
             }
 
             int startHoldingFile = 0;
-            // This check starts from the master section, which holds only the library path and the
-            // library count. The sample name and data path checks below therefore match nothing in
-            // a file written by SaveDragonHoldingEditResultFile.
-            startHoldingFile = getTagIndex(holdingFileContent, SharedConstants.TAG_HOLDING_FILE_MASTER_START);
+            // This check reads the header section that opens with TAG_HOLDING_FILE_START, as the
+            // edit check does.
+            startHoldingFile = getTagIndex(holdingFileContent, SharedConstants.TAG_HOLDING_FILE_START);
             // 0xFF is the "not found" value from getTagIndex.
             if (startHoldingFile == 0xFF)
             {
@@ -189,8 +189,7 @@ namespace ADragonApp.DI
                 if (string.IsNullOrEmpty(strContent))
                     continue;
 
-                // The master section writes GlobalParameters.MasterComponentLibraryPath after the
-                // FILENAME tag. That is the value compared here with currentFile.ShortFileName.
+                // The header writes the sample's file name after the FILENAME tag.
                 if (strContent.StartsWith(SharedConstants.TAG_HOLDING_FILE_FILENAME))
                 {
                     if (string.IsNullOrEmpty(currentFile.ShortFileName))
@@ -262,11 +261,10 @@ namespace ADragonApp.DI
                     }
                 }
 
-                // The master library count is compared with the number of peaks in the current
-                // file.
-                if (strContent.StartsWith(SharedConstants.TAG_HOLDING_FILE_LIBRARY_COUNT))
+                // The header's peak count is compared with the number of peaks in the current file.
+                if (strContent.StartsWith(SharedConstants.TAG_HOLDING_FILE_PEAKCOUNT))
                 {
-                    string strPeakCount = strContent.Replace(SharedConstants.TAG_HOLDING_FILE_LIBRARY_COUNT, string.Empty);
+                    string strPeakCount = strContent.Replace(SharedConstants.TAG_HOLDING_FILE_PEAKCOUNT, string.Empty);
                     if (string.IsNullOrEmpty(strPeakCount))
                     {
                         strError = string.Concat(strError, SharedConstants.ERROR_FILE_INVALID_PEAK_COUNT, Environment.NewLine);
@@ -647,13 +645,13 @@ namespace ADragonApp.DI
                 {
                     continue;
                 }
-                holdingPeak.PeakRT = Convert.ToDouble(strPeakData[2]);
+                holdingPeak.PeakRT = Convert.ToDouble(strPeakData[2], CultureInfo.InvariantCulture);
 
                 if (HelperFunctions.NumericalFunctions.isNumeric(strPeakData[3]) == false)
                 {
                     continue;
                 }
-                holdingPeak.PeakRI = Convert.ToDouble(strPeakData[3]);
+                holdingPeak.PeakRI = Convert.ToDouble(strPeakData[3], CultureInfo.InvariantCulture);
 
                 holdingPeak.ComponentName = strPeakData[4];
                 holdingPeak.ComponentGroup = strPeakData[5];
@@ -662,7 +660,7 @@ namespace ADragonApp.DI
                 {
                     continue;
                 }
-                holdingPeak.ComponentRI = Convert.ToDouble(strPeakData[6]);
+                holdingPeak.ComponentRI = Convert.ToDouble(strPeakData[6], CultureInfo.InvariantCulture);
 
                 holdingPeaks.Add(holdingPeak);
             } while (index < holdingFileContent.Count);

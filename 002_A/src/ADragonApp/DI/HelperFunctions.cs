@@ -26,12 +26,12 @@ namespace ADragonApp.DI
         public static class NumericalFunctions
         {
             /// <summary>
-            /// Uses the current culture, as the holding file writes its numbers in it.
+            /// Uses the invariant culture, as the holding file writes its numbers in it.
             /// </summary>
             public static bool isNumeric(string text)
             {
                 double value;
-                return double.TryParse(text, out value);
+                return double.TryParse(text, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out value);
             }
         }
     }
