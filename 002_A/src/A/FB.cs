@@ -1984,6 +1984,9 @@ namespace A
             int indexOfPeak = ComputePointIndex(chart, retentionTime);
             int indexOfMin = ComputePointIndex(chart, min);
             int indexOfMax = ComputePointIndex(chart, max);
+            // The window's ends are kept on the series, as ComputePointIndex can fall outside it.
+            indexOfMin = Math.Max(indexOfMin, 0);
+            indexOfMax = Math.Min(indexOfMax, chart.Series[0].XValues.Count - 1);
             if ((WK.A == true))
             {
                 pointY = chart.Axes.Left.CalcYPosValue(chart.Axes.Left.Minimum);
@@ -2054,6 +2057,9 @@ namespace A
             indexOfPeak = ComputePointIndex(chart, retentionTime);
             indexOfMin = ComputePointIndex(chart, min);
             indexOfMax = ComputePointIndex(chart, max);
+            // The window's ends are kept on the series, as ComputePointIndex can fall outside it.
+            indexOfMin = Math.Max(indexOfMin, 0);
+            indexOfMax = Math.Min(indexOfMax, chart.Series[0].XValues.Count - 1);
             // With WK.A set, the box reaches down to the axis minimum. Otherwise it stops at the
             // curve height at the window start.
             if ((WK.A == true))

@@ -921,14 +921,15 @@ namespace A
         }
 
         /// <summary>
-        /// Example: 3000 gives (3000 - 2092) * 0.022 = 19.976. NaN passes through unchanged.
+        /// The inverse of ConvertFromWattoDaltons. Example: 3898.67 gives
+        /// (3898.67 - 2092) * 0.75 / 13.55 = 100. NaN passes through unchanged.
         /// </summary>
         public static double ConvertFromDaltonsToWatt(double daltonsValue)
         {
             if (double.IsNaN(daltonsValue))
                 return double.NaN;
 
-            return (daltonsValue - 2092) * 0.022;
+            return ((daltonsValue - 2092) * 0.75) / 13.55;
         }
 
         /// <summary>

@@ -23,17 +23,17 @@ namespace A
 		{
 			double firstSetting = UE.YD();
 			double secondSetting = UE.HD();
-			// The flag from CD.JR is read together with the ML.V mode. Under ML.T it aborts with a
-			// warning, and under ML.E it only triggers CD.IR before continuing.
+			// Invalid parameters abort with a warning under ML.T; under ML.E they only trigger
+			// CD.IR before continuing.
 			bool invalidParameters = CD.JR(secondSetting, firstSetting);
-			if ((invalidParameters || ML.V == ML.ModeT) == true)
+			if ((invalidParameters && ML.V == ML.ModeT) == true)
 			{
 				KB.B("计算参数错误", RB.MessageBoxTitle,
 					MessageBoxButtons.OK, MessageBoxIcon.Warning, false);
 				return;
 			}
 
-			if ((invalidParameters || ML.V == ML.ModeE) == true)
+			if ((invalidParameters && ML.V == ML.ModeE) == true)
 			{
 				CD.IR();
 			}
@@ -221,27 +221,27 @@ namespace A
 			double volumeSum = peakData.F.Sum(h => h.VolumePercentNormalized);
 			double moleSum = peakData.F.Sum(h => h.MolePercentNormalized);
 
-			// The correction is measured against 100, and it is positive when the rounded values
-			// fall short.
-			double massCorrection = 100 - massSum;
-			double volumeCorrection = 100 - volumeSum;
-			double moleCorrection = 100 - moleSum;
+			// The correction is measured against the target, and it is positive when the rounded
+			// values fall short.
+			double massCorrection = target - massSum;
+			double volumeCorrection = target - volumeSum;
+			double moleCorrection = target - moleSum;
 
-			// A NaN sum means there is no usable value. The whole 100 is then reported and applied
-			// at the first entry.
+			// A NaN sum means there is no usable value. The whole target is then reported and
+			// applied at the first entry.
 			if (double.IsNaN(massCorrection))
 			{
-				massCorrection = 100;
+				massCorrection = target;
 				massIndex = 0;
 			}
 			if (double.IsNaN(volumeCorrection))
 			{
-				volumeCorrection = 100;
+				volumeCorrection = target;
 				volumeIndex = 0;
 			}
 			if (double.IsNaN(moleCorrection))
 			{
-				moleCorrection = 100;
+				moleCorrection = target;
 				moleIndex = 0;
 			}
 
@@ -314,8 +314,6 @@ namespace A
 			}
 
 			double massSum = peakData.F.Sum(r => r.MassPercentNormalized);
-			// Unlike NormalizeResults, this correction is measured against the target rather than
-			// 100.
 			double massCorrection = target - massSum;
 
 

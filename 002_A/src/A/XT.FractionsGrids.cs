@@ -99,9 +99,8 @@ namespace A
                 RR.Rows[Row].DefaultCellStyle.ForeColor = global::A.ID.ZE(global::VD.EI.PlusColorLight);
             }
 
-            // With J.PS, both the plus row and the outliers row are wanted. The cells below are
-            // still written to Row 7, which overwrites the plus values while the newly added row 8
-            // stays blank.
+            // With J.PS, both the plus row and the outliers row are wanted; the outliers go in the
+            // row just added, 8 after the plus row, else 7.
             if (global::A.ML.V == J.PS || global::A.ML.V == J.S)
             {
                 double Mass_ = global::A.EL.A;
@@ -116,6 +115,7 @@ namespace A
                 }
 
                 newRow = RR.Rows.Add();
+                Row = newRow;
                 RR.Rows[Row].Cells[0].Value = global::A.S.OutliersReportingName;
                 RR.Rows[Row].Cells[Mass].Value = Mass_;
                 RR.Rows[Row].Cells[Volume].Value = Volume_;

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 using A;
 
 namespace DragonIIDHA
@@ -97,8 +98,8 @@ namespace DragonIIDHA
         }
 
         /// <summary>
-        /// Deletes every file in the temp folder whose name contains the user ID as text. The match
-        /// is a substring match, so ID 1 also catches names holding 10 or 21.
+        /// Deletes the chart image files in the temp folder whose name ends in the user ID as a
+        /// whole number, so ID 1 does not catch names ending in 10 or 21.
         /// </summary>
         public static void DeleteByUserIDMyIMP(int iUserID)
         {
@@ -110,8 +111,6 @@ namespace DragonIIDHA
 
             if (Directory.Exists(sDirectoryPath) == false) return;
 
-            // The extension checks only guard the sweep and are not used to filter files. Any file
-            // whose name matches is deleted, whatever its extension.
             if (String.IsNullOrEmpty(sTempFileExtension)) return;
             if (sTempFileExtension.StartsWith(WC.E(30179))) return;
             if (sTempFileExtension.Length < 2) return;
@@ -123,7 +122,7 @@ namespace DragonIIDHA
             for (int i = 0; i < f.Length; i++)
             {
                 FileInfo fi = f[i];
-                if (fi.Name.Contains(iUserID.ToString()))
+                if (Regex.IsMatch(fi.Name, @"(^|\D)" + iUserID.ToString() + Regex.Escape(sTempFileExtension) + "$", RegexOptions.IgnoreCase))
                 {
                     // A locked or read-only file is logged and skipped, so one failure does not
                     // stop the loop.
